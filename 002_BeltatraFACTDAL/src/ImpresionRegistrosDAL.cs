@@ -1,0 +1,68 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using Beltatra.Commons.DAL;
+using Beltatra.Commons.VO;
+using Beltatra.Commons.Convertidores;
+using Beltatra.Commons.Data;
+using Beltatra.Commons.Tools;
+using Beltatra.FACT.VO;
+
+namespace Beltatra.FACT.DAL
+{
+    /// <summary>
+    /// Maps FACT_Impresiones, one row per document print record, linked to its document through
+    /// DocumentoId.
+    /// </summary>
+    public class ImpresionRegistrosDAL : BaseDAL<ImpresionRegistroVO>
+    {
+        public ImpresionRegistrosDAL(): base()
+        { }
+
+        public override ResultVO Init()
+        {
+            // The table and its fields must be defined before InitBase, which receives the
+            // connection created from them.
+            base.UBT = new UbTable("FACT_Impresiones");
+            base.UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
+            base.UBT.AddField("DocumentoId", TipoCampo.Int, SqlDbType.BigInt, 0, Propiedad.Ninguna);
+            base.UBT.AddField("NombreDocumento", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("NombrePlantilla", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("Codigo", TipoCampo.String, SqlDbType.NVarChar, 32);
+            base.UBT.AddField("Impreso", TipoCampo.String, SqlDbType.Bit, 0, Propiedad.Ninguna);
+            base.UBT.AddField("FechaCreado", TipoCampo.Int, SqlDbType.DateTime, 0, Propiedad.Ninguna);
+            base.UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
+            base.UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
+            base.UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
+            base.UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            return InitBase(Conexiones.UbDcCrear(base.UBT));
+        }
+
+        public ResultVO<ImpresionRegistroVO> BuscarPorCodigo(string _Codigo)
+        {
+            return BuscarPor1Campo("Codigo", _Codigo);
+        }
+
+        public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
+        {
+            return ListadoReducidoPor2CamposActivo("Codigo", "Descripcion", _Activo, _tx);
+        }
+
+        /// <summary>
+        /// Filters on FechaCreado. Both bounds are inclusive, so an end value at midnight leaves
+        /// out rows later that same day.
+        /// </summary>
+        public ResultVO<BindingList<ImpresionRegistroVO>> ListadoPorCreado(DateTime _FechaI, DateTime _FechaO)
+        {
+            return ListadoPorWhere("FechaCreado >= @FecI and FechaCreado <= @FecO", _FechaI, _FechaO);
+        }
+
+        /// <summary>
+        /// Same inclusive range as ListadoPorCreado, but on FechaCrea instead of FechaCreado.
+        /// </summary>
+        public ResultVO<BindingList<ImpresionRegistroVO>> ListadoPorFecha(DateTime _FechaI, DateTime _FechaO)
+        {
+            return ListadoPorWhere("FechaCrea >= @FecI and FechaCrea <= @FecO", _FechaI, _FechaO);
+        }
+    }
+}

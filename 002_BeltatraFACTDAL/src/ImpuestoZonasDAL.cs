@@ -1,0 +1,52 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using Beltatra.Commons.DAL;
+using Beltatra.Commons.VO;
+using Beltatra.Commons.Convertidores;
+using Beltatra.Commons.Data;
+using Beltatra.Commons.Tools;
+using Beltatra.FACT.VO;
+
+namespace Beltatra.FACT.DAL
+{
+    /// <summary>
+    /// Maps FACT_ImpuestosZona. It ties a tax through ImpuestoId to a place given by Pais, Region,
+    /// Provincia, Municipio and Localidad, each up to 8 characters.
+    /// </summary>
+    public class ImpuestoZonasDAL : BaseDAL<ImpuestoZonaVO>
+    {
+        public ImpuestoZonasDAL(): base()
+        { }
+
+        public override ResultVO Init()
+        {
+            base.UBT = new UbTable("FACT_ImpuestosZona");
+            base.UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
+            base.UBT.AddField("ImpuestoId", TipoCampo.String, SqlDbType.Int);
+            base.UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 256);
+            base.UBT.AddField("Pais", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("Region", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("Provincia", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("Municipio", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("Localidad", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("ModuloDescuentoPrecio", TipoCampo.String, SqlDbType.NVarChar, 8);
+            base.UBT.AddField("Aplicar", TipoCampo.String, SqlDbType.Bit);
+            base.UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
+            base.UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
+            base.UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
+            base.UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            return InitBase(Conexiones.UbDcCrear(base.UBT));
+        }
+
+        /// <summary>
+        /// _Activo has no default here, so callers must pass it, null included. The short list uses
+        /// Localidad as code and ModuloDescuentoPrecio as description.
+        /// </summary>
+        public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null)
+        {
+            return ListadoReducidoPor2CamposActivo("Localidad", "ModuloDescuentoPrecio", _Activo, _tx);
+        }
+
+    }
+}

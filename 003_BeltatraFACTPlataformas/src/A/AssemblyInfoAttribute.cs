@@ -1,0 +1,12 @@
+using System;
+
+namespace A
+{
+    /// <summary>
+    /// The constructor discards its string, so the attribute holds no data.
+    /// </summary>
+    internal class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

@@ -1,0 +1,1685 @@
+#pragma warning disable 1591
+
+namespace Beltatra.FACT.Plataformas.DinaWebService {
+    using System;
+    using System.Web.Services;
+    using System.Diagnostics;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio9CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio9CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio10CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio10CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio11CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio11CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCargosAduanerosOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[20]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFechaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[21]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio12CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio12CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCargosAduanerosOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[20]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFechaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[21]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodDirAgrupDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[22]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio13CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio13CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCargosAduanerosOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[20]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFechaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[21]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodDirAgrupDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[22]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio14CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio14CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCargosAduanerosOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[20]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFechaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[21]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodDirAgrupDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[22]));
+            }
+        }
+        
+        /// <remarks/>
+        public int intBultosAnteriorOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[23]));
+            }
+        }
+        
+        /// <remarks/>
+        public int intBultosPosteriorOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[24]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio15CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio15CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCargosAduanerosOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[20]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFechaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[21]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodDirAgrupDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[22]));
+            }
+        }
+        
+        /// <remarks/>
+        public int intBultosAnteriorOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[23]));
+            }
+        }
+        
+        /// <remarks/>
+        public int intBultosPosteriorOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[24]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[25]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodErrorMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[26]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strDesErrorMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[27]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[28]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strDesAgeDesMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[29]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strExpMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[30]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.4084.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GrabaEnvio16CompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GrabaEnvio16CompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolOriOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[1]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[2]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAltoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[3]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dAnchoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[4]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dLargoVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[5]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPesoVolVolpesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[6]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecEntrOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[7]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strTipoEnvOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[8]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFecHoraAltaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[9]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dKmsManOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[10]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boTecleDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[11]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[12]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodProDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[13]));
+            }
+        }
+        
+        /// <remarks/>
+        public double dPorteDebOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((double)(this.results[14]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strGuidOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[15]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodSalRutaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[16]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCPDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[17]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodPaisOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[18]));
+            }
+        }
+        
+        /// <remarks/>
+        public bool boEnvioAgrupadoOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[19]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCargosAduanerosOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[20]));
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime dtFechaOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.DateTime)(this.results[21]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodDirAgrupDesOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[22]));
+            }
+        }
+        
+        /// <remarks/>
+        public int intBultosAnteriorOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[23]));
+            }
+        }
+        
+        /// <remarks/>
+        public int intBultosPosteriorOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[24]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[25]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodTipoServOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[26]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodErrorMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[27]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strDesErrorMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[28]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strCodAgeDesMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[29]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strDesAgeDesMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[30]));
+            }
+        }
+        
+        /// <remarks/>
+        public string strExpMayOut {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[31]));
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

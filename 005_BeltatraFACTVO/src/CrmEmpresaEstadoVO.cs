@@ -1,0 +1,76 @@
+namespace Beltatra.FACT.VO
+{
+	/// <summary>
+	/// Proyecto: Facturacion
+	/// Creado: miércoles 06 de abril de 2022
+	/// </summary>
+	public class CrmEmpresaEstadoVO : Beltatra.Commons.VO.BaseVO, System.ICloneable
+	{
+		#region Campos
+		string _codigo; 		
+		string _nombre; 		
+		#endregion
+		#region Constructores
+		public CrmEmpresaEstadoVO() 
+		{
+			_codigo = string.Empty; 
+			_nombre = string.Empty; 
+		}
+		
+		/// <summary>
+		/// Stores both values as given, null included, without raising change events.
+		/// </summary>
+		public CrmEmpresaEstadoVO(string _Codigo
+		                          ,string _Nombre
+		                         ) 
+		{
+			_codigo = _Codigo; 
+			_nombre = _Nombre; 
+		}
+		#endregion
+		#region Propiedades
+		public string Codigo 
+		{
+			get
+			{
+				return _codigo;
+			}
+			set
+			{
+				if (value == _codigo)
+				{
+					return;
+				}
+				_codigo = value;
+				base.OnPropertyChanged(nameof(Codigo));
+			}
+		}
+		
+		public string Nombre 
+		{
+			get
+			{
+				return _nombre;
+			}
+			set
+			{
+				if (value == _nombre)
+				{
+					return;
+				}
+				_nombre = value;
+				base.OnPropertyChanged(nameof(Nombre));
+			}
+		}
+		#endregion
+		
+		/// <summary>
+		/// Both fields are strings, so the shallow copy stays independent of the original for these
+		/// fields.
+		/// </summary>
+		public object Clone() 
+		{
+			return (CrmEmpresaEstadoVO)base.MemberwiseClone();
+		}
+	}
+}

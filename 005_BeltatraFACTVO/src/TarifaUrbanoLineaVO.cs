@@ -1,0 +1,178 @@
+namespace Beltatra.FACT.VO {
+    using System;
+    using System.ComponentModel;
+    using Beltatra.Commons.VO;
+
+    /// <summary>
+    /// Price line of an urban rate. Each setter raises a change notification only when the value
+    /// really differs, so bound controls refresh once per real edit.
+    /// </summary>
+    public class TarifaUrbanoLineaVO : BaseVO, ICloneable {
+        #region Variables privadas
+        private string _vehiculoNombre;
+        private string _articuloNombre;
+        private string _elementoNombre;
+        private string _tarifaCodigo;
+        private string _vehiculoCodigo;
+        private string _articuloCodigo;
+        private string _elementoCodigo;
+        private decimal _precio;
+        private BindingList<TarifaUrbanoKmTramoVO> _tramos;
+
+        #endregion
+
+        public TarifaUrbanoLineaVO() {
+
+            // Names are reset first. After that, codes start empty, price starts at zero and
+            // Tramos starts as an empty list rather than null.
+            this.TarifaUrbanoLinea2VO();
+
+            _tarifaCodigo = string.Empty;
+            _vehiculoCodigo = string.Empty;
+            _articuloCodigo = string.Empty;
+            _elementoCodigo = string.Empty;
+            _precio = 0;
+            _tramos = new BindingList<TarifaUrbanoKmTramoVO>();
+        }
+
+        public TarifaUrbanoLineaVO (long _TarifaId, string _TarifaCodigo, string _VehiculoCodigo, string _ArticuloCodigo, string _ElementoCodigo, decimal _Precio) {
+
+            _tarifaCodigo = _TarifaCodigo;
+            _vehiculoCodigo = _VehiculoCodigo;
+            _articuloCodigo = _ArticuloCodigo;
+            _elementoCodigo = _ElementoCodigo;
+            _precio = _Precio;
+        }
+
+        /// <summary>
+        /// Sets only the vehicle and item names to empty. ElementoNombre keeps whatever value it
+        /// already holds.
+        /// </summary>
+        public void TarifaUrbanoLinea2VO() {
+            _vehiculoNombre = string.Empty;
+            _articuloNombre = string.Empty;
+        }
+
+        public string VehiculoNombre {
+            get {
+                return this._vehiculoNombre;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._vehiculoNombre) { return; }
+                this._vehiculoNombre = value;
+                this.OnPropertyChanged("VehiculoNombre");
+            }
+        }
+
+        public string ArticuloNombre {
+            get {
+                return this._articuloNombre;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._articuloNombre) { return; }
+                this._articuloNombre = value;
+                this.OnPropertyChanged("ArticuloNombre");
+            }
+        }
+
+        public string ElementoNombre {
+            get {
+                return this._elementoNombre;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._elementoNombre) { return; }
+                this._elementoNombre = value;
+                this.OnPropertyChanged("ElementoNombre");
+            }
+        }
+
+        public string TarifaCodigo {
+            get {
+                return this._tarifaCodigo;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._tarifaCodigo) { return; }
+                this._tarifaCodigo = value;
+                this.OnPropertyChanged("TarifaCodigo");
+            }
+        }
+
+        public string VehiculoCodigo {
+            get {
+                return this._vehiculoCodigo;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._vehiculoCodigo) { return; }
+                this._vehiculoCodigo = value;
+                this.OnPropertyChanged("VehiculoCodigo");
+            }
+        }
+
+        public string ArticuloCodigo {
+            get {
+                return this._articuloCodigo;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._articuloCodigo) { return; }
+                this._articuloCodigo = value;
+                this.OnPropertyChanged("ArticuloCodigo");
+            }
+        }
+
+        public string ElementoCodigo {
+            get {
+                return this._elementoCodigo;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._elementoCodigo) { return; }
+                this._elementoCodigo = value;
+                this.OnPropertyChanged("ElementoCodigo");
+            }
+        }
+
+        public decimal Precio {
+            get {
+                return this._precio;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._precio) { return; }
+                // Decimal equality ignores scale. Setting 1.00 while 1.0 is stored counts as
+                // equal, so 1.0 is kept and no notification is raised.
+                this._precio = value;
+                this.OnPropertyChanged("Precio");
+            }
+        }
+
+        public BindingList<TarifaUrbanoKmTramoVO> Tramos {
+            get {
+                return this._tramos;
+            }
+            set {
+                // No hacer nada si el nuevo valor es igual a la variable privada
+                if (value == this._tramos) { return; }
+                // Comparison is by reference. Assigning a different list with identical bands
+                // still raises Tramos, while adding or removing bands inside the current list
+                // raises nothing here.
+                this._tramos = value;
+                this.OnPropertyChanged("Tramos");
+            }
+        }
+
+        /// <summary>
+        /// Shallow copy: the clone shares the same Tramos list, so band changes on either object
+        /// show in both. Codes, names and price can be changed on one without affecting the other.
+        /// </summary>
+        public object Clone() {
+            return (TarifaUrbanoLineaVO)this.MemberwiseClone();
+        }
+
+    }
+}

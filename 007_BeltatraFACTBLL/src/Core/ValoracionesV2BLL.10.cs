@@ -1,0 +1,6 @@
+namespace Beltatra.FACT.BLL.Core
+{
+    public partial class ValoracionesV2BLL
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Beltatra.FACT.BLL
+{
+    public partial class TarifasExcelBLL
+    {
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using Beltatra.Commons.VO;
+using Beltatra.FACT.VO;
+
+namespace Beltatra.FACT.BLL
+{
+    /// <summary>
+    /// Spreadsheet values stay as text, as read. The ColB to ColI suffixes name the source column,
+    /// and the four FACT codes hold the billing codes matched to the row.
+    /// </summary>
+    public class TarifaArticuloZona
+    {
+        public TarifaArticuloZona() { }
+
+        public string Tarifa_ColB { get; set; }
+        public string Articulo_ColC { get; set; }
+        public string TipoTransito_ColD { get; set; }
+        public string TipoArticulo_ColE { get; set; }
+        public string TramoExcesoPesoOtros_ColF { get; set; }
+        public string PreciosTramosOtros_ColG { get; set; }
+        public string PreciosMinimos_ColH { get; set; }
+        public string Clasificacion_ColI { get; set; }
+        public string CodigoCargoAutFACT { get; set; }
+        public string CodigoCargoManualFACT { get; set; }
+        public string CodigoZonaFACT { get; set; }
+        public string CodigoArticuloFACT { get; set; }
+    }
+
+    /// <summary>
+    /// The constructor leaves every list null, so callers must assign each list before adding to
+    /// it. Orphan automatic charges are split into percentage and fixed lists.
+    /// </summary>
+    public class TarifasMSGPreConfiguracion
+    {
+        public TarifasMSGPreConfiguracion() { }
+        public List<TarifaVinculo> Tarifas { get; set; }
+        public List<string> CargosAutPorcHuerfanos { get; set; }
+        public List<string> CargosAutFijosHuerfanos { get; set; }
+        public List<TarifaArticuloZona> DatosExcel { get; set; }
+    }
+
+    // 1ºEscalon
+    public class TarifaVinculo
+    {
+        /// <summary>
+        /// Articulos and CargosManuales are null until assigned.
+        /// </summary>
+        public TarifaVinculo() { }
+        public string Codigo { get; set; }
+        public string Nombre { get; set; }
+        public bool Existe	 { get; set; }
+        public bool Reemplazar { get; set; }
+        public List<ArticuloVinculo> Articulos { get; set; }
+        public List<CargoManualVinculo> CargosManuales { get; set; }
+    }
+
+    // 2ºEscalon
+    public class ArticuloVinculo
+    {
+        public ArticuloVinculo() { }
+        public string ArticuloMSG { get; set; }
+        public string ArticuloFACT { get; set; }
+        public string ArticuloNombreFACT { get; set; }
+        public List<ZonaVinculo> Zonas { get; set; }
+    }
+
+    // 3ºEscalon
+    public class CargoManualAutFijoPorcentualVinculo
+    {
+        /// <summary>
+        /// Pairs an MSG charge code with its FACT code, keeping each side's name.
+        /// </summary>
+        public CargoManualAutFijoPorcentualVinculo() { }
+        public string Concepto { get; set; }
+        public string CargoFACT { get; set; }
+        public string CargoMSG { get; set; }
+        public string NombreCargoMSG { get; set; }
+        public string NombreCargoFACT { get; set; }
+    }
+}

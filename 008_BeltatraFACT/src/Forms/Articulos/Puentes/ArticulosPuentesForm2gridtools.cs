@@ -1,0 +1,55 @@
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+
+using DevExpress.XtraGrid.Views.Grid;
+
+
+using System.Drawing;
+
+
+using Beltatra.Commons.Dvx;
+using Telmedor.VO;
+using Telmedor.DAO;
+using Telmedor.DAO.DataBase;
+
+using Beltatra.Commons.Tools;
+using Beltatra.FACT.VO;
+
+namespace Beltatra.FACT.Forms.Articulos.Puentes
+{
+    class ArticulosPuentesForm2GridTools : GridToolsBase3<ArticuloVO>
+    {
+        public ArticulosPuentesForm2GridTools()
+        {
+
+        }
+        public override void Colores()
+        {
+            this.GV.RowCellStyle += delegate (object sender, RowCellStyleEventArgs e)
+            {
+                GridView view = sender as GridView;
+                if (view.IsFilterRow(e.RowHandle))
+                    return;
+                if (e.Column.FieldName == nameof(ArticuloVO.AlmacenOrigenDescripcion))
+                {
+
+                    string nombre = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
+                    if (string.IsNullOrWhiteSpace(nombre))
+                    {
+                        e.Appearance.BackColor = Color.Red;
+                    }
+                }
+
+                if (e.Column.FieldName == nameof(ArticuloVO.TipoArticuloDescripcion))
+                {
+
+                    string nombre = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
+                    if (string.IsNullOrWhiteSpace(nombre))
+                    {
+                        e.Appearance.BackColor = Color.Red;
+                    }
+                }
+            };
+        }
+    }
+}

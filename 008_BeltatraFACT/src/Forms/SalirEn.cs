@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit.Fields;
+using DS_Estados;
+using Beltatra.FACT.Ctrls.AppEditors;
+using Beltatra.WINFORMS;
+
+namespace Beltatra.FACT.Forms
+{
+    /// <summary>
+    /// Nada is 0, so a default value means no exit action.
+    /// </summary>
+    public enum SalirEn
+    {
+        Nada,
+        Minimizar,
+        UsuarioCambio,
+        SalirAplicacion
+    }
+
+}

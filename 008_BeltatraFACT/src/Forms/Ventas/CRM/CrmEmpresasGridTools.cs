@@ -1,0 +1,88 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Xpo.DB.Helpers;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using Beltatra.Commons.Convertidores;
+using Beltatra.Commons.Data;
+using Beltatra.Commons.Dvx;
+using Beltatra.Commons.Log;
+using Beltatra.Commons.Tools;
+using Beltatra.Commons.Tools.Multiplataforma;
+using Beltatra.Commons.Tools.Winforms;
+using Beltatra.Commons.Tools.WinForms;
+using Beltatra.FACT.Escritorio;
+using Beltatra.FACT.Forms.Ventas.Facturas;
+using Beltatra.FACT.Forms.Ventas.Presupuesto;
+using Beltatra.FACT.VO;
+using Beltatra.FACTBLL.BLL.BLL;
+using Beltatra.FACT.Forms.Ventas.Pedidos;
+using SB2.Commons.Tools.Winforms.Controles;
+using Telmedor.VO.Ayudas.RespuestasServicios;
+using Telmedor.VO.Ayudas.RespuestasServicios.WorkFlow;
+using Telmedor.VO.WorkFlow;
+using Beltatra.Commons.Tools.Sistema;
+using Beltatra.FACT.UC.Interfaz;
+using SB.ET.Winforms.Generales;
+using Beltatra.FACT.Forms.Ventas.Documentos;
+using Telmedor.VO;
+using Beltatra.Commons.BLL;
+using Beltatra.Commons.VO;
+using Beltatra.FACT.Iconos;
+using Beltatra.FACTBLL.DAL;
+using SB2.Commons.Tools.Sistema;
+using SB2.Commons.Tools.Winforms.Generales;
+using Beltatra.FACT.Forms.Ventas.Emails;
+using Newtonsoft.Json;
+using FACT.Comunicaciones;
+using Newtonsoft.Json.Linq;
+using Beltatra.FACT.Forms.Ventas.FormacionPlanificada;
+
+namespace Beltatra.FACT.Forms.Ventas.CRM {
+    class CrmEmpresasGridTools : GridToolsBase3<CrmEmpVO> {
+        UbConvert Ub;
+
+        public CrmEmpresasGridTools() {
+            Ub = new UbConvert();
+        }
+
+        /// <summary>
+        /// Both handlers are attached with +=, so each call to Colores adds another pair to GV.
+        /// </summary>
+        public override void Colores() {
+            GV.RowStyle += (sender, e) => {
+                GridView view = sender as GridView;
+                // Negative handles belong to group and special rows such as the filter row, which
+                // have no company owner to compare.
+                if (e.RowHandle >= 0) {
+                    // A missing owner yields null, which compares unequal to any non-null user
+                    // code, so such rows are treated as another user's. The comparison is ordinal
+                    // and case-sensitive.
+                    string Propietario = view.GetRowCellValue(e.RowHandle, view.Columns[Ct<CrypT>(()=> CrmEmpVO.__.CRME_Propietario)])?.ToString();
+                    if (Propietario != Globales.Sesion.Usuario.Codigo) {
+                        // Grey background with black text marks the name of a company owned by
+                        // another user.
+                        view.Columns[Ct<CrypT>(() => CrmEmpVO.__.Nombre)].AppearanceCell.BackColor = Color.Gray;
+                        view.Columns[Ct <CrypT>(() => CrmEmpVO.__.Nombre)].AppearanceCell.ForeColor = Color.Black;
+                    }
+                }
+            };
+            GV.RowCellStyle += (sender, e) => {
+                GridView View = sender as GridView;
+                // The auto-filter row usually has blank cells and would otherwise get the
+                // empty-value highlight.
+                if (View.IsFilterRow(e.RowHandle)) return;
+
+                // Only the name and postal-code cells are checked, and each is highlighted when it
+                // is empty.
+                ColVacia(View, e, Ct<CrypT>(() => CrmEmpVO.__.Nombre));
+                ColVacia(View, e, Ct<CrypT>(() => CrmEmpVO.__.CP));
+            };
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Beltatra.FACT.Tools
+{
+	public enum TextBoxCodBarEn
+	{
+		Todo,
+		NumerosSolo,
+		LetrasYNumerosSolo
+	}
+}

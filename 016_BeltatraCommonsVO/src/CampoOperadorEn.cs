@@ -1,0 +1,22 @@
+namespace Beltatra.Commons.VO
+{
+    /// <summary>
+    /// Lista de operadores de campos
+    /// </summary>
+    public enum CampoOperadorEn
+    {
+        /// <summary>
+        /// Members are numbered in order from 0, so inserting one shifts every value after it.
+        /// </summary>
+        Igual = 0,
+        Contiene,
+        Mayor,
+        Menor,
+        MayorIgual,
+        MenorIgual,
+        Diferente,
+        Rango,
+        ComienzaCon
+    }
+
+}

@@ -1,0 +1,17 @@
+namespace Beltatra.Commons.VO
+{
+    public enum CampoTipoEn
+    {
+        /// <summary>
+        /// String is 0 and so is the value of an unset CampoTipoEn. Later members count up from it.
+        /// </summary>
+        String = 0,
+        Int,
+        Long,
+        DateTime,
+        Decimal,
+        Bool,
+        Enumerado
+    }
+
+}

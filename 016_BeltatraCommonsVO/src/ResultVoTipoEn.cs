@@ -1,0 +1,32 @@
+namespace Beltatra.Commons.VO
+{
+
+    /// <summary>
+    /// Enumerado básico para decidir el TIPO de información que se retornará en un ResultVO
+    /// Por ejemplo , su uso en <see cref="ResultVO"/>
+    /// </summary>
+    public enum ResultVoTipoEn
+    {
+        /// <summary>
+        /// El tipo de mensaje no se conoce , y servirá como indicador , para establecer que se debería de
+        /// decidir el tipo de mensaje.
+        /// </summary>
+        Desconocido,
+
+        /// <summary>
+        /// Se ha producido un error
+        /// </summary>
+        Error,
+
+        /// <summary>
+        /// Se ha producido una alerta
+        /// </summary>
+        Alerta,
+        
+        /// <summary>
+        /// Sin problemas , pero mensaje para informar al usuario
+        /// </summary>
+        Info
+
+    }
+}
