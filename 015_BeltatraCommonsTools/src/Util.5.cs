@@ -19,9 +19,6 @@ using System.Xml.Serialization;
 using FluentFTP;
 using NPOI.HSSF.UserModel;
 using NPOI.XSSF.UserModel;
-using DevExpress.Office.Utils;
-using DevExpress.Spreadsheet;
-using DevExpress.Utils;
 using System.Diagnostics;
 
 namespace Beltatra.Commons.Tools
@@ -29,7 +26,6 @@ namespace Beltatra.Commons.Tools
     public static partial class Util
     {
 
-        static readonly string nl = Environment.NewLine;
 
         #region STRINGS
         private static string AgregarNombreAlternativo(this string s, string texto1, string texto2, bool bidireccional = true)

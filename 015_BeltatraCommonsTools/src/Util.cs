@@ -6,15 +6,18 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 
 using SkiaSharp;
-using SkiaSharp.QrCode;
 
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.Tools.Resx;
 using Beltatra.Commons.VO;
 
 namespace Beltatra.Commons.Tools {
     public static partial class Util {
         private static readonly String nl = "\r\n";
+
+        #region Telmedor.Util (las mismas utilidades, con los nombres que usan los llamadores de Commons)
+        public static string FiltrarAcentos(string s) => Telmedor.Util.EliminarAcentos(s);
+        public static string LimpiarCodigoAlfaNumerico(string s) => Telmedor.Util.LimpiarCodigoAlfaNumerico(s);
+        #endregion
         private static Random rdn = new Random();
         /// <summary>
         /// One-character strings, kept in the same order as español2 so index i of each array

@@ -34,7 +34,18 @@ namespace Beltatra.Commons.VO
         /// Quizás sea por algún error de contexto/Conexión , existencia , o que no haya firma .
         /// Se pondran los mensajes finales en Rojo
         /// </summary>
-        Error
+        Error,
+
+        /// <summary>
+        /// Otros tipos con que los llamadores marcan el progreso (TelmedorLog.Progreso: None no escribe nada,
+        /// Info y Message se escriben como información, Advertencia como aviso)
+        /// </summary>
+        None,
+        Info,
+        Message,
+        Advertencia,
+        Informativo,
+        NODefinido
     }
 
 }

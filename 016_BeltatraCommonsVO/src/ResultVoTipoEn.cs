@@ -26,7 +26,38 @@ namespace Beltatra.Commons.VO
         /// <summary>
         /// Sin problemas , pero mensaje para informar al usuario
         /// </summary>
-        Info
+        Info,
 
+        /// <summary>
+        /// Otros tipos con que los llamadores marcan el resultado
+        /// </summary>
+        Ok,
+        Ninguno,
+        Correcto,
+        Excepcion,
+        Informacion,
+        Advertencia,
+        Aviso,
+        Critico,
+        EXCEPCION,
+        EjecutarySiguiente,
+        ErrorSQL,
+        ExceptionUnknow,
+        Intercambio,
+        MasDeUnRegistro,
+        NORMAL,
+        NoDefinido,
+        NoError,
+        No_Definido,
+        Normal,
+        OkSinMensaje,
+        Precaucion,
+        SinDefinir,
+        Success,
+        Tecnico,
+        Texto,
+        cInformacion,
+        mensaje,
+        sinResultado
     }
 }

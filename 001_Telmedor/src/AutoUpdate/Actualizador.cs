@@ -13,13 +13,20 @@ using System.Security.Principal;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
-using TELMEDOR_BaseVo;
 
 namespace Telmedor.AutoUpdate
 {
     public static partial class Actualizador
     {
         private static string nl = Environment.NewLine;
+
+        #region Publicaciones (canal de actualización, también nombre de su carpeta en el servidor)
+        public const string ESTABLE = "estable";
+        public const string BETA = "beta";
+        public const string NIGHTLY = "nightly";
+        public const string PRUEBAS = "pruebas";
+        public const string SOLOPRUEBAS = "solopruebas";
+        #endregion
         private static bool descargando = false;
         public static Dictionary<string, string> Parametros { get; set; }
         static Actualizador()
