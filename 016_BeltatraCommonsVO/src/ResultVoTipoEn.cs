@@ -8,6 +8,11 @@ namespace Beltatra.Commons.VO
     public enum ResultVoTipoEn
     {
         /// <summary>
+        /// Más grave que un error: un valor menor es más crítico (UbConvert.Resultado se queda con el menor)
+        /// </summary>
+        Critico = -1,
+
+        /// <summary>
         /// El tipo de mensaje no se conoce , y servirá como indicador , para establecer que se debería de
         /// decidir el tipo de mensaje.
         /// </summary>
@@ -38,7 +43,6 @@ namespace Beltatra.Commons.VO
         Informacion,
         Advertencia,
         Aviso,
-        Critico,
         EXCEPCION,
         EjecutarySiguiente,
         ErrorSQL,

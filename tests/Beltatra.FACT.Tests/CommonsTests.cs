@@ -1,0 +1,80 @@
+using System.IO;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using Beltatra.Commons.Convertidores;
+using Beltatra.Commons.Sepa;
+using Beltatra.Commons.Tools;
+using Beltatra.Commons.VO;
+using Telmedor;
+using Telmedor.AutoUpdate;
+using Xunit;
+
+namespace Beltatra.FACT.Tests
+{
+    public class CommonsTests
+    {
+        [Fact]
+        public void UbConvert_FailedConversionIsRecordedAsCritical()
+        {
+            var c = new UbConvert();
+            Assert.Equal(1234, c.AEntero("12.34"));
+            Assert.Equal(0, c.AEntero("abc", "Edad"));
+
+            ResultVO<System.Collections.Generic.List<ResultVO>> r = c.Resultado();
+
+            Assert.False(r.Ok);
+            Assert.Equal(ResultVoTipoEn.Critico, r.Tipo);
+            Assert.Contains("CampoEdad", r.Message);
+            Assert.True(c.Resultado().Ok);
+        }
+
+        [Fact]
+        public void Sepa_DocumentSerializesWithPain008Namespace()
+        {
+            var d = new Sepa2VO.Document();
+            d.CstmrDrctDbtInitn.Header.MsgId = "M1";
+            var ns = new XmlSerializerNamespaces();
+            ns.Add("", "urn:iso:std:iso:20022:tech:xsd:pain.008.001.02");
+            var w = new StringWriter();
+            new XmlSerializer(typeof(Sepa2VO.Document)).Serialize(w, d, ns);
+
+            XElement root = XElement.Parse(w.ToString());
+            XNamespace p = "urn:iso:std:iso:20022:tech:xsd:pain.008.001.02";
+            Assert.Equal(p + "Document", root.Name);
+            XElement init = root.Element(p + "CstmrDrctDbtInitn");
+            Assert.Equal(new[] { "GrpHdr", "PmtInf" }, System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(init.Elements(), e => e.Name.LocalName)));
+            Assert.Equal("M1", init.Element(p + "GrpHdr").Element(p + "MsgId").Value);
+        }
+
+        [Fact]
+        public void Encrypt_RoundTripAndWrongKey()
+        {
+            var e = new Encrypt();
+            string cifrado = e.EncryptString("Clave secreta ñ");
+            Assert.NotEqual("Clave secreta ñ", cifrado);
+            Assert.Equal("Clave secreta ñ", e.DecryptString(cifrado));
+            Assert.Equal("otro", e.DecryptString(e.EncryptString("otro", "k2"), "k2"));
+        }
+
+        [Fact]
+        public void CodeBarI2of5_CheckDigit()
+        {
+            Assert.Equal('6', CodeBarI2of5Gen.CheckSum("123"));
+            Assert.Equal('4', CodeBarI2of5Gen.CheckSum("123", false));
+            Assert.Equal('0', CodeBarI2of5Gen.CheckSumMod10("123"));
+        }
+
+        [Fact]
+        public void Actualizador_ChannelFromArguments()
+        {
+            TelmedorApp.ParseArgs(new[] { "/NIGHTLY", "-usuario=pepe" });
+            Actualizador.Parametros = null;
+            Assert.Equal(Actualizador.NIGHTLY, Actualizador.ObtenerPublicacion());
+            Assert.Equal("pepe", TelmedorApp.Parametros["usuario"]);
+
+            TelmedorApp.ParseArgs(new string[0]);
+            Actualizador.Parametros = null;
+            Assert.Equal(Actualizador.ESTABLE, Actualizador.ObtenerPublicacion());
+        }
+    }
+}
