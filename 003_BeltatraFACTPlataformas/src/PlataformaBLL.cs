@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Security.Policy;
 using System.Xml.Serialization;
 using Microsoft.SqlServer.Server;
-using Renci.SshNet;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;

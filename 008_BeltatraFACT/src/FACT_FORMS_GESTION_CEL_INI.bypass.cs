@@ -13,7 +13,6 @@ using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.Forms;
 using SB.SAAS.BLL;
 
-using Microsoft.WindowsAPICodePack.Taskbar;
 
 namespace Beltatra.FACT
 {

@@ -1,7 +1,6 @@
 using Beltatra.Commons.Convertidores;
 
 using System;
-using SkiaSharp.QrCode;
 using System.Security.Cryptography;
 using Beltatra.Commons.VO;
 using static System.Math;

@@ -6,7 +6,6 @@ using System.Net.Mail;
 using System.Security.Cryptography;
 
 using SkiaSharp;
-using SkiaSharp.QrCode;
 
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Tools.Resx;

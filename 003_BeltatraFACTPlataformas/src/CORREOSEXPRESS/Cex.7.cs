@@ -18,10 +18,8 @@ using Beltatra.FACT.Plataformas.CEX;
 using Beltatra.FACT.Plataformas;
 using System.Net.Http;
 using System.IO.Compression;
-using Renci.SshNet;
 using System.Net.NetworkInformation;
 using System.Net.Http.Headers;
-using Renci.SshNet.Common;
 
 namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 {

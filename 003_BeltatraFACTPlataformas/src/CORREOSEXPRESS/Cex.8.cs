@@ -1,6 +1,5 @@
 namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 {
-    using Renci.SshNet;
 
     using System;
     using System.Collections.Concurrent;

@@ -1,6 +1,4 @@
 using SB2.Commons.Tools.Winforms;
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting.Drawing;
 

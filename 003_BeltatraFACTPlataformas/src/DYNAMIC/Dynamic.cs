@@ -9,8 +9,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.Plataformas.DYNAMIC.VO;
 
-using Renci.SshNet;
-using Renci.SshNet.Sftp;
 using System.Text;
 
 using iTextSharp.text;

@@ -9,7 +9,6 @@ using System;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Text;
-using Renci.SshNet;
 using FluentFTP;
 using Beltatra.Commons.Data;
 using Beltatra.FACT.Plataformas.Properties;

@@ -1,5 +1,4 @@
 using FluentFTP;
-using Renci.SshNet;
 using SkiaSharp;
 using System;
 using System.ComponentModel;

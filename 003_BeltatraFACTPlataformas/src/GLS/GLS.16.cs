@@ -1,4 +1,3 @@
-using Renci.SshNet;
 using SB.SAAS.BLL;
 using System;
 using System.Collections.Generic;

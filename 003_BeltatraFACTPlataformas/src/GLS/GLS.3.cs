@@ -9,7 +9,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Reportes.RutasDTO;
 using Beltatra.FACT.VO;
-using Renci.SshNet;
 using Util = Beltatra.Commons.Tools.Util;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.DAL;

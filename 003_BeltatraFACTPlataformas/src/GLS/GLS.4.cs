@@ -1,4 +1,3 @@
-using Renci.SshNet;
 using System;
 using System.Collections.Generic;
 using System.Data;

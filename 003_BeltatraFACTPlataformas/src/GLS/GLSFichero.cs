@@ -9,7 +9,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
-using Renci.SshNet;
 using SB2.Commons.Tools.Winforms;
 using ExpVO = FACT.Telmedor.VO.ExpVO;
 

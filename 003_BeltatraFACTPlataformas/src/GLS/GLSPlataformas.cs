@@ -37,7 +37,6 @@ using Beltatra.FACT.Plataformas.Ruta;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.Plataformas.Ruta.TRACKINGPackage;
 using Beltatra.FACT.Plataformas.Portes;
-using Renci.SshNet;
 using SB2.Commons.Tools.Winforms;
 using System.Windows.Forms;
 using Beltatra.FACT.DAL;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.IO;
-using Renci.SshNet;
 using Beltatra.Commons.Convertidores;
 
 namespace Beltatra.FACT.Plataformas.GLS

@@ -4,7 +4,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.ServiceModel;
 using System;
-using Renci.SshNet.Common;
 using System.IO.Compression;
 using System.Globalization;
 using System.Text;

@@ -25,7 +25,6 @@ using SkiaSharp;
 using System.ServiceModel;
 using System.Security.Policy;
 using System.Xml.Linq;
-using Renci.SshNet;
 
 namespace Beltatra.FACT.Plataformas.TIPSA
 {

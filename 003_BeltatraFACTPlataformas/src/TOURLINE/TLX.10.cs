@@ -18,7 +18,6 @@ namespace Beltatra.FACT.Plataformas.TOURLINE {
     using Beltatra.FACT.BLL;
     using Beltatra.FACT.VO;
     using System.IO;
-    using Renci.SshNet;
 
 
     public partial class TLX : PlataformaBase, IPlataformaServicios

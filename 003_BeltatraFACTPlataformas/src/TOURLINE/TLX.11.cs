@@ -1,4 +1,3 @@
-using Renci.SshNet;
 using SkiaSharp;
 using SkiaSharp.Views.Desktop;
 using System;

@@ -30,7 +30,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSpreadsheet;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using SB.Commons.Automatismos;

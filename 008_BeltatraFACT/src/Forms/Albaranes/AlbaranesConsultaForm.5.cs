@@ -27,7 +27,6 @@ using Beltatra.FACT.DAL;
 using Beltatra.FACT.Forms.Infos;
 using Beltatra.FACT.Forms.Reports;
 using Beltatra.FACT.Reportes;
-using Common.Logging;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.BLL.Core;
 using Beltatra.Commons.DvxExtensiones;

@@ -23,7 +23,6 @@ using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting.Export;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.Utils.Frames;
-using Microsoft.WindowsAPICodePack.Shell.PropertySystem;
 using DevExpress.XtraBars;
 
 using Beltatra.FACT.DvxBase;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DevExpress.XtraEditors;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Windows.Forms;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.BLL;

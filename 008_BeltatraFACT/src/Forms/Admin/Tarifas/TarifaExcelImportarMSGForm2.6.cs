@@ -15,7 +15,6 @@ using Beltatra.FACT.Forms.Admin.Series;
 using DevExpress.XtraEditors.Repository;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using NPOI.POIFS.CryptoAPI;
 using NPOI.SS.Util;
 using NPOI.HPSF;
 using DevExpress.Spreadsheet;

@@ -44,7 +44,6 @@ using SB2.Commons.Tools.Sistema;
 using SB2.Commons.Tools.Winforms.Generales;
 using Beltatra.FACT.UC.Interfaz;
 using Beltatra.FACT.Forms.Ventas.Emails;
-using static IdentityModel.OidcConstants;
 using Microsoft.Win32;
 using DevExpress.Xpo.Helpers;
 using DevExpress.Xpo.DB.Helpers;

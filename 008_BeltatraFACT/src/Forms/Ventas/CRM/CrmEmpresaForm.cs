@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using Resources;
 using Beltatra.Commons;
 using Beltatra.Commons.Convertidores;
