@@ -7,7 +7,6 @@ using Beltatra.Commons.DAL;
 using Beltatra.FACT.BLL;
 using Telmedor.VO;
 using Beltatra.FACT.BLL.Farmacias;
-using Email.NetImplementation;
 using Telmedor.VO.Velneo;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.Commons.Data;

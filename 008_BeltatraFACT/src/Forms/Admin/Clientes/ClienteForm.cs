@@ -1,5 +1,4 @@
 using CefSharp;
-using CefSharp.DevTools.Debugger;
 using Newtonsoft.Json;
 using SB.SAAS.BLL;
 using SkiaSharp;

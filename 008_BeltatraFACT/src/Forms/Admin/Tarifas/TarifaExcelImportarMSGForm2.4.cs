@@ -1,4 +1,3 @@
-using CefSharp.DevTools.HeadlessExperimental;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
