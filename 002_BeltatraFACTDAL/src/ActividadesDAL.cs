@@ -7,12 +7,16 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.VO;
-using static Beltatra.Commons.Log.ManejoDeLog;
 namespace Beltatra.FACT.DAL
 {
     public partial class ActividadesDAL : BaseDAL<ActividadVO>
     {
         public ActividadesDAL() : base() { }
+
+        // Condiciones de Existe y ListadoDesdeHastaPorCodigo, con sus parámetros en el orden de
+        // las llamadas.
+        const string WHERE_Existe = "Codigo = @Codigo AND Id <> @Id";
+        const string WHERE_DesdeHasta = "Codigo >= @CodigoI AND Codigo <= @CodigoO";
 
         public override ResultVO Init()
         {

@@ -2,11 +2,9 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.Parallelism;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Tools.DataManager;
 using Beltatra.Commons.Log;
 using System.ComponentModel;
 

@@ -577,7 +577,7 @@ namespace Beltatra.FACT.DAL
             // This is the last step of Init. The result of InitBase is returned as is, so a
             // failure in creating the data component reaches the caller through the ResultVO and
             // is not thrown.
-            return InitBase(Conexiones.UbDcCrear(UBT, rColumnaBonita: 1));
+            return InitBase(Conexiones.UbDcCrear(UBT, _intentos: 1));
         }
 
 

@@ -10,7 +10,7 @@ namespace Beltatra.FACT.DAL
 	/// Data access for delivery notes. All of the table's layout is declared in Init, and the
 	/// shared connection is opened from that layout.
 	/// </summary>
-	public class AlbaranesDAL : BaseDAL<AlbaranVO>
+	public partial class AlbaranesDAL : BaseDAL<AlbaranVO>
 	{
 		/// <summary>
 		/// UBT is a static field of the closed type BaseDAL&lt;AlbaranVO&gt;. Every AlbaranesDAL

@@ -9,14 +9,8 @@ using Beltatra.Commons.Log;
 
 namespace Beltatra.FACT.DAL
 {
-    public class AlbaranesDAL : BaseDAL<AlbaranVO>
+    public partial class AlbaranesDAL : BaseDAL<AlbaranVO>
     {
-        #region Constantes
-
-        string FactFact, OperFact; long ValFact;
-
-        #endregion
-
         #region MyRegion
 
         /// <summary>

@@ -371,7 +371,7 @@ namespace Beltatra.FACT.DAL
         {
             string _ret = String.Empty;
             int _num = _c.Length;
-            string _CCC = "";
+            string _CCC = " OR ";
             if (_num > 0)
             {
                 _ret += _conAnd ? "AND" : Mensaje.AlbaranesDAL_AlbaranesArray01;

@@ -5,9 +5,7 @@ using System.Data.SqlClient;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.DAL;
-using Beltatra.Commons.DAL.Interfaces;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.Tools.lang;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
 

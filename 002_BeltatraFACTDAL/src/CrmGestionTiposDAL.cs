@@ -4,10 +4,8 @@ using System.Data;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Tools.PC;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.Tools.Exception;
 
 namespace Beltatra.FACT.DAL
 {

@@ -15,6 +15,33 @@ namespace Beltatra.FACT.DAL
     {
         //==============================================
         public CrmGestionesDAL() {}
+
+        #region Nombres de columnas y condiciones
+
+        static class PROP
+        {
+            public const string ID = "Id";
+            public const string CODIGO = "GestionCodigo";
+        }
+
+        static class COL
+        {
+            public const string CODIGO = "GestionCodigo";
+            public const string NOMB = "Informacion";
+        }
+
+        static class QUERY
+        {
+            public const string ORDENA_CODIGO = " ORDER BY GestionCodigo";
+        }
+
+        static class WHERE
+        {
+            // Código y Id, en el orden que les da Existe.
+            public const string EXISTE = "GestionCodigo = @GestionCodigo AND Id <> @Id";
+        }
+
+        #endregion
 		//=========================================================================
         private string QueryCompleto() 
         {

@@ -15,6 +15,10 @@ namespace Beltatra.FACT.DAL
     {
         public DistribucionesDAL() : base() { }
 
+        // Tabulador y salto de línea con los que se sangran los trozos de SQL que se componen.
+        const string t = "\t";
+        const string nl = "\r\n";
+
         #region ListadoEnviosySolicitudesRecogidasPorRutaYFechaParaDistribucion
 
         private string AlbaranQuery(bool _Reco = false)

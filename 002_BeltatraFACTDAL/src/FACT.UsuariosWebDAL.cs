@@ -15,6 +15,16 @@ namespace Beltatra.FACT.DAL {
   /// </summary>
   public class UsuariosWebDAL : BaseDAL<UsuarioWebVO> {
     public UsuariosWebDAL() : base() { }
+
+    /// <summary>
+    /// Longitudes de las columnas de texto.
+    /// </summary>
+    static class cma {
+      public const int VARCHAR_LONG_5 = 5;
+      public const int VARCHAR_LONG_8 = 8;
+      public const int VARCHAR_LONG_32 = 32;
+      public const int VARCHAR_LONG_255 = 255;
+    }
     static UbConvert Ubc = new UbConvert();
 
     public ResultVO<BindingList<Cli1VO>> ClienteUsuariosWebListado(TransaccionVO _tx = null) {

@@ -9,9 +9,7 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
-using Beltatra.Commons;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.DAL.Tools;
 
 using TelmedorDB = Beltatra.Commons.Data.Conexiones;
 

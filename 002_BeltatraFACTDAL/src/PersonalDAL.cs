@@ -14,11 +14,30 @@ namespace Beltatra.FACT.DAL
     {
         public PersonalDAL() { }
 
+        #region Condiciones de búsqueda y listado
+
+        // Cada condición lleva sus parámetros en el orden en que los pasa su llamada.
+        static readonly string BuPorCodigoId = PersonaVO.colCodigo + " = @Codigo AND " + PersonaVO.colVallaraId + " <> @Id";
+        static readonly string BuPorEmailId = PersonaVO.colEmail + " = @Email AND " + PersonaVO.colVallaraId + " <> @Id";
+        static readonly string BuPorUsuarioId = PersonaVO.colUsuario + " = @Usuario AND " + PersonaVO.colVallaraId + " <> @Id";
+        static readonly string LiDesdeHastaPorCodigo = PersonaVO.colCodigo + " >= @CodigoI AND " + PersonaVO.colCodigo + " <= @CodigoO";
+        static readonly string LiDesdeHastaPorNacimiento = PersonaVO.colNacimiento + " >= @NacimientoI AND " + PersonaVO.colNacimiento + " <= @NacimientoO";
+        static readonly string LiDesdeHastaPorAlta = PersonaVO.colAlta + " >= @AltaI AND " + PersonaVO.colAlta + " <= @AltaO";
+        static readonly string LiDesdeHastaPorBaja = PersonaVO.colBaja + " >= @BajaI AND " + PersonaVO.colBaja + " <= @BajaO";
+        // Se añaden tras el nombre de la tabla en los listados reducidos.
+        static readonly string LiSlReducidoMensajeros = " WHERE " + PersonaVO.colMensajero + " = 1";
+        static readonly string LiSlReducidoFenlarexles = " WHERE " + PersonaVO.colExterno + " = 1";
+
+        #endregion
+
         public enum PersonaRegistrosCantidadEn
         {
             Albaranes,
             Recogidas,
-            Urbanos
+            Urbanos,
+            PresupuestosN_EnPersonaPorFenlarexlS,
+            OrdenesTrabajoN_EnPresupuestosM_EnPersonaPorFenlarexlS,
+            DireccionesN_PresupuestosM_OrdenesTrabajoO_EnPersonaPorFenlarexlS
         }
 
         /// <summary>

@@ -19,6 +19,66 @@ namespace Beltatra.FACT.DAL
     public class TarifaLineasDAL : BaseDAL<TarifaLineaVO>
     {
 
+        #region Tabla y columnas
+
+        const string TABLA = "[FACT].[TarifaDetalle]";
+        // Quinto argumento de AddField, el mismo 5 que pasan las demás tablas.
+        const int KFLD_NB = 5;
+
+        const string FldId = "Id";
+        const string FldTarifaCodigo = "TarifaCodigo";
+        const string FldArticuloCodigo = "ArticuloCodigo";
+        const string FldZonaOrigenCodigo = "ZonaOrigenCodigo";
+        const string FldZonaDestinoCodigo = "ZonaDestinoCodigo";
+        const string FldTransito = "Transito";
+        const string FldCubicaje = "Cubicaje";
+        const string FldCubicarDesde = "CubicarDesde";
+        const string FldExcesoCodigo = "ExcesoCodigo";
+        const string FldExcesoPrecio = "ExcesoPrecio";
+        const string FldExcesoMinimo = "ExcesoMinimo";
+        const string FldReexpedicionCodigo = "ReexpedicionCodigo";
+        const string FldReexpedicionPrecio = "ReexpedicionPrecio";
+        const string FldKilometrosCodigo = "KilometrosCodigo";
+        const string FldKilometrosPrecio = "KilometrosPrecio";
+        const string FldRecogidaFueraPlazaCodigo = "RecogidaFueraPlazaCodigo";
+        const string FldRecogidaFueraPlazaPrecio = "RecogidaFueraPlazaPrecio";
+        const string FldInterciudadCodigo = "InterciudadCodigo";
+        const string FldInterciudadPrecio = "InterciudadPrecio";
+        const string FldNocturnoCodigo = "NocturnoCodigo";
+        const string FldNocturnoPrecio = "NocturnoPrecio";
+        const string FldSabadoCodigo = "SabadoCodigo";
+        const string FldSabadoPrecio = "SabadoPrecio";
+        const string FldBultosCobrar = "BultosCobrar";
+        const string FldExcesoMultiplo = "ExcesoMultiplo";
+        const string FldCargoLibre1Codigo = "CargoLibre1Codigo";
+        const string FldCargoLibre1Precio = "CargoLibre1Precio";
+        const string FldCargoLibre2Codigo = "CargoLibre2Codigo";
+        const string FldCargoLibre2Precio = "CargoLibre2Precio";
+        const string FldInterciudadExcesoCodigo = "InterciudadExcesoCodigo";
+        const string FldInterciudadExcesoPrecio = "InterciudadExcesoPrecio";
+        const string FldInterciudadExcesoMultiplo = "InterciudadExcesoMultiplo";
+        const string FldInterciudadExcesoCobrarDesde1 = "InterciudadExcesoCobrarDesde1";
+        const string FldCargoLibre2ExcesoCodigo = "CargoLibre2ExcesoCodigo";
+        const string FldCargoLibre2ExcesoPrecio = "CargoLibre2ExcesoPrecio";
+        const string FldCargoLibre2ExcesoMultiplo = "CargoLibre2ExcesoMultiplo";
+        const string FldCargoLibre2ExcesoCobrarDesde1 = "CargoLibre2ExcesoCobrarDesde1";
+        const string FldRecogidaFueraPlazaExcesoCodigo = "RecogidaFueraPlazaExcesoCodigo";
+        const string FldRecogidaFueraPlazaExcesoPrecio = "RecogidaFueraPlazaExcesoPrecio";
+        const string FldRecogidaFueraPlazaExcesoMultiplo = "RecogidaFueraPlazaExcesoMultiplo";
+        const string FldRecogidaFueraPlazaExcesoCobrarDesde1 = "RecogidaFueraPlazaExcesoCobrarDesde1";
+        const string FldRecargoDeCombustibleCodigo = "RecargoDeCombustibleCodigo";
+        const string FldRecargoDeCombustiblePorcentaje = "RecargoDeCombustiblePorcentaje";
+        const string FldCobrarKMEnOrigen = "CobrarKMEnOrigen";
+        const string FldCobrarKMEnDestino = "CobrarKMEnDestino";
+        const string FldXeco = "Migracion16";
+        const string FldDateTimeStamp = "Creado";
+        const string FldDateTimeStampModify = "Modificado";
+        const string FldEliminado = "Activo";
+        const string FldUserName = "GUID";
+
+        #endregion
+
+
         #region [ Constructor y DcProperty ]
 
         public TarifaLineasDAL()
@@ -628,7 +688,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<TarifaLineaVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo(_Codigo, FldTarifaCodigo);
+            return BuscarPor1Campo(FldTarifaCodigo, _Codigo);
         }
 
         public ResultVO<TarifaLineaVO> TarifaLineaBuscarPorId(long _Id)

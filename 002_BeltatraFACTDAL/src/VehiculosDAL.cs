@@ -1,11 +1,7 @@
 using System.ComponentModel;
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.Convertidores.Enums;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Diagnostic;
-using Beltatra.Commons.Tools.ExtensionMethods;
-using Beltatra.Commons.Tools.Mensajes;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
 
