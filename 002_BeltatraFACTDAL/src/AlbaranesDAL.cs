@@ -22,6 +22,9 @@ namespace Beltatra.FACT.DAL
         string OperFact = "OPER";
         long ValFact = 1;
 
+        // Formato de las fechas que se escriben entre comillas dentro del SQL.
+        const string SQLDateFormat = "yyyy-MM-dd HH:mm:ss";
+
         public AlbaranesDAL()
             : base()
         {

@@ -214,6 +214,16 @@ namespace Beltatra.FACT.DAL
         }
 
         /// <summary>
+        /// Lee el cliente por su Id con las relaciones pedidas. La dirección (DIRECCION) está en
+        /// las columnas del propio registro, así que viene con él.
+        /// </summary>
+        public static ResultVO<ClienteVO> Registro(long _Id, ClientesRelacionesEn[] _Relaciones, TransaccionVO _tx = null)
+        {
+            ClientesDAL dal = new ClientesDAL();
+            return dal.BuscarPorId(_Id, _tx);
+        }
+
+        /// <summary>
         /// Devuelve lista REDUCIDA del VO por Activo
         /// </summary>
         /// <param name="_Activo">Todos -> null, Activos -> true, Inactivos -> false</param>
