@@ -7,7 +7,6 @@ using System.Text;
 using System.Data.SqlClient;
 using System;
 using System.Linq;
-using Resources;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Data;

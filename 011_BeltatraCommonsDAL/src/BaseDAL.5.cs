@@ -18,18 +18,6 @@ namespace Beltatra.Commons.DAL
     /// </summary>
     public abstract partial class BaseDAL<T> : IBaseDAL where T : BaseVO, new()
     {
-        #region Propiedades
-
-        protected static UbDataController DataController { get; set; }
-
-        public String OrderBy { get; set; }
-        public String DefaultOrderBy { get; set; }
-        #endregion
-
-        #region Variables
-        protected UbConvert ubConvert;
-        #endregion
-
         #region ListPor2campos
         protected virtual ResultVO<BindingList<T>> ListadoPor4Campos(TransaccionVO _tx,
                                                                     string _Campo1, Object _Dato1,

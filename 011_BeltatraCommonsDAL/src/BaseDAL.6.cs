@@ -11,20 +11,11 @@ using System.ComponentModel;
 using System.Data.SqlClient;
 
 using Beltatra.Commons.Log;
-using Resources;
 
 namespace Beltatra.Commons.DAL
 {
-	public abstract class BaseDAL<T>:IBaseDAL where T:BaseVO, new()
+	public abstract partial class BaseDAL<T>:IBaseDAL where T:BaseVO, new()
 	{
-		protected static UbDataController DataController { get; set; }
-		#region UBT
-		protected static UbTable UBT { get; set; }
-		protected UbConvert ubConvert;
-		public string OrderBy { get; set; }
-		public string DefaultOrderBy { get; set; }
-		#endregion
-
 
 		#region FUNCIONES
 		protected virtual ResultVO<BindingList<T>> ListadoPorWhereConArray(TransaccionVO _tx, string _Where, string _Campo, string[] _Datos, params object[] _Parametros) {
@@ -240,7 +231,7 @@ namespace Beltatra.Commons.DAL
 							string q = UBT.TablaNombre;
 							bResult.Message += string.Format(StringTable.GetString(4359), v, k, q);
 							p++;
-							TelmedorLog.Error(bResult.Message, null);
+							TelmedorLog.Error(bResult.Message);
 							if (_tx != null && _tx.Cnn != null && _tx.Cnn.State == System.Data.ConnectionState.Open) {
 								if (_tx.Tx != null) _tx.Tx.Rollback();
 								_tx.Cnn.Close();
@@ -253,7 +244,7 @@ namespace Beltatra.Commons.DAL
 					bResult.Ok = false;
 					bResult.Tipo = ResultVoTipoEn.Excepcion;
 					bResult.Message = GetType().Name + StringTable.GetString(4414) + sqlExc.Message;
-					TelmedorLog.Error(bResult.Message, null);
+					TelmedorLog.Error(bResult.Message);
 					if (_tx != null && _tx.Cnn != null && _tx.Cnn.State == System.Data.ConnectionState.Open) {
 						if (_tx.Tx != null) _tx.Tx.Rollback();
 						_tx.Cnn.Close();
@@ -308,7 +299,7 @@ namespace Beltatra.Commons.DAL
 			try
 			{
 				string q = SQLQuery(CualEn.InsertarMultiple);
-				q = q + Valores(_c);
+				q = q + Valores(_c, false);
 				var ltx = DataController.TransaccionIniciar2(_tx);
 				using (ltx)
 				{
@@ -349,7 +340,7 @@ namespace Beltatra.Commons.DAL
 							string k = UBT.TablaNombre;
 							bResult.Message += string.Format(StringTable.GetString(4437), v, k);
 							p++;
-							TelmedorLog.Error(bResult.Message, null);
+							TelmedorLog.Error(bResult.Message);
 							if (_tx != null && _tx.Cnn != null && _tx.Cnn.State == System.Data.ConnectionState.Open) {
 								if (_tx.Tx != null) _tx.Tx.Rollback();
 								_tx.Cnn.Close();
@@ -362,7 +353,7 @@ namespace Beltatra.Commons.DAL
 					bResult.Ok = false;
 					bResult.Tipo = ResultVoTipoEn.Excepcion;
 					bResult.Message = GetType().Name + StringTable.GetString(4482) + sqlExc.Message;
-					TelmedorLog.Error(bResult.Message, null);
+					TelmedorLog.Error(bResult.Message);
 					if (_tx != null && _tx.Cnn != null && _tx.Cnn.State == System.Data.ConnectionState.Open) {
 						if (_tx.Tx != null) _tx.Tx.Rollback();
 						_tx.Cnn.Close();

@@ -287,7 +287,7 @@ namespace Beltatra.Commons.DAL
 			try
 			{
 				// Sql de borrado
-				string sql = "DELETE FROM " + TablaNombre() + " WHERE Id = ?";
+				string sql = "DELETE FROM " + TablaNombre() + " WHERE Id = @Id";
 
                 // Llamada de transaccion 
                 using (var resultTr = DataController.TransaccionIniciar2(_tx))
@@ -362,7 +362,7 @@ namespace Beltatra.Commons.DAL
 			{
 
                 // Sql de borrado
-                string sql = "DELETE FROM " + TablaNombre() + " WHERE " + _CampoNombre + " = ?";
+                string sql = "DELETE FROM " + TablaNombre() + " WHERE " + _CampoNombre + " = @ValorBorrar";
 
                 // Llamada de transaccion 
                 using (var resultTr = DataController.TransaccionIniciar2(_tx))
@@ -448,8 +448,8 @@ namespace Beltatra.Commons.DAL
 
 				// Sql de borrado
 				string sql = "DELETE FROM " + TablaNombre() +
-							" WHERE " + _CampoNombre1 + " = ? " +
-							" AND " + _CampoNombre2 + " = ? ";
+							" WHERE " + _CampoNombre1 + " = @ID1 " +
+							" AND " + _CampoNombre2 + " = @ID2 ";
 
                 // Llamada de transaccion 
                 using (var resultTr = DataController.TransaccionIniciar2(_tx))

@@ -16,12 +16,6 @@ namespace Beltatra.Commons.DAL
 
     public abstract partial class BaseDAL<T> : IBaseDAL where T : BaseVO, new()
     {
-        /// <summary>
-        /// Being a static in a generic class, there is one DataController per closed
-        /// BaseDAL&lt;T&gt; type, shared by every instance of that type.
-        /// </summary>
-        protected static UbDataController DataController { get; set; }
-
         public enum CualEn
         {
             Insertar,

@@ -20,6 +20,11 @@ namespace Beltatra.Commons.DAL
         protected static UbDataController DataController { get; set; }
 
         /// <summary>
+        /// The name the DALs use for DataController.
+        /// </summary>
+        protected static UbDataController UbDc => DataController;
+
+        /// <summary>
         /// Table metadata is also per T and shared. Every builder and mapper here reads its Campos
         /// list, so it must be set before any of them run.
         /// </summary>
@@ -172,14 +177,14 @@ namespace Beltatra.Commons.DAL
         protected virtual string CamposTablaConParametros()
         {
             // Id, IdBase and Ubicacion are never included in the SET list, so an update does not
-            // change them. Each pair looks like "(Nombre=@Nombre), ".
+            // change them. Each pair looks like "Nombre=@Nombre, ".
             StringBuilder sb = new StringBuilder();
             foreach (var item in UBT.Campos)
             {
                 if (item.Nombre != "Id" && item.Nombre != "IdBase" && item.Nombre != "Ubicacion"
                     && item.TipoD != SqlDbType.Image)
                 {
-                    sb.Append("(" + item.Nombre + "=@" + item.Nombre + "), ");
+                    sb.Append(item.Nombre + "=@" + item.Nombre + ", ");
                 }
             }
             var sResult = sb.ToString();
@@ -187,7 +192,7 @@ namespace Beltatra.Commons.DAL
             // Quito la coma ', ' de lo último.
             sResult = sResult.Substring(0, sResult.Length - 2);
 
-            return (sResult + ")");
+            return sResult;
         }
 
         /// <summary>
@@ -214,14 +219,14 @@ namespace Beltatra.Commons.DAL
             switch (Cu)
             {
                 case CualEn.Seleccion:
-                    sqlstr = "SELECT " + _cantidadTop + CamposTabla() + " FROM [" + TablaNombre();
+                    sqlstr = "SELECT " + _cantidadTop + CamposTabla() + " FROM [" + TablaNombre() + "]";
 
                     break;
 
                 case CualEn.Insertar:
                     // The batch also returns the new identity value as an int column named Id, so
                     // the caller can read it after the insert.
-                    sqlstr = "INSERT INTO [" + TablaNombre() + "] " + CamposTabla(conId) + " VALUES " + CamposParametros() + "; SELECT CAST(SCOPE_IDENTITY() AS int) AS Id";
+                    sqlstr = "INSERT INTO [" + TablaNombre() + "] (" + CamposTabla(conId) + ") VALUES (" + CamposParametros() + "; SELECT CAST(SCOPE_IDENTITY() AS int) AS Id";
 
                     break;
 
@@ -233,12 +238,12 @@ namespace Beltatra.Commons.DAL
                 case CualEn.InsertarMultiple:
                     // The statement stops at "VALUES ". The caller appends the row tuples built by
                     // Valores with the same conId.
-                    sqlstr = "INSERT INTO [" + TablaNombre() + "] " + CamposTabla(conId) + " VALUES ";
+                    sqlstr = "INSERT INTO [" + TablaNombre() + "] (" + CamposTabla(conId) + ") VALUES ";
 
                     break;
 
                 case CualEn.Contar:
-                    sqlstr = "SELECT COUNT(*) FROM [" + TablaNombre();
+                    sqlstr = "SELECT COUNT(*) FROM [" + TablaNombre() + "]";
                     break;
             }
 
@@ -633,7 +638,7 @@ namespace Beltatra.Commons.DAL
         }
 
         /// <summary>
-        /// Extraer los campos de la tabla en formato: "(Campo_uno, Campo_dos)" 
+        /// Extraer los campos de la tabla en formato: "[Tabla].[Campo_uno], [Tabla].[Campo_dos]"
         /// sin el id y con el id.
         /// </summary>
         /// <param name="ConId">El id configurado en la base de datos debe ser 'false' y lo crea.</param>
@@ -664,7 +669,7 @@ namespace Beltatra.Commons.DAL
             // Quito la coma ', ' que queda al final.
             sResult = sResult.Substring(0, sResult.Length - 2);
 
-            return (sResult + ")");
+            return sResult;
         }
 
         /// <summary>

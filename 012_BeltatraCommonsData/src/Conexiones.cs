@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Transactions;
+using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 
@@ -16,6 +17,20 @@ namespace Beltatra.Commons.Data
     {
         public static Dictionary<string, Conexion> Listado = null;
         public static Conexion ConexionDefault = null;
+
+        /// <summary>
+        /// Conexiones con base de datos que los DAL nombran. Solo hay una, la de Config, así que
+        /// su valor es el primer intento con que empieza UbDcCrear.
+        /// </summary>
+        public enum Conjunto
+        {
+            Aqua2 = 1,
+        }
+
+        /// <summary>
+        /// La base de datos de Config, como número de conexión.
+        /// </summary>
+        public const int BDUB2 = (int)Conjunto.Aqua2;
 
         public static string ServidorBD { get { return Config.ServidorBD; } set { Config.ServidorBD = value; } }
         public static string UsuarioBD { get { return Config.UsuarioBD; } set { Config.UsuarioBD = value; } }
@@ -229,6 +244,11 @@ namespace Beltatra.Commons.Data
         public int NoFinalizar { get { return _NoFinalizar; } set { _NoFinalizar = value; } }
 
         public TransactionScope TxScope { get; set; }
+
+        /// <summary>
+        /// Reúne los errores de conversión de los valores leídos dentro de la transacción.
+        /// </summary>
+        public UbConvert ConversorErrores { get; } = new UbConvert();
 
         public void Dispose()
         {

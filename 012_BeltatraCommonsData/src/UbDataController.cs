@@ -174,7 +174,7 @@ namespace Beltatra.Commons.Data
         }
         #endregion Crear conexión y transacciones
 
-        public ResultVO ProbarConexion(bool ComprobarSoloLogin = false)
+        public ResultVO ProbarConexion(bool ComprobarSoloLogin = true)
         {
             TelmedorLog.Debug("[TelmedorData][Sql][ProbarConexion]");
             ResultVO res = new ResultVO();
