@@ -662,7 +662,7 @@ namespace Beltatra.Commons.Data
                         string tabla = rdr["TABLE_NAME"].ToString().ToUpperInvariant().Trim();
                         Col.Nombre = rdr["COLUMN_NAME"].ToString().ToUpperInvariant().Trim();
                         Col.Tipo = rdr["DATA_TYPE"].ToString().ToUpperInvariant().Trim();
-                        Col.Longitud = Conv.AEntero(rdr["CHARACTER_MAXIMUM_LENGTH"].ToString());
+                        Col.Longitud = Conv.AEnteroIC(rdr["CHARACTER_MAXIMUM_LENGTH"].ToString());
                         try
                         {
                             string sDecimales = rdr["NUMERIC_SCALE"].ToString();
