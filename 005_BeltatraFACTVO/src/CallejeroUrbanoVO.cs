@@ -1,6 +1,5 @@
 using System;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.VO.ComboItems;
 
 namespace Beltatra.FACT.VO
 {
