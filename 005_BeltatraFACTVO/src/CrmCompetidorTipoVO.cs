@@ -11,22 +11,22 @@ namespace Beltatra.FACT.VO
     {
         #region Variables Privadas
         private string _codigo;
-        private string _nombre;
         private string _descripcion;
         private DateTime _fechaInsert;
         private DateTime _fechaUpdate;
         private long _usuarioId;
+        private string _nombre;
         #endregion
 
         #region Constructores
         public CrmCompetidorTipoVO()
         {
             _codigo = string.Empty;
-            _nombre = string.Empty;
             _descripcion = string.Empty;
             _fechaInsert = DateTime.MinValue;
             _fechaUpdate = DateTime.MinValue;
             _usuarioId = 0;
+            _nombre = string.Empty;
         }
         #endregion
 
@@ -41,18 +41,6 @@ namespace Beltatra.FACT.VO
 
                 _codigo = value;
                 OnPropertyChanged("Codigo");
-            }
-        }
-        public string Nombre
-        {
-            get { return _nombre; }
-            set
-            {
-                if (value == _nombre)
-                    return;
-
-                _nombre = value;
-                OnPropertyChanged("Nombre");
             }
         }
         public string Descripcion
@@ -101,6 +89,18 @@ namespace Beltatra.FACT.VO
 
                 _usuarioId = value;
                 OnPropertyChanged("UsuarioId");
+            }
+        }
+        public string Nombre
+        {
+            get { return _nombre; }
+            set
+            {
+                if (value == _nombre)
+                    return;
+
+                _nombre = value;
+                OnPropertyChanged("Nombre");
             }
         }
         #endregion

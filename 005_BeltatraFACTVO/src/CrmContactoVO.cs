@@ -11,38 +11,38 @@ namespace Beltatra.FACT.VO
     {
         #region Variables Privadas
         private long _crmEmpresaId;
-        private string _nombre;
-        private string _cargo;
-        private string _codigo;
         private string _descripcion;
+        private string _nombre;
+        private string _telefonoFijo;
+        private string _telefonoMovil;
         private DateTime _fechaBaja;
         private DateTime _fechaInsert;
         private DateTime _fechaUpdate;
+        private long _usuarioId;
+        private string _cargo;
+        private string _codigo;
         private DateTime _nacimiento;
         private string _telefono1;
         private string _telefono2;
-        private string _telefonoFijo;
-        private string _telefonoMovil;
-        private long _usuarioId;
         #endregion
 
         #region Constructores
         public CrmContactoVO()
         {
             _crmEmpresaId = 0;
-            _nombre = string.Empty;
-            _cargo = string.Empty;
-            _codigo = string.Empty;
             _descripcion = string.Empty;
+            _nombre = string.Empty;
+            _telefonoFijo = string.Empty;
+            _telefonoMovil = string.Empty;
             _fechaBaja = DateTime.MinValue;
             _fechaInsert = DateTime.MinValue;
             _fechaUpdate = DateTime.MinValue;
+            _usuarioId = 0;
+            _cargo = string.Empty;
+            _codigo = string.Empty;
             _nacimiento = DateTime.MinValue;
             _telefono1 = string.Empty;
             _telefono2 = string.Empty;
-            _telefonoFijo = string.Empty;
-            _telefonoMovil = string.Empty;
-            _usuarioId = 0;
         }
         #endregion
 
@@ -59,6 +59,18 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("CrmEmpresaId");
             }
         }
+        public string Descripcion
+        {
+            get { return _descripcion; }
+            set
+            {
+                if (value == _descripcion)
+                    return;
+
+                _descripcion = value;
+                OnPropertyChanged("Descripcion");
+            }
+        }
         public string Nombre
         {
             get { return _nombre; }
@@ -71,40 +83,28 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("Nombre");
             }
         }
-        public string Cargo
+        public string TelefonoFijo
         {
-            get { return _cargo; }
+            get { return _telefonoFijo; }
             set
             {
-                if (value == _cargo)
+                if (value == _telefonoFijo)
                     return;
 
-                _cargo = value;
-                OnPropertyChanged("Cargo");
+                _telefonoFijo = value;
+                OnPropertyChanged("TelefonoFijo");
             }
         }
-        public string Codigo
+        public string TelefonoMovil
         {
-            get { return _codigo; }
+            get { return _telefonoMovil; }
             set
             {
-                if (value == _codigo)
+                if (value == _telefonoMovil)
                     return;
 
-                _codigo = value;
-                OnPropertyChanged("Codigo");
-            }
-        }
-        public string Descripcion
-        {
-            get { return _descripcion; }
-            set
-            {
-                if (value == _descripcion)
-                    return;
-
-                _descripcion = value;
-                OnPropertyChanged("Descripcion");
+                _telefonoMovil = value;
+                OnPropertyChanged("TelefonoMovil");
             }
         }
         public DateTime FechaBaja
@@ -143,6 +143,42 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("FechaUpdate");
             }
         }
+        public long UsuarioId
+        {
+            get { return _usuarioId; }
+            set
+            {
+                if (value == _usuarioId)
+                    return;
+
+                _usuarioId = value;
+                OnPropertyChanged("UsuarioId");
+            }
+        }
+        public string Cargo
+        {
+            get { return _cargo; }
+            set
+            {
+                if (value == _cargo)
+                    return;
+
+                _cargo = value;
+                OnPropertyChanged("Cargo");
+            }
+        }
+        public string Codigo
+        {
+            get { return _codigo; }
+            set
+            {
+                if (value == _codigo)
+                    return;
+
+                _codigo = value;
+                OnPropertyChanged("Codigo");
+            }
+        }
         public DateTime Nacimiento
         {
             get { return _nacimiento; }
@@ -177,42 +213,6 @@ namespace Beltatra.FACT.VO
 
                 _telefono2 = value;
                 OnPropertyChanged("Telefono2");
-            }
-        }
-        public string TelefonoFijo
-        {
-            get { return _telefonoFijo; }
-            set
-            {
-                if (value == _telefonoFijo)
-                    return;
-
-                _telefonoFijo = value;
-                OnPropertyChanged("TelefonoFijo");
-            }
-        }
-        public string TelefonoMovil
-        {
-            get { return _telefonoMovil; }
-            set
-            {
-                if (value == _telefonoMovil)
-                    return;
-
-                _telefonoMovil = value;
-                OnPropertyChanged("TelefonoMovil");
-            }
-        }
-        public long UsuarioId
-        {
-            get { return _usuarioId; }
-            set
-            {
-                if (value == _usuarioId)
-                    return;
-
-                _usuarioId = value;
-                OnPropertyChanged("UsuarioId");
             }
         }
         #endregion
