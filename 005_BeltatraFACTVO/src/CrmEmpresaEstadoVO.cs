@@ -72,5 +72,55 @@ namespace Beltatra.FACT.VO
 		{
 			return (CrmEmpresaEstadoVO)base.MemberwiseClone();
 		}
+		#region Campos de la tabla
+		private string _descripcion;
+		private System.DateTime _fechaInsert;
+		private System.DateTime _fechaUpdate;
+		private string _usuarioId;
+
+		public string Descripcion
+		{
+			get => _descripcion;
+			set {
+				if (value == _descripcion)
+					return;
+				_descripcion = value;
+				OnPropertyChanged(nameof(Descripcion));
+			}
+		}
+
+		public System.DateTime FechaInsert
+		{
+			get => _fechaInsert;
+			set {
+				if (value == _fechaInsert)
+					return;
+				_fechaInsert = value;
+				OnPropertyChanged(nameof(FechaInsert));
+			}
+		}
+
+		public System.DateTime FechaUpdate
+		{
+			get => _fechaUpdate;
+			set {
+				if (value == _fechaUpdate)
+					return;
+				_fechaUpdate = value;
+				OnPropertyChanged(nameof(FechaUpdate));
+			}
+		}
+
+		public string UsuarioId
+		{
+			get => _usuarioId;
+			set {
+				if (value == _usuarioId)
+					return;
+				_usuarioId = value;
+				OnPropertyChanged(nameof(UsuarioId));
+			}
+		}
+		#endregion
 	}
 }

@@ -105,5 +105,91 @@ namespace Beltatra.FACT.VO
 			}
 		}
 		#endregion
+		#region Campos de la tabla
+		private DateTime _fechaFactura;
+		private string _facturaNumero;
+		private decimal _importe;
+		private DateTime _fCrea;
+		private DateTime _fEdita;
+		private bool _datos;
+		private string _usuario;
+
+		public DateTime FechaFactura
+		{
+			get => _fechaFactura;
+			set {
+				if (value == _fechaFactura)
+					return;
+				_fechaFactura = value;
+				OnPropertyChanged(nameof(FechaFactura));
+			}
+		}
+
+		public string FacturaNumero
+		{
+			get => _facturaNumero;
+			set {
+				if (value == _facturaNumero)
+					return;
+				_facturaNumero = value;
+				OnPropertyChanged(nameof(FacturaNumero));
+			}
+		}
+
+		public decimal Importe
+		{
+			get => _importe;
+			set {
+				if (value == _importe)
+					return;
+				_importe = value;
+				OnPropertyChanged(nameof(Importe));
+			}
+		}
+
+		public DateTime FCrea
+		{
+			get => _fCrea;
+			set {
+				if (value == _fCrea)
+					return;
+				_fCrea = value;
+				OnPropertyChanged(nameof(FCrea));
+			}
+		}
+
+		public DateTime FEdita
+		{
+			get => _fEdita;
+			set {
+				if (value == _fEdita)
+					return;
+				_fEdita = value;
+				OnPropertyChanged(nameof(FEdita));
+			}
+		}
+
+		public bool Datos
+		{
+			get => _datos;
+			set {
+				if (value == _datos)
+					return;
+				_datos = value;
+				OnPropertyChanged(nameof(Datos));
+			}
+		}
+
+		public string Usuario
+		{
+			get => _usuario;
+			set {
+				if (value == _usuario)
+					return;
+				_usuario = value;
+				OnPropertyChanged(nameof(Usuario));
+			}
+		}
+		#endregion
 	}
 }

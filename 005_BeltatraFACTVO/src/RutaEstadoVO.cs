@@ -197,5 +197,127 @@ namespace Beltatra.FACT.VO
 			return (RutaEstadoVO)MemberwiseClone();
 		}
 		#endregion
+		#region Campos de la tabla
+		private bool _esCorrecto;
+		private long _icono;
+		private bool _facturado;
+		private System.DateTime _fCrea;
+		private System.DateTime _fEdita;
+		private bool _datos;
+		private string _usuario;
+
+		public bool EsCorrecto
+		{
+			get => _esCorrecto;
+			set {
+				if (value == _esCorrecto)
+					return;
+				_esCorrecto = value;
+				OnPropertyChanged(nameof(EsCorrecto));
+			}
+		}
+
+		public long Icono
+		{
+			get => _icono;
+			set {
+				if (value == _icono)
+					return;
+				_icono = value;
+				OnPropertyChanged(nameof(Icono));
+			}
+		}
+
+		public bool Facturado
+		{
+			get => _facturado;
+			set {
+				if (value == _facturado)
+					return;
+				_facturado = value;
+				OnPropertyChanged(nameof(Facturado));
+			}
+		}
+
+		public System.DateTime FCrea
+		{
+			get => _fCrea;
+			set {
+				if (value == _fCrea)
+					return;
+				_fCrea = value;
+				OnPropertyChanged(nameof(FCrea));
+			}
+		}
+
+		public System.DateTime FEdita
+		{
+			get => _fEdita;
+			set {
+				if (value == _fEdita)
+					return;
+				_fEdita = value;
+				OnPropertyChanged(nameof(FEdita));
+			}
+		}
+
+		public bool Datos
+		{
+			get => _datos;
+			set {
+				if (value == _datos)
+					return;
+				_datos = value;
+				OnPropertyChanged(nameof(Datos));
+			}
+		}
+
+		public string Usuario
+		{
+			get => _usuario;
+			set {
+				if (value == _usuario)
+					return;
+				_usuario = value;
+				OnPropertyChanged(nameof(Usuario));
+			}
+		}
+
+		/// <summary>
+		/// Columna Codigo de la tabla: es EstadoCodigo.
+		/// </summary>
+		public string Codigo
+		{
+			get => EstadoCodigo;
+			set => EstadoCodigo = value;
+		}
+
+		/// <summary>
+		/// Columna Descripcion de la tabla: es EstadoNombre.
+		/// </summary>
+		public string Descripcion
+		{
+			get => EstadoNombre;
+			set => EstadoNombre = value;
+		}
+
+		/// <summary>
+		/// Columna Transito de la tabla: es EstadoTransito.
+		/// </summary>
+		public EstadoTransitoEn Transito
+		{
+			get => EstadoTransito;
+			set => EstadoTransito = value;
+		}
+
+		/// <summary>
+		/// Columna Tipo de la tabla: es EstadoTipo.
+		/// </summary>
+		public EstadoTipoEn Tipo
+		{
+			get => EstadoTipo;
+			set => EstadoTipo = value;
+		}
+		#endregion
 	}
 }
