@@ -1,6 +1,7 @@
 namespace Beltatra.FACT.Comunicaciones.FACTService {
     using System.Runtime.Serialization;
     using System;
+    using ArchivoAdjuntoTipoEn = Beltatra.FACT.VO.ArchivoAdjuntoTipoEn;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
