@@ -483,7 +483,7 @@ namespace Beltatra.FACT.Comunicaciones
                 _sociedadCodigo=_ai.SociedadCodigo,
                 _tags=_ai.Tags,
                 _thumbnail=_ai.Thumbnail,
-                _tipoArchivo=_ai.TipoArchivo,
+                _tipoArchivo=(FACTService.ArchivoAdjuntoTipoEn)_ai.TipoArchivo,
                 _transmitido=_ai.Transmitido,
                 _usuario=_ai.Usuario,
                 _version=_ai.Version
@@ -524,7 +524,7 @@ namespace Beltatra.FACT.Comunicaciones
             salida.SociedadCodigo = s._sociedadCodigo;
             salida.Tags = s._tags;
             salida.Thumbnail = s._thumbnail;
-            salida.TipoArchivo = s._tipoArchivo;
+            salida.TipoArchivo = (ArchivoAdjuntoTipoEn)s._tipoArchivo;
             salida.Transmitido = s._transmitido;
             salida.Usuario = s._usuario;
             salida.Version = s._version;

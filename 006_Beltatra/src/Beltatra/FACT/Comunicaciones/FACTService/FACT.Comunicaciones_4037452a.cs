@@ -1,7 +1,6 @@
 namespace Beltatra.FACT.Comunicaciones.FACTService {
     using System.Runtime.Serialization;
     using System;
-    using ArchivoAdjuntoTipoEn = Beltatra.FACT.VO.ArchivoAdjuntoTipoEn;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
@@ -528,5 +527,37 @@ namespace Beltatra.FACT.Comunicaciones.FACTService {
                 }
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ArchivoAdjuntoTipoEn", Namespace="http://schemas.datacontract.org/2004/07/Beltatra.FACT.VO")]
+    public enum ArchivoAdjuntoTipoEn : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NORMAL = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        POD = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FIRMA = 2,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ACUSE = 3,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        IMPRESION_EN_DESTINO = 4,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ADJUNTO_POR_WEB = 5,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ETIQUETA = 6,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        ALBARAN_CLIENTE = 7,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        FOTO = 8,
     }
 }
