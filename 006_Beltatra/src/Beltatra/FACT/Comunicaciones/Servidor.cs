@@ -341,10 +341,12 @@ namespace Beltatra.FACT.Comunicaciones
                         binding.MaxBufferPoolSize = int.MaxValue;
                         binding.MaxReceivedMessageSize = int.MaxValue;
 
-                        // Send and receive never time out, so a large download is never cut off by
-                        // WCF. Any limit comes from the connect deadline or the server.
-                        binding.ReceiveTimeout = TimeSpan.MaxValue;
-                        binding.SendTimeout = TimeSpan.MaxValue;
+                        // Send and receive get the longest timeout the net.tcp channel takes (int.MaxValue
+                        // ms, about 24 days; Mono's channel rejects TimeSpan.MaxValue), so a large
+                        // download is never cut off by WCF. Any limit comes from the connect deadline
+                        // or the server.
+                        binding.ReceiveTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
+                        binding.SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
 
                         binding.ReaderQuotas.MaxArrayLength = int.MaxValue;
                         binding.ReaderQuotas.MaxBytesPerRead = int.MaxValue;
@@ -363,17 +365,19 @@ namespace Beltatra.FACT.Comunicaciones
                         // The timeouts are set again on the endpoint's binding, this time
                         // including OpenTimeout. Open then blocks until it succeeds or fails, and
                         // only the polling deadline limits it.
-                        WCFServiceClient.Endpoint.Binding.ReceiveTimeout = TimeSpan.MaxValue;
-                        WCFServiceClient.Endpoint.Binding.SendTimeout = TimeSpan.MaxValue;
-                        WCFServiceClient.Endpoint.Binding.OpenTimeout = TimeSpan.MaxValue;
-                        WCFServiceClient.Endpoint.Binding.CloseTimeout = TimeSpan.MaxValue;
+                        WCFServiceClient.Endpoint.Binding.ReceiveTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
+                        WCFServiceClient.Endpoint.Binding.SendTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
+                        WCFServiceClient.Endpoint.Binding.OpenTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
+                        WCFServiceClient.Endpoint.Binding.CloseTimeout = TimeSpan.FromMilliseconds(int.MaxValue);
                         try
                         {
                             intentos++;
                             WCFServiceClient.Open();
                             break;
                         }
-                        catch (CommunicationException e)
+                        // Mono's channel throws the SocketException itself where .NET wraps it in a
+                        // CommunicationException.
+                        catch (Exception e) when (e is CommunicationException || e is System.Net.Sockets.SocketException)
                         {
                             // intentos is incremented before Open, so the check trips on the 11th
                             // failure: at most 11 Open attempts before the exception reaches the
