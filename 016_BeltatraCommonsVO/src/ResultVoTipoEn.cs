@@ -8,6 +8,11 @@ namespace Beltatra.Commons.VO
     public enum ResultVoTipoEn
     {
         /// <summary>
+        /// Más grave que un error: un valor menor es más crítico (UbConvert.Resultado se queda con el menor)
+        /// </summary>
+        Critico = -1,
+
+        /// <summary>
         /// El tipo de mensaje no se conoce , y servirá como indicador , para establecer que se debería de
         /// decidir el tipo de mensaje.
         /// </summary>
@@ -26,7 +31,37 @@ namespace Beltatra.Commons.VO
         /// <summary>
         /// Sin problemas , pero mensaje para informar al usuario
         /// </summary>
-        Info
+        Info,
 
+        /// <summary>
+        /// Otros tipos con que los llamadores marcan el resultado
+        /// </summary>
+        Ok,
+        Ninguno,
+        Correcto,
+        Excepcion,
+        Informacion,
+        Advertencia,
+        Aviso,
+        EXCEPCION,
+        EjecutarySiguiente,
+        ErrorSQL,
+        ExceptionUnknow,
+        Intercambio,
+        MasDeUnRegistro,
+        NORMAL,
+        NoDefinido,
+        NoError,
+        No_Definido,
+        Normal,
+        OkSinMensaje,
+        Precaucion,
+        SinDefinir,
+        Success,
+        Tecnico,
+        Texto,
+        cInformacion,
+        mensaje,
+        sinResultado
     }
 }
