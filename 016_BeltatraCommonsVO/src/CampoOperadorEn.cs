@@ -16,7 +16,23 @@ namespace Beltatra.Commons.VO
         MenorIgual,
         Diferente,
         Rango,
-        ComienzaCon
+        ComienzaCon,
+
+        /// <summary>
+        /// Otros operadores con que los llamadores marcan el campo
+        /// </summary>
+        Distinto,
+        Default,
+        Deferente,
+        DiferenteLista,
+        Dos_Puntos,
+        IGUAL,
+        IgualREntreValores,
+        MasOMenos,
+        MayorQue,
+        MenorQue,
+        PorCiento,
+        Sondeo
     }
 
 }

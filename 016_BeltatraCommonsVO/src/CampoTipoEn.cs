@@ -11,7 +11,25 @@ namespace Beltatra.Commons.VO
         DateTime,
         Decimal,
         Bool,
-        Enumerado
+        Enumerado,
+
+        /// <summary>
+        /// Otros tipos con que los llamadores marcan el campo (reglas y consultas por campo)
+        /// </summary>
+        Texto,
+        ADOCampo,
+        Accion,
+        Binario,
+        CONTIENE,
+        CodID,
+        Enum,
+        Fecha,
+        Logico,
+        Num,
+        Numero,
+        Parametro,
+        TEXTO,
+        Visible
     }
 
 }

@@ -318,7 +318,134 @@ namespace Beltatra.Commons.VO
         }
 		#endregion
 
+        #region Otros nombres con que los llamadores manejan el progreso
+
+        /// <summary>
+        /// Nombre del control del panel de búsqueda de una rejilla ( para buscarlo entre sus controles )
+        /// </summary>
+        public const string FindPanel = "FindControl";
+
+        /// <summary>
+        /// Progreso nuevo , del usuario y la máquina indicados ( vacíos si son null )
+        /// </summary>
+        public static ProgresoVO ProIni(string _usuario = null, string _maquina = null)
+        {
+            var p = new ProgresoVO();
+            p.Usuario = _usuario ?? string.Empty;
+            p.Maquina = _maquina ?? string.Empty;
+            return p;
+        }
+
+        /// <summary>
+        /// Deja este progreso como nuevo ( ver Clear ) y lo retorna
+        /// </summary>
+        public ProgresoVO ProIni()
+        {
+            Clear();
+            return this;
+        }
+
+        /// <summary>
+        /// Vacía el listado , el mensaje y el contador , y quita la cancelación
+        /// </summary>
+        public void Clear()
+        {
+            lock (Listado)
+            {
+                Listado.Clear();
+            }
+            Contador = 0;
+            Porcentaje = 0;
+            Mensaje = string.Empty;
+            EsCancelar = false;
+        }
+
+        /// <summary>
+        /// Lo mismo que ErrorAdd
+        /// </summary>
+        public void Error(string p)
+        {
+            ErrorAdd(p);
+        }
+
+        /// <summary>
+        /// Lo mismo que Contador
+        /// </summary>
+        public int ActualProgreso { get { return Contador; } set { Contador = value; } }
+
+        /// <summary>
+        /// Lo mismo que Maximo
+        /// </summary>
+        public int MaximoProgreso { get { return Maximo; } set { Maximo = value; } }
+
+        public void Configurar_MaximoValorBarra(int _maximo)
+        {
+            Maximo = _maximo;
+        }
+
+        public void ContadorIncr()
+        {
+            Contador++;
+        }
+
+        /// <summary>
+        /// Cuenta una fila procesada ; las válidas se cuentan además en FilasValidas
+        /// </summary>
+        public void FilaValida(bool _valida)
+        {
+            if (_valida) { FilasValidas++; }
+            Contador++;
+        }
+
+        public int FilasValidas { get; set; }
+
+        /// <summary>
+        /// Progreso de una descarga en bytes : se pasa a porcentaje ( Maximo 100 ) , porque los bytes no caben en un int
+        /// </summary>
+        public void Actualiza(long _total, long _recibidos)
+        {
+            Maximo = 100;
+            Contador = _total > 0 ? (int)(100 * _recibidos / _total) : 0;
+        }
+
+        /// <summary>
+        /// Porcentaje ( Maximo 100 ) y mensaje de una vez
+        /// </summary>
+        public void PorcentajeString(int _porcentaje, string _mensaje)
+        {
+            Maximo = 100;
+            Contador = _porcentaje;
+            Mensaje = _mensaje;
+        }
+
+        /// <summary>
+        /// Porcentaje sobre un máximo ; el contador queda en la parte del máximo que indica el porcentaje
+        /// </summary>
+        public void setProgreso(int _nivel, int _porcentaje, int _maximo)
+        {
+            Maximo = _maximo;
+            Contador = (int)((long)_maximo * _porcentaje / 100);
+        }
+
+        /// <summary>
+        /// Cantidad de hilos en que los procesos largos reparten el trabajo
+        /// </summary>
+        public int NumeroHilos { get { return _numeroHilos; } set { _numeroHilos = value < 1 ? 1 : value; } }
+
+        /// <summary>
+        /// Resultado que se retorna cuando el usuario cancela el proceso
+        /// </summary>
+        public ResultVO<object> MensajeCancelado { get { return new ResultVO<object>(false, "Proceso Cancelado por el Usuario"); } }
+
+        /// <summary>
+        /// El paso en curso del progreso : Contador , Max y Mensaje son los de este progreso
+        /// </summary>
+        public ProgresoPasoVO Last { get { return new ProgresoPasoVO(this); } }
+
+        #endregion
+
 		#region Campos
+        private int _numeroHilos = 4;
 		private int paso;
         private object _transVO;
         private int _contador;
@@ -334,4 +461,19 @@ namespace Beltatra.Commons.VO
         private string _UsuarioNombre;
 		#endregion
 	}
+
+    /// <summary>
+    /// Vista del paso en curso de un <see cref="ProgresoVO"/> ( ProgresoVO.Last ) : lee y escribe en el progreso
+    /// </summary>
+    public class ProgresoPasoVO
+    {
+        private readonly ProgresoVO _progreso;
+        public ProgresoPasoVO(ProgresoVO _p)
+        {
+            _progreso = _p;
+        }
+        public int Contador { get => _progreso.Contador; set => _progreso.Contador = value; }
+        public int Max { get => _progreso.Maximo; set => _progreso.Maximo = value; }
+        public string Mensaje { get => _progreso.Mensaje; set => _progreso.Mensaje = value; }
+    }
 }

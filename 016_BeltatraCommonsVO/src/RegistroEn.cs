@@ -12,7 +12,18 @@ namespace Beltatra.Commons.VO
         Nada,
         Info,
         Alerta,
-        Error
+        Error,
+
+        /// <summary>
+        /// Otros tipos con que los llamadores marcan el registro
+        /// </summary>
+        Advertencia,
+        Alta,
+        Creado,
+        Informativo,
+        NODefinido,
+        Nuevo,
+        Producción
     }
 
 }

@@ -85,6 +85,23 @@ namespace Beltatra.Commons.VO
         }
 
         /// <summary>
+        /// Constructor que retorna un valor , indicando el tipo de mensaje ( NoMessage : correcto sin mensaje que mostrar )
+        /// </summary>
+        public ResultVO(
+                T _Value,
+                bool _Ok,
+                string _mensaje,
+                MessageType _tipoMensaje
+            )
+            : this(_Value, _Ok, _mensaje)
+        {
+            if (_tipoMensaje == MessageType.NoMessage)
+            {
+                Tipo = ResultVoTipoEn.OkSinMensaje;
+            }
+        }
+
+        /// <summary>
         /// TAG-ESTANDAR-VALOR
         /// El valor que se retorna a la persona que me haya llamado
         /// </summary>
@@ -141,6 +158,14 @@ namespace Beltatra.Commons.VO
             {
                 throw new Exception("Esta dando un error bloqueante <<MissingMethodException>>.Parece que la clase" + t + " no tiene un constructor sin parametros." + t);
             }
+        }
+
+        /// <summary>
+        /// Empieza una comprobación encadenada : .Compruebe().Error(r => ...).Ok(r => ...)
+        /// </summary>
+        public ResultVOComprobacion<T> Compruebe()
+        {
+            return new ResultVOComprobacion<T>(this);
         }
 
         public void Dispose()

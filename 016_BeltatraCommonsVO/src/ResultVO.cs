@@ -116,6 +116,69 @@ namespace Beltatra.Commons.VO
         }
 
         private List<HistoriaVO> _historia;
+
+        #region Otros nombres con que los llamadores leen el resultado
+
+        /// <summary>
+        /// Mensaje que se pone por defecto en un resultado correcto
+        /// </summary>
+        public const string DefaultMessageOk = "OK";
+
+        /// <summary>
+        /// Tipo de mensaje de un resultado : NoMessage es un resultado correcto que no se debe mostrar
+        /// ( se guarda en Tipo como <see cref="ResultVoTipoEn.OkSinMensaje"/> )
+        /// </summary>
+        public enum MessageType
+        {
+            Message,
+            NoMessage
+        }
+
+        /// <summary>
+        /// Lo mismo que Ok
+        /// </summary>
+        public bool Correcto { get { return Ok; } set { Ok = value; } }
+
+        /// <summary>
+        /// Lo mismo que Message
+        /// </summary>
+        public string Mensaje { get { return Message; } set { Message = value; } }
+
+        /// <summary>
+        /// Lo mismo que Message
+        /// </summary>
+        public string MessageText { get { return Message; } }
+
+        /// <summary>
+        /// Código de resultado que puede poner el que devuelve el resultado
+        /// </summary>
+        public int RESCODE { get; set; }
+
+        /// <summary>
+        /// Nivel de éxito : SUCCESSFUL si está Ok , WARN si no lo está pero es una alerta , ERROR en los demás casos
+        /// </summary>
+        public ResultEnum Success
+        {
+            get
+            {
+                if (Ok)
+                {
+                    return ResultEnum.SUCCESSFUL;
+                }
+                switch (Tipo)
+                {
+                    case ResultVoTipoEn.Alerta:
+                    case ResultVoTipoEn.Advertencia:
+                    case ResultVoTipoEn.Aviso:
+                    case ResultVoTipoEn.Precaucion:
+                        return ResultEnum.WARN;
+                    default:
+                        return ResultEnum.ERROR;
+                }
+            }
+        }
+
+        #endregion
     }
 
 

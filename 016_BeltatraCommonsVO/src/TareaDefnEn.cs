@@ -10,7 +10,14 @@ namespace Beltatra.Commons.VO
         /// default constructor sets. A zeroed rule therefore matches a new one.
         /// </summary>
         Manual,
-        Automatica
+        Automatica,
+
+        /// <summary>
+        /// Otros momentos en que se lanza la tarea
+        /// </summary>
+        MenuPrincipal,
+        OnView,
+        Todos
     }
 
     /// <summary>
@@ -33,6 +40,13 @@ namespace Beltatra.Commons.VO
         /// <summary>
         /// Datos históricos
         /// </summary>
-        RangoDe1A60DiasAtras
+        RangoDe1A60DiasAtras,
+
+        /// <summary>
+        /// Otros modos con que los llamadores marcan la tarea
+        /// </summary>
+        Activa,
+        Ninguno,
+        Todos
     }
 }

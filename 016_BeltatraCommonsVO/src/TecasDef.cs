@@ -33,7 +33,15 @@ namespace Beltatra.Commons.VO
         /// 131152.
         /// </summary>
         CTRL_N = 78 + 0x20000, // 'N' (78) + 131072 
-        CTRL_P = 80 + 0x20000  // 'P' (80) + 131072 
+        CTRL_P = 80 + 0x20000, // 'P' (80) + 131072
+
+        /// <summary>
+        /// Nombres en castellano de las mismas teclas : tienen el mismo código int
+        /// </summary>
+        Entrar = Return,
+        Supr = Delete,
+        CtrlN = CTRL_N,
+        CtrlP = CTRL_P
     }
 
     /// <summary>
@@ -63,6 +71,11 @@ namespace Beltatra.Commons.VO
         Grabar = 45,
         Imprimir = 50,
         Nuevo = 55,
-        Valorar = 60
+        Valorar = 60,
+
+        /// <summary>
+        /// Tecla libre : no tiene método asociado
+        /// </summary>
+        Libre = 65
     }
 }
