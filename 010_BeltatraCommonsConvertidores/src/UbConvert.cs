@@ -21,6 +21,14 @@ namespace Beltatra.Commons.Convertidores
         }
 
         /// <summary>
+        /// Nombre de la aplicación , para los títulos de los mensajes de conversión
+        /// </summary>
+        public string cNombreApp
+        {
+            get { return Beltatra.Commons.Tools.Util.TextoMarca; }
+        }
+
+        /// <summary>
         /// This returns the live list, so callers see and can change its entries. Resultado empties
         /// it, but ErroresTodos does not.
         /// </summary>
