@@ -6,6 +6,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 
 dotnet build Beltatra.FACT.csproj -nologo -v q
+dotnet build stubs/AppServer/AppServer.csproj -nologo -v q
 log=$(mktemp)
 status=0
 xvfb-run -a dotnet test tests/Beltatra.FACT.Tests -nologo 2>&1 | tee "$log" || status=$?
