@@ -153,7 +153,7 @@ namespace DevExpress.Utils
     /// <summary>One shared WinForms ToolTip that shows the tooltips set on the stand-in controls.</summary>
     internal static class ToolTips
     {
-        static readonly ToolTip tip = new ToolTip();
+        static readonly System.Windows.Forms.ToolTip tip = new System.Windows.Forms.ToolTip();
         public static void Set(Control control, string title, string text) { tip.SetToolTip(control, string.IsNullOrEmpty(title) ? text : title + Environment.NewLine + text); }
     }
 }
