@@ -83,7 +83,7 @@ namespace DevExpress.XtraBars
         public SuperToolTip SuperTip { get; set; }
         public string Hint { get; set; }
         public BarShortcut ItemShortcut { get; set; }
-        public bool ShowItemShortcut { get; set; }
+        public DefaultBoolean ShowItemShortcut { get; set; }
         public BarItemAppearance ItemAppearance { get; } = new BarItemAppearance();
         public AppearanceObject Appearance { get { return ItemAppearance.Normal; } }
         public BarItemLinkAlignment Alignment { get; set; }
@@ -277,6 +277,7 @@ namespace DevExpress.XtraBars
         object editValue;
         public RepositoryItem Edit { get; set; }
         public int EditWidth { get; set; } = 100;
+        public Size Size { get { return new Size(EditWidth, EditHeight); } set { EditWidth = value.Width; EditHeight = value.Height; } }
         public int EditHeight { get; set; }
         public bool CausesValidation { get; set; }
         public object EditValue { get { return editValue; } set { if (Equals(editValue, value)) return; editValue = value; EditValueChanged?.Invoke(this, EventArgs.Empty); Edit?.RaiseEditValueChanged(this); foreach (var t in shown) ShowValue(t); } }
@@ -410,7 +411,7 @@ namespace DevExpress.XtraBars
         public int Offset { get; set; }
         public bool Visible { get { return visible; } set { visible = value; if (strip != null) strip.Visible = value; } }
         bool visible = true;
-        public bool AutoUpdateMergedBars { get; set; }
+        public DefaultBoolean AutoUpdateMergedBars { get; set; }
         public BarOptions OptionsBar { get; } = new BarOptions();
         public BarAndDockingAppearance Appearance { get; } = new BarAndDockingAppearance();
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
@@ -573,11 +574,10 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>The strip of a form's side where the bars docked there are shown.</summary>
-    public class BarDockControl : Panel
+    public class BarDockControl : DevExpress.XtraBars.Controls.CustomControl
     {
         public BarDockControl() { }
         public BarDockControl(BarManager manager, DockStyle dock) { Manager = manager; Dock = dock; }
-        public BarManager Manager { get; set; }
         internal BarDockStyle Side { get { return Dock == DockStyle.Bottom ? BarDockStyle.Bottom : Dock == DockStyle.Left ? BarDockStyle.Left : Dock == DockStyle.Right ? BarDockStyle.Right : BarDockStyle.Top; } }
         /// <summary>Sizes the dock to the strips it holds.</summary>
         internal void FitStrips()
@@ -598,6 +598,7 @@ namespace DevExpress.XtraBars
         public bool Opened { get; private set; }
         public PopupMenuAppearance MenuAppearance { get; } = new PopupMenuAppearance();
         public string MenuCaption { get; set; }
+        public DevExpress.XtraBars.Ribbon.RibbonControl Ribbon { get; set; }
         public bool ShowCaption { get; set; }
         public BarMenuDrawMode MenuDrawMode { get; set; }
         public event CancelEventHandler BeforePopup;
@@ -633,8 +634,9 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraBars.Controls
 {
-    public class CustomControl : Control
+    public class CustomControl : Panel
     {
         public CustomControl() { }
+        public BarManager Manager { get; set; }
     }
 }

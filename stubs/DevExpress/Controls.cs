@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public new BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder || value == BorderStyles.Default ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
+        BorderStyles borderStyle;
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
         public bool AllowHtmlString { get; set; }
@@ -168,7 +170,7 @@ namespace DevExpress.XtraEditors
     /// <summary>A SplitContainer; Horizontal = true puts the panels side by side.</summary>
     public class SplitContainerControl : SplitContainer
     {
-        public SplitContainerControl() { Horizontal = true; }
+        public SplitContainerControl() { Horizontal = true; SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty); }
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition
         {
@@ -191,6 +193,8 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public bool CollapsePanel2 { get; set; }
         public void SwapPanels() { }
+        public event EventHandler SplitterPositionChanged;
+
     }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
@@ -203,7 +207,9 @@ namespace DevExpress.XtraEditors
         public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, null, value); } }
         string toolTip;
         public object MenuManager { get; set; }
+        public SortOrder SortOrder { get { return Sorted ? SortOrder.Ascending : SortOrder.None; } set { Sorted = value != SortOrder.None; } }
         public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Items.Add(v); }
+        public void AddEnum<TEnum>() { AddEnum(typeof(TEnum)); }
         public int FindItem(object value) { for (int i = 0; i < Items.Count; i++) if (Equals(GetItemValue(i), value) || Equals(Items[i], value)) return i; return -1; }
         public object GetItemValue(int index) { var item = Items[index]; return string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember); }
         public string GetItemText(int index) { return GetItemText(Items[index]); }

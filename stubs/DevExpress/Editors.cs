@@ -172,7 +172,14 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
         public TextBoxMaskBox MaskBox { get; }
-        public bool EnableAutoSelectAllOnFirstMouseUp { get; set; }
+
+        /// <summary>Selects all the text on the first mouse click after the editor gets the focus.</summary>
+        public void EnableAutoSelectAllOnFirstMouseUp()
+        {
+            bool first = false;
+            Enter += (s, e) => first = true;
+            Inner.MouseUp += (s, e) => { if (first) { first = false; SelectAll(); } };
+        }
 
         internal override void OnPropertiesChanged()
         {
@@ -722,7 +729,7 @@ namespace DevExpress.XtraEditors
             ClosePopup();
             ColorPickDialogClosed?.Invoke(this, new ColorPickDialogClosedEventArgs(DialogResult.OK));
         }
-        public event ColorPickDialogClosedEventHandler ColorPickDialogClosed;
+        public event EventHandler<ColorPickDialogClosedEventArgs> ColorPickDialogClosed;
     }
     public class ColorPickEditBase : ColorEdit
     {
@@ -735,7 +742,6 @@ namespace DevExpress.XtraEditors
         public ColorPickDialogClosedEventArgs(DialogResult result) { Result = result; }
         public DialogResult Result { get; }
     }
-    public delegate void ColorPickDialogClosedEventHandler(object sender, ColorPickDialogClosedEventArgs e);
 
     public class ProgressBarControl : BaseEdit
     {

@@ -565,6 +565,12 @@ namespace DevExpress.Utils.Drawing
         public void FillRectangle(Color color, Rectangle rect) { using (var b = new SolidBrush(color)) Graphics.FillRectangle(b, rect); }
         public void DrawString(string s, Font font, Brush brush, Rectangle rect, StringFormat format) { Graphics.DrawString(s, font, brush, rect, format); }
         public Brush GetSolidBrush(Color color) { return new SolidBrush(color); }
+        public GraphicsPaint Paint { get; } = new GraphicsPaint();
+    }
+    public class GraphicsPaint
+    {
+        public void DrawImage(Graphics graphics, Image image, Point location) { if (image != null) graphics.DrawImage(image, location); }
+        public void DrawImage(Graphics graphics, Image image, Rectangle bounds) { if (image != null) graphics.DrawImage(image, bounds); }
     }
 }
 

@@ -98,8 +98,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView() { GroupSummary = new GridGroupSummaryItemCollection { View = this }; }
         public GridView(GridControl grid) : this() { GridControl = grid; }
         public GridGroupSummaryItemCollection GroupSummary { get; }
-        public int GroupCount { get { return 0; } }
+        public int GroupCount { get; set; }
         public string GroupPanelText { get; set; }
+        public GridColumn AutoFillColumn { get; set; }
         public string NewItemRowText { get; set; }
         public int IndicatorWidth { get; set; }
         public int RowHeight { get; set; }

@@ -36,7 +36,7 @@ namespace DevExpress.XtraLayout
     }
 
     /// <summary>A panel that keeps its controls where the designer put them.</summary>
-    public class LayoutControl : Panel, ISupportInitialize
+    public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         public LayoutControl() { Root = new LayoutControlGroup { Owner = this, Name = "Root" }; }
         public LayoutControlGroup Root { get; set; }
@@ -134,6 +134,7 @@ namespace DevExpress.XtraLayout
         public bool Expanded { get; set; } = true;
         public bool ExpandButtonVisible { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
+        public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public DevExpress.XtraLayout.Utils.LayoutMode LayoutMode { get; set; }
         public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }

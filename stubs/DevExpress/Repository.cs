@@ -298,6 +298,7 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value; OwnerEdit?.OnPropertiesChanged(); } }
         string caption = "";
         public bool AllowGrayed { get; set; }
+        public bool AutoWidth { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
@@ -382,6 +383,7 @@ namespace DevExpress.XtraEditors.Repository
         public int LargeChange { get; set; } = 5;
         public TickStyle TickStyle { get; set; }
         public int TickFrequency { get; set; } = 1;
+        public AppearanceObject LabelAppearance { get; } = new AppearanceObject();
         public bool ShowValueToolTip { get; set; }
         public bool ShowLabels { get; set; }
     }

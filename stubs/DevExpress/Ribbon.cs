@@ -75,7 +75,20 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPage this[string text] { get { return Find(p => p.Text == text); } }
     }
 
-    public class RibbonBarItems : BarItems { }
+    /// <summary>The ribbon's items; enumerated as objects.</summary>
+    public class RibbonBarItems : System.Collections.IEnumerable
+    {
+        readonly BarItems items;
+        internal RibbonBarItems(BarItems items) { this.items = items; }
+        public int Count { get { return items.Count; } }
+        public BarItem this[int index] { get { return items[index]; } }
+        public BarItem this[string name] { get { return items[name]; } }
+        public void Add(BarItem item) { items.Add(item); }
+        public void AddRange(BarItem[] newItems) { items.AddRange(newItems); }
+        public bool Contains(BarItem item) { return items.Contains(item); }
+        public BarItem FindById(int id) { return items.FindById(id); }
+        public System.Collections.IEnumerator GetEnumerator() { return ((System.Collections.IEnumerable)items).GetEnumerator(); }
+    }
 
     /// <summary>The ribbon: a TabControl with a page per visible RibbonPage, each showing its groups' items in a ToolStrip.</summary>
     public class RibbonControl : Control, ISupportInitialize
@@ -91,10 +104,11 @@ namespace DevExpress.XtraBars.Ribbon
             Controls.Add(tabs);
             tabs.SelectedIndexChanged += (s, e) => SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             Manager = new BarManager();
+            Items = new RibbonBarItems(Manager.Items);
             ExpandCollapseItem = new BarButtonItem { Caption = "" };
         }
         public RibbonPageCollection Pages { get; }
-        public BarItems Items { get { return Manager.Items; } }
+        public RibbonBarItems Items { get; }
         public BarManager Manager { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public BarButtonItem ExpandCollapseItem { get; }
@@ -202,6 +216,12 @@ namespace DevExpress.XtraBars.Ribbon
         public int RowCount { get; set; }
         public DevExpress.XtraBars.Ribbon.Gallery.ItemCheckMode ItemCheckMode { get; set; }
         public List<GalleryItemGroup> Groups { get; } = new List<GalleryItemGroup>();
+        public bool FixedHoverImageSize { get; set; }
+        public Size ImageSize { get; set; }
+        public DevExpress.Utils.Drawing.ImageLayoutMode ItemImageLayout { get; set; }
+        public Locations ItemImageLocation { get; set; }
+        public DevExpress.Skins.SkinPaddingEdges ItemImagePadding { get; set; }
+        public event GalleryItemClickEventHandler ItemClick;
     }
     public class GalleryItemGroup
     {

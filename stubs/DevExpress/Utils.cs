@@ -100,7 +100,7 @@ namespace DevExpress.Utils
     public class SuperToolTip
     {
         public ToolTipItemCollection Items { get; } = new ToolTipItemCollection();
-        public bool AllowHtmlText { get; set; }
+        public DefaultBoolean AllowHtmlText { get; set; }
         public int MaxWidth { get; set; }
         public override string ToString() { return string.Join(Environment.NewLine, Items.ConvertAll(i => (i as ToolTipItem)?.Text)); }
     }
@@ -132,6 +132,7 @@ namespace DevExpress.Utils
         public DevExpress.XtraEditors.ImageLocation Location { get; set; }
         public ContentAlignment ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
     }
 
     public class ImageCollection : Component
