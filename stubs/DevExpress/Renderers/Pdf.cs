@@ -1,4 +1,4 @@
-// Stand-in for DevExpress (DevExpress.Pdf, DevExpress.Office.DigitalSignatures): a plain
+// Stand-in for DevExpress (DevExpress.Pdf): a plain
 // renderer. The processor reads the page boxes and rotation from the PDF's text; a page bitmap
 // is a blank page of the page's proportions; the signer writes the document back unchanged
 // (no signature is embedded) and reports the signatures it finds in the file.
@@ -94,6 +94,12 @@ namespace DevExpress.Pdf
         public void Dispose() => CloseDocument();
     }
 
+    public class Pkcs7Signer
+    {
+        public Pkcs7Signer(X509Certificate2 certificate) { Certificate = certificate; }
+        public X509Certificate2 Certificate { get; }
+    }
+
     public class PdfSignatureFieldInfo
     {
         public PdfSignatureFieldInfo(int pageNumber) { PageNumber = pageNumber; }
@@ -105,8 +111,8 @@ namespace DevExpress.Pdf
 
     public class PdfSignatureBuilder
     {
-        public PdfSignatureBuilder(DevExpress.Office.DigitalSignatures.Pkcs7Signer signer, PdfSignatureFieldInfo fieldInfo) { Signer = signer; FieldInfo = fieldInfo; }
-        public DevExpress.Office.DigitalSignatures.Pkcs7Signer Signer { get; }
+        public PdfSignatureBuilder(Pkcs7Signer signer, PdfSignatureFieldInfo fieldInfo) { Signer = signer; FieldInfo = fieldInfo; }
+        public Pkcs7Signer Signer { get; }
         public PdfSignatureFieldInfo FieldInfo { get; }
         public string Location { get; set; }
         public string Name { get; set; }
@@ -147,14 +153,5 @@ namespace DevExpress.Pdf
         public void SaveDocument(string path, params PdfSignatureBuilder[] builders) => File.WriteAllBytes(path, datos);
 
         public void Dispose() { }
-    }
-}
-
-namespace DevExpress.Office.DigitalSignatures
-{
-    public class Pkcs7Signer
-    {
-        public Pkcs7Signer(X509Certificate2 certificate) { Certificate = certificate; }
-        public X509Certificate2 Certificate { get; }
     }
 }

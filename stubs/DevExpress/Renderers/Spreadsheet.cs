@@ -103,6 +103,20 @@ namespace DevExpress.Spreadsheet
         public string ErrorText { get; set; }
     }
 
+    public class Column : CellRange
+    {
+        internal Column(Worksheet hoja, int columna) : base(hoja, 0, columna, 1048576, 1) { }
+        public int Index => Columna0;
+        public string Heading => Cell.ReferenciaA1(0, Columna0).TrimEnd('1');
+    }
+
+    public class ColumnCollection
+    {
+        readonly Worksheet hoja;
+        internal ColumnCollection(Worksheet h) { hoja = h; }
+        public Column this[int index] => new Column(hoja, index);
+    }
+
     public class RowCollection
     {
         readonly Worksheet hoja;
@@ -124,11 +138,12 @@ namespace DevExpress.Spreadsheet
         internal const int MaxColumnas = 16384;
         internal readonly SortedDictionary<int, SortedDictionary<int, object>> Valores = new SortedDictionary<int, SortedDictionary<int, object>>();
 
-        internal Worksheet(string nombre) { Name = nombre; Cells = new CellCollection(this); Rows = new RowCollection(this); }
+        internal Worksheet(string nombre) { Name = nombre; Cells = new CellCollection(this); Rows = new RowCollection(this); Columns = new ColumnCollection(this); }
 
         public string Name { get; set; }
         public CellCollection Cells { get; }
         public RowCollection Rows { get; }
+        public ColumnCollection Columns { get; }
         public Cell this[int row, int column] => Cells[row, column];
 
         internal void Poner(int fila, int columna, object v)
@@ -151,6 +166,24 @@ namespace DevExpress.Spreadsheet
         }
 
         public CellRange GetUsedRange() => GetDataRange();
+
+        /// <summary>Writes the table's rows (after its column names when asked) from the given cell on.</summary>
+        public void Import(DataTable source, bool addHeader, int firstRowIndex, int firstColumnIndex)
+        {
+            int f = firstRowIndex;
+            if (addHeader)
+            {
+                for (int c = 0; c < source.Columns.Count; c++) Poner(f, firstColumnIndex + c, source.Columns[c].ColumnName);
+                f++;
+            }
+            foreach (DataRow r in source.Rows)
+            {
+                for (int c = 0; c < source.Columns.Count; c++) Poner(f, firstColumnIndex + c, r.IsNull(c) ? null : r[c] is string || r[c] is bool || r[c] is DateTime ? r[c] : IsNumero(r[c]) ? (object)Convert.ToDouble(r[c]) : Convert.ToString(r[c]));
+                f++;
+            }
+        }
+
+        static bool IsNumero(object v) => v is byte || v is short || v is int || v is long || v is float || v is double || v is decimal;
 
         /// <summary>A table with one column per range column, typed after the first data row.</summary>
         public DataTable CreateDataTable(CellRange range, bool rangeHasHeaders)
@@ -179,9 +212,73 @@ namespace DevExpress.Spreadsheet
         public Worksheet ActiveWorksheet => Count > 0 ? this[0] : null;
     }
 
+    public class CsvExportOptions
+    {
+        public CultureInfo Culture { get; set; } = CultureInfo.CurrentCulture;
+        public string ValueSeparator { get; set; }
+    }
+
+    public class WorkbookExportOptions
+    {
+        public CsvExportOptions Csv { get; } = new CsvExportOptions();
+    }
+
+    public class WorkbookOptions
+    {
+        public WorkbookExportOptions Export { get; } = new WorkbookExportOptions();
+    }
+
     public class Workbook : IDisposable
     {
+        public Workbook() { Worksheets.Add(new Worksheet("Sheet1")); }
+
         public WorksheetCollection Worksheets { get; } = new WorksheetCollection();
+        public WorkbookOptions Options { get; } = new WorkbookOptions();
+
+        public void SaveDocument(string fileName)
+        {
+            var ext = Path.GetExtension(fileName).ToLowerInvariant();
+            SaveDocument(fileName, ext == ".csv" ? DocumentFormat.Csv : ext == ".txt" ? DocumentFormat.Text : ext == ".xls" ? DocumentFormat.Xls : DocumentFormat.Xlsx);
+        }
+
+        /// <summary>xlsx/xls through NPOI; csv/text as lines of the first sheet's values.</summary>
+        public void SaveDocument(string fileName, DocumentFormat format)
+        {
+            using (var fs = File.Create(fileName))
+            {
+                if (format == DocumentFormat.Csv || format == DocumentFormat.Text)
+                {
+                    var cultura = Options.Export.Csv.Culture ?? CultureInfo.CurrentCulture;
+                    var sep = Options.Export.Csv.ValueSeparator ?? (format == DocumentFormat.Text ? "\t" : cultura.TextInfo.ListSeparator);
+                    var w = new StreamWriter(fs);
+                    var hoja = Worksheets[0];
+                    var rango = hoja.GetDataRange();
+                    for (int f = 0; f < rango.RowCount; f++)
+                        w.WriteLine(string.Join(sep, Enumerable.Range(0, rango.ColumnCount).Select(c => Convert.ToString(hoja.Cells[f, c].Value.Objeto, cultura))));
+                    w.Flush();
+                    return;
+                }
+                NPOI.SS.UserModel.IWorkbook libro = format == DocumentFormat.Xls ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new NPOI.XSSF.UserModel.XSSFWorkbook();
+                foreach (var hoja in Worksheets)
+                {
+                    var destino = libro.CreateSheet(hoja.Name);
+                    foreach (var fila in hoja.Valores)
+                    {
+                        var r = destino.CreateRow(fila.Key);
+                        foreach (var c in fila.Value)
+                        {
+                            var celda = r.CreateCell(c.Key);
+                            if (c.Value is string t) celda.SetCellValue(t);
+                            else if (c.Value is bool b) celda.SetCellValue(b);
+                            else if (c.Value is DateTime d) celda.SetCellValue(d);
+                            else celda.SetCellValue(Convert.ToDouble(c.Value));
+                        }
+                    }
+                }
+                libro.Write(fs, true);
+                libro.Close();
+            }
+        }
 
         public bool LoadDocument(string fileName)
         {

@@ -78,10 +78,10 @@ namespace DevExpress.XtraCharts
 
     public class XYDiagramPane
     {
-        public bool EnableAxisXScrolling { get; set; }
-        public bool EnableAxisXZooming { get; set; }
-        public bool EnableAxisYScrolling { get; set; }
-        public bool EnableAxisYZooming { get; set; }
+        public DefaultBoolean EnableAxisXScrolling { get; set; }
+        public DefaultBoolean EnableAxisXZooming { get; set; }
+        public DefaultBoolean EnableAxisYScrolling { get; set; }
+        public DefaultBoolean EnableAxisYZooming { get; set; }
         public ZoomRectangle ZoomRectangle { get; } = new ZoomRectangle();
     }
 

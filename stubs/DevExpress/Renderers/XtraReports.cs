@@ -422,12 +422,16 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailBand : Band
     {
+        public bool KeepTogetherWithDetailReports { get; set; }
         public GroupFieldCollection SortFields { get; } = new GroupFieldCollection();
     }
     public class TopMarginBand : Band { }
     public class BottomMarginBand : Band { }
     public class ReportHeaderBand : Band { }
-    public class ReportFooterBand : Band { }
+    public class ReportFooterBand : Band
+    {
+        public bool PrintAtBottom { get; set; }
+    }
     public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
 
@@ -436,6 +440,7 @@ namespace DevExpress.XtraReports.UI
         public GroupFieldCollection GroupFields { get; } = new GroupFieldCollection();
         public GroupUnion GroupUnion { get; set; }
         public bool RepeatEveryPage { get; set; }
+        public int Level { get; set; }
     }
 
     public class GroupFooterBand : Band
@@ -609,6 +614,10 @@ namespace DevExpress.XtraReports.UI
         public XtraReport Report => informe;
         public PrintingSystem PrintingSystem => informe.PrintingSystem;
 
+        /// <summary>The preview window, filled with the report's pages when it is shown.</summary>
+        public Form PreviewForm => vista ?? (vista = new Form { Text = informe.Name, Width = 800, Height = 600, StartPosition = FormStartPosition.CenterScreen });
+        Form vista;
+
         public void ShowPreview() => Vista().Show();
 
         public void ShowPreviewDialog()
@@ -619,7 +628,13 @@ namespace DevExpress.XtraReports.UI
         public void ShowRibbonPreview() => ShowPreview();
         public void ShowRibbonPreviewDialog() => ShowPreviewDialog();
 
-        Form Vista() => Escritor.Vista(informe.Documento(), informe.ExportOptions.PrintPreview.DefaultFileName ?? informe.Name);
+        Form Vista()
+        {
+            var f = PreviewForm;
+            Escritor.Llenar(f, informe.Documento(), informe.ExportOptions.PrintPreview.DefaultFileName ?? informe.Name);
+            vista = null;
+            return f;
+        }
 
         public void Print() => Print(null);
         public void Print(string printerName) => Escritor.Imprimir(informe.Documento(), printerName, informe.PrintingSystem);
