@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevExpress.XtraReports;
-using SB.SAAS.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Data;
 using DevExpress.XtraReports.Parameters;

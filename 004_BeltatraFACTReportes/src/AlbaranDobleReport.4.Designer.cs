@@ -1,13 +1,10 @@
-using SB.SAAS.SYS.BLL;
 using System.Drawing;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using FACT.SAAS.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
-using Beltatra.SB.Tools.Reports;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using System.Drawing.Drawing2D;

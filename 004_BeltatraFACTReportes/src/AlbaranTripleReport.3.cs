@@ -8,7 +8,6 @@ namespace Beltatra.FACT.Reportes
     using DevExpress.XtraReports.UI;
     using DevExpress.XtraPrinting;
     using DevExpress.XtraPrinting.BarCode;
-    using Beltatra.Commons.BLL.Commons;
     using DevExpress.XtraPrinting.BarCode.Native;
     using Beltatra.FACT.VO;
     using Beltatra.Commons.Data;
@@ -16,8 +15,6 @@ namespace Beltatra.FACT.Reportes
     using System.Net.Mail;
     using System.Text;
     using System.Net.WebSockets;
-    using SB.SAAS.BLL.FE_ElSalvador;
-    using SB.SAAS.BLL.FE_ElSalvador.DTE;
     using System.Linq.Expressions;
 
     public partial class AlbaranTripleReport

@@ -13,12 +13,10 @@ using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraPrinting;
 
-using SB.SAAS.BLL;
 
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Data;
 using Beltatra.FACT.VO;
 
 #endregion

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using DevExpress.XtraReports.UI;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.VO.View;
-using Beltatra.Commons.Data.Queries;
 using DevExpress.DataAccess.Sql;
 using DevExpress.DataAccess.ObjectBinding;
 using DevExpress.Drawing.Printing;

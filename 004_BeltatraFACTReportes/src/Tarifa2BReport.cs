@@ -10,7 +10,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
-using Beltatra.Commons.FontAwesome;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
 
