@@ -4,6 +4,22 @@ namespace Beltatra.FACT.Reportes
 {
     public partial class AlbaranDobleReport : DevExpress.XtraReports.UI.XtraReport
     {
+        public AlbaranDobleReport()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Da al informe el albarán que imprime: sus controles toman los datos de _o.
+        /// </summary>
+        public Beltatra.Commons.VO.ResultVO Ini(Beltatra.FACT.VO.AlbaranVO _o)
+        {
+            var ret = new Beltatra.Commons.VO.ResultVO();
+            this.objectDataSource1.DataSource = _o;
+            ret.Ok = true;
+            return ret;
+        }
+
         /// <summary>
         /// Dpi 254 puts positions in tenths of a millimetre, so 812.8 is 81.28 mm.
         /// </summary>

@@ -8,6 +8,22 @@ namespace Beltatra.FACT.Reportes {
     using Beltatra.Commons.Data;
 
     public partial class AlbaranTripleReport : DevExpress.XtraReports.UI.XtraReport {
+        public AlbaranTripleReport()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Da al informe el albarán que imprime: sus controles toman los datos de _o.
+        /// </summary>
+        public Beltatra.Commons.VO.ResultVO Ini(Beltatra.FACT.VO.AlbaranVO _o)
+        {
+            var ret = new Beltatra.Commons.VO.ResultVO();
+            this.objectDataSource1.DataSource = _o;
+            ret.Ok = true;
+            return ret;
+        }
+
 
         /// <summary>
         /// With Dpi 254, every location and size is in tenths of a millimetre.

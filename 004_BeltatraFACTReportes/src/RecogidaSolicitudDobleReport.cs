@@ -15,6 +15,22 @@ namespace Beltatra.FACT.Reportes
 {
     public partial class RecogidaSolicitudDobleReport : DevExpress.XtraReports.UI.XtraReport
     {
+        public RecogidaSolicitudDobleReport()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Da al informe la recogida que imprime: sus controles toman los datos de _o.
+        /// </summary>
+        public Beltatra.Commons.VO.ResultVO Ini(Beltatra.FACT.VO.RecogidaVO _o)
+        {
+            var ret = new Beltatra.Commons.VO.ResultVO();
+            this.objectDataSource1.DataSource = _o;
+            ret.Ok = true;
+            return ret;
+        }
+
         /// <summary>
         /// Positions and sizes are in tenths of a millimetre (Dpi 254), so y 1752.6 is 175.26 mm
         /// down.

@@ -6,6 +6,11 @@ namespace Beltatra.FACT.Reportes
 {
     public partial class RecogidaTripleReport : DevExpress.XtraReports.UI.XtraReport
     {
+        public RecogidaTripleReport()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Units are tenths of a millimetre (Dpi 254), and the Part methods called at the end
         /// finish setup.
