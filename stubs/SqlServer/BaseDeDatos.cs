@@ -266,7 +266,7 @@ CREATE TEMP VIEW ""sys.CHECK_CONSTRAINTS"" AS SELECT NULL AS name, NULL AS objec
                     return s;
                 case TipoSql.VarBinary: return v;
                 default:
-                    return ATipo(v, t) switch { bool b => b ? 1L : 0L, decimal d => (double)d, float r => (double)r, double x => x, var x => Convert.ToInt64(x) };
+                    return ATipo(v, t) switch { bool b => b ? 1L : 0L, decimal d => (double)d, float r => (double)r, double x => x, var x => (object)Convert.ToInt64(x) };
             }
         }
 
