@@ -120,6 +120,13 @@ CREATE TEMP VIEW ""sys.CHECK_CONSTRAINTS"" AS SELECT NULL AS name, NULL AS objec
                 int k = Math.Min(x.Length, Math.Max(0, Convert.ToInt32(n)));
                 return x.Substring(x.Length - k);
             }, true);
+            c.CreateFunction<object, object, object, object>("ROUND", (v, n, truncar) =>
+            {
+                if (Nulo(v)) return null;
+                double x = Convert.ToDouble(v, CultureInfo.InvariantCulture), f = Math.Pow(10, Convert.ToInt32(n));
+                return Nulo(truncar) || Convert.ToInt32(truncar) == 0 ? Math.Round(x * f, MidpointRounding.AwayFromZero) / f : Math.Truncate(x * f) / f;
+            }, true);
+            c.CreateFunction<object, object>("ISNUMERIC", v => v is long || v is double || (v is string s && double.TryParse(s, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out _)) ? 1L : 0L, true);
             c.CreateFunction<object, object>("sql_tipo", t => Declarado(t).Item1, true);
             c.CreateFunction<object, object>("sql_longitud", t => Declarado(t).Item2, true);
             c.CreateFunction<object, object>("sql_precision", t => Declarado(t).Item3, true);

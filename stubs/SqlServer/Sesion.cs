@@ -218,12 +218,13 @@ namespace Beltatra.Stubs.SqlServer
         {
             var e = new EscritorTds();
             byte done = rpc ? (byte)0xFF : (byte)0xFD;
+            Sentencia s = null;
             try
             {
                 var sentencias = Traductor.Traducir(texto);
                 for (int i = 0; i < sentencias.Count; i++)
                 {
-                    var s = sentencias[i];
+                    s = sentencias[i];
                     long filas = EjecutarSentencia(s, parametros, e);
                     bool ultima = i == sentencias.Count - 1 && !rpc;
                     ushort estado = (ushort)((ultima ? 0 : EscritorTds.DoneMas) | (s.Cuenta ? EscritorTds.DoneCuenta : 0));
@@ -239,7 +240,7 @@ namespace Beltatra.Stubs.SqlServer
             }
             catch (Exception ex)
             {
-                Console.Error.WriteLine("[SqlServer] " + ex.Message + "\n  " + texto.Replace("\n", " "));
+                Console.Error.WriteLine("[SqlServer] " + ex.Message + "\n  T-SQL: " + texto.Replace("\n", " ") + "\n  SQLite: " + s?.Sql);
                 return Error(e, ex, rpc);
             }
         }

@@ -114,6 +114,7 @@ namespace Beltatra.Stubs.SqlServer
                 else
                 {
                     string dos = i + 1 < n ? sql.Substring(i, 2) : "";
+                    if (c == '!' && sql.Substring(i + 1).TrimStart().StartsWith("=")) { i = sql.IndexOf('=', i) + 1; r.Add(new Token(TipoToken.Simbolo, "!=")); continue; }
                     if (dos == "<>" || dos == "!=" || dos == ">=" || dos == "<=" || dos == "||" || dos == "!<" || dos == "!>") i += 2; else i++;
                     string s = sql.Substring(ini, i - ini);
                     r.Add(new Token(TipoToken.Simbolo, s == "!<" ? ">=" : s == "!>" ? "<=" : s));
@@ -328,7 +329,35 @@ namespace Beltatra.Stubs.SqlServer
                          && tk.Valor.Length == 8 && DateTime.TryParseExact(tk.Valor, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime fecha))
                     t[i] = Cadena(fecha.ToString("yyyy-MM-dd"));
             }
+            for (int i = t.Count - 1; i >= 0; i--)
+                if (t[i].EsPalabra("SELECT")) AliasConIgual(t, i);
             return t;
+        }
+
+        /// <summary>SELECT name = expr, ... -> SELECT expr AS name, ...</summary>
+        private static void AliasConIgual(List<Token> t, int select)
+        {
+            var inicios = new List<int>();
+            int inicio = Siguiente(t, select), nivel = 0;
+            if (EsPal(t, inicio, "DISTINCT") || EsPal(t, inicio, "ALL")) inicio = Siguiente(t, inicio);
+            inicios.Add(inicio);
+            int k = inicio;
+            for (; k < t.Count; k++)
+            {
+                if (t[k].EsSimbolo("(")) nivel++;
+                else if (t[k].EsSimbolo(")")) { if (--nivel < 0) break; }
+                else if (nivel == 0 && t[k].EsSimbolo(",")) inicios.Add(Siguiente(t, k));
+                else if (nivel == 0 && (t[k].EsPalabra("FROM") || t[k].EsPalabra("WHERE") || t[k].EsPalabra("UNION") || t[k].EsPalabra("INTO") || t[k].EsPalabra("ORDER") || t[k].EsPalabra("GROUP"))) break;
+            }
+            for (int j = inicios.Count - 1; j >= 0; j--)
+            {
+                int a = inicios[j], igual = Siguiente(t, a);
+                if (a >= t.Count || (t[a].Tipo != TipoToken.Palabra && t[a].Tipo != TipoToken.Identificador) || !EsSim(t, igual, "=")) continue;
+                int fin = j + 1 < inicios.Count ? Anterior(t, inicios[j + 1]) : k;   // the ',' after the item, or where the list ends
+                var alias = t[a];
+                t.Insert(fin, new Token(TipoToken.Palabra, " AS " + (alias.Tipo == TipoToken.Identificador ? alias.Texto : Comillas(alias.Valor)) + " "));
+                t.RemoveRange(a, igual - a + 1);
+            }
         }
         #endregion
 
@@ -373,15 +402,69 @@ namespace Beltatra.Stubs.SqlServer
                     break;
                 case "UPDATE":
                     s.Comando = EscritorTds.CmdUpdate; s.Cuenta = true;
-                    s.Sql = Salida(t, s, p1);
+                    ActualizarDesde(t, p1);
+                    s.Sql = Salida(t, s, Siguiente(t, Siguiente(t, -1)));
                     break;
-                case "DELETE": s.Comando = EscritorTds.CmdDelete; s.Cuenta = true; s.Sql = Texto(t); break;
-                case "INSERT": s.Comando = EscritorTds.CmdInsert; s.Cuenta = true; s.Sql = Texto(t); break;
+                case "DELETE":
+                    s.Comando = EscritorTds.CmdDelete; s.Cuenta = true;
+                    if (!EsPal(t, p1, "FROM")) t.Insert(p1, new Token(TipoToken.Palabra, "FROM "));
+                    s.Sql = Texto(t);
+                    break;
+                case "INSERT":
+                    s.Comando = EscritorTds.CmdInsert; s.Cuenta = true;
+                    int sel = t.FindIndex(x => x.EsPalabra("SELECT")), par = Anterior(t, sel);
+                    if (sel > 0 && EsSim(t, par, "(") && EsSim(t, Anterior(t, par), ")"))
+                    {
+                        t.RemoveAt(Cierre(t, par));
+                        t.RemoveAt(par);
+                    }
+                    s.Sql = Texto(t);
+                    break;
                 case "SELECT": s.Comando = EscritorTds.CmdSelect; s.Cuenta = true; s.Sql = Texto(t); break;
                 default: s.Sql = Texto(t); break;
             }
             r.Add(s);
             return r;
+        }
+
+        /// <summary>
+        /// UPDATE T SET ... FROM T a INNER JOIN U u ON c [WHERE w] -> UPDATE T AS a SET ... FROM U u WHERE c AND (w).
+        /// The target may be named by its alias (UPDATE a SET ... FROM T a ...).
+        /// </summary>
+        private static void ActualizarDesde(List<Token> t, int objetivo)
+        {
+            int nivel = 0, desde = -1, donde = -1;
+            for (int i = 0; i < t.Count; i++)
+            {
+                if (t[i].EsSimbolo("(")) nivel++;
+                else if (t[i].EsSimbolo(")")) nivel--;
+                else if (nivel == 0 && t[i].EsPalabra("FROM") && desde < 0) desde = i;
+                else if (nivel == 0 && t[i].EsPalabra("WHERE") && desde >= 0) { donde = i; break; }
+            }
+            if (desde < 0) return;
+            int tabla = Siguiente(t, desde), alias = Siguiente(t, tabla);
+            if (EsPal(t, alias, "AS")) alias = Siguiente(t, alias);
+            bool conAlias = alias < t.Count && (t[alias].Tipo == TipoToken.Palabra || t[alias].Tipo == TipoToken.Identificador) && !t[alias].EsPalabra("INNER") && !t[alias].EsPalabra("JOIN") && !t[alias].EsPalabra("WHERE");
+            if (!t[objetivo].Es(t[tabla].Valor) && !(conAlias && t[objetivo].Es(t[alias].Valor))) return;
+            // The joins become the FROM list, their ON conditions join the WHERE.
+            int fin = donde < 0 ? t.Count : donde;
+            var fuentes = new List<Token>();
+            var condiciones = new List<string>();
+            var actual = fuentes;
+            for (int i = (conAlias ? alias : tabla) + 1; i < fin; i++)
+            {
+                if (t[i].EsPalabra("INNER")) continue;
+                if (t[i].EsPalabra("JOIN")) { if (fuentes.Any(x => x.Tipo != TipoToken.Espacio)) fuentes.Add(new Token(TipoToken.Simbolo, ",")); actual = fuentes; continue; }
+                if (t[i].EsPalabra("ON")) { condiciones.Add(""); actual = null; continue; }
+                if (actual != null) actual.Add(t[i]); else condiciones[condiciones.Count - 1] += t[i].Texto;
+            }
+            string where = string.Join(" AND ", condiciones.Select(c => "(" + c.Trim() + ")"));
+            if (donde >= 0) where = (where.Length > 0 ? where + " AND " : "") + "(" + Texto(t.Skip(donde + 1)) + ")";
+            var nuevo = Texto(t.Take(desde)) + (fuentes.Count > 0 ? " FROM " + Texto(fuentes) : "") + (where.Length > 0 ? " WHERE " + where : "");
+            string cabeza = "UPDATE " + t[tabla].Texto + (conAlias ? " AS " + t[alias].Texto : "");
+            nuevo = cabeza + " " + nuevo.Substring(nuevo.IndexOf(t[objetivo].Texto, StringComparison.Ordinal) + t[objetivo].Texto.Length);
+            t.Clear();
+            t.AddRange(Tokenizar(nuevo));
         }
 
         /// <summary>UPDATE ... OUTPUT INSERTED.c [INTO @t (cols)] ... -> UPDATE ... RETURNING c</summary>
