@@ -1,6 +1,7 @@
 // Stands in for Microsoft SQL Server: one client connection (prelogin, login, SQL batches,
 // sp_executesql calls, transaction requests, attention), answered from SQLite.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -22,15 +23,18 @@ namespace Beltatra.Stubs.SqlServer
         private SqliteConnection cnn;
         private long descriptor;          // open transaction, 0 when none
         private static long contador;
+        private volatile bool ejecutando;
+        private readonly BlockingCollection<MensajeTds> cola = new BlockingCollection<MensajeTds>();
 
         public Sesion(TcpClient cliente) { red = cliente.GetStream(); }
 
         public void Atender()
         {
+            // Packets are read on their own thread, so that an attention can interrupt a running statement.
+            new System.Threading.Thread(Recibir) { IsBackground = true }.Start();
             try
             {
-                MensajeTds m;
-                while ((m = PaquetesTds.Leer(red)) != null)
+                foreach (var m in cola.GetConsumingEnumerable())
                 {
                     if ((m.Estado & 0x18) != 0 && cnn != null) Reiniciar();
                     switch (m.Tipo)
@@ -41,7 +45,10 @@ namespace Beltatra.Stubs.SqlServer
                             {
                                 var l = new LectorTds(m.Datos);
                                 l.SaltarCabeceras();
-                                Responder(Ejecutar(Encoding.Unicode.GetString(m.Datos, l.P, m.Datos.Length - l.P), new Dictionary<string, object>(), false));
+                                ejecutando = true;
+                                var e = Ejecutar(Encoding.Unicode.GetString(m.Datos, l.P, m.Datos.Length - l.P), new Dictionary<string, object>(), false);
+                                ejecutando = false;
+                                if (e != null) Responder(e);
                                 break;
                             }
                         case PaquetesTds.Rpc: Rpc(m.Datos); break;
@@ -62,6 +69,22 @@ namespace Beltatra.Stubs.SqlServer
                 if (descriptor != 0) try { Sql("ROLLBACK"); } catch (Exception) { }
                 cnn?.Dispose();
             }
+        }
+
+        private void Recibir()
+        {
+            try
+            {
+                MensajeTds m;
+                while ((m = PaquetesTds.Leer(red)) != null)
+                {
+                    if (m.Tipo == PaquetesTds.Atencion && ejecutando) raw.sqlite3_interrupt(cnn.Handle);
+                    cola.Add(m);
+                }
+            }
+            catch (IOException) { }
+            catch (ObjectDisposedException) { }
+            cola.CompleteAdding();
         }
 
         private void Responder(EscritorTds e) { PaquetesTds.Enviar(red, PaquetesTds.Respuesta, e.Bytes(), tamanoPaquete); }
@@ -172,7 +195,10 @@ namespace Beltatra.Stubs.SqlServer
                 string n = nombres[i].StartsWith("@") ? nombres[i] : "@" + nombres[i];
                 parametros[n.ToUpperInvariant()] = valores[i];
             }
-            Responder(Ejecutar(Convert.ToString(valores[0]), parametros, true));
+            ejecutando = true;
+            var r = Ejecutar(Convert.ToString(valores[0]), parametros, true);
+            ejecutando = false;
+            if (r != null) Responder(r);
         }
 
         /// <summary>Transaction manager request: begin, commit or roll back, with the descriptor in ENVCHANGE.</summary>
@@ -237,6 +263,10 @@ namespace Beltatra.Stubs.SqlServer
                     e.Done(0xFE, EscritorTds.DoneFinal, 0, 0);
                 }
                 return e;
+            }
+            catch (SqliteException ex) when (ex.SqliteErrorCode == 9)
+            {
+                return null;   // interrupted by an attention, which is answered on its own
             }
             catch (Exception ex)
             {

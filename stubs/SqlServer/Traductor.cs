@@ -403,6 +403,8 @@ namespace Beltatra.Stubs.SqlServer
                 case "UPDATE":
                     s.Comando = EscritorTds.CmdUpdate; s.Cuenta = true;
                     ActualizarDesde(t, p1);
+                    int set = t.FindIndex(x => x.EsPalabra("SET")), finSet = t.FindIndex(Math.Max(set, 0), x => x.EsPalabra("WHERE") || x.EsPalabra("FROM") || x.EsPalabra("OUTPUT"));
+                    if (set > 0) SinCalificar(t, set + 1, finSet < 0 ? t.Count : finSet);
                     s.Sql = Salida(t, s, Siguiente(t, Siguiente(t, -1)));
                     break;
                 case "DELETE":
@@ -412,6 +414,8 @@ namespace Beltatra.Stubs.SqlServer
                     break;
                 case "INSERT":
                     s.Comando = EscritorTds.CmdInsert; s.Cuenta = true;
+                    int lista = t.FindIndex(x => x.EsSimbolo("("));
+                    if (lista > 0 && !EsPal(t, Siguiente(t, lista), "SELECT")) SinCalificar(t, lista + 1, Cierre(t, lista));
                     int sel = t.FindIndex(x => x.EsPalabra("SELECT")), par = Anterior(t, sel);
                     if (sel > 0 && EsSim(t, par, "(") && EsSim(t, Anterior(t, par), ")"))
                     {
@@ -425,6 +429,25 @@ namespace Beltatra.Stubs.SqlServer
             }
             r.Add(s);
             return r;
+        }
+
+        /// <summary>T.col -> col where SQLite takes bare column names (INSERT column list, UPDATE SET targets).</summary>
+        private static void SinCalificar(List<Token> t, int desde, int hasta)
+        {
+            int nivel = 0;
+            for (int i = desde; i < hasta && i < t.Count; i++)
+            {
+                if (t[i].EsSimbolo("(")) nivel++;
+                else if (t[i].EsSimbolo(")")) nivel--;
+                int punto = Siguiente(t, i), columna = Siguiente(t, punto);
+                bool inicio = i == desde || EsSim(t, Anterior(t, i), ",") || (EsSim(t, Anterior(t, i), "(") && nivel == 1) || t[Anterior(t, i)].EsPalabra("SET");
+                if (inicio && nivel <= 1 && (t[i].Tipo == TipoToken.Palabra || t[i].Tipo == TipoToken.Identificador) && EsSim(t, punto, ".") && columna < t.Count
+                    && (t[columna].Tipo == TipoToken.Palabra || t[columna].Tipo == TipoToken.Identificador))
+                {
+                    t.RemoveRange(i, columna - i);
+                    hasta -= columna - i;
+                }
+            }
         }
 
         /// <summary>
