@@ -20,7 +20,7 @@ namespace Beltatra.FACT.BLL
     /// Business rules for delivery notes: bulk reference edits, deferred scan lines for partner
     /// platforms, notes from pickup calls and filling of blank addresses.
     /// </summary>
-    public class AlbaranesBLL : BaseBLL<AlbaranVO>
+    public partial class AlbaranesBLL : BaseBLL<AlbaranVO>
     {
         /// <summary>
         /// Modificacion de referencias observaciones dtos

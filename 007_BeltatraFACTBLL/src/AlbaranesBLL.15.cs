@@ -13,7 +13,7 @@ using Beltatra.Commons.Tools;
 
 namespace Beltatra.FACT.BLL
 {
-    public class AlbaranesBLL : BaseBLL<AlbaranVO>
+    public partial class AlbaranesBLL : BaseBLL<AlbaranVO>
     {
         public ResultVO<BindingList<AlbaranVO>> ListadoPorExpedicionOrigen(string[] _Datos, TransaccionVO _tx = null)
         {
