@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Texto;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.BLL.SAAS;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
 using System.ComponentModel;

@@ -12,7 +12,6 @@ using Beltatra.Commons.Tools;
 using System.Data.Common;
 
 using System.Linq.Expressions;
-using Beltatra.Commons.BLL.Rsql;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Log;
 using System.Net.Sockets;

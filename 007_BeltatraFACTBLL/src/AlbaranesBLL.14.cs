@@ -5,14 +5,9 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
-using Beltatra.SAAS.BLL.INFO;
-using Beltatra.SAAS.VO;
-using Beltatra.SAAS.VO.INFO;
 using System;
 using System.ComponentModel;
 using System.Collections.Generic;
-using Beltatra.SAAS.VO.CAT;
-using Beltatra.SAAS.BLL.CAT;
 
 namespace Beltatra.FACT.BLL
 {

@@ -7,6 +7,7 @@ using Beltatra.FACT.VO;
 using System.ComponentModel;
 using System.Transactions;
 using Beltatra.FACT.DAL;
+using Beltatra.FACT.BLL.Properties;
 
 namespace Beltatra.FACT.BLL
 {

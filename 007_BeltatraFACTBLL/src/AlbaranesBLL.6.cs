@@ -7,7 +7,6 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.VO.Enum;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;

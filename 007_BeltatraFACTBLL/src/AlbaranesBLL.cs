@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Properties;
+using Beltatra.FACT.BLL.Properties;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Data;

@@ -7,7 +7,6 @@ using Beltatra.Commons.DAL;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Agrupadores;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.BLL;
 

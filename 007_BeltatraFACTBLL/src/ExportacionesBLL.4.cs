@@ -5,7 +5,6 @@ using Beltatra.Commons.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.VO.Exportacion;
-using Beltatra.FACT.BLL.Exportaciones;
 using Beltatra.Commons.Convertidores;
 
 namespace Beltatra.FACT.BLL

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.Tools.Reports;
 
 using Beltatra.FACT.VO;
 

@@ -5,7 +5,6 @@ using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
 using System.ComponentModel;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.Data.Exceptions;
 
 namespace Beltatra.FACT.BLL
 {

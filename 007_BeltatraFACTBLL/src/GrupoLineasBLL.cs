@@ -1,7 +1,5 @@
-using Beltatra.Commons.Argument;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Data.Exceptions;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DAL;

@@ -6,7 +6,6 @@ using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
 using System;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.Lib;
 using System.ComponentModel;
 
 namespace Beltatra.FACT.BLL

@@ -6,7 +6,6 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.BLL;
-using Beltatra.Commons.Txt;
 using System.Security.Policy;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.DAL;

@@ -10,7 +10,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
 
-using CALDATO.Commons.FirmaXades;
 
 
 namespace Beltatra.FACT.BLL

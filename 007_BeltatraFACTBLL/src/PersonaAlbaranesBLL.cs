@@ -1,7 +1,6 @@
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Log;
-using Beltatra.FACT.Model;
 using Beltatra.FACT.VO;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -8,7 +8,6 @@ using System;
 using Beltatra.Commons.Data;
 using System.Linq;
 using Newtonsoft.Json;
-using Beltatra.FACT.DAL.FieldManagers;
 
 namespace Beltatra.FACT.BLL
 {

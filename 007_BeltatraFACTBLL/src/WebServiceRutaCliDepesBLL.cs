@@ -8,7 +8,6 @@ using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.Librerias;
 
 namespace Beltatra.FACT.BLL
 {

@@ -5,7 +5,6 @@ using Beltatra.Commons.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.DAL.Test;
 using Beltatra.Commons.Tools;
 using System.ComponentModel;
 

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using Beltatra.Commons.Log;
 using System.Resources;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.VO.Exceptions;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.VO;
 

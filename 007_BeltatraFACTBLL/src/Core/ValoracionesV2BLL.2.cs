@@ -6,9 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
-using Beltatra.FACT.BLL.Data;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.BLL.Datos;
 
 
 namespace Beltatra.FACT.BLL.Core

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Collections.Generic;
-using Beltatra.Commons.BLL.Core;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Convertidores;
 

@@ -6,9 +6,6 @@ using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.VO.Comparadores;
-using Beltatra.FACT.BLL.Utils;
-using Beltatra.FACT.Convertidores;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.BLL.Core

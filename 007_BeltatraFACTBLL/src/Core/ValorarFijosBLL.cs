@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
-using Beltatra.Commons.BLL.Base;
-using Beltatra.Commons.DAL.VallaraQuery;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.VO.ExpMercGenerarEtiEnv;
 
 namespace Beltatra.FACT.BLL.Core
 {

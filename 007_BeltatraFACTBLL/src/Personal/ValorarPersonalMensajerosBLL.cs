@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.BLL.Clientes;
-using Beltatra.FACT.BLL.Comunes;
-using Beltatra.FACT.BLL.Llamadas;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.PersonaAlbaranesNS;
 
 namespace Beltatra.FACT.BLL.Personal
 {
