@@ -55,7 +55,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).BuscarPorCodigo(_Codigo);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).BuscarPorCodigo(_Codigo);
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).BuscarPorAlbaranEId(_Albaran, _Id);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).BuscarPorAlbaranEId(_Albaran, _Id);
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).BorrarPorAlbaran(_AlbaranNumero, _tx);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).BorrarPorAlbaran(_AlbaranNumero, _tx);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Beltatra.FACT.BLL
         public override ResultVO<BindingList<AlbaranLineaVO>> Listado(TransaccionVO _tx = null)
         {
             // The general listing is limited to Bultos lines.
-            return (this._dal as AlbaranLineasDAL).ListadoPorTipo(LineaAlbaranTipo.Bultos, _tx);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorTipo(LineaAlbaranTipo.Bultos, _tx);
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Beltatra.FACT.BLL
         public override ResultVO<BindingList<AlbaranLineaVO>> ListadoActivos(TransaccionVO _tx = null)
         {
             // Same restriction as Listado, passing true for the active filter.
-            return (this._dal as AlbaranLineasDAL).ListadoPorTipoActivo(LineaAlbaranTipo.Bultos, true, _tx);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorTipoActivo(LineaAlbaranTipo.Bultos, true, _tx);
         }
         
         /// <summary>
@@ -114,7 +114,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).ListadoPorAlbaranYTipo(_tipo, _Albaran, _tx);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorAlbaranYTipo(_tipo, _Albaran, _tx);
         }
         
         /// <summary>
@@ -127,7 +127,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).ListadoPorAlbaranesYTipo(_tipo, _Albaranes, _tx);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorAlbaranesYTipo(_tipo, _Albaranes, _tx);
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace Beltatra.FACT.BLL
             long[] valoresALeer = removeDuplicationValues(_Datos);
             Array.Sort(valoresALeer);
 
-            return (this._dal as AlbaranLineasDAL).ListadoPorNumerosDeAlbaranYTipo(_tipo, valoresALeer, _tx);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorNumerosDeAlbaranYTipo(_tipo, valoresALeer, _tx);
         }
 
         public long[] removeDuplicationValues(long[] values)
@@ -456,7 +456,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).ListadoPorFacturaNumeroYTipo(_tipo, _FacturaNumero, _SociedadCodigo, _Tran);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorFacturaNumeroYTipo(_tipo, _FacturaNumero, _SociedadCodigo, _Tran);
         }
 
         /// <summary>
@@ -467,7 +467,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).ListadoPorFacturaNumeroYTipo(_tipo, _FacturaNumero, _SociedadCodigo, _Nacionales);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorFacturaNumeroYTipo(_tipo, _FacturaNumero, _SociedadCodigo, _Nacionales);
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).ListadoPorFacturaNumeroYTipo(_tipo, _FacturaNumero, _SociedadCodigo);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ListadoPorFacturaNumeroYTipo(_tipo, _FacturaNumero, _SociedadCodigo);
         }
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).DeciamlesProblemasListado();
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).DeciamlesProblemasListado();
         }
 
         /// <summary>
@@ -501,7 +501,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).DeciamlesProblemasActualizar(_Id);
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).DeciamlesProblemasActualizar(_Id);
         }
 
         /// <summary>
@@ -686,7 +686,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return (this._dal as AlbaranLineasDAL).AlbaranLineasContarPorArticuloCodigo(_ArticuloCodigo);            
+            return (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).AlbaranLineasContarPorArticuloCodigo(_ArticuloCodigo);            
         }
 
         /// <summary>
@@ -707,7 +707,7 @@ namespace Beltatra.FACT.BLL
             // undone here. An empty list makes no call and succeeds.
             foreach (var grupo in _ids.ChunkBy(1000))
             {
-                ResultVO rAct = (this._dal as AlbaranLineasDAL).ActualizarImpuestosAplicados(grupo.ToArray(), _codGrupo, _impuestosAplicados, _tx);
+                ResultVO rAct = (Beltatra.Commons.BLL.BaseBLL<AlbaranLineaVO>._dal as AlbaranLineasDAL).ActualizarImpuestosAplicados(grupo.ToArray(), _codGrupo, _impuestosAplicados, _tx);
 
                 if (!rAct.Ok)
                 {

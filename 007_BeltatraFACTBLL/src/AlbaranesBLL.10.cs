@@ -14,6 +14,11 @@ namespace Beltatra.FACT.BLL
 {
     public partial class AlbaranesBLL : BaseBLL<AlbaranVO>
     {
+        /// <summary>
+        /// El DAL que Init dio, con su tipo.
+        /// </summary>
+        private static new AlbaranesDAL _dal { get { return (AlbaranesDAL)BaseBLL<AlbaranVO>._dal; } }
+
 
         // ==============================================================================
         // Una vez hay duplicación se cambia la fecha

@@ -250,7 +250,7 @@ namespace Beltatra.FACT.BLL{
                     mtemp = "Albaran (" + _Ids[i].Albaran.ToString() + ") = " + _ValManual.ToString();
                     // The in-memory note is changed before the DAL call.
                     _Ids[i].FacturaPesosMedidasManual = _ValManual;
-                    ResultVO r = ((AlbaranesDAL)this._dal).ActualizarValoracionManual(_ValManual,_Ids[i].Id, _tx);
+                    ResultVO r = ((AlbaranesDAL)BaseBLL<AlbaranVO>._dal).ActualizarValoracionManual(_ValManual,_Ids[i].Id, _tx);
                     if (!r.Ok)
                     {
                         _p.ErrorAdd(r.Message);
@@ -272,7 +272,7 @@ namespace Beltatra.FACT.BLL{
         {
             TelmedorLog.Trace();
             // Runs without a transaction.
-            return ((AlbaranesDAL)this._dal).ActualizarValoracionManual(_ValoracionManual, _Id, null);
+            return ((AlbaranesDAL)BaseBLL<AlbaranVO>._dal).ActualizarValoracionManual(_ValoracionManual, _Id, null);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesTotalInconsistente(DateTime _FechaI, DateTime _FechaO)

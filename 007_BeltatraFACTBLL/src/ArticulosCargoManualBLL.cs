@@ -45,7 +45,7 @@ namespace Beltatra.FACT.BLL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoActivos(TransaccionVO _tx = null)
         {
-            ResultVO<BindingList<ArticuloVO>> R = (this._dal as ArticulosDAL).ListadoPorTipo(ArticuloTipoEn.NORMAL, _tx);
+            ResultVO<BindingList<ArticuloVO>> R = (BaseBLL<ArticuloVO>._dal as ArticulosDAL).ListadoPorTipo(ArticuloTipoEn.NORMAL, _tx);
             // A failed query is passed on as a failed reduced list rather than as an empty one.
             if (!R.Ok) { return new ResultVO<BindingList<CodDescVO>>(R); }
 

@@ -40,7 +40,7 @@ namespace Beltatra.FACT.BLL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoActivos(TransaccionVO _tx = null)
         {
-            ResultVO<BindingList<ArticuloVO>> R = (this._dal as ArticulosDAL).ListadoPorTipo(ArticuloTipoEn.MENSAJERO, _tx);
+            ResultVO<BindingList<ArticuloVO>> R = (BaseBLL<ArticuloVO>._dal as ArticulosDAL).ListadoPorTipo(ArticuloTipoEn.MENSAJERO, _tx);
             // A failed query becomes a failed reduced list and keeps its message.
             if (!R.Ok) { return new ResultVO<BindingList<CodDescVO>>(R); }
 

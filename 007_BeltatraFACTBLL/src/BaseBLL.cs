@@ -37,16 +37,21 @@ namespace Beltatra.Commons.BLL
     public abstract class BaseBLL<T> : BaseBLL, IBaseBLL where T : BaseVO, new()
     {
         /// <summary>
-        /// El acceso a datos que la subclase dio en Init.
+        /// El acceso a datos que la subclase dio en Init. Es estático: uno por cada T, compartido
+        /// por todos los negocios de T y por sus métodos estáticos.
         /// </summary>
-        protected BaseDAL<T> _dal;
+        protected static BaseDAL<T> _dal;
 
         /// <summary>
-        /// El negocio queda enlazado con su DAL al crearlo, así que se puede usar nada más crearlo.
+        /// El primer negocio que se crea de un T lo enlaza con su DAL; el arranque lo vuelve a
+        /// hacer con Init.
         /// </summary>
         protected BaseBLL()
         {
-            Init();
+            if (_dal == null)
+            {
+                Init();
+            }
         }
 
         #region Init

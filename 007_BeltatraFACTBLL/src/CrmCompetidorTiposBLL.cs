@@ -22,7 +22,7 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<CrmCompetidorTipoVO> BuscarPorCodigo(string _Codigo)
       {
-         CrmCompetidorTiposDAL _dal = (CrmCompetidorTiposDAL)this._dal;
+         CrmCompetidorTiposDAL _dal = (CrmCompetidorTiposDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorTipoVO>._dal;
          return _dal.BuscarPorCodigo(_Codigo);
       }
 
@@ -30,13 +30,13 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
       {
-         return ((CrmCompetidorTiposDAL)this._dal).ListadoReducidoPorActivo(_Activos, null);
+         return ((CrmCompetidorTiposDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorTipoVO>._dal).ListadoReducidoPorActivo(_Activos, null);
       }
 
 
       public ResultVO<CrmCompetidorTipoVO> Existe(string _Codigo, long _Id)
       {
-         CrmCompetidorTiposDAL _dal = (CrmCompetidorTiposDAL)this._dal;
+         CrmCompetidorTiposDAL _dal = (CrmCompetidorTiposDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorTipoVO>._dal;
          return _dal.Existe(_Codigo, _Id);
       }
 
@@ -85,7 +85,7 @@ namespace Beltatra.FACT.BLL
             }
 
             // Usage is checked by code, but the row is deleted by Id.
-            ResultVO _ResBorrado = ((CrmCompetidorTiposDAL)this._dal).BorrarPorId(_Lst[i].Id);
+            ResultVO _ResBorrado = ((CrmCompetidorTiposDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorTipoVO>._dal).BorrarPorId(_Lst[i].Id);
             if (!_ResBorrado.Ok)
             {
                _p.ErrorAdd($"{_Pre} {_ResBorrado.Message}");

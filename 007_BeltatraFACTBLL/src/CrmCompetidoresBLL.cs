@@ -26,7 +26,7 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<CrmCompetidorVO> BuscarPorCodigo(string _Codigo)
       {
-         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)this._dal;
+         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorVO>._dal;
          return _dal.BuscarPorCodigo(_Codigo);
       }
 
@@ -34,20 +34,20 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
       {
-         return ((CrmCompetidoresDAL)this._dal).ListadoReducidoPorActivo(_Activos, null);
+         return ((CrmCompetidoresDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorVO>._dal).ListadoReducidoPorActivo(_Activos, null);
       }
 
 
       public ResultVO<CrmCompetidorVO> Existe(string _Codigo, long _Id)
       {
-         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)this._dal;
+         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorVO>._dal;
          return _dal.Existe(_Codigo, _Id);
       }
 
 
       public ResultVO<BindingList<CrmCompetidorVO>> ListadoPorEmpresaId(long _EmpresaId, TransaccionVO _tx = null)
       {
-         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)this._dal;
+         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorVO>._dal;
          return _dal.ListadoPorEmpresaId(_EmpresaId, _tx);
       }
 
@@ -57,7 +57,7 @@ namespace Beltatra.FACT.BLL
       /// </summary>
       public ResultVO<long> ContarRegistrosPorCompetidoresCodigo(string _CompetidoresCodigo)
       {
-         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)this._dal;
+         CrmCompetidoresDAL _dal = (CrmCompetidoresDAL)Beltatra.Commons.BLL.BaseBLL<CrmCompetidorVO>._dal;
          return _dal.ContarRegistrosPorCompetidoresCodigo(_CompetidoresCodigo);
       }
 

@@ -26,19 +26,19 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<CrmContactoVO> BuscarPorCodigo(string _Codigo)
       {
-         CrmContactosDAL _dal = (CrmContactosDAL)this._dal;
+         CrmContactosDAL _dal = (CrmContactosDAL)Beltatra.Commons.BLL.BaseBLL<CrmContactoVO>._dal;
          return _dal.BuscarPorCodigo(_Codigo);
       }
 
       public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
       {
-         return ((CrmContactosDAL)this._dal).ListadoReducidoPorActivo(_Activos, null);
+         return ((CrmContactosDAL)Beltatra.Commons.BLL.BaseBLL<CrmContactoVO>._dal).ListadoReducidoPorActivo(_Activos, null);
       }
 
 
       public ResultVO<CrmContactoVO> Existe(string _Codigo, long _Id)
       {
-         CrmContactosDAL _dal = (CrmContactosDAL)this._dal;
+         CrmContactosDAL _dal = (CrmContactosDAL)Beltatra.Commons.BLL.BaseBLL<CrmContactoVO>._dal;
          return _dal.Existe(_Codigo, _Id);
       }
 
@@ -48,7 +48,7 @@ namespace Beltatra.FACT.BLL
       /// </summary>
       public ResultVO<BindingList<CrmContactoVO>> ListadoPorEmpresaId(long _EmpresaId, TransaccionVO _tx = null)
       {
-         CrmContactosDAL _dal = (CrmContactosDAL)this._dal;
+         CrmContactosDAL _dal = (CrmContactosDAL)Beltatra.Commons.BLL.BaseBLL<CrmContactoVO>._dal;
          return _dal.ListadoPorEmpresaId(_EmpresaId, _tx);
       }
 

@@ -22,7 +22,7 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<CrmEmpresaEstadoVO> BuscarPorCodigo(string _Codigo)
       {
-         CrmEmpresaEstadosDAL _dal = (CrmEmpresaEstadosDAL)this._dal;
+         CrmEmpresaEstadosDAL _dal = (CrmEmpresaEstadosDAL)Beltatra.Commons.BLL.BaseBLL<CrmEmpresaEstadoVO>._dal;
          return _dal.BuscarPorCodigo(_Codigo);
       }
 
@@ -30,13 +30,13 @@ namespace Beltatra.FACT.BLL
 
       public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
       {
-         return ((CrmEmpresaEstadosDAL)this._dal).ListadoReducidoPorActivo(_Activos, null);
+         return ((CrmEmpresaEstadosDAL)Beltatra.Commons.BLL.BaseBLL<CrmEmpresaEstadoVO>._dal).ListadoReducidoPorActivo(_Activos, null);
       }
 
 
       public ResultVO<CrmEmpresaEstadoVO> Existe(string _Codigo, long _Id)
       {
-         CrmEmpresaEstadosDAL _dal = (CrmEmpresaEstadosDAL)this._dal;
+         CrmEmpresaEstadosDAL _dal = (CrmEmpresaEstadosDAL)Beltatra.Commons.BLL.BaseBLL<CrmEmpresaEstadoVO>._dal;
          return _dal.Existe(_Codigo, _Id);
       }
 
@@ -83,7 +83,7 @@ namespace Beltatra.FACT.BLL
                continue;
             }
 
-            ResultVO _ResBorrado = ((CrmEmpresaEstadosDAL)this._dal).BorrarPorId(_Lst[i].Id);
+            ResultVO _ResBorrado = ((CrmEmpresaEstadosDAL)Beltatra.Commons.BLL.BaseBLL<CrmEmpresaEstadoVO>._dal).BorrarPorId(_Lst[i].Id);
             if (!_ResBorrado.Ok)
             {
                _p.ErrorAdd($"{_Pre} {_ResBorrado.Message}");

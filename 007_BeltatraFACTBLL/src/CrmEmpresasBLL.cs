@@ -40,35 +40,35 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<CrmEmpresaVO> BuscarPorCodigo(string _Codigo)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.BuscarPorCodigo(_Codigo);
         }
 
         public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ListadoReducidoPorActivo(_Activos, null);
         }
 
         public ResultVO<CrmEmpresaVO> Existe(string _Codigo, long _Id)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.Existe(_Codigo, _Id);
         }
 
         public ResultVO<BindingList<CrmEmpresaVO>> ListadoCrmEmpresaPorVendedor(string _PersonaCodigo, bool _Borrado, TransaccionVO _tx = null)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ListadoCrmEmpresaPorVendedorPorBorrado(_PersonaCodigo,_Borrado, _tx);
         }
         public ResultVO<BindingList<CrmEmpVO>> ListadoCrmEmpresasRapida(string _PersonaCodigo, bool _Borrado, TransaccionVO _tx = null)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ListadoCrmEmpresasRapida(_PersonaCodigo, _Borrado, _tx);
         }
         public ResultVO VistoIncrementar(long _EmpresaId, TransaccionVO _tx = null)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.VistoIncrementar(_EmpresaId, _tx);
         }
 
@@ -79,7 +79,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public BindingList<CrmEmpresaVO> AsignarVendedor(BindingList<CrmEmpresaVO> _Ids, CodDescVO _Pesona, ProgresoVO _p)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             BindingList<CrmEmpresaVO> _Procesados = new BindingList<CrmEmpresaVO>();
 
             _p.Porcentaje = 0;
@@ -128,7 +128,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public BindingList<CrmEmpVO> AsignarVendedor(BindingList<CrmEmpVO> _Ids, CodDescVO _Pesona, ProgresoVO _p)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             BindingList<CrmEmpVO> _Procesados = new BindingList<CrmEmpVO>();
 
             _p.Porcentaje = 0;
@@ -220,7 +220,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO TraerEmpresasDesdeClientes(CodDescVO _Pesona, ProgresoVO _p)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             ResultVO _r = new ResultVO();
             _r.Ok = true;
             if (_Pesona == null || string.IsNullOrWhiteSpace(_Pesona.Codigo))
@@ -358,22 +358,22 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<long> ContarRegistrosPorGrupoCodigo(string _GrupoCodigo)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ContarRegistrosPorGrupoCodigo(_GrupoCodigo);
         }
         public ResultVO<long> ContarRegistrosPorEstadoCodigo(string _EstadoCodigo)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ContarRegistrosPorEstadoCodigo(_EstadoCodigo);
         }
         public ResultVO<long> ContarRegistrosPorFormaDePagoCodigo(string _FormaDePagoCodigo)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ContarRegistrosPorFormaDePagoCodigo(_FormaDePagoCodigo);
         }
         public ResultVO<long> ContarRegistrosPorActividadCodigo(string _ActividadCodigo)
         {
-            CrmEmpresasDAL _dal = (CrmEmpresasDAL)base._dal;
+            CrmEmpresasDAL _dal = (CrmEmpresasDAL)BaseBLL<CrmEmpresaVO>._dal;
             return _dal.ContarRegistrosPorActividadCodigo(_ActividadCodigo);
         }
     }

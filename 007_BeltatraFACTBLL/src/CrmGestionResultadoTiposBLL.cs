@@ -26,19 +26,19 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<CrmGestionResultadoTipoVO> BuscarPorCodigo(string _Codigo)
         {
-            CrmGestionResultadoTiposDAL _dal = (CrmGestionResultadoTiposDAL)base._dal;
+            CrmGestionResultadoTiposDAL _dal = (CrmGestionResultadoTiposDAL)BaseBLL<CrmGestionResultadoTipoVO>._dal;
             return _dal.BuscarPorCodigo(_Codigo);
         }
 
         public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
         {
-            CrmGestionResultadoTiposDAL _dal = (CrmGestionResultadoTiposDAL)base._dal;
+            CrmGestionResultadoTiposDAL _dal = (CrmGestionResultadoTiposDAL)BaseBLL<CrmGestionResultadoTipoVO>._dal;
             return _dal.ListadoReducidoPorActivo(_Activos, null);
         }
 
         public ResultVO<CrmGestionResultadoTipoVO> Existe(string _Codigo, long _Id)
         {
-            CrmGestionResultadoTiposDAL _dal = (CrmGestionResultadoTiposDAL)base._dal;
+            CrmGestionResultadoTiposDAL _dal = (CrmGestionResultadoTiposDAL)BaseBLL<CrmGestionResultadoTipoVO>._dal;
             return _dal.Existe(_Codigo, _Id);
         }
         /// <summary>

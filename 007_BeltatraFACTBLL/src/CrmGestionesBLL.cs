@@ -27,42 +27,42 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<CrmGestionVO> BuscarPorCodigo(string _Codigo)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.BuscarPorCodigo(_Codigo);
         }
 
         public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.ListadoReducidoPorActivo(_Activos, null);
         }
 
         public ResultVO<CrmGestionVO> Existe(string _Codigo, long _Id)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.Existe(_Codigo, _Id);
         }
 
         public ResultVO<BindingList<CrmGestionVO>> ListadoPorEmpresaId(long _EmpresaId, TransaccionVO _tx = null)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.ListadoPorEmpresaId(_EmpresaId, _tx);
         }
 
         public ResultVO<BindingList<CrmGestionVO>> ListadoCrmGestiones(long _EmpresaId, TransaccionVO _tx = null)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.ListadoCrmGestiones(_EmpresaId, _tx);
             
         }
         public ResultVO<CrmGestionVO> CrmGestionBuscarPorId(long _Id, TransaccionVO _tx = null)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.CrmGestionBuscarPorId(_Id, _tx);
         }
         public ResultVO<long> ContarRegistrosPorGestionCodigo(string _GestionCodigo)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.ContarRegistrosPorGestionCodigo(_GestionCodigo);
         }
         /// <summary>
@@ -71,7 +71,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<long> ContarRegistrosPorGestionResultadoCodigo(string _GestionResultadoCodigo)
         {
-            CrmGestionesDAL _dal = (CrmGestionesDAL)base._dal;
+            CrmGestionesDAL _dal = (CrmGestionesDAL)BaseBLL<CrmGestionVO>._dal;
             return _dal.ContarRegistrosPorGestionResultadoCodigo(_GestionResultadoCodigo);
         }
     }

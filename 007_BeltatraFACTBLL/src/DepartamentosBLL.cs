@@ -13,6 +13,11 @@ namespace Beltatra.FACT.BLL
 	/// </summary>
 	public class DepartamentosBLL : BaseBLL<DepartamentoVO>
 	{
+		/// <summary>
+		/// El DAL que Init dio, con su tipo.
+		/// </summary>
+		private static new DepartamentosDAL _dal { get { return (DepartamentosDAL)BaseBLL<DepartamentoVO>._dal; } }
+
 		private AlbaranesBLL AlbBll;
 		public DepartamentosBLL()
 		{

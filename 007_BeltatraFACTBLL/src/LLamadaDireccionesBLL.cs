@@ -125,7 +125,7 @@ namespace Beltatra.FACT.BLL
             _p.Maximo = _lst.Count;
             int Cant = 0;
             ResultVO Next_rs;
-            using (ResultVO<TransaccionVO> rsTx = TransaccionIniciar(IsolationLevel.ReadUncommitted, isNested: true))
+            using (ResultVO<TransaccionVO> rsTx = TransaccionIniciar(IsolationLevel.ReadUncommitted, null, true))
             {
                 if (!rsTx.Ok)
                 {

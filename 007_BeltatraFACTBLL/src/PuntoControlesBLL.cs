@@ -162,7 +162,7 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<List<CodDescCantVO>> TotalLecturasPorRutasPorFecha(DateTime _Fecha, TransaccionVO _tx = null)
         {
-            return ((PuntoControlesDAL)base._dal).TotalLecturasPorRutasPorFecha(_Fecha, _tx);
+            return ((PuntoControlesDAL)BaseBLL<PuntoControlVO>._dal).TotalLecturasPorRutasPorFecha(_Fecha, _tx);
         }
 
         public ResultVO<long> LecturasTotalPorFecha(DateTime _Fecha, TransaccionVO _tx = null)

@@ -277,7 +277,7 @@ namespace Beltatra.FACT.BLL
 
 
 
-                var _rbr = base._dal.BorrarPorId(_lst[i].Id);
+                var _rbr = BaseBLL<ReciboVO>._dal.BorrarPorId(_lst[i].Id);
 
                 if (!_rbr.Ok)
                 {

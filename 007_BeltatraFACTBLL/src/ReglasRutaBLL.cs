@@ -19,6 +19,11 @@ namespace Beltatra.FACT.BLL
     /// </summary>
     public class ReglasRutaBLL : BaseBLL<ReglaRutaVO>
     {
+        /// <summary>
+        /// El DAL que Init dio, con su tipo.
+        /// </summary>
+        private static new ReglasRutaDAL _dal { get { return (ReglasRutaDAL)BaseBLL<ReglaRutaVO>._dal; } }
+
         //Constructor sin parámetros
         public ReglasRutaBLL()
             : base()

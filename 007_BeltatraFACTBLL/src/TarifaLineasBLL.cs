@@ -17,6 +17,11 @@ namespace Beltatra.FACT.BLL
     public class TarifaLineasBLL : BaseBLL<TarifaLineaVO>
     {
         /// <summary>
+        /// El DAL que Init dio, con su tipo.
+        /// </summary>
+        private static new TarifaLineasDAL _dal { get { return (TarifaLineasDAL)BaseBLL<TarifaLineaVO>._dal; } }
+
+        /// <summary>
         /// Created lazily by ActualizaTS and shared by all stamp refreshes of this instance.
         /// </summary>
         VersionesBLL vBLL;
