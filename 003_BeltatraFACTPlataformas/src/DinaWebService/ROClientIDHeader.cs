@@ -15,7 +15,7 @@ namespace Beltatra.FACT.Plataformas.DinaWebService
 
         private string targetClientIDField;
 
-        public string targetClientID
+        public string ID
         {
             get
             {
