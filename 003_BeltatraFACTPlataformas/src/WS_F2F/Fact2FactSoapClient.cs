@@ -115,7 +115,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio(request);
 		}
 		
-		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio(string _AgenciaOrigen, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran) {
+		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio(string _AgenciaOrigen, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran) {
 			WS_F2F.GrabarModificarEnvioRequest inValue = new WS_F2F.GrabarModificarEnvioRequest();
 			inValue.Body = new WS_F2F.GrabarModificarEnvioRequestBody();
 			inValue.Body._AgenciaOrigen = _AgenciaOrigen;
@@ -133,7 +133,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvioAsync(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvioResponse> GrabarModificarEnvioAsync(string _AgenciaOrigen, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran) {
+		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvioResponse> GrabarModificarEnvioAsync(string _AgenciaOrigen, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran) {
 			WS_F2F.GrabarModificarEnvioRequest inValue = new WS_F2F.GrabarModificarEnvioRequest();
 			inValue.Body = new WS_F2F.GrabarModificarEnvioRequestBody();
 			inValue.Body._AgenciaOrigen = _AgenciaOrigen;
@@ -150,7 +150,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio2(request);
 		}
 		
-		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio2(int _FormatoCB, string _AgenciaCargo, string _CodigoAgenciaRuta, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran) {
+		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio2(int _FormatoCB, string _AgenciaCargo, string _CodigoAgenciaRuta, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran) {
 			WS_F2F.GrabarModificarEnvio2Request inValue = new WS_F2F.GrabarModificarEnvio2Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio2RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -170,7 +170,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio2Async(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio2Response> GrabarModificarEnvio2Async(int _FormatoCB, string _AgenciaCargo, string _CodigoAgenciaRuta, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran) {
+		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio2Response> GrabarModificarEnvio2Async(int _FormatoCB, string _AgenciaCargo, string _CodigoAgenciaRuta, string _AgenciaDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran) {
 			WS_F2F.GrabarModificarEnvio2Request inValue = new WS_F2F.GrabarModificarEnvio2Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio2RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -189,7 +189,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio3(request);
 		}
 		
-		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio3(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran) {
+		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio3(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran) {
 			WS_F2F.GrabarModificarEnvio3Request inValue = new WS_F2F.GrabarModificarEnvio3Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio3RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -208,7 +208,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio3Async(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio3Response> GrabarModificarEnvio3Async(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran) {
+		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio3Response> GrabarModificarEnvio3Async(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran) {
 			WS_F2F.GrabarModificarEnvio3Request inValue = new WS_F2F.GrabarModificarEnvio3Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio3RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -226,7 +226,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio4(request);
 		}
 		
-		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio4(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran, string _CodigoAgenciaRuta) {
+		public F2FResultVOOfF2FAlbaranVO GrabarModificarEnvio4(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran, string _CodigoAgenciaRuta) {
 			WS_F2F.GrabarModificarEnvio4Request inValue = new WS_F2F.GrabarModificarEnvio4Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio4RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -246,7 +246,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio4Async(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio4Response> GrabarModificarEnvio4Async(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaranVO _Albaran, string _CodigoAgenciaRuta) {
+		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio4Response> GrabarModificarEnvio4Async(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaranVO _Albaran, string _CodigoAgenciaRuta) {
 			WS_F2F.GrabarModificarEnvio4Request inValue = new WS_F2F.GrabarModificarEnvio4Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio4RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -265,7 +265,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio5(request);
 		}
 		
-		public F2FResultVOOfF2FAlbaran2VO GrabarModificarEnvio5(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaran2VO _Albaran, string _CodigoAgenciaRuta) {
+		public F2FResultVOOfF2FAlbaran2VO GrabarModificarEnvio5(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaran2VO _Albaran, string _CodigoAgenciaRuta) {
 			WS_F2F.GrabarModificarEnvio5Request inValue = new WS_F2F.GrabarModificarEnvio5Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio5RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -285,7 +285,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarEnvio5Async(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio5Response> GrabarModificarEnvio5Async(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FAlbaran2VO _Albaran, string _CodigoAgenciaRuta) {
+		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarEnvio5Response> GrabarModificarEnvio5Async(int _FormatoCB, string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, F2FAlbaran2VO _Albaran, string _CodigoAgenciaRuta) {
 			WS_F2F.GrabarModificarEnvio5Request inValue = new WS_F2F.GrabarModificarEnvio5Request();
 			inValue.Body = new WS_F2F.GrabarModificarEnvio5RequestBody();
 			inValue.Body._FormatoCB = _FormatoCB;
@@ -409,7 +409,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarRecogida(request);
 		}
 		
-		public F2FResultVOOfF2FRecogidaVO GrabarModificarRecogida(string _FactOrigen, string _FacDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FRecogidaVO _Recogida) {
+		public F2FResultVOOfF2FRecogidaVO GrabarModificarRecogida(string _FactOrigen, string _FacDestino, string _Cliente, string _Usuario, string _Clave, F2FRecogidaVO _Recogida) {
 			WS_F2F.GrabarModificarRecogidaRequest inValue = new WS_F2F.GrabarModificarRecogidaRequest();
 			inValue.Body = new WS_F2F.GrabarModificarRecogidaRequestBody();
 			inValue.Body._FactOrigen = _FactOrigen;
@@ -427,7 +427,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.GrabarModificarRecogidaAsync(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarRecogidaResponse> GrabarModificarRecogidaAsync(string _FactOrigen, string _FacDestino, string _Cliente, string _Usuario, string _Clave, Beltatra.FACT.VO.F2FRecogidaVO _Recogida) {
+		public System.Threading.Tasks.Task<WS_F2F.GrabarModificarRecogidaResponse> GrabarModificarRecogidaAsync(string _FactOrigen, string _FacDestino, string _Cliente, string _Usuario, string _Clave, F2FRecogidaVO _Recogida) {
 			WS_F2F.GrabarModificarRecogidaRequest inValue = new WS_F2F.GrabarModificarRecogidaRequest();
 			inValue.Body = new WS_F2F.GrabarModificarRecogidaRequestBody();
 			inValue.Body._FactOrigen = _FactOrigen;
@@ -689,7 +689,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.AdjuntarArchivo(request);
 		}
 		
-		public F2FResultVO AdjuntarArchivo(string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, byte[] _Datos, Beltatra.FACT.VO.F2FArchivoInfo _ArchivoInfo) {
+		public F2FResultVO AdjuntarArchivo(string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, byte[] _Datos, F2FArchivoInfo _ArchivoInfo) {
 			WS_F2F.AdjuntarArchivoRequest inValue = new WS_F2F.AdjuntarArchivoRequest();
 			inValue.Body = new WS_F2F.AdjuntarArchivoRequestBody();
 			inValue.Body._FactOrigen = _FactOrigen;
@@ -708,7 +708,7 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
 			return base.Channel.AdjuntarArchivoAsync(request);
 		}
 		
-		public System.Threading.Tasks.Task<WS_F2F.AdjuntarArchivoResponse> AdjuntarArchivoAsync(string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, byte[] _Datos, Beltatra.FACT.VO.F2FArchivoInfo _ArchivoInfo) {
+		public System.Threading.Tasks.Task<WS_F2F.AdjuntarArchivoResponse> AdjuntarArchivoAsync(string _FactOrigen, string _FactDestino, string _Cliente, string _Usuario, string _Clave, byte[] _Datos, F2FArchivoInfo _ArchivoInfo) {
 			WS_F2F.AdjuntarArchivoRequest inValue = new WS_F2F.AdjuntarArchivoRequest();
 			inValue.Body = new WS_F2F.AdjuntarArchivoRequestBody();
 			inValue.Body._FactOrigen = _FactOrigen;
