@@ -573,5 +573,24 @@ namespace Beltatra.FACT.Plataformas.EnvMasivoWebService
         {
             this.ConsEstadoEnvioMasivoAsync(strEnvios, null);
         }
+        
+        public void ConsEstadoEnvioMasivoAsync(string strEnvios, object userState)
+        {
+            if ((this.ConsEstadoEnvioMasivoOperationCompleted == null))
+            {
+                this.ConsEstadoEnvioMasivoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnConsEstadoEnvioMasivoOperationCompleted);
+            }
+            this.InvokeAsync("ConsEstadoEnvioMasivo", new object[] {
+                        strEnvios}, this.ConsEstadoEnvioMasivoOperationCompleted, userState);
+        }
+        
+        private void OnConsEstadoEnvioMasivoOperationCompleted(object arg)
+        {
+            if ((this.ConsEstadoEnvioMasivoCompleted != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ConsEstadoEnvioMasivoCompleted(this, new ConsEstadoEnvioMasivoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
