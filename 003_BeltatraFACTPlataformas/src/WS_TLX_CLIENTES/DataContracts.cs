@@ -72,6 +72,18 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string FinalActionCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string OperatorField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Value1Field;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string Value2Field;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -79,6 +91,58 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FinalActionCode {
+            get {
+                return this.FinalActionCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.FinalActionCodeField, value) != true)) {
+                    this.FinalActionCodeField = value;
+                    this.RaisePropertyChanged("FinalActionCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Operator {
+            get {
+                return this.OperatorField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OperatorField, value) != true)) {
+                    this.OperatorField = value;
+                    this.RaisePropertyChanged("Operator");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value1 {
+            get {
+                return this.Value1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Value1Field, value) != true)) {
+                    this.Value1Field = value;
+                    this.RaisePropertyChanged("Value1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Value2 {
+            get {
+                return this.Value2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Value2Field, value) != true)) {
+                    this.Value2Field = value;
+                    this.RaisePropertyChanged("Value2");
+                }
             }
         }
         
@@ -130,6 +194,24 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescriptionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenceStatusCodeField;
+        
+        private int IncidentStatusField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ItemCodeField;
+        
+        private long StatusField;
+        
+        private System.DateTime StatusDateTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusDescriptionField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -137,6 +219,97 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IncidenceStatusCode {
+            get {
+                return this.IncidenceStatusCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenceStatusCodeField, value) != true)) {
+                    this.IncidenceStatusCodeField = value;
+                    this.RaisePropertyChanged("IncidenceStatusCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int IncidentStatus {
+            get {
+                return this.IncidentStatusField;
+            }
+            set {
+                if ((this.IncidentStatusField.Equals(value) != true)) {
+                    this.IncidentStatusField = value;
+                    this.RaisePropertyChanged("IncidentStatus");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ItemCode {
+            get {
+                return this.ItemCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ItemCodeField, value) != true)) {
+                    this.ItemCodeField = value;
+                    this.RaisePropertyChanged("ItemCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((this.StatusField.Equals(value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime StatusDateTime {
+            get {
+                return this.StatusDateTimeField;
+            }
+            set {
+                if ((this.StatusDateTimeField.Equals(value) != true)) {
+                    this.StatusDateTimeField = value;
+                    this.RaisePropertyChanged("StatusDateTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusDescription {
+            get {
+                return this.StatusDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusDescriptionField, value) != true)) {
+                    this.StatusDescriptionField = value;
+                    this.RaisePropertyChanged("StatusDescription");
+                }
             }
         }
         
@@ -159,6 +332,23 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HolidayAgencyCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HolidayAgencyNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HolidayCountryField;
+        
+        private System.DateTime HolidayDateField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HolidayDescriptionField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string HolidayTypeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -166,6 +356,84 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HolidayAgencyCode {
+            get {
+                return this.HolidayAgencyCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HolidayAgencyCodeField, value) != true)) {
+                    this.HolidayAgencyCodeField = value;
+                    this.RaisePropertyChanged("HolidayAgencyCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HolidayAgencyName {
+            get {
+                return this.HolidayAgencyNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HolidayAgencyNameField, value) != true)) {
+                    this.HolidayAgencyNameField = value;
+                    this.RaisePropertyChanged("HolidayAgencyName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HolidayCountry {
+            get {
+                return this.HolidayCountryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HolidayCountryField, value) != true)) {
+                    this.HolidayCountryField = value;
+                    this.RaisePropertyChanged("HolidayCountry");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime HolidayDate {
+            get {
+                return this.HolidayDateField;
+            }
+            set {
+                if ((this.HolidayDateField.Equals(value) != true)) {
+                    this.HolidayDateField = value;
+                    this.RaisePropertyChanged("HolidayDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HolidayDescription {
+            get {
+                return this.HolidayDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HolidayDescriptionField, value) != true)) {
+                    this.HolidayDescriptionField = value;
+                    this.RaisePropertyChanged("HolidayDescription");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string HolidayType {
+            get {
+                return this.HolidayTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.HolidayTypeField, value) != true)) {
+                    this.HolidayTypeField = value;
+                    this.RaisePropertyChanged("HolidayType");
+                }
             }
         }
         
@@ -188,6 +456,29 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CttPrimeShippingCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string EventLocationField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string IncidenceCommentsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ItemCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusCodeField;
+        
+        private System.DateTime StatusDateTimeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string TrafficTypeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -195,6 +486,110 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CttPrimeShippingCode {
+            get {
+                return this.CttPrimeShippingCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CttPrimeShippingCodeField, value) != true)) {
+                    this.CttPrimeShippingCodeField = value;
+                    this.RaisePropertyChanged("CttPrimeShippingCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string EventLocation {
+            get {
+                return this.EventLocationField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EventLocationField, value) != true)) {
+                    this.EventLocationField = value;
+                    this.RaisePropertyChanged("EventLocation");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string IncidenceComments {
+            get {
+                return this.IncidenceCommentsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.IncidenceCommentsField, value) != true)) {
+                    this.IncidenceCommentsField = value;
+                    this.RaisePropertyChanged("IncidenceComments");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ItemCode {
+            get {
+                return this.ItemCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ItemCodeField, value) != true)) {
+                    this.ItemCodeField = value;
+                    this.RaisePropertyChanged("ItemCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string StatusCode {
+            get {
+                return this.StatusCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusCodeField, value) != true)) {
+                    this.StatusCodeField = value;
+                    this.RaisePropertyChanged("StatusCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime StatusDateTime {
+            get {
+                return this.StatusDateTimeField;
+            }
+            set {
+                if ((this.StatusDateTimeField.Equals(value) != true)) {
+                    this.StatusDateTimeField = value;
+                    this.RaisePropertyChanged("StatusDateTime");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string TrafficType {
+            get {
+                return this.TrafficTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TrafficTypeField, value) != true)) {
+                    this.TrafficTypeField = value;
+                    this.RaisePropertyChanged("TrafficType");
+                }
             }
         }
         
@@ -304,6 +699,15 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ShipmentTypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ShippingTypeCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ShippingTypeDescriptionField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -311,6 +715,45 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShipmentType {
+            get {
+                return this.ShipmentTypeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShipmentTypeField, value) != true)) {
+                    this.ShipmentTypeField = value;
+                    this.RaisePropertyChanged("ShipmentType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingTypeCode {
+            get {
+                return this.ShippingTypeCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingTypeCodeField, value) != true)) {
+                    this.ShippingTypeCodeField = value;
+                    this.RaisePropertyChanged("ShippingTypeCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShippingTypeDescription {
+            get {
+                return this.ShippingTypeDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShippingTypeDescriptionField, value) != true)) {
+                    this.ShippingTypeDescriptionField = value;
+                    this.RaisePropertyChanged("ShippingTypeDescription");
+                }
             }
         }
         
@@ -420,6 +863,32 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CttPrimeShippingCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private ShippingItemStatus[] EstadosField;
+        
+        private bool HasDestinReadingField;
+        
+        private bool HasOriginReadingField;
+        
+        private decimal HeightField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ItemCodeField;
+        
+        private decimal LengthField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusField;
+        
+        private decimal VolumeWeightField;
+        
+        private decimal WeightField;
+        
+        private decimal WidthField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -427,6 +896,209 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CttPrimeShippingCode {
+            get {
+                return this.CttPrimeShippingCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CttPrimeShippingCodeField, value) != true)) {
+                    this.CttPrimeShippingCodeField = value;
+                    this.RaisePropertyChanged("CttPrimeShippingCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ShippingItemStatus[] Estados {
+            get {
+                return this.EstadosField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.EstadosField, value) != true)) {
+                    this.EstadosField = value;
+                    this.RaisePropertyChanged("Estados");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool HasDestinReading {
+            get {
+                return this.HasDestinReadingField;
+            }
+            set {
+                if ((this.HasDestinReadingField.Equals(value) != true)) {
+                    this.HasDestinReadingField = value;
+                    this.RaisePropertyChanged("HasDestinReading");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool HasOriginReading {
+            get {
+                return this.HasOriginReadingField;
+            }
+            set {
+                if ((this.HasOriginReadingField.Equals(value) != true)) {
+                    this.HasOriginReadingField = value;
+                    this.RaisePropertyChanged("HasOriginReading");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal Height {
+            get {
+                return this.HeightField;
+            }
+            set {
+                if ((this.HeightField.Equals(value) != true)) {
+                    this.HeightField = value;
+                    this.RaisePropertyChanged("Height");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ItemCode {
+            get {
+                return this.ItemCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ItemCodeField, value) != true)) {
+                    this.ItemCodeField = value;
+                    this.RaisePropertyChanged("ItemCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal Length {
+            get {
+                return this.LengthField;
+            }
+            set {
+                if ((this.LengthField.Equals(value) != true)) {
+                    this.LengthField = value;
+                    this.RaisePropertyChanged("Length");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal VolumeWeight {
+            get {
+                return this.VolumeWeightField;
+            }
+            set {
+                if ((this.VolumeWeightField.Equals(value) != true)) {
+                    this.VolumeWeightField = value;
+                    this.RaisePropertyChanged("VolumeWeight");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal Weight {
+            get {
+                return this.WeightField;
+            }
+            set {
+                if ((this.WeightField.Equals(value) != true)) {
+                    this.WeightField = value;
+                    this.RaisePropertyChanged("Weight");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public decimal Width {
+            get {
+                return this.WidthField;
+            }
+            set {
+                if ((this.WidthField.Equals(value) != true)) {
+                    this.WidthField = value;
+                    this.RaisePropertyChanged("Width");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ShippingItemStatus", Namespace="http://schemas.datacontract.org/2004/07/TourlineWCFModels")]
+    [System.SerializableAttribute()]
+    public partial class ShippingItemStatus : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string StatusField;
+        
+        private System.DateTime StatusDateTimeField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.StatusField, value) != true)) {
+                    this.StatusField = value;
+                    this.RaisePropertyChanged("Status");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime StatusDateTime {
+            get {
+                return this.StatusDateTimeField;
+            }
+            set {
+                if ((this.StatusDateTimeField.Equals(value) != true)) {
+                    this.StatusDateTimeField = value;
+                    this.RaisePropertyChanged("StatusDateTime");
+                }
             }
         }
         
@@ -449,6 +1121,12 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VehicleTypeCodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VehicleTypeDescriptionField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -456,6 +1134,32 @@ namespace Beltatra.FACT.Plataformas.WS_TLX_CLIENTES {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VehicleTypeCode {
+            get {
+                return this.VehicleTypeCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VehicleTypeCodeField, value) != true)) {
+                    this.VehicleTypeCodeField = value;
+                    this.RaisePropertyChanged("VehicleTypeCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VehicleTypeDescription {
+            get {
+                return this.VehicleTypeDescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VehicleTypeDescriptionField, value) != true)) {
+                    this.VehicleTypeDescriptionField = value;
+                    this.RaisePropertyChanged("VehicleTypeDescription");
+                }
             }
         }
         
