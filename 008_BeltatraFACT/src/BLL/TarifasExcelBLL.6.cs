@@ -1,4 +1,3 @@
-using FACT.Comunicaciones.DAL;
 using DevExpress.Spreadsheet;
 using System;
 using System.Collections.Generic;

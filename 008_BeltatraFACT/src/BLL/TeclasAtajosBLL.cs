@@ -40,7 +40,7 @@ namespace Beltatra.FACT.BLL
             // InvalidOperationException. The key setters only ever add, so assigning the same key
             // twice, or calling AgreLis twice with the same list, leaves two entries with equal
             // Tecla.
-            var l = this.Listado.SingleOrDefault(x => x.Tecla == e.KeyData);
+            var l = this.Listado.SingleOrDefault(x => (Keys)x.Tecla == e.KeyData);
             if (l != null)
             {
                 // Metodo holds a single value, so at most one of these branches runs per key

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using SB2.Commons.VO.Mantenimientos;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;

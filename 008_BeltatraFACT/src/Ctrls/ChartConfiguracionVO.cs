@@ -1,5 +1,4 @@
 using DevExpress.XtraCharts;
-using FACT.Telmedor.Plataformas.Entidades;
 
 namespace Beltatra.FACT.Ctrls
 {

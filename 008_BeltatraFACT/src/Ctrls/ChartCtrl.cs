@@ -1,6 +1,5 @@
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
-using FACT.Telmedor.DAL.VO;
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;

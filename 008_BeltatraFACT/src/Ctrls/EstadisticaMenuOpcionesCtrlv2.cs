@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using Beltatra.Commons;
-using Beltatra.Commons.Ctrls;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.Ctrls;

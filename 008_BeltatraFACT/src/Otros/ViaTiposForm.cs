@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Funciones;
-using Beltatra.Commons.Ventanas;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using Beltatra.Commons.Tools;
-using VisualFACT.Dialogs;
 using DevExpress.XtraReports.UI;
 using System.Xml.Serialization;
 using DevExpress.XtraBars;
@@ -21,14 +20,10 @@ using Beltatra.FACT.Reportes;
 using DevExpress.XtraPrinting;
 using Beltatra.FACT.BLL.Core;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.VO.Plataformas;
-using Beltatra.Commons.Connectivity;
-using Beltatra.Commons.Files;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.FACT.DAL;
 using DevExpress.XtraEditors;
 using System.Collections.Concurrent;
-using SB.SAAS.BLL;
 using Beltatra.Commons.DAL;
 
 namespace Beltatra.FACT.Tools

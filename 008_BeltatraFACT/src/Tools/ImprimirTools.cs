@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Plataformas;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Forms.Print;
 using Beltatra.FACT.DAL;
 using System.ComponentModel;
 using Beltatra.FACT.Forms.Imprimir;

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using ECribado;
-using SB.SAAS.VO;
 
 namespace Beltatra.FACT.Ctrls.Prioridad
 {

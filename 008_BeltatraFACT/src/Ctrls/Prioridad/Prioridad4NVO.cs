@@ -2,9 +2,7 @@ using DevExpress.XtraEditors;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevExpress.XtraLayout;
-using Beltatra.Commons.BLL;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Ctrls.Grids;
  
 
 namespace Beltatra.FACT.Ctrls.Prioridad

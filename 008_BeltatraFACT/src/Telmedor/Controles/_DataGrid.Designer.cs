@@ -193,7 +193,7 @@ namespace Telmedor.Controles {
             contextMenuStrip1.Hide();
             if (Rows.Count <1 ) return;
 
-            Tools fnrx = new Tools();
+            Telmedor.Tools.Tools fnrx = new Telmedor.Tools.Tools();
             DataTable dt = fnrx.DataGridViewToDataTable(this, "dt");
             // mostrando el item seleccionado
             switch (e.ClickedItem.Text) {
@@ -223,7 +223,7 @@ namespace Telmedor.Controles {
         public void ExportarXLS( string _Nombre="Nombre") { 
             try { 
                 if (RowCount == 0) return;
-                Tools fnrx = new Tools();
+                Telmedor.Tools.Tools fnrx = new Telmedor.Tools.Tools();
                 DataTable dt = fnrx.DataGridViewToDataTable(this, "dt");
                 fnrx.DatatableToXLS(dt, _Nombre);
             } catch (Exception e) {

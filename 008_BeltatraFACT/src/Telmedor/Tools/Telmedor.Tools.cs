@@ -572,6 +572,55 @@ namespace Telmedor.Tools
             return cadena;
         }
         #endregion Manipulacion Strings
+        #region Tablas
+
+        /// <summary>
+        /// The visible columns and the rows of the grid (without the new-row line) as a table
+        /// named _Nombre; column names are the headers, values as the cells hold them.
+        /// </summary>
+        public System.Data.DataTable DataGridViewToDataTable(System.Windows.Forms.DataGridView _Dg, string _Nombre)
+        {
+            System.Data.DataTable dt = new System.Data.DataTable(_Nombre);
+            List<System.Windows.Forms.DataGridViewColumn> Columnas = _Dg.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Where(x => x.Visible).OrderBy(x => x.DisplayIndex).ToList();
+            foreach (var c in Columnas)
+            {
+                string Nombre = string.IsNullOrEmpty(c.HeaderText) ? c.Name : c.HeaderText;
+                while (dt.Columns.Contains(Nombre)) Nombre += "_";
+                dt.Columns.Add(Nombre, typeof(object));
+            }
+            foreach (System.Windows.Forms.DataGridViewRow r in _Dg.Rows)
+            {
+                if (r.IsNewRow) continue;
+                dt.Rows.Add(Columnas.Select(c => r.Cells[c.Index].Value ?? DBNull.Value).ToArray());
+            }
+            return dt;
+        }
+
+        /// <summary>
+        /// Writes the table to _Nombre.xls in the temporary folder and opens it.
+        /// </summary>
+        public void DatatableToXLS(System.Data.DataTable _Dt, string _Nombre)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook Libro = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet Hoja = Libro.CreateSheet(string.IsNullOrEmpty(_Dt.TableName) ? "Hoja1" : _Dt.TableName);
+            NPOI.SS.UserModel.IRow Cabecera = Hoja.CreateRow(0);
+            for (int c = 0; c < _Dt.Columns.Count; c++) Cabecera.CreateCell(c).SetCellValue(_Dt.Columns[c].ColumnName);
+            for (int f = 0; f < _Dt.Rows.Count; f++)
+            {
+                NPOI.SS.UserModel.IRow Fila = Hoja.CreateRow(f + 1);
+                for (int c = 0; c < _Dt.Columns.Count; c++)
+                {
+                    object v = _Dt.Rows[f][c];
+                    if (v is IConvertible && !(v is string) && !(v is DateTime) && !(v is bool) && !(v is char)) Fila.CreateCell(c).SetCellValue(Convert.ToDouble(v));
+                    else Fila.CreateCell(c).SetCellValue(v == DBNull.Value ? string.Empty : Convert.ToString(v));
+                }
+            }
+            string Archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), _Nombre + ".xls");
+            using (System.IO.FileStream fs = new System.IO.FileStream(Archivo, System.IO.FileMode.Create)) Libro.Write(fs);
+            System.Diagnostics.Process.Start(Archivo);
+        }
+
+        #endregion Tablas
     }
     #endregion Herramientas
 }

@@ -2,7 +2,6 @@ using Telmedor.VO;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Telmedor.VO.BOE;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -12,17 +11,12 @@ using Beltatra.FACT.VO;
 using Telmedor.Controles;
 using DevExpress.Skins;
 using DevExpress.LookAndFeel;
-using FACT.Telmedor.Reportes.Impresos.Etiquetas;
 using Beltatra.FACT.Forms.Admin.Personal;
-using FACT.Telmedor.Reportes.Albaranes.Plantillas;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.a01b27;
 using Control = System.Windows.Forms.Control;
-using Telmedor.Controles.a01p10.Excepciones;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.Commons.a01b17;
-using Telmedor.Controles.Ventanas;
 
 namespace Beltatra.FACT.Tools.Memoria {
     class VariablesVO: VariablesBaseVO {

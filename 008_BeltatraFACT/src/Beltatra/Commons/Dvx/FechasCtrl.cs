@@ -156,7 +156,7 @@ namespace Beltatra.Commons.Dvx
             else
             {
                 // p is a month from 1 to 12. 0 is handled above as the whole year.
-                fecha = Util.FechasInicioFinMes(p, (int)spinEditAno.Value);
+                fecha = Util.FechasInicioFinMes(new DateTime((int)spinEditAno.Value, p, 1));
             }
             return fecha[0].ToString("dd-MM") + " <-> " + fecha[1].ToString("dd-MM");
         }
@@ -252,7 +252,7 @@ namespace Beltatra.Commons.Dvx
 
             if (_Mes == 13)    // Meses Actual
 			{
-				DateTime[] Fecha = Util.FechasInicioFinMes(DateTime.Now.Month);
+				DateTime[] Fecha = Util.FechasInicioFinMes(DateTime.Now);
 				dateEditA1.EditValue = Fecha[0];
 				dateEditA2.EditValue = Fecha[1];
 				if (AlSeleccionar != null)
@@ -302,7 +302,7 @@ namespace Beltatra.Commons.Dvx
 
 			if (_Mes >= 1 && _Mes <= 12)    // Meses
 			{
-				DateTime[] Fecha = Util.FechasInicioFinMes(_Mes, (int)spinEditAno.Value);
+				DateTime[] Fecha = Util.FechasInicioFinMes(new DateTime((int)spinEditAno.Value, _Mes, 1));
 				dateEditA1.EditValue = Fecha[0];
 				dateEditA2.EditValue = Fecha[1];
 				if (AlSeleccionar != null)

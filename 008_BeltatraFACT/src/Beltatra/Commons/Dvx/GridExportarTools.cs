@@ -1,4 +1,3 @@
-using FACT.Comunicaciones;
 using System;
 using System.Windows.Forms;
 using Beltatra.Commons.VO;

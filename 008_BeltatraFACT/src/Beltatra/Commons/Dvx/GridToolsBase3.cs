@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;
 using Beltatra.Commons.VO;
 using DevExpress.XtraEditors;
@@ -10,11 +12,11 @@ using Beltatra.Commons.Tools;
 namespace Beltatra.Commons.Dvx
 {
     /// <summary>
-    /// Wires a DevExpress GridView to a caller-owned List&lt;T&gt;. Ini must run before any other
+    /// Wires a DevExpress GridView to a caller-owned BindingList&lt;T&gt;. Ini must run before any other
     /// member, because every member uses GV. The new() constraint lets Seleccion start as a fresh
     /// instance instead of null.
     /// </summary>
-    public class GridToolsBase3List<T> where T : new()
+    public class GridToolsBase3<T> where T : new()
     {
         public event Action<T> AlEntrar;
         public event Action<T> AlSeleccionar;
@@ -38,7 +40,7 @@ namespace Beltatra.Commons.Dvx
         GridToolsRefreshVO abc;
 
         protected GridView GV;
-        private List<T> Listado { get; set; }
+        private BindingList<T> Listado { get; set; }
         private string Dir = string.Empty;
 
         private int FilaManejable = 0;
@@ -51,7 +53,7 @@ namespace Beltatra.Commons.Dvx
             set { lecturaSolo = value; }
         }
 
-        public GridToolsBase3List()
+        public GridToolsBase3()
         {
             Seleccion = new T();
         }
@@ -82,7 +84,7 @@ namespace Beltatra.Commons.Dvx
         /// Throws, after showing a message box, if either argument is null. If the _Dir file is
         /// missing or cannot be read, abc stays an empty layout.
         /// </summary>
-        public virtual void Ini(GridView _GV, List<T> _Listado, bool _GridCopiarPermitir, bool _PermitirOculatarFilesEnPantalla= false, string _Dir="")
+        public virtual void Ini(GridView _GV, BindingList<T> _Listado, bool _GridCopiarPermitir, bool _PermitirOculatarFilesEnPantalla= false, string _Dir="")
         {
             if (_GV == null)
             {
@@ -304,9 +306,9 @@ namespace Beltatra.Commons.Dvx
             GV.ClearSelection();
         }
 
-        public List<T> SeleccionadosListado()
+        public BindingList<T> SeleccionadosListado()
         {
-            List<T> Lista = new List<T>();
+            BindingList<T> Lista = new BindingList<T>();
             int[] rows = GV.GetSelectedRows();
 
             for (int i = 0; i < rows.Length; i++)
@@ -319,7 +321,7 @@ namespace Beltatra.Commons.Dvx
            
         }
 
-        private void BorrarInterno(List<T> _Listado, List<T> _Seleccionados, bool _PermitirBorrarFilesEnPantalla)
+        private void BorrarInterno(BindingList<T> _Listado, BindingList<T> _Seleccionados, bool _PermitirBorrarFilesEnPantalla)
         {
 
             if (!_PermitirBorrarFilesEnPantalla)
@@ -335,7 +337,7 @@ namespace Beltatra.Commons.Dvx
             }
         }
 
-        public void Borrar(List<T> _Listado, List<T> _Seleccionados, Beltatra.Commons.VO.ProgresoVO _Registros)
+        public void Borrar(BindingList<T> _Listado, BindingList<T> _Seleccionados, Beltatra.Commons.VO.ProgresoVO _Registros)
         {
             List<T> _SeleccionadosTemp = _Seleccionados.ToList();
 
@@ -347,7 +349,7 @@ namespace Beltatra.Commons.Dvx
             }
         }
 
-        public void Borrar(List<T> _Listado, T _Seleccionado)
+        public void Borrar(BindingList<T> _Listado, T _Seleccionado)
         {
             _Listado.Remove(_Seleccionado);
         }

@@ -1,0 +1,19 @@
+namespace Beltatra.FACT
+{
+    /// <summary>
+    /// Stand-in for the program's numbered texts (its hidden-string table): nothing is decoded;
+    /// each number gives a placeholder made from it, usable as a name (114005 gives "s114005").
+    /// </summary>
+    public static class Cadenas
+    {
+        public static string Texto(int _Numero)
+        {
+            return "s" + _Numero;
+        }
+
+        public static string Obtener(int _Numero)
+        {
+            return Texto(_Numero);
+        }
+    }
+}
