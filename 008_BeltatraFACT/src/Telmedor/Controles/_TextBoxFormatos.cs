@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace Telmedor.Controles
 {
     /// <summary>
-    /// Text box whose keys follow Format: letters, numbers with or without sign and decimals
-    /// (DecSeparator, at most Decimals after it, none limit when 0 with a floating format),
+    /// Text box whose keys follow Format: letters, numbers with or without sign, with a decimal
+    /// separator (DecSeparator; the fixed-point formats allow at most Decimals digits after it),
     /// hexadecimal, octal or binary digits, or only the characters of UserValues.
     /// </summary>
     public class _TextBoxFormatos : _TextBox
