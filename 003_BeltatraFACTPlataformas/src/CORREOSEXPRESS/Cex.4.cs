@@ -15,10 +15,8 @@ using SkiaSharp.Views.Desktop;
 
 namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 {
-    public class Cex : PlataformaBase, IPlataformaServicios
+    public partial class Cex : PlataformaBase, IPlataformaServicios
     {
-        ArticuloRutaEquivalenciasBLL arEqBll;
-        ArticuloRutasBLL arBll;
 
         /// <summary>
         /// Draws the label for parcel _Bulto of delivery note _a. On success it returns a 203 dpi

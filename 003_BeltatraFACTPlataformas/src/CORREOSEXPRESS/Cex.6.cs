@@ -28,12 +28,8 @@ using Beltatra.FACT.Plataformas.Properties;
 
 namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 {
-    public class Cex : PlataformaBase, IPlataformaServicios
+    public partial class Cex : PlataformaBase, IPlataformaServicios
     {
-        ArticuloRutaEquivalenciasBLL arEqBll;
-        
-        
-        ArticuloRutasBLL arBll;   
         public ResultVO<Bitmap> GenerarEtiquetaOffline(AlbaranVO _a, Int32 _Bulto, String barcode, bool ConvertirImagenesA1Bit, ClienteVO _cliente, RutaVO _ruta)
         {
            // The barcode argument must arrive as "origin-code". The part before the first dash is

@@ -10,7 +10,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
     /// <summary>
     /// Label generation for the DINAPAQ platform.
     /// </summary>
-    public class DinapWS: PlataformaBase, IPlataformaServicios
+    public partial class DinapWS: PlataformaBase, IPlataformaServicios
     {
 
         /// <summary>

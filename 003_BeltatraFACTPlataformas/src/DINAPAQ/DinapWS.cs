@@ -17,7 +17,7 @@ using System.Windows;
 
 namespace Beltatra.FACT.Plataformas.DINAPAQ
 {
-    public class DinapWS : PlataformaBase, IPlataformaServicios
+    public partial class DinapWS : PlataformaBase, IPlataformaServicios
     {
         RecogidasBLL recBll = new RecogidasBLL();
         AlbaranesBLL aBLL;

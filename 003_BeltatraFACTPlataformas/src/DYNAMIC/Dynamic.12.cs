@@ -15,7 +15,7 @@ using System;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC
 {
-    public class Dynamic : PlataformaBase, IPlataformaServicios
+    public partial class Dynamic : PlataformaBase, IPlataformaServicios
     {
         #region IPlataformaServicios
         public ResultVO<string> CBEtiquetaPuente(AlbaranVO _a, int _NumeroBulto)

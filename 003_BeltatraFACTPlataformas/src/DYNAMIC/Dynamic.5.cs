@@ -18,21 +18,8 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
     /// server, attaches them to the matching delivery note, and reads the shipment status history
     /// from the carrier's web service.
     /// </summary>
-    public class Dynamic : PlataformaBase, IPlataformaServicios
+    public partial class Dynamic : PlataformaBase, IPlataformaServicios
     {
-
-
-        string URLPathServidor;
-        string FTPUser;
-        string FTPPass;
-
-
-        internal BLL.AlbaranesBLL aBLL;
-        internal BLL.RutasBLL rBLL;
-
-        internal WS_Dynamic.WebService1 ws;
-
-
         /// <summary>
         /// Preconditions: the route must exist and belong to Dynamic. JPG/PDF files are handled
         /// before SVD files. Only names collected in descargados are deleted from the server at the

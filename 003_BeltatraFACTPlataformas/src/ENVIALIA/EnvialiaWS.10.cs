@@ -9,10 +9,8 @@ using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.ENVIALIA
 {
-	public class EnvialiaWS : PlataformaBase, IPlataformaServicios
+	public partial class EnvialiaWS : PlataformaBase, IPlataformaServicios
 	{
-		UbConvert ub;
-
 		#region Ubicaciones
 		public ResultVO<List<BultoVO>> RecuperarBultos(string _agenciaCargoCodigo, string _agenciaOrigenCodigo, string _albaranNumero, string strSesion, ProgresoVO _p)
 		{

@@ -17,7 +17,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
     /// <summary>
     /// Builds the carrier label for parcels whose route belongs to the ENVIALIA platform.
     /// </summary>
-    public class EnvialiaWS : PlataformaBase, IPlataformaServicios
+    public partial class EnvialiaWS : PlataformaBase, IPlataformaServicios
     {
         #region Public Methods
 

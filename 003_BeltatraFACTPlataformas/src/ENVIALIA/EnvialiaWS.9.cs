@@ -13,12 +13,8 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
     /// <summary>
     /// ENVIALIA.ES
     /// </summary>
-    public class EnvialiaWS : PlataformaBase, IPlataformaServicios
+    public partial class EnvialiaWS : PlataformaBase, IPlataformaServicios
     {
-        /// <summary>
-        /// Reassigned in RecuperarEnvio for each shipment node read.
-        /// </summary>
-        UbConvert ub;
 
 
         //metodo quye envia el albaran a la plataforma como puente esperando la respuesta

@@ -34,7 +34,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
     /// Partner platform link: sets up the SOAP client, rebuilds a route's agencies, towns and
     /// streets from downloaded fixed-width files, and produces bridge labels.
     /// </summary>
-    public class Fact2Fact : PlataformaBase, IPlataformaServicios
+    public partial class Fact2Fact : PlataformaBase, IPlataformaServicios
     {
         private Fact2FactSoapClient f2fService;
 

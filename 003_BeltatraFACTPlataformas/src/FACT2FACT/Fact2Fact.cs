@@ -16,10 +16,9 @@ using Beltatra.FACT.GestorDocumental;
 
 namespace Beltatra.FACT.Plataformas.FACT2FACT
 {
-    public class Fact2Fact : PlataformaBase, IPlataformaServicios
+    public partial class Fact2Fact : PlataformaBase, IPlataformaServicios
     {
 
-        Beltatra.FACT.Plataformas.WS_F2F.Fact2FactSoapClient f2fService;
 
         Beltatra.FACT.BLL.AlbaranesBLL aBLL = new Beltatra.FACT.BLL.AlbaranesBLL();
 

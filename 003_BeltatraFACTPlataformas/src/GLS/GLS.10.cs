@@ -21,7 +21,7 @@ using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.GLS
 {
-    public class GLS : PlataformaBase, IPlataformaServicios
+    public partial class GLS : PlataformaBase, IPlataformaServicios
     {
         public override ResultVO<SKImage> EtiquetaPuenteSK(AlbaranVO _a, BultoVO _Bulto, bool ConvertirImagenesA1Bit)
         {

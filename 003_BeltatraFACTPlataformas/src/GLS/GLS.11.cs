@@ -17,7 +17,7 @@ namespace Beltatra.FACT.Plataformas.GLS
     /// <summary>
     /// Parcel-carrier platform that builds one label image per parcel of an albarán.
     /// </summary>
-    public class GLS : PlataformaBase, IPlataformaServicios
+    public partial class GLS : PlataformaBase, IPlataformaServicios
     {
         /// <summary>
         /// Returns a bitmap for parcel _Bulto. Any failed lookup or missing route, agency or

@@ -6,9 +6,8 @@ using System;
 
 namespace Beltatra.FACT.Plataformas.GLS
 {
-    public class GLS : PlataformaBase, IPlataformaServicios
+    public partial class GLS : PlataformaBase, IPlataformaServicios
     {
-        private EtiDatosVO EtiDato { get; set; }
 
         /// <summary>
         /// Builds one parcel's label. Returns Ok=false with a message if there is no template, the

@@ -15,15 +15,8 @@ namespace Beltatra.FACT.Plataformas.SENDING {
     using Beltatra.FACT.VO;
     using Beltatra.FACT.Plataformas.AUXILIAR;
 
-    public class SendingWS : PlataformaBase,IPlataformaServicios
+    public partial class SendingWS : PlataformaBase,IPlataformaServicios
     {
-        string FTPUser;
-        string FTPPass;
-
-
-        internal AlbaranesBLL aBLL;
-        RutasBLL rBLL;
-        string URLPathPODs;
 
         /// <summary>
         /// Downloads the proof-of-delivery images and signature files for one route, attaches each

@@ -17,7 +17,7 @@ using SB2.Commons.Tools.Winforms;
 
 namespace Beltatra.FACT.Plataformas.TIPSA
 {
-    public class TipsaWS : PlataformaBase, IPlataformaServicios
+    public partial class TipsaWS : PlataformaBase, IPlataformaServicios
     {
         #region EtiquetaPuente 
 

@@ -16,7 +16,7 @@ using Beltatra.Commons.Convertidores;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
-    public class TLX : PlataformaBase, IPlataformaServicios
+    public partial class TLX : PlataformaBase, IPlataformaServicios
     {
 
 

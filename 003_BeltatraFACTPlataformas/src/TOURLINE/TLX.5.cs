@@ -15,7 +15,7 @@ using Beltatra.FACT.DAL;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
-    public class TLX : PlataformaBase, IPlataformaServicios
+    public partial class TLX : PlataformaBase, IPlataformaServicios
     {
         public ResultVO CanalizacionesActualizar(int _RutaCodigo, ProgresoVO p)
         {

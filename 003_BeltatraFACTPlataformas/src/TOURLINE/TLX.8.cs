@@ -14,7 +14,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
     /// Updates a delivery note's states from the courier's web service, then attaches
     /// proof-of-delivery images and the scanned customer delivery note.
     /// </summary>
-    public class TLX : PlataformaBase, IPlataformaServicios
+    public partial class TLX : PlataformaBase, IPlataformaServicios
     {
         #region ActualizarEstados
 

@@ -16,7 +16,7 @@ using System.Web.Script.Serialization;
 
 namespace Beltatra.FACT.Plataformas.ZOOM
 {
-    public class ZoomWS : PlataformaBase, IPlataformaServicios
+    public partial class ZoomWS : PlataformaBase, IPlataformaServicios
     {
         #region Constructor
         public ZoomWS()
