@@ -88,9 +88,14 @@ namespace Beltatra.FACT.Plataformas
         /// </summary>
         protected ResultVO GrabarEstadoPropio(AlbaranVO _Alb, long _Estado, string _EstadoDetalle)
         {
+            return GrabarEstadoPropio(_Alb, (EstadoPropioEn)_Estado, _EstadoDetalle);
+        }
+
+        protected ResultVO GrabarEstadoPropio(AlbaranVO _Alb, EstadoPropioEn _Estado, string _EstadoDetalle)
+        {
             EstadoVO e = new EstadoVO();
             e.Albaran = _Alb.Albaran;
-            e.Estado = (EstadoPropioEn)_Estado;
+            e.Estado = _Estado;
             e.EstadoFecha = DateTime.Now;
             e.EstadoDetalle = _EstadoDetalle;
             e.RutaCodigo = _Alb.RutaCodigo;
@@ -102,9 +107,14 @@ namespace Beltatra.FACT.Plataformas
         /// </summary>
         protected ResultVO GrabarEstadoPropio(RecogidaVO _Rec, long _Estado, string _EstadoDetalle)
         {
+            return GrabarEstadoPropio(_Rec, (EstadoPropioEn)_Estado, _EstadoDetalle);
+        }
+
+        protected ResultVO GrabarEstadoPropio(RecogidaVO _Rec, EstadoPropioEn _Estado, string _EstadoDetalle)
+        {
             EstadoVO e = new EstadoVO();
             e.Recogida = _Rec.Recogida;
-            e.Estado = (EstadoPropioEn)_Estado;
+            e.Estado = _Estado;
             e.EstadoFecha = DateTime.Now;
             e.EstadoDetalle = _EstadoDetalle;
             e.RutaCodigo = _Rec.RutaCodigo;

@@ -9,6 +9,7 @@ using Beltatra.FACT.BLL;
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
     using Beltatra.FACT.Plataformas.TOURLINE.VO;
+    using AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
 
     /// <summary>
     /// Updates a delivery note's states from the courier's web service, then attaches
