@@ -1,0 +1,98 @@
+namespace Beltatra.FACT.Plataformas.Properties
+{
+    /// <summary>
+    /// Settings of the carriers' web-service proxies: the URL each generated proxy starts with
+    /// (the carrier classes set the route's URL on it before calling). The defaults point at this
+    /// machine; app.config may change them.
+    /// </summary>
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+
+        public static Settings Default
+        {
+            get
+            {
+                return defaultInstance;
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_TipsaWebService_WebServService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_TipsaWebService_WebServService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/ws/services.asmx")]
+        public string FACT_Telmedor_Plataformas_DinaWebService_WebServService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_DinaWebService_WebServService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_EnvWebService_WebServService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_EnvWebService_WebServService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_EnvMasivoWebService_WebServService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_EnvMasivoWebService_WebServService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/WebService/WebService1.asmx")]
+        public string FACT_Telmedor_Plataformas_WS_Dynamic_WebService1
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_WS_Dynamic_WebService1"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/ws_clientes.asmx")]
+        public string FACT_Telmedor_Plataformas_WS_SENDING_WS_clientes
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_WS_SENDING_WS_clientes"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/integra.asmx")]
+        public string FACT_Telmedor_Plataformas_AsmIntegraService_integra
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_AsmIntegraService_integra"]));
+            }
+        }
+    }
+}
