@@ -13,9 +13,9 @@ namespace Beltatra.FACT.Plataformas
         /// line matches, a new ImagenVO comes back with Nombre unset, and the logo methods then
         /// skip that logo.
         /// </summary>
-        internal VO.ImagenVO ImagenInfo(string _etiCode, string _Buscar)
+        internal FACT.VO.ImagenVO ImagenInfo(string _etiCode, string _Buscar)
         {
-            VO.ImagenVO imag = new VO.ImagenVO();
+            FACT.VO.ImagenVO imag = new FACT.VO.ImagenVO();
             // Splits on '\n' only, so any '\r' stays at the end of each line. This does not affect
             // the StartsWith prefix test.
             string[] split = _etiCode.Split('\n');
@@ -35,9 +35,9 @@ namespace Beltatra.FACT.Plataformas
         /// Each field takes only the first match of its pattern on the line; later occurrences are
         /// ignored. For example, "^FO50" gives X1 = 50.
         /// </summary>
-        VO.ImagenVO ImagenInfo2(string _a)
+        FACT.VO.ImagenVO ImagenInfo2(string _a)
         {
-            VO.ImagenVO imag = new VO.ImagenVO();
+            FACT.VO.ImagenVO imag = new FACT.VO.ImagenVO();
             Match item = Regex.Match(_a, @"\^FO\d{1,}");
             Match item2 = Regex.Match(_a, @"\,\d{1,}\\");
             Match item3 = Regex.Match(_a, @"\^BC\d{1,}");

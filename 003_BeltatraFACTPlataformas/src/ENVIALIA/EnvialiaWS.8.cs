@@ -53,7 +53,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             var r = rBLL.BuscarPorRutaCodigo(_Alb.RutaCodigo);
             if (!r.Ok) return new ResultVO<AlbaranVO>(r);
             if (r.Value.Id == 0) return new ResultVO<AlbaranVO>(false, "No se ha encontrado la ruta", 0);
-            if (r.Value.PlataformaCodigo != VO.PlataformaEn.ENVIALIA) return new ResultVO<AlbaranVO>(false, "Esta ruta no está asociada con la plataforma ENVIALIA", 0);
+            if (r.Value.PlataformaCodigo != FACT.VO.PlataformaEn.ENVIALIA) return new ResultVO<AlbaranVO>(false, "Esta ruta no está asociada con la plataforma ENVIALIA", 0);
 
 
 

@@ -364,7 +364,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
         /// delivery note. Every per-note failure is logged to the progress and the loop goes on, so
         /// the method always returns Ok.
         /// </summary>
-        public override ResultVO RecuperarVolvesPlataforma(BindingList<VO.AlbaranVO> _ListAlb, ProgresoVO _p)
+        public override ResultVO RecuperarVolvesPlataforma(BindingList<FACT.VO.AlbaranVO> _ListAlb, ProgresoVO _p)
         {
             AlbaranesBLL Albbll = new AlbaranesBLL();
             EstadosBLL Estbll = new EstadosBLL();

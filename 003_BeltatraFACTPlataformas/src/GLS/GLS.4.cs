@@ -214,7 +214,7 @@ namespace Beltatra.FACT.Plataformas.GLS
 
                 hashArchivoCanalizaciones += Util.GetMD5HashFromFile(archivoZonaExtra);
 
-                ResultVO<VO.RutaVO> rutaVo = new BLL.RutasBLL().BuscarPorCodigo(_RutaCodigo);
+                ResultVO<FACT.VO.RutaVO> rutaVo = new BLL.RutasBLL().BuscarPorCodigo(_RutaCodigo);
                 if (!rutaVo.Ok)
                 {
                     return rutaVo;
@@ -430,12 +430,12 @@ namespace Beltatra.FACT.Plataformas.GLS
             System.GC.Collect();
             System.GC.WaitForPendingFinalizers();
 
-            List<VO.AgenciaRutaVO> lAgencias = new List<VO.AgenciaRutaVO>();
-            Dictionary<string, VO.PoblacionRutaVO> lPoblaciones = new Dictionary<string, VO.PoblacionRutaVO>();
-            List<VO.CallejeroRutaVO> lCalles = new List<VO.CallejeroRutaVO>();
+            List<FACT.VO.AgenciaRutaVO> lAgencias = new List<FACT.VO.AgenciaRutaVO>();
+            Dictionary<string, FACT.VO.PoblacionRutaVO> lPoblaciones = new Dictionary<string, FACT.VO.PoblacionRutaVO>();
+            List<FACT.VO.CallejeroRutaVO> lCalles = new List<FACT.VO.CallejeroRutaVO>();
 
-            Agencias = new Dictionary<int, VO.AgenciaRutaVO>();
-            Poblaciones = new Dictionary<int, VO.PoblacionRutaVO>();
+            Agencias = new Dictionary<int, FACT.VO.AgenciaRutaVO>();
+            Poblaciones = new Dictionary<int, FACT.VO.PoblacionRutaVO>();
 
             _p.Porcentaje = 0;
             _p.Contador = 0;
@@ -474,7 +474,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                 if (corporationPhoneCode == "PST")
                     pr_cod = "";
 
-                VO.AgenciaRutaVO a = new VO.AgenciaRutaVO();
+                FACT.VO.AgenciaRutaVO a = new FACT.VO.AgenciaRutaVO();
                 a.Activo = true;
                 a.Codigo = agev.Trim().ToUpperInvariant();
                 a.Nombre = agen.Trim().ToUpperInvariant();
@@ -496,7 +496,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                     }
                 }
 
-                VO.PoblacionRutaVO p = new VO.PoblacionRutaVO();
+                FACT.VO.PoblacionRutaVO p = new FACT.VO.PoblacionRutaVO();
                 p.CodigoPostal = postalCode.Trim().ToUpperInvariant();
                 p.PoblacionNombre = town.Trim().ToUpperInvariant();
                 p.PaisCodigo = pais_iso3;
