@@ -6,7 +6,6 @@ using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using System.Drawing.Drawing2D;
 using System.Net.Http;
-using SB.SAAS.BLL;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.BLL;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Net.Http;
 using System.ServiceModel;
-using SB.SAAS.BLL;
 using DevExpress.XtraReports.UI;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Tools;

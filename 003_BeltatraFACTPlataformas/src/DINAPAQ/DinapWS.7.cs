@@ -1,10 +1,6 @@
 using System;
 using System.Text;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Plataformas.DHLES;
-using Beltatra.FACT.Plataformas.MRW.DAL;
-using Beltatra.FACT.Plataformas.MRW.Model;
-using Beltatra.FACT.Plataformas.MRW.VO;
 using Beltatra.FACT.Plataformas.VO;
 using Beltatra.FACT.VO;
 

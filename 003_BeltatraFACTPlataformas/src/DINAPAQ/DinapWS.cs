@@ -10,7 +10,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.Plataformas.DinaWebService;
-using SB.iBooking.BLL.Tools;
 
 using System.Windows;
 

@@ -1,4 +1,3 @@
-using SB.SAAS.BLL;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.VO;

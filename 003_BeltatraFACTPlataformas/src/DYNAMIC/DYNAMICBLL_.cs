@@ -24,7 +24,6 @@ using Beltatra.FACT.VO;
 using Beltatra.FACT.Plataformas.Properties;
 
 using SBD = Beltatra.FACT.Plataformas.SBD;
-using Beltatra.FACT.Reportes.BOOTLE;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC
 {

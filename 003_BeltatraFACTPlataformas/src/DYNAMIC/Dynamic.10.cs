@@ -5,7 +5,6 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Interfaces;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC

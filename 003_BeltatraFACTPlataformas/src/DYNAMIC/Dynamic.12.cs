@@ -3,14 +3,7 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.DAL.PlanMetropolitanoDAL;
-using Beltatra.FACT.TPDatos.DL.CONTROL;
-using Beltatra.FACT.TPDatos.VO;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.MODELO;
-using Beltatra.FACT.VO.MODELO.Etiquetas;
-using Beltatra.FACT.VO.MODELO.Recogidas;
-using Beltatra.FACT.VO.VistasComboDatos;
 using System;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC

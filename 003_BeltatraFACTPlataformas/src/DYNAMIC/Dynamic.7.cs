@@ -7,8 +7,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.BLL.C;
-using Beltatra.FACT.DAL.PROVEEDORES.DYNAMIC;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC

@@ -9,9 +9,6 @@ using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Plataformas.CORREOS;
-using Beltatra.FACT.Plataformas.NACEX;
-using Beltatra.FACT.RULES;
 using Beltatra.FACT.VO;
 using static A.c7ae400d240fecd0ccc4e74637e4bef4d;
 

@@ -1,16 +1,11 @@
 using System;
-using Beltatra.Common.PrinterBluetooth.Printer.Model;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.BARRAS.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.GeneradorEtiquetas;
-using Beltatra.FACT.SATEL;
-using Beltatra.FACT.TOOLS;
 using Beltatra.FACT.VO;
 using static Beltatra.Common.PrinterBluetooth.BluetoothPrinter;
 using static Beltatra.FACT.Plataformas.Mondialrelay.Mondialrelay_BrotherParado;

@@ -1,9 +1,7 @@
-using SB.SAAS.BLL;
 using System;
 using System.Collections.Generic;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.DAL.DALI;
 using Beltatra.FACT.Plataformas.TipsaWebService;
 using Beltatra.FACT.VO;
 

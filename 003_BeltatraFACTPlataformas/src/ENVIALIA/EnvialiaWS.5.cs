@@ -1,11 +1,8 @@
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Reports;
 using Beltatra.FACT.Plataformas.EnvWebService;
 using System;
-using Beltatra.FACT.Plataformas.LOGYCA;
-using Beltatra.FACT.Plataformas.BRT;
 using System.Collections.Generic;
 using Beltatra.Commons.Convertidores;
 

@@ -10,7 +10,6 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Plataformas.ServiciosExternos;
 using Beltatra.FACT.VO;
 
 using System.Net.Http;

@@ -7,7 +7,6 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Plataformas.EnvLoginService;
 using Beltatra.FACT.Plataformas.EnvWebService;
 using Beltatra.FACT.VO;
 

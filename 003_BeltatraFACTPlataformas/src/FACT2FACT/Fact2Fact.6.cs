@@ -2,7 +2,6 @@ using DevExpress.Pdf;
 using SkiaSharp;
 using System;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.FTP;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;

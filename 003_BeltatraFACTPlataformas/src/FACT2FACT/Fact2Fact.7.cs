@@ -12,7 +12,6 @@ using System.Text;
 using FluentFTP;
 using Beltatra.Commons.Data;
 using Beltatra.FACT.Plataformas.Properties;
-using Beltatra.FACT.Plataformas.FACT2FACT.Entidades;
 using Beltatra.Commons.Convertidores;
 
 namespace Beltatra.FACT.Plataformas.FACT2FACT

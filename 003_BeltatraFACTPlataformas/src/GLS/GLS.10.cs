@@ -15,8 +15,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.GestorDocumental;
-using Beltatra.FACT.Plataformas.GLS.Local;
-using Beltatra.FACT.Plataformas.GLS.PickUp;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.GLS

@@ -1,6 +1,5 @@
 using System;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.Tools.Convertidores;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.Plataformas.VO;

@@ -9,8 +9,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Plataformas.VO;
 using Beltatra.FACT.Plataformas.AsmB2bService;
-using Beltatra.FACT.Plataformas.AsmCancelPedOper;
-using Beltatra.FACT.Plataformas.AsmV1600;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.GLS

@@ -1,4 +1,3 @@
-using SB.SAAS.BLL;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,9 +7,7 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.DAL.GLS;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Plataformas.FTP;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.GLS

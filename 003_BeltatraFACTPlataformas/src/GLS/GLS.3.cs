@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Reportes.RutasDTO;
 using Beltatra.FACT.VO;
 using Util = Beltatra.Commons.Tools.Util;
 using Beltatra.Commons.Tools;

@@ -11,8 +11,6 @@ using System.Linq;
 using System.IO.Compression;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.BLL.Commons;
-using Beltatra.FACT.Reportes.EmisionEtiquetas;
 using DevExpress.XtraPrinting;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Net.Http;
-using SB.SAAS.BLL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Xml;
-using SB.SAAS.BLL.FileGeneric;
 using Beltatra.Commons.VO;
 using Beltatra.FACT;
 using Beltatra.FACT.VO;

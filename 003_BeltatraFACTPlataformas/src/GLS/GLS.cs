@@ -2,33 +2,17 @@ using System.Collections.Generic;
 using System.Net.Http;
 using System.Security.Cryptography;
 using System.Text;
-using FactTelmedor_AppRouter;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using SkiaSharp;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Json;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.System;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.XML;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.DTO.Llamadas;
-using Beltatra.FACT.DTO.Plataformas;
-using Beltatra.FACT.Entidades;
-using Beltatra.FACT.Entidades.GLS;
-using Beltatra.FACT.Entidades.GLS.Servicios;
-using Beltatra.FACT.Entidades.MRW.Menaje;
-using Beltatra.FACT.Entidades.NACEX;
-using Beltatra.FACT.Plataformas.GLS.Ws.Contratacion;
-using Beltatra.FACT.Plataformas.GLS.WSTracking1;
-using Beltatra.FACT.Plataformas.Log;
-using Beltatra.FACT.Telmedor.Log;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Utils;
 
 namespace Beltatra.FACT.Plataformas.GLS
 {

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
-using FACT.Telmedor.DAL;
 using FACT.Telmedor.VO;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;

@@ -9,10 +9,8 @@ using Beltatra.FACT.VO;
 using Beltatra.Commons.Tools;
 using System.Net.Http;
 using System.IO;
-using Beltatra.GLS.Plataformas.FICHEROSASM.MYSQL.Exportacion;
 using System.Net;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Data.FilterPersistent;
 
 namespace Beltatra.FACT.Plataformas.RAMONEDA
 {

@@ -13,7 +13,6 @@ namespace Beltatra.FACT.Plataformas.SENDING
 	using Beltatra.Commons.VO;
 	using Beltatra.FACT.BLL;
 	using Beltatra.FACT.VO;
-	using SB.SAAS.BLL;
 
 	public partial class SendingWS : PlataformaBase, IPlataformaServicios
 	{

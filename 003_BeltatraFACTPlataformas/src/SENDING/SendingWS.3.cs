@@ -11,9 +11,7 @@ namespace Beltatra.FACT.Plataformas.SENDING {
     using Beltatra.FACT.BLL;
     using Beltatra.FACT.DAL;
     using Beltatra.FACT.GestorDocumental;
-    using Beltatra.FACT.Plataformas.BFEC;
     using Beltatra.FACT.VO;
-    using Beltatra.FACT.Plataformas.AUXILIAR;
 
     public partial class SendingWS : PlataformaBase,IPlataformaServicios
     {

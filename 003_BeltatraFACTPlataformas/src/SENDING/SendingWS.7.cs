@@ -7,7 +7,6 @@ using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;
-using Beltatra.FACT.Plataformas.Reportes;
 
 namespace Beltatra.FACT.Plataformas.SENDING
 {

@@ -9,8 +9,6 @@ using Beltatra.Commons.Log;
 using System.IO;
 using System.Text;
 using Beltatra.FACT.Plataformas.SEUR.VO;
-using Beltatra.FACT.Plataformas.SEUR.COSEUR_PreservicioS;
-using Beltatra.FACT.Plataformas.SEUR.COSEUR_ServicioS;
 using Beltatra.Commons.Tools;
 
 namespace Beltatra.FACT.Plataformas.SEUR

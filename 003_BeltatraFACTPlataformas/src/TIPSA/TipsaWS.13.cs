@@ -6,8 +6,6 @@ using Beltatra.FACT.DAL;
 using Beltatra.FACT.Plataformas.TipsaWebService;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.VO;
-using Beltatra.TIPSA.Reportes;
-using Beltatra.TIPSA.VO;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Log;

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Xml;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Plataformas.FEXTWebService;
 using Beltatra.FACT.Plataformas.TipsaWebService;
 using Beltatra.FACT.VO;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.PlataformaEnt;
-using Beltatra.FACT.PlataformasWeb.TipsaWS;
 using System.Data;
 using System.Web;
 using System.Drawing.Printing;

@@ -6,7 +6,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.Tools.Reflection;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;

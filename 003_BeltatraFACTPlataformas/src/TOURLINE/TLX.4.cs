@@ -1,4 +1,3 @@
-using SB.SAAS.BLL.Beltatra.FACT.Horarios;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

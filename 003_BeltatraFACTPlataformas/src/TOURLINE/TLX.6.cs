@@ -7,7 +7,6 @@ using System.ComponentModel;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Tools;
-using SB.SAAS.BLL;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.BLL;
 
@@ -18,7 +17,6 @@ using Beltatra.FACT.GestorDocumental;
 using Beltatra.FACT.Plataformas.TOURLINE.VO;
 using Beltatra.FACT.Plataformas.WS_TLX_AGENCIAS;
 
-using Beltatra.FACT.Reportes.Albaranes;
 
 
 

@@ -3,17 +3,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 
-using Beltatra.ThirdParty.ACT;
-using SB.SAAS.VO;
-using SB.SAAS.BLL;
 
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.VO.ParametrosApp;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.VO.Localizaciones;
 
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
@@ -22,8 +17,6 @@ using Beltatra.FACT.GestorDocumental;
 
 using System.Net;
 using System.Xml.Serialization;
-using Beltatra.FACT.DC;
-using FACT_Telmedor.TOURLINE.WebReference;
 using FactTelmedorTOURLINEWebRefDummy;//Web Reference DUMMY
 using System.Web.Services.Protocols;
 using System.ServiceModel;

@@ -2,9 +2,7 @@ using FACT.Telmedor.VO;
 using System;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.DAL;
-using Beltatra.Commons.Implementaciones;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.Tools.Excepciones;
 using Beltatra.Commons.VO;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE.VO
