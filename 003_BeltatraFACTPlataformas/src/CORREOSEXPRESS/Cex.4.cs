@@ -6,7 +6,6 @@ using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using System.Drawing.Drawing2D;
 using System.Net.Http;
-using SB.SAAS.BLL;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.BLL;
 using System.Linq;
@@ -15,10 +14,8 @@ using SkiaSharp.Views.Desktop;
 
 namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 {
-    public class Cex : PlataformaBase, IPlataformaServicios
+    public partial class Cex : PlataformaBase, IPlataformaServicios
     {
-        ArticuloRutaEquivalenciasBLL arEqBll;
-        ArticuloRutasBLL arBll;
 
         /// <summary>
         /// Draws the label for parcel _Bulto of delivery note _a. On success it returns a 203 dpi

@@ -1,16 +1,10 @@
-using SB.SAAS.BLL;
 using SB2.Commons.Tools.Winforms;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.BLL.Facad;
-using Beltatra.FACT.BLL.Helpers;
-using Beltatra.FACT.Plataformas.CORREOSEXPRESS.ARTICULOS;
-using Beltatra.FACT.Plataformas.CORREOSEXPRESS.SERVICES;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Consts;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -20,7 +14,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing.Drawing2D;
-using Beltatra.FACT.BLL.Extra;
 using Beltatra.Commons.Convertidores;
 using SkiaSharp;
 using SkiaSharp.Views.Desktop;
@@ -28,12 +21,8 @@ using Beltatra.FACT.Plataformas.Properties;
 
 namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 {
-    public class Cex : PlataformaBase, IPlataformaServicios
+    public partial class Cex : PlataformaBase, IPlataformaServicios
     {
-        ArticuloRutaEquivalenciasBLL arEqBll;
-        
-        
-        ArticuloRutasBLL arBll;   
         public ResultVO<Bitmap> GenerarEtiquetaOffline(AlbaranVO _a, Int32 _Bulto, String barcode, bool ConvertirImagenesA1Bit, ClienteVO _cliente, RutaVO _ruta)
         {
            // The barcode argument must arrive as "origin-code". The part before the first dash is

@@ -10,14 +10,13 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.Plataformas.DinaWebService;
-using SB.iBooking.BLL.Tools;
 
 using System.Windows;
 
 
 namespace Beltatra.FACT.Plataformas.DINAPAQ
 {
-    public class DinapWS : PlataformaBase, IPlataformaServicios
+    public partial class DinapWS : PlataformaBase, IPlataformaServicios
     {
         RecogidasBLL recBll = new RecogidasBLL();
         AlbaranesBLL aBLL;

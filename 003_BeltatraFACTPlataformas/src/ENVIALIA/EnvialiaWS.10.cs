@@ -1,18 +1,14 @@
-using SB.SAAS.BLL;
 using System;
 using System.Collections.Generic;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.DAL.DALI;
 using Beltatra.FACT.Plataformas.TipsaWebService;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.ENVIALIA
 {
-	public class EnvialiaWS : PlataformaBase, IPlataformaServicios
+	public partial class EnvialiaWS : PlataformaBase, IPlataformaServicios
 	{
-		UbConvert ub;
-
 		#region Ubicaciones
 		public ResultVO<List<BultoVO>> RecuperarBultos(string _agenciaCargoCodigo, string _agenciaOrigenCodigo, string _albaranNumero, string strSesion, ProgresoVO _p)
 		{

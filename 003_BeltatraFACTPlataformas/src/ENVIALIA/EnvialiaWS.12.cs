@@ -3,10 +3,8 @@ using System.Drawing;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Interfaces;
 using Beltatra.FACT.Plataformas.Properties;
 using Beltatra.FACT.VO;
-using SB.SAAS.BLL;
 using SB2.Commons.Tools.Winforms;
 using SkiaSharp;
 using Image = System.Drawing.Image;
@@ -17,7 +15,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
     /// <summary>
     /// Builds the carrier label for parcels whose route belongs to the ENVIALIA platform.
     /// </summary>
-    public class EnvialiaWS : PlataformaBase, IPlataformaServicios
+    public partial class EnvialiaWS : PlataformaBase, IPlataformaServicios
     {
         #region Public Methods
 

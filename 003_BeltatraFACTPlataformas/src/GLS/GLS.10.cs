@@ -15,13 +15,11 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.GestorDocumental;
-using Beltatra.FACT.Plataformas.GLS.Local;
-using Beltatra.FACT.Plataformas.GLS.PickUp;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.GLS
 {
-    public class GLS : PlataformaBase, IPlataformaServicios
+    public partial class GLS : PlataformaBase, IPlataformaServicios
     {
         public override ResultVO<SKImage> EtiquetaPuenteSK(AlbaranVO _a, BultoVO _Bulto, bool ConvertirImagenesA1Bit)
         {

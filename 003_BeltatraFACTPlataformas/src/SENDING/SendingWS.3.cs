@@ -11,19 +11,10 @@ namespace Beltatra.FACT.Plataformas.SENDING {
     using Beltatra.FACT.BLL;
     using Beltatra.FACT.DAL;
     using Beltatra.FACT.GestorDocumental;
-    using Beltatra.FACT.Plataformas.BFEC;
     using Beltatra.FACT.VO;
-    using Beltatra.FACT.Plataformas.AUXILIAR;
 
-    public class SendingWS : PlataformaBase,IPlataformaServicios
+    public partial class SendingWS : PlataformaBase,IPlataformaServicios
     {
-        string FTPUser;
-        string FTPPass;
-
-
-        internal AlbaranesBLL aBLL;
-        RutasBLL rBLL;
-        string URLPathPODs;
 
         /// <summary>
         /// Downloads the proof-of-delivery images and signature files for one route, attaches each

@@ -6,17 +6,15 @@ using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;
 using System.Xml.Serialization;
 using Beltatra.FACT.Reportes;
-using Beltatra.FACT.Reportes.Predefinidos;
 using Beltatra.FACT.Plataformas.TOURLINE.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.Commons.VO.Tools;
 using Beltatra.FACT.DAL;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Convertidores;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
-    public class TLX : PlataformaBase, IPlataformaServicios
+    public partial class TLX : PlataformaBase, IPlataformaServicios
     {
 
 

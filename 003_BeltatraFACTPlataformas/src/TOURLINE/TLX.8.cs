@@ -9,12 +9,13 @@ using Beltatra.FACT.BLL;
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
     using Beltatra.FACT.Plataformas.TOURLINE.VO;
+    using AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
 
     /// <summary>
     /// Updates a delivery note's states from the courier's web service, then attaches
     /// proof-of-delivery images and the scanned customer delivery note.
     /// </summary>
-    public class TLX : PlataformaBase, IPlataformaServicios
+    public partial class TLX : PlataformaBase, IPlataformaServicios
     {
         #region ActualizarEstados
 
