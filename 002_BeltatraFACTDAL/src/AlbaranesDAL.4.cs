@@ -82,13 +82,13 @@ namespace Beltatra.FACT.DAL
                     Cmd.Parameters.Add(new SqlParameter("@ALBARANI", _AlbaranI));
                     Cmd.Parameters.Add(new SqlParameter("@ALBARANO", _AlbaranO));
 
-                    TelmedorLog.TraceDB(_QueryDbg: "", _Cmd: Cmd);
+                    TelmedorLog.TraceDB("", Cmd);
 
                     using (SqlDataReader Dr = Cmd.ExecuteReader())
                     {
                         while (Dr.Read())
                         {
-                            _res.Value.Add(Regis(_Dr: Dr));
+                            _res.Value.Add(Regis(Dr));
 
                             _res.Procesados++;
                         }
@@ -102,7 +102,7 @@ namespace Beltatra.FACT.DAL
 
                     // The early returns above leave the using block without reaching
                     // TransaccionFinalizar2. Only a read that finished without errors gets here.
-                    ResultVO TxRes = UbDc.TransaccionFinalizar2(_Tx: UbTxRes.Value);
+                    ResultVO TxRes = UbDc.TransaccionFinalizar2(UbTxRes.Value);
                     if (!TxRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(TxRes); }
 
                 }
@@ -189,13 +189,13 @@ namespace Beltatra.FACT.DAL
                     Cmd.Parameters.Add(new SqlParameter("@FECHAO", _FechaO.Date.AddDays(1)));
                     Cmd.Parameters.Add(new SqlParameter("@VALOR", _Valor));
 
-                    TelmedorLog.TraceDB(_QueryDbg: "", _Cmd: Cmd);
+                    TelmedorLog.TraceDB("", Cmd);
 
                     using (SqlDataReader Dr = Cmd.ExecuteReader())
                     {
                         while (Dr.Read())
                         {
-                            _res.Value.Add(Regis(_Dr: Dr));
+                            _res.Value.Add(Regis(Dr));
 
                             _res.Procesados++;
                         }
@@ -204,7 +204,7 @@ namespace Beltatra.FACT.DAL
                         if (!LecturaRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(LecturaRes); }
                     }
 
-                    ResultVO TxRes = UbDc.TransaccionFinalizar2(_Tx: UbTxRes.Value);
+                    ResultVO TxRes = UbDc.TransaccionFinalizar2(UbTxRes.Value);
                     if (!TxRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(TxRes); }
 
                 }
@@ -272,13 +272,13 @@ namespace Beltatra.FACT.DAL
                     Cmd.Parameters.Add(new SqlParameter("@FECHAI", _FechaI.Date));
                     Cmd.Parameters.Add(new SqlParameter("@FECHAO", _FechaO.Date.AddDays(1)));
 
-                    TelmedorLog.TraceDB(_QueryDbg: "", _Cmd: Cmd);
+                    TelmedorLog.TraceDB("", Cmd);
 
                     using (SqlDataReader Dr = Cmd.ExecuteReader())
                     {
                         while (Dr.Read())
                         {
-                            _res.Value.Add(Regis(_Dr: Dr));
+                            _res.Value.Add(Regis(Dr));
 
                             _res.Procesados++;
                         }
@@ -287,7 +287,7 @@ namespace Beltatra.FACT.DAL
                         if (!LecturaRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(LecturaRes); }
                     }
 
-                    ResultVO TxRes = UbDc.TransaccionFinalizar2(_Tx: UbTxRes.Value);
+                    ResultVO TxRes = UbDc.TransaccionFinalizar2(UbTxRes.Value);
                     if (!TxRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(TxRes); }
 
                 }
@@ -352,13 +352,13 @@ namespace Beltatra.FACT.DAL
                     Cmd.Parameters.Add(new SqlParameter("@FECHAI", _FechaI.Date));
                     Cmd.Parameters.Add(new SqlParameter("@FECHAO", _FechaO.Date.AddDays(1)));
 
-                    TelmedorLog.TraceDB(_QueryDbg: "", _Cmd: Cmd);
+                    TelmedorLog.TraceDB("", Cmd);
 
                     using (SqlDataReader Dr = Cmd.ExecuteReader())
                     {
                         while (Dr.Read())
                         {
-                            _res.Value.Add(Regis(_Dr: Dr));
+                            _res.Value.Add(Regis(Dr));
 
                             _res.Procesados++;
                         }
@@ -367,7 +367,7 @@ namespace Beltatra.FACT.DAL
                         if (!LecturaRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(LecturaRes); }
                     }
 
-                    ResultVO TxRes = UbDc.TransaccionFinalizar2(_Tx: UbTxRes.Value);
+                    ResultVO TxRes = UbDc.TransaccionFinalizar2(UbTxRes.Value);
                     if (!TxRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(TxRes); }
 
                 }
@@ -429,7 +429,7 @@ namespace Beltatra.FACT.DAL
                     Cmd.Parameters.Add(new SqlParameter("@FECHAI", _FechaI.Date));
                     Cmd.Parameters.Add(new SqlParameter("@FECHAO", _FechaO.Date.AddDays(1)));
 
-                    TelmedorLog.TraceDB(_QueryDbg: "", _Cmd: Cmd);
+                    TelmedorLog.TraceDB("", Cmd);
 
                     using (SqlDataReader Dr = Cmd.ExecuteReader())
                     {
@@ -439,7 +439,7 @@ namespace Beltatra.FACT.DAL
 
                         while (Dr.Read())
                         {
-                            _res.Value.Add(Regis(_Dr: Dr));
+                            _res.Value.Add(Regis(Dr));
 
                             _res.Procesados++;
                         }
@@ -451,7 +451,7 @@ namespace Beltatra.FACT.DAL
                         if (!LecturaRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(LecturaRes); }
                     }
 
-                    ResultVO TxRes = UbDc.TransaccionFinalizar2(_Tx: UbTxRes.Value);
+                    ResultVO TxRes = UbDc.TransaccionFinalizar2(UbTxRes.Value);
                     if (!TxRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(TxRes); }
 
                 }
@@ -534,13 +534,13 @@ namespace Beltatra.FACT.DAL
                     Cmd.Parameters.Add(new SqlParameter("@FECHAI", _FechaI.Date));
                     Cmd.Parameters.Add(new SqlParameter("@FECHAO", _FechaO.Date.AddDays(1)));
 
-                    TelmedorLog.TraceDB(_QueryDbg: "", _Cmd: Cmd);
+                    TelmedorLog.TraceDB("", Cmd);
 
                     using (SqlDataReader Dr = Cmd.ExecuteReader())
                     {
                         while (Dr.Read())
                         {
-                            _res.Value.Add(Regis(_Dr: Dr));
+                            _res.Value.Add(Regis(Dr));
 
                             _res.Procesados++;
                         }
@@ -549,7 +549,7 @@ namespace Beltatra.FACT.DAL
                         if (!LecturaRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(LecturaRes); }
                     }
 
-                    ResultVO TxRes = UbDc.TransaccionFinalizar2(_Tx: UbTxRes.Value);
+                    ResultVO TxRes = UbDc.TransaccionFinalizar2(UbTxRes.Value);
                     if (!TxRes.Ok) { return new ResultVO<BindingList<AlbaranVO>>(TxRes); }
 
                 }

@@ -202,22 +202,22 @@ namespace Beltatra.FACT.DAL
         public override ResultVO Init()
         {
             UBT = new UbTable("AFACProductos", true);
-            UBT.AddField("Id", TipoCampo.PrimaryKey, System.Data.SqlDbType.BigInt, 0, UbDc.KeyConStr);
-            UBT.AddField("Codigo", TipoCampo.Mandatory, System.Data.SqlDbType.NVarChar, 5, UbDc.KeyConStr);
-            UBT.AddField("Nombre", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 128, UbDc.KeyConStr);
-            UBT.AddField("ImpuestoCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 5, UbDc.KeyConStr);
-            UBT.AddField("Tipo", TipoCampo.Mandatory, System.Data.SqlDbType.Int, 0, UbDc.KeyConStr);
-            UBT.AddField("Campo06", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 5, UbDc.KeyConStr);
-            UBT.AddField("NoAplicarSeguro", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbDc.KeyConStr);
-            UBT.AddField("NoAplicarDescuento", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbDc.KeyConStr);
-            UBT.AddField("CuentaContable", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 14, UbDc.KeyConStr);
-            UBT.AddField("NoCobrarCombustible", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbDc.KeyConStr);
-            UBT.AddField("MostrarEnListaRapida", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbDc.KeyConStr);
-            UBT.AddField("RepercutirEnCostes", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbDc.KeyConStr);
-            UBT.AddField("Creado", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0, UbDc.KeyConStr);
-            UBT.AddField("Modificado", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0, UbDc.KeyConStr);
-            UBT.AddField("Activo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbDc.KeyConStr);
-            UBT.AddField("GUID", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32, UbDc.KeyConStr);
+            UBT.AddField("Id", TipoCampo.PrimaryKey, System.Data.SqlDbType.BigInt, 0, UbTable.Buscable.Yes);
+            UBT.AddField("Codigo", TipoCampo.Mandatory, System.Data.SqlDbType.NVarChar, 5, UbTable.Buscable.Yes);
+            UBT.AddField("Nombre", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 128, UbTable.Buscable.Yes);
+            UBT.AddField("ImpuestoCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 5, UbTable.Buscable.Yes);
+            UBT.AddField("Tipo", TipoCampo.Mandatory, System.Data.SqlDbType.Int, 0, UbTable.Buscable.Yes);
+            UBT.AddField("Campo06", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 5, UbTable.Buscable.Yes);
+            UBT.AddField("NoAplicarSeguro", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbTable.Buscable.Yes);
+            UBT.AddField("NoAplicarDescuento", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbTable.Buscable.Yes);
+            UBT.AddField("CuentaContable", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 14, UbTable.Buscable.Yes);
+            UBT.AddField("NoCobrarCombustible", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbTable.Buscable.Yes);
+            UBT.AddField("MostrarEnListaRapida", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbTable.Buscable.Yes);
+            UBT.AddField("RepercutirEnCostes", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbTable.Buscable.Yes);
+            UBT.AddField("Creado", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0, UbTable.Buscable.Yes);
+            UBT.AddField("Modificado", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0, UbTable.Buscable.Yes);
+            UBT.AddField("Activo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, UbTable.Buscable.Yes);
+            UBT.AddField("GUID", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32, UbTable.Buscable.Yes);
 
             return (InitBase(Conexiones.UbDcCrear(UBT)));
         }

@@ -27,7 +27,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField(nameof(CrmContactoVO.FechaInsert), TipoCampo.Texto, System.Data.SqlDbType.DateTime, 0, 5, null);
             UBT.AddField(nameof(CrmContactoVO.FechaUpdate), TipoCampo.Texto, System.Data.SqlDbType.DateTime, 0, 5, null);
             UBT.AddField(nameof(CrmContactoVO.UsuarioId), TipoCampo.Texto, System.Data.SqlDbType.NVarChar, 32, 5, null);
-            return this.InitBase((System.Data.IDbConnection)Conexiones.UbDcCrear(UBT, 1));
+            return this.InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
         public ResultVO<CrmContactoVO> BuscarPorCodigo(string _Codigo) {
             return this.BuscarPor1Campo(nameof(CrmContactoVO.Codigo), _Codigo);

@@ -22,7 +22,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField(nameof(CrmEmpresaEstadoVO.FechaInsert), TipoCampo.Texto, System.Data.SqlDbType.DateTime, 0, 5, null);
             UBT.AddField(nameof(CrmEmpresaEstadoVO.FechaUpdate), TipoCampo.Texto, System.Data.SqlDbType.DateTime, 0, 5, null);
             UBT.AddField(nameof(CrmEmpresaEstadoVO.UsuarioId), TipoCampo.Texto, System.Data.SqlDbType.NVarChar, 32, 5, null);
-            return this.InitBase((System.Data.IDbConnection)Conexiones.UbDcCrear(UBT, 1));
+            return this.InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
         public ResultVO<CrmEmpresaEstadoVO> BuscarPorCodigo(string _Codigo) {
             return this.BuscarPor1Campo(nameof(CrmEmpresaEstadoVO.Codigo), _Codigo);

@@ -23,19 +23,19 @@ namespace Beltatra.FACT.DAL
         {
             // The table and its fields must be defined before InitBase, which receives the
             // connection created from them.
-            base.UBT = new UbTable("FACT_Impresiones");
-            base.UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
-            base.UBT.AddField("DocumentoId", TipoCampo.Int, SqlDbType.BigInt, 0, Propiedad.Ninguna);
-            base.UBT.AddField("NombreDocumento", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("NombrePlantilla", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("Codigo", TipoCampo.String, SqlDbType.NVarChar, 32);
-            base.UBT.AddField("Impreso", TipoCampo.String, SqlDbType.Bit, 0, Propiedad.Ninguna);
-            base.UBT.AddField("FechaCreado", TipoCampo.Int, SqlDbType.DateTime, 0, Propiedad.Ninguna);
-            base.UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
-            base.UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
-            return InitBase(Conexiones.UbDcCrear(base.UBT));
+            UBT = new UbTable("FACT_Impresiones");
+            UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
+            UBT.AddField("DocumentoId", TipoCampo.Int, SqlDbType.BigInt, 0, Propiedad.Ninguna);
+            UBT.AddField("NombreDocumento", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("NombrePlantilla", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("Codigo", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("Impreso", TipoCampo.String, SqlDbType.Bit, 0, Propiedad.Ninguna);
+            UBT.AddField("FechaCreado", TipoCampo.Int, SqlDbType.DateTime, 0, Propiedad.Ninguna);
+            UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
+            UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            return InitBase(Conexiones.UbDcCrear(UBT));
         }
 
         public ResultVO<ImpresionRegistroVO> BuscarPorCodigo(string _Codigo)

@@ -21,22 +21,22 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO Init()
         {
-            base.UBT = new UbTable("FACT_ImpuestosZona");
-            base.UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
-            base.UBT.AddField("ImpuestoId", TipoCampo.String, SqlDbType.Int);
-            base.UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 256);
-            base.UBT.AddField("Pais", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("Region", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("Provincia", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("Municipio", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("Localidad", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("ModuloDescuentoPrecio", TipoCampo.String, SqlDbType.NVarChar, 8);
-            base.UBT.AddField("Aplicar", TipoCampo.String, SqlDbType.Bit);
-            base.UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
-            base.UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
-            return InitBase(Conexiones.UbDcCrear(base.UBT));
+            UBT = new UbTable("FACT_ImpuestosZona");
+            UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
+            UBT.AddField("ImpuestoId", TipoCampo.String, SqlDbType.Int);
+            UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 256);
+            UBT.AddField("Pais", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("Region", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("Provincia", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("Municipio", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("Localidad", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("ModuloDescuentoPrecio", TipoCampo.String, SqlDbType.NVarChar, 8);
+            UBT.AddField("Aplicar", TipoCampo.String, SqlDbType.Bit);
+            UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
+            UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            return InitBase(Conexiones.UbDcCrear(UBT));
         }
 
         /// <summary>

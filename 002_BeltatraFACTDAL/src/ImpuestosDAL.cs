@@ -20,17 +20,17 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO Init()
         {
-            base.UBT = new UbTable("FACT_Impuestos");
-            base.UBT.AddField("Id", TipoCampo.Identidad, SqlDbType.BigInt);
-            base.UBT.AddField("Codigo", TipoCampo.StringKey, SqlDbType.NVarChar, 5);
-            base.UBT.AddField("Descripcion", TipoCampo.String, SqlDbType.NVarChar, 32);
-            base.UBT.AddField("Valor", TipoCampo.String, SqlDbType.Decimal);
-            base.UBT.AddField("Validez", TipoCampo.String, SqlDbType.NVarChar, 14);
-            base.UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
-            base.UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
-            return InitBase(Conexiones.UbDcCrear(base.UBT));
+            UBT = new UbTable("FACT_Impuestos");
+            UBT.AddField("Id", TipoCampo.Identidad, SqlDbType.BigInt);
+            UBT.AddField("Codigo", TipoCampo.StringKey, SqlDbType.NVarChar, 5);
+            UBT.AddField("Descripcion", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("Valor", TipoCampo.String, SqlDbType.Decimal);
+            UBT.AddField("Validez", TipoCampo.String, SqlDbType.NVarChar, 14);
+            UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
+            UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            return InitBase(Conexiones.UbDcCrear(UBT));
         }
 
         /// <summary>

@@ -21,32 +21,32 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO Init()
         {
-            base.UBT = new UbTable("FACT_InformacionesFTP");
-            base.UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
-            base.UBT.AddField("Intento", TipoCampo.String, SqlDbType.BigInt);
-            base.UBT.AddField("PedidoCodigo", TipoCampo.String, SqlDbType.NVarChar, 16);
+            UBT = new UbTable("FACT_InformacionesFTP");
+            UBT.AddField("Id", TipoCampo.Numero, SqlDbType.BigInt);
+            UBT.AddField("Intento", TipoCampo.String, SqlDbType.BigInt);
+            UBT.AddField("PedidoCodigo", TipoCampo.String, SqlDbType.NVarChar, 16);
             // Espedicion (text, up to 16) and Expedicion (integer, below) are separate columns
             // with different types.
-            base.UBT.AddField("Espedicion", TipoCampo.String, SqlDbType.NVarChar, 16);
-            base.UBT.AddField("Estado", TipoCampo.String, SqlDbType.NVarChar, 64);
-            base.UBT.AddField("TotalBultos", TipoCampo.String, SqlDbType.Int);
-            base.UBT.AddField("Valor", TipoCampo.String, SqlDbType.Int);
-            base.UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 256);
-            base.UBT.AddField("FechaCreado", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("CodigoAccion", TipoCampo.String, SqlDbType.NVarChar, 12);
-            base.UBT.AddField("FechaAccion", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("CodigoArticulo", TipoCampo.String, SqlDbType.NVarChar, 12);
-            base.UBT.AddField("Expedicion", TipoCampo.String, SqlDbType.Int);
-            base.UBT.AddField("VolumenTotal", TipoCampo.String, SqlDbType.Decimal);
-            base.UBT.AddField("PesoBruto", TipoCampo.String, SqlDbType.Decimal);
-            base.UBT.AddField("VolumenBruto", TipoCampo.String, SqlDbType.Decimal);
-            base.UBT.AddField("PesoTotal", TipoCampo.String, SqlDbType.Decimal);
-            base.UBT.AddField("MarcaBulto", TipoCampo.String, SqlDbType.NVarChar, 128);
-            base.UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
-            base.UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
-            base.UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);          
-            return InitBase(Conexiones.UbDcCrear(base.UBT));
+            UBT.AddField("Espedicion", TipoCampo.String, SqlDbType.NVarChar, 16);
+            UBT.AddField("Estado", TipoCampo.String, SqlDbType.NVarChar, 64);
+            UBT.AddField("TotalBultos", TipoCampo.String, SqlDbType.Int);
+            UBT.AddField("Valor", TipoCampo.String, SqlDbType.Int);
+            UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 256);
+            UBT.AddField("FechaCreado", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("CodigoAccion", TipoCampo.String, SqlDbType.NVarChar, 12);
+            UBT.AddField("FechaAccion", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("CodigoArticulo", TipoCampo.String, SqlDbType.NVarChar, 12);
+            UBT.AddField("Expedicion", TipoCampo.String, SqlDbType.Int);
+            UBT.AddField("VolumenTotal", TipoCampo.String, SqlDbType.Decimal);
+            UBT.AddField("PesoBruto", TipoCampo.String, SqlDbType.Decimal);
+            UBT.AddField("VolumenBruto", TipoCampo.String, SqlDbType.Decimal);
+            UBT.AddField("PesoTotal", TipoCampo.String, SqlDbType.Decimal);
+            UBT.AddField("MarcaBulto", TipoCampo.String, SqlDbType.NVarChar, 128);
+            UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
+            UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
+            UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);          
+            return InitBase(Conexiones.UbDcCrear(UBT));
         }
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)

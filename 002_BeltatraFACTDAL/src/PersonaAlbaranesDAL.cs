@@ -777,7 +777,7 @@ namespace Beltatra.FACT.DAL
             regis.GUID = r["GUID"].ToString();
 
             // Generación de campos que no están en la tabla propiamente, se incluyen en la capa VO el programador debe de actualizarlos
-            regis.TransitoProcedencia = regis.Transito;
+            regis.TransitoProcedencia = (TransitoProcedenciaEn)regis.Transito;
 
             regis.Tipo = PersonaAlbaranTipoEn.Distribucion;
             // Pagar starts equal to Total. Like TransitoProcedencia and Tipo, it is not a stored

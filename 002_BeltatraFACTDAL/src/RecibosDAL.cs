@@ -584,7 +584,7 @@ namespace Beltatra.FACT.DAL
             BaseDAL<ReciboVO>.UBT.AddField("Activo", TipoCampo.TextoInm, SqlDbType.Bit, 0, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("GUID", TipoCampo.TextoInm, SqlDbType.NVarChar, 32, (byte)TipoAcceso.Lectura, null);
 
-            ResultVO result = Beltatra.Commons.Data.Conexiones.UbDcCrear(BaseDAL<ReciboVO>.UBT, (byte)EnumSQL.Server);
+            ResultVO<UbDataController> result = Beltatra.Commons.Data.Conexiones.UbDcCrear(BaseDAL<ReciboVO>.UBT, (byte)EnumSQL.Server);
             return InitBase(result);
         }
 

@@ -19,6 +19,18 @@ namespace Beltatra.FACT.DAL
     /// </summary>
     public class RecogidasDAL : BaseDAL<RecogidaVO>
     {
+        /// <summary>
+        /// Columnas de la tabla (ver Init) que las búsquedas nombran por su significado.
+        /// </summary>
+        static class Campos
+        {
+            public const string Tracking = "PMK";
+            public const string ClienteCodigo = "Dp";
+            public const string ClienteReferencia = "daK";
+            public const string ExpedicionEnvio = "s0e";
+            public const string ExpedicionRecogida = "jlcA";
+        }
+
         #region Constructor
         public RecogidasDAL()
         {

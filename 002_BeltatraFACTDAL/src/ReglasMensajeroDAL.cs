@@ -45,7 +45,7 @@ namespace Beltatra.FACT.DAL {
             UBT.AddField("RNG_Funcionando", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RNG_TablaExterna", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 32, NivelAccesoPermitido.Max);
 
-            ResultVO lRes = Conexiones.UbDcCrear(UBT);
+            ResultVO<UbDataController> lRes = Conexiones.UbDcCrear(UBT);
             return InitBase(lRes);
         }
 

@@ -45,19 +45,19 @@ namespace Beltatra.FACT.DAL
         }
 
         /// <summary>
-        /// OBSOLETO porque busca pero sobre el campo CLAVE=Codigo que es NO ÚNICO. Utilizar BuscarPorWhere
+        /// OBSOLETO porque busca pero sobre el campo CLAVE=RemesaNumero que es NO ÚNICO. Utilizar BuscarPorWhere
         /// </summary>
-        /// <param name="_Codigo">Código CLAVE=Codigo</param>
+        /// <param name="_Codigo">Código CLAVE=RemesaNumero</param>
         /// <returns></returns>
         [System.Obsolete("No utilizar este metodo", true)]
         public ResultVO<RemesaVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo(nameof(RemesaVO.Codigo), _Codigo);
+            return BuscarPor1Campo(nameof(RemesaVO.RemesaNumero), _Codigo);
         }
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo(nameof(RemesaVO.Codigo), nameof(RemesaVO.Fecha), _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo(nameof(RemesaVO.RemesaNumero), nameof(RemesaVO.Fecha), _Activo, _tx);
         }
         public ResultVO<BindingList<RemesaVO>> ListadoCompleto(TransaccionVO _tx = null)
         {

@@ -699,7 +699,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return base.ListadoReducidoPorActivo(_Activo, _tx);
+            return ListadoReducidoPor2Campos(FldTarifaCodigo, FldArticuloCodigo, _tx);
         }
 
         /// <summary>

@@ -51,6 +51,53 @@ namespace Beltatra.FACT.VO
         private string _tarifaFenlarexlCodigo;
         private bool _ControlMercancia;
 
+        #region Columnas de la tabla Personal
+        // Nombre de cada columna de la tabla Personal (PersonalDAL). Cada columna se carga en la
+        // propiedad de su mismo nombre, así que una columna con propiedad propia lleva ese nombre.
+        public const string colVallaraId = "Id";
+        public const string colCodigo = "Codigo";
+        public const string colDescripcion = "Nombre";
+        public const string colApellido = "Apellido";
+        public const string colApellido2 = "Apellido2";
+        public const string colNacimiento = "Nacimiento";
+        public const string colDni = "DNI";
+        public const string colDomicilio = "Direccion";
+        public const string colPoblacion = "Poblacion";
+        public const string colProvinciaCodigo = "Provincia";
+        public const string colCodigoPostal = "CodigoPostal";
+        public const string colPaisCodigo = "Pais";
+        public const string colLenguajeCodigo = "LenguajeCodigo";
+        public const string colTelefono = "Telefono";
+        public const string colEmail = "Email";
+        public const string colUsuario = "Usuario";
+        public const string colClave = "Clave";
+        public const string colPermisos = "Privilegios";
+        public const string colAlta = "Alta";
+        public const string colBaja = "Baja";
+        public const string colComentarios = "Comentarios";
+        public const string colTarifaMensajero = "TarifaMensajeroCodigo";
+        public const string colTarifaFenlarexl = "TarifaFenlarexlCodigo";
+        public const string colObservaciones = "Observaciones";
+        public const string colActivo = "Activo";
+        public const string colMovil = "Movil";
+        public const string colUserWeb = "UserWeb";
+        public const string colRepresentante = "Representante";
+        public const string colCliente = "Cliente";
+        public const string colMensajero = "Mensajero";
+        public const string colExterno = "Fenlarexl";
+        public const string colTelefonista = "Telefonista";
+        public const string colAdministrador = "Administrador";
+        public const string colVehiculoCodigo = "VehiculoCodigo";
+        public const string colOperador = "Operador";
+        public const string colFPCobroCodigo = "FPCobroCodigo";
+        public const string colSerieFC_Ini = "SerieFC_Ini";
+        public const string colSerieFC_Fin = "SerieFC_Fin";
+        public const string colUltimaRecogida = "UltimaRecogida";
+        public const string colUltimaDistribucion = "UltimaDistribucion";
+        public const string colTienda = "Tienda";
+        public const string colTiendaAdministrador = "TiendaAdministrador";
+        #endregion
+
         /// <summary>
         /// All strings start as String.Empty, not null, so text fields can be read and compared
         /// without null checks. The three dates start at UbConstantes.FechaBase, so a test for
@@ -724,6 +771,25 @@ namespace Beltatra.FACT.VO
             }
 
         }
+
+        // Columnas de la tabla Personal que sólo se leen y se guardan.
+        public string Apellido2 { get; set; }
+        public string LenguajeCodigo { get; set; }
+        public string Comentarios { get; set; }
+        public string Observaciones { get; set; }
+        public bool Movil { get; set; }
+        public bool UserWeb { get; set; }
+        public bool Representante { get; set; }
+        public bool Cliente { get; set; }
+        public bool Telefonista { get; set; }
+        public bool Operador { get; set; }
+        public string FPCobroCodigo { get; set; }
+        public string SerieFC_Ini { get; set; }
+        public string SerieFC_Fin { get; set; }
+        public DateTime UltimaRecogida { get; set; }
+        public DateTime UltimaDistribucion { get; set; }
+        public bool Tienda { get; set; }
+        public string TiendaAdministrador { get; set; }
 
         //implement IClonable
         public object Clone()

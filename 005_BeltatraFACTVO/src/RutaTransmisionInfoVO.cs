@@ -13,7 +13,7 @@ namespace Beltatra.FACT.VO
         private int _total;
         private int _transmitidosNo;
         private int _transmitidosSi;
-        private string _tipo;
+        private AlbaranTipoEn _tipo;
         #endregion
 
         #region Constructores
@@ -22,7 +22,6 @@ namespace Beltatra.FACT.VO
             _total = 0;
             _transmitidosNo = 0;
             _transmitidosSi = 0;
-            _tipo = string.Empty;
         }
         #endregion
 
@@ -63,7 +62,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("TransmitidosSi");
             }
         }
-        public string Tipo
+        public AlbaranTipoEn Tipo
         {
             get { return _tipo; }
             set

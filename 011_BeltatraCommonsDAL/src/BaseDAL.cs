@@ -202,7 +202,7 @@ namespace Beltatra.Commons.DAL
         /// <param name="conId">Utilizar los campos incluido el campo de código 'Id'.</param>
         /// <param name="_CantidadTop">Cantidad máxima de registros a consultar.</param>
         /// <returns>Consulta SQL resultante.</returns>
-        protected virtual string SQLQuery(CualEn Cu, bool conId = false, int _CantidadTop = 0)
+        protected virtual string SQLQuery(CualEn Cu = CualEn.Seleccion, bool conId = false, int _CantidadTop = 0)
         {
             // Consultar SQL
             var sqlstr = String.Empty;
@@ -249,6 +249,22 @@ namespace Beltatra.Commons.DAL
 
             // A CualEn value not handled above returns an empty string.
             return sqlstr;
+        }
+
+        /// <summary>
+        /// La consulta con el tipo dado por su número (3 = Seleccion).
+        /// </summary>
+        protected virtual string SQLQuery(int _Join, bool conId = false, int _CantidadTop = 0)
+        {
+            return SQLQuery((CualEn)_Join, conId, _CantidadTop);
+        }
+
+        /// <summary>
+        /// La consulta de selección seguida de la cláusula dada (por ejemplo "WHERE").
+        /// </summary>
+        protected virtual string SQLQuery(string _Clausula)
+        {
+            return SQLQuery(CualEn.Seleccion) + " " + _Clausula + " ";
         }
 
         /// <summary>

@@ -808,6 +808,21 @@ namespace Beltatra.Commons.Data
             }           
             return new ResultVO<Dictionary<string, List<string>>>(dictTablas, true, "", 1);
         }
+        /// <summary>
+        /// Número de la empresa con que trabaja esta conexión en las tablas compartidas
+        /// (callejero), las que llevan columna de empresa.
+        /// </summary>
+        public int EmpresaNumero { get; set; } = 1;
+
+        /// <summary>
+        /// Condición que limita el campo de empresa dado a la empresa de esta conexión, por
+        /// ejemplo "([VIAS].EMPRESA = 1) ".
+        /// </summary>
+        public string Empresa(string _Campo)
+        {
+            return "(" + _Campo + " = " + EmpresaNumero.ToString() + ") ";
+        }
+
         #endregion Métodos Query
         /// <summary>
         /// A null array returns "" and drops Query entirely. An empty array gives Query + " ( ) ".
