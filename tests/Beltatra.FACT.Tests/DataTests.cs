@@ -13,6 +13,7 @@ namespace Beltatra.FACT.Tests
     /// Commons.Data and Commons.DAL against the SQL Server stand-in (SQLSTUB_PORT, user sa,
     /// SQLSTUB_PASSWORD): tables declared with UbTable, rows through BaseDAL.
     /// </summary>
+    [Collection("SQL Server stand-in")]
     public class DataTests
     {
         public class PruebaVO : BaseVO
