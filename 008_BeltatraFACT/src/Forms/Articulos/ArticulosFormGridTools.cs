@@ -8,7 +8,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using Beltatra.FACT.Tools;
-using SB.SAAS.BLL.Escandallo;
 
 namespace Beltatra.FACT.Forms.Articulos {
     class ArticulosFormGridTools : GridToolsBase3<ArticuloVO> {

@@ -11,7 +11,6 @@ using Beltatra.Commons.VO;
 using a = System.ComponentModel.ComponentResourceManager;
 using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.LinqBase;
 using Beltatra.Commons.a01b17;
 using Beltatra.FACT.Forms.Articulos;
 using Beltatra.FACT.BLL;

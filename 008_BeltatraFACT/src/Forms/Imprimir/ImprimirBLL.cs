@@ -18,7 +18,6 @@ using System.Threading;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.Forms.ImprimirCorreos;
 using Beltatra.FACT.Tools;
-using Beltatra.FACT.Tools.Comunicaciones;
 using Email.Net.Common.Configurations;
 using Telmedor;
 using System.IO;

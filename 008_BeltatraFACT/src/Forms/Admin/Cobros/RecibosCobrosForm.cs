@@ -15,7 +15,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Remesas;
-using Beltatra.FACT.Forms.Estilos;
 using Beltatra.FACT.Forms.Imprimir;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.Tools.Memoria;

@@ -1,7 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraSplashScreen;
-using FACT.Telmedor.Plataformas;
 using NPOI.Util;
 using SkiaSharp;
 using System;
@@ -20,7 +19,6 @@ using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
-using Beltatra.SD.FACT.Properties;
 
 namespace Beltatra.FACT.Forms.Admin.Cobros
 {

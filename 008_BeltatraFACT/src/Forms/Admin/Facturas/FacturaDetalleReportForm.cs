@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.DAL.SqlServer;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;

@@ -1,7 +1,6 @@
 using Commons;
 using Commons.Reportes;
 using DevExpress.XtraEditors.Filtering;
-using FACT.Comunicaciones;
 using System;
 using System.ComponentModel;
 using System.Drawing;

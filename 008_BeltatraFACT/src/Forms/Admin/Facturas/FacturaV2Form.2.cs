@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using SB2.Commons.Tools.Winforms;
 using System;
 using System.Linq;
-using Beltatra.Commons.Forms;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.Dvx;
 using System.Windows.Forms;
@@ -13,17 +12,13 @@ using Beltatra.Commons.Log;
 using DevExpress.XtraBars;
 using DevExpress.XtraRichEdit;
 using Beltatra.FACT.Forms.Albaranes;
-using Beltatra.FACT.Forms.Utilidades;
 using Beltatra.FACT.Forms.Imprimir;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Core;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.BLL.Core;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.a01b17;
 using Beltatra.FACT.Forms.ImprimirCorreos;
-using Beltatra.FACT.VO.Core.ImprimirCorreos;
-using Beltatra.Commons.Bl;
 
 namespace Beltatra.FACT.Forms.Admin.Facturas
 {

@@ -1,7 +1,5 @@
-using SB.SAAS.BLL.Facturas;
-using Telmedor.Plataformas.Empresas;
 using Beltatra.Commons.Sepa;
-using Beltatra.Commons.Sepa.Sepa2VO;
+using static Beltatra.Commons.Sepa.Sepa2VO;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Properties;
 

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Reflection;
 using System.Drawing;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Formats;
 using Beltatra.Commons.Convertidores;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.VO;

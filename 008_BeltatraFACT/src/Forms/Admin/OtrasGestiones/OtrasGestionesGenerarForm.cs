@@ -13,7 +13,6 @@ using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Tools.Ctrl;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;

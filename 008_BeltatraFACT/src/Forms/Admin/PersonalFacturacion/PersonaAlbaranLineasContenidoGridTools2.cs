@@ -2,7 +2,6 @@ using DevExpress.XtraGrid.Views.Base;
 using Telmedor.Tools;
 using System.Drawing;
 using Beltatra.Commons.Dvx;
-using Telmedor.VO.Interface;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion

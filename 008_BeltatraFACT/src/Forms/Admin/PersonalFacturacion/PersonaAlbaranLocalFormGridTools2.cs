@@ -6,8 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Telmedor.VO;
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.Store;
-using Beltatra.Commons.Ventanas;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Dvx;

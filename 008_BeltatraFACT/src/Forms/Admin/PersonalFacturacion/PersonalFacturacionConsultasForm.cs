@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Beltatra.FACT.App;
-using Beltatra.FACT.Objects;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons;
@@ -24,7 +22,6 @@ using Beltatra.FACT.Properties;
 using System.Resources;
 using DevExpress.XtraSplashScreen;
 using Beltatra.Commons.Data;
-using Beltatra.FACT.Reports;
 using DevExpress.XtraExport.Implementation;
 using DevExpress.XtraEditors.DXErrorProvider;
 

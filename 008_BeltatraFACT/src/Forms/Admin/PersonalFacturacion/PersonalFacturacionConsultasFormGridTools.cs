@@ -4,9 +4,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Beltatra.Commons.Bases;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Utiles;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion

@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout;
-using SB.SAAS.BLL;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,13 +13,11 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Combos;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.VO;
-using Beltatra.UI;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {

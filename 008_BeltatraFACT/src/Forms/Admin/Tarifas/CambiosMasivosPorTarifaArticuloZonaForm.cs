@@ -15,7 +15,6 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
-    using Beltatra.FACT.Contenedor;
 
 
     public partial class CambiosMasivosPorTarifaArticuloZonaForm : BaseForm

@@ -5,7 +5,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Basicas;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Forms.Admin.Personal;

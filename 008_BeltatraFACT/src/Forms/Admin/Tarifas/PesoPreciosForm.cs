@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using FACT.SB.BLL.Comandas;
-using SB.SAAS.VO;
-using SB.SAAS.VO.Comandas;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
@@ -14,7 +11,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.SistemaW;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
 

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Beltatra.FACT.Ctrls.Forms.Items;
-using Beltatra.FACT.Ctrls.Comunes;
 using Beltatra.FACT.Ctrls.Prioridad;
-using Beltatra.FACT.Ctrls.Tarifas;
-using Beltatra.FACT.Ctrls.Tarifas.EsquemasTarifa;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;

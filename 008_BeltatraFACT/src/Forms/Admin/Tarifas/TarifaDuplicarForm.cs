@@ -6,8 +6,6 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Ctrls.Comunes;
-using Beltatra.FACT.Ctrls.Tarifas;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Grid = Beltatra.Commons.Dvx.Grid;
 using Beltatra.FACT.Properties;

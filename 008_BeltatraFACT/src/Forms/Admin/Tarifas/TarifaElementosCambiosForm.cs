@@ -12,7 +12,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Clientes;
-using Beltatra.FACT.Forms.Admin.Definiciones;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.VO;
 

@@ -3,60 +3,29 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
-using FACT_Telmedor.VO.Comunicaciones.Sendings;
-using FACT.Comunicaciones.DTO.FACT2_0;
-using FACT.Comunicaciones.puentes;
-using FACT.Comunicaciones.Services;
-using FACT.Comunicaciones.Utilidades;
 using NPOI.SS.UserModel;
-using SB.SAAS.BLL;
-using SB.SAAS.DAL;
-using SB.SAAS.DVX.Helper.Controls.Buttons;
-using SB.SAAS.DVX.Helper.Editors.EditorTablaCrud;
 using SkiaSharp;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Telmedor.VO.Comunicaciones.Sendings;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Data.Consult;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.Log.Types;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.Tools.Logic;
-using Beltatra.Commons.Tools.Winforms;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.VO.Codigos;
-using Beltatra.Commons.VO.Common;
-using Beltatra.Commons.VO.Consultas;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Dominio.Data;
-using Beltatra.FACT.Dominio.VO;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Plataformas.Comunicaciones.LogicServices;
-using Beltatra.FACT.Plataformas.Comunicaciones.Puentes;
-using Beltatra.FACT.Plataformas.Integracion.LogicServices;
-using Beltatra.FACT.Plataformas.Integracion.VO;
-using Beltatra.FACT.Reportes.mtto;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Comunicaciones.Sendings;
-using Beltatra.FACT.VO.Dominio;
 using DevExpress.Office.Utils;
 using DevExpress.Utils;
-using FACT.Comunicaciones.DTO;
 using Email.Net;
 using Telmedor.VO;
-using Beltatra.FACT.Forms.Admin.Tarifas.Color;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {
     public partial class TarifaExcelImportarMSGForm2 : BaseForm
     {
-        public List<ArticuloZonaConcepto> vinculaciones;
-        List<TarifaVinculo> tarifas;
-
         private void CargarListaVinculaciones(ProgresoVO p)
         {
             // The list is replaced on every load rather than merged. No rate sheets gives an empty

@@ -7,11 +7,8 @@ using DevExpress.XtraGrid.Columns;
 using Beltatra.FACT.DAL;
 using Telmedor.VO;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Forms.Servicios;
-using Beltatra.FACT.Reportes.Viewers;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.BLL;
-using Beltatra.FACT.Forms.Admin.Series;
 using DevExpress.XtraEditors.Repository;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
@@ -20,8 +17,6 @@ using NPOI.HPSF;
 using DevExpress.Spreadsheet;
 using NPOI.OpenXmlFormats.Dml.Spreadsheet;
 using System.Linq.Expressions;
-using Telmedor.VO.Enumeraciones;
-using Beltatra.FACT.SA.Extensores;
 using Beltatra.FACT.Forms.Articulos.CargosAutomaticos;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas

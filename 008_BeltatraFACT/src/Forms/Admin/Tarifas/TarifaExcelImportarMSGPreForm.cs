@@ -11,7 +11,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.DvxTools;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas

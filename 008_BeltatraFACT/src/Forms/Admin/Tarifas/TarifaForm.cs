@@ -12,14 +12,11 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.AppCodigo.Frms;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Ctrls.Prioridad;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Admin.Zonas;
-using Beltatra.FACT.TFTipos;
 
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;

@@ -18,7 +18,6 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
     using Beltatra.Commons.DvxExtensiones;
     using Beltatra.Commons.VO;
     using Beltatra.FACT.BLL;
-    using Beltatra.FACT.Forms.ClientesOPlus;
     using Beltatra.FACT.VO;
 
     public partial class TarifasForm : Beltatra.FACT.DvxBase.BaseForm

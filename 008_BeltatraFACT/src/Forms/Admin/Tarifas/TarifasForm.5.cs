@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
-using Beltatra.BLL;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;

@@ -1,7 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
-using FACT.Win.Cliente.Forms.GridTools;
 
 using System;
 using System.ComponentModel;
@@ -13,15 +12,11 @@ using u;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Tools.Dvx;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Clientes;
-using Beltatra.FACT.Forms.Tarifas.TarifaFlujo;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.Tools.Extensions;
 using Beltatra.Commons.a01b17;
 
 

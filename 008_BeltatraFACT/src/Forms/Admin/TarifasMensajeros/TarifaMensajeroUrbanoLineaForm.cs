@@ -14,8 +14,6 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Forms.Admin.Notas;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Libs.SB;
-using Beltatra.Commons.Libs.SB.ExtensionesControles;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.DvxExtensiones;
 

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Beltatra.Commons;
 using Beltatra.Commons.Convertidores;
-using Beltatra.FACT.Clases;
-using Beltatra.FACT.CodigosBarras;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;

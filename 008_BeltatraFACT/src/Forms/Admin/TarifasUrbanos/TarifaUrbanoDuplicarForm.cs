@@ -11,10 +11,7 @@ using Beltatra.Commons.BLL;
 using u = Beltatra.Commons.Configuracion.CFG;
 using s = Beltatra.Commons.Configuracion.LoadCFG;
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.ReportesBLL;
 using Beltatra.FACT.Reportes;
-using Beltatra.FACT.BLL.Termum;
-using Beltatra.FACT.VO.Termum;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 {

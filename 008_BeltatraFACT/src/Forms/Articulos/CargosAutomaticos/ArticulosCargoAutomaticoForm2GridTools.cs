@@ -1,9 +1,6 @@
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.SearchFilter;
-using Beltatra.FACT.ListData.Articulos;
-using Beltatra.FACT.Plataforma;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos

@@ -1,17 +1,14 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using SB.SAAS.BLL;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
-using Beltatra.Commons.Strings;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Admin.Cajas;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.VO;
 using System;

@@ -5,13 +5,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
 
-using Beltatra.Commons.DAL.VO;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.DAL;
 using System.Windows.Forms;
 using Beltatra.Commons.DAL;
-using Beltatra.Commons.DAL.VO.Enums;
-using SB.SAAS;
 
 namespace Beltatra.FACT.Forms.Articulos.Mensajeros
 {

@@ -9,8 +9,6 @@ using System.Drawing;
 
 using Beltatra.Commons.Dvx;
 using Telmedor.VO;
-using Telmedor.DAO;
-using Telmedor.DAO.DataBase;
 
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;

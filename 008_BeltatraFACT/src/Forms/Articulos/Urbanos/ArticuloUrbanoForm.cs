@@ -15,7 +15,6 @@ using DevExpress.XtraRichEdit.Model;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.Commons.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Global;
 
 namespace Beltatra.FACT.Forms.Articulos.Urbanos
 {

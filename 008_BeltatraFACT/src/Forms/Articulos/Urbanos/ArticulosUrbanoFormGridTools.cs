@@ -9,12 +9,9 @@ using System.Drawing;
 
 using Beltatra.Commons.Dvx;
 using Telmedor.VO;
-using Telmedor.DAO;
-using Telmedor.DAO.DataBase;
 
 using Beltatra.Commons.Tools;
 
-using Beltatra.FACT.Forms.Cliente;
 using Beltatra.FACT.VO;
 namespace Beltatra.FACT.Forms.Articulos.Urbanos
 {

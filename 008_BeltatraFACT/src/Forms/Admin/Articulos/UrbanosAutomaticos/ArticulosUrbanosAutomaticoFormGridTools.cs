@@ -4,12 +4,8 @@ using System.Drawing;
 using Beltatra.FACT.VO;
 
 using DevExpress.XtraGrid.Views.Base;
-using Beltatra.FACT.UI.Admin.AgenciasTransporte;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors;
-using Beltatra.FACT.UI.Reportes;
-using Beltatra.FACT.UI;
-using Beltatra.FACT.UI.Admin;
 using Beltatra.FACT.BLL;
 
 namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
