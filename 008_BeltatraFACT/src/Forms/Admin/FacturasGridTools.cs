@@ -12,7 +12,6 @@ using System.ComponentModel.DataAnnotations;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using Beltatra.Commons.Convertidores;
-using SB.Commons.Tools.Winforms;
 using Beltatra.Commons.Log;
 
 namespace Beltatra.FACT.Forms.Admin

@@ -1,7 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Beltatra.Commons.BLL.Resources;
-using Beltatra.Commons.Dvx.Controles;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;

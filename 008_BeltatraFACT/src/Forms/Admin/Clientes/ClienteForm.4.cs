@@ -1,4 +1,3 @@
-using B;
 using Beltatra.Commons;
 using Beltatra.Commons.a01b17;
 using Beltatra.Commons.DAL;
@@ -14,14 +13,12 @@ using Beltatra.FACT.DAL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Descuentos;
 using Beltatra.FACT.Forms.Admin.Notas;
-using Beltatra.FACT.Forms.Listados;
 using Beltatra.FACT.VO;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using static u.a;
 
 namespace Beltatra.FACT.Forms.Admin.Clientes
 {

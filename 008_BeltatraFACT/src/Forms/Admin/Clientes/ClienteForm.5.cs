@@ -10,7 +10,6 @@ using Beltatra.Commons.Tools;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Beltatra.Commons.Data;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Sociedades;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Controls;
 using Image = System.Drawing.Image;
@@ -20,7 +19,6 @@ using Beltatra.FACT.BLL;
 
 namespace Beltatra.FACT.Forms.Admin.Clientes
 {
-    [System.Runtime.InteropServices.Guid("01835B6B-9435-427D-8B69-DECB3C266218")]
     public partial class ClienteForm : DvxBase.BaseForm
     {
         /// <summary>

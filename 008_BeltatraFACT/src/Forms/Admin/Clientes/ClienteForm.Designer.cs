@@ -7,8 +7,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.DvxBase.Dvx;
-using Beltatra.FACT.DvxBase.Dvx.Header;
 using Beltatra.FACT.VO;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;

@@ -1,6 +1,5 @@
 using CefSharp;
 using Newtonsoft.Json;
-using SB.SAAS.BLL;
 using SkiaSharp;
 using System;
 using System.Collections.Generic;
@@ -17,8 +16,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Descuentos;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Infra;
-using Beltatra.FACT.Ope.WebConsultas;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.VO;
 

@@ -5,7 +5,6 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
     using Beltatra.FACT.DvxBase;
     using Beltatra.FACT.DAL;
     using Beltatra.FACT.Ctrls;
-    using Beltatra.FACT.Utiles;
     using Beltatra.FACT;
     using Beltatra.FACT.Properties;
     using System;
@@ -13,7 +12,6 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
     using System.Drawing;
     using System.Runtime.InteropServices;
     using System.Windows.Forms;
-    [Guid("01835B6B-9435-427D-8B69-DECB3C266218")]
     public partial class ClienteForm : BaseForm
     {
 	private void InitializeComponentPart2()

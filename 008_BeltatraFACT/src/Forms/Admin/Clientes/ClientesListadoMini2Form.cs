@@ -14,7 +14,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.VOExts;
 
 namespace Beltatra.FACT.Forms.Admin.Clientes
 {

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.Forms.Productos;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Admin.Clientes

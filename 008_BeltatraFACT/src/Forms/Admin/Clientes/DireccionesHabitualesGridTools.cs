@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Admin.Plataformas;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Admin.Clientes

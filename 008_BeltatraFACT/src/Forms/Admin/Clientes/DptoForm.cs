@@ -10,9 +10,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Notas;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.Configuracion;
 using Beltatra.Commons.Tools;
-using FACT.Telmedor.VO;
 using Beltatra.FACT.Ctrls;
 using Beltatra.Commons.Dvx;
 
@@ -78,7 +76,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             Datos();
 
             // Limits the code to the configured characters; the designer caps it at 6 characters.
-            TextBoxCodigo.Mascara = Configuracion.CaracteresPermitidosParaCrearCodigos;
+            TextBoxCodigo.Mascara = u.c.Configuracion.CaracteresPermitidosParaCrearCodigos;
         }
         /// <summary>
         /// Limpia los datos
@@ -271,7 +269,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
         {
             base.Cntrls();
 
-            Ct.Mayuscula = Configuracion.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Limpiar = true;
 
             Ct.Add(TextBoxCodigo, 0, "Ocn_Codigo", true, "Debe indicar un código único.", 1, TipoEn.Texto, true); // ocn_codigo
@@ -321,7 +319,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
         {
             // When the configuration turns this alert off, the form closes without reading or
             // comparing anything.
-            if (!Configuracion.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
                 return;
 
             // Copies the current control values into p first; without it the comparison would only

@@ -2,7 +2,6 @@ using Beltatra.Commons.Dvx;
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using SB.SAAS.BLL;
 using Beltatra.Commons.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;

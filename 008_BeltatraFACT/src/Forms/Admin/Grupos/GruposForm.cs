@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using u = Beltatra.Commons.Dvx.GridTools;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
 using Beltatra.FACT.VO;
@@ -9,7 +8,6 @@ using Beltatra.Commons.Dvx;
 using Exts = Beltatra.Commons.DvxExtensiones.Exts;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Forms.Traductor;
 using res = Beltatra.FACT.DvxBase.Localizacion;
 using Beltatra.FACT.Properties;
 

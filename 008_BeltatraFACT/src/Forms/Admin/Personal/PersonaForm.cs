@@ -1,8 +1,6 @@
-using u = Beltatra.Commons.Dvx;
+using Beltatra.Commons.Dvx;
 using t = Beltatra.Commons.Tools;
-using c = Telmedor.Comun.Instancia;
 using DevExpress.XtraEditors;
-using Telmedor.Comun;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -12,7 +10,6 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Admin.Directorios;
 using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.GestorDocumental;
 using Beltatra.FACT.VO;
@@ -38,12 +35,12 @@ namespace Beltatra.FACT.Forms.Admin.Personal
         private PersonaPrivilegiosBLL PriBLL;
 
         //Para manipular el la lista de privilegios
-        private u.GridToolsBase<PersonaPrivilegioVO> gtPr;
+        private GridToolsBase<PersonaPrivilegioVO> gtPr;
 
         private string Logo = "";
 
         public PersonaForm()
-            : base(u.DvxFormTipoEn.Complejo)
+            : base(DvxFormTipoEn.Complejo)
         {
             InitializeComponent();
 
@@ -83,7 +80,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
             //Inicializando la lista de privilegios
             Privilegios = new BindingList<PersonaPrivilegioVO>();
 
-            gtPr = new u.GridToolsBase<PersonaPrivilegioVO>();
+            gtPr = new GridToolsBase<PersonaPrivilegioVO>();
             gtPr.Ini(this.gridView1, Privilegios, u.c.AdminGrdiCopiar, true);
 
             gtPr.AlEntrar += (PersonaPrivilegioVO _O) => { Entrar(_O); };
@@ -389,8 +386,8 @@ namespace Beltatra.FACT.Forms.Admin.Personal
             Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Limpiar = true;
 
-            Ct.Add(this.textEditCodigo, 0, "Código", true, "", 1, u.TipoEn.Texto, true);
-            Ct.Add(this.textEditNombre, 1, "Nombre", true, "", 1, u.TipoEn.Texto, true);
+            Ct.Add(this.textEditCodigo, 0, "Código", true, "", 1, TipoEn.Texto, true);
+            Ct.Add(this.textEditNombre, 1, "Nombre", true, "", 1, TipoEn.Texto, true);
             Ct.Add(this.textEditApellido, 2, "Apellido", true);
             Ct.Add(this.textEditDNI, 3, "DNI", true);
             Ct.Add(this.textEditTelefono, 4, "Teléfono", true);

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Ux;
 
 namespace Beltatra.FACT.Forms.Admin.Personal
 {

@@ -3,7 +3,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.VO;
-using Beltatra.Traducciones;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
 {

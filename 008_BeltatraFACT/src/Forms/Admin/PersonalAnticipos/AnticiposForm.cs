@@ -9,7 +9,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Forms.Admin.Personas;
 using Beltatra.FACT.Forms.Imprimir;
 using Beltatra.FACT.VO;
 using System;
@@ -20,10 +19,8 @@ using Beltatra.Commons.Tools;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Articulos;
 using static Beltatra.Commons.DvxExtensiones.Exts;
-using static Beltatra.Commons.Tools.T;
 using static Beltatra.FACT.Forms.Imprimir.ImprimirBLL;
 using c = Beltatra.Commons.T.UtilTAB;
-using u = Beltatra.FACT.T.UtilT;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
 {

@@ -9,7 +9,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Admin.Notas;
 using Beltatra.FACT.VO;
 using c = Beltatra.Commons.Dvx.TipoEn;
-using l = Beltatra.FACT.MayusculasEn;
 using d = Beltatra.Commons.Dvx.DvxFormTipoEn;
 using static Beltatra.FACT.Globales;
 
@@ -206,7 +205,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
         {
             base.Cntrls();
 
-            Ct.Mayuscula = l.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
 
             //---ctrl, index, campo, forzar, desc, min, max---
             Ct.Add(textEditAncitipoNumero, 0, "AnticipoNumero", true);//0

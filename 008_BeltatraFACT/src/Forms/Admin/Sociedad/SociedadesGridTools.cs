@@ -1,7 +1,6 @@
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Common;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Admin.Sociedad
