@@ -6,11 +6,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Beltatra.Commons.BLL;
-using Beltatra.Commons.BLL.Utilidades;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
-using Beltatra.Commons.FmwkPersonas;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
@@ -18,8 +16,6 @@ using Beltatra.FACT.BLL.Core;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Articulos;
-using Beltatra.FACT.Forms.Clientes;
-using Beltatra.FACT.Forms.Otros;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Albaranes

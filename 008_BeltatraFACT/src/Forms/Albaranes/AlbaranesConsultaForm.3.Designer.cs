@@ -1,5 +1,3 @@
-using Beltatra.FACT.Componentes;
-using Beltatra.FACT.Componentes.DevExpress;
 
 namespace Beltatra.FACT.Forms.Albaranes
 {

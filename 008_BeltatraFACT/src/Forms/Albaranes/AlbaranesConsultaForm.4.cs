@@ -12,12 +12,9 @@ using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.BLL.Core;
-using Beltatra.FACT.VO.Etiq;
-using Beltatra.FACT.u;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Plataformas.Sending;
 using Beltatra.FACT.Forms.Recogidas;
 
 namespace Beltatra.FACT.Forms.Albaranes

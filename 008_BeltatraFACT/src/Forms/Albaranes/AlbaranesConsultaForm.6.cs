@@ -29,7 +29,6 @@ using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraGrid.Views.Grid;
 
 
-using Beltatra.FACT.Informes;
 
 using System.Management;
 using Beltatra.FACT.DvxBase;
@@ -44,8 +43,6 @@ using DevExpress.DataProcessing;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using Beltatra.FACT.Forms.Configuracion;
 using DevExpress.XtraGrid.Views.Base;
-using Beltatra.FACT.Forms.Albaranes.Puentes;
-using Beltatra.FACT.Forms.MovimientosVehiculos;
 using System.Security.Policy;
 using DevExpress.XtraEditors.DXErrorProvider;
 using System.Drawing.Drawing2D;
@@ -53,23 +50,17 @@ using DevExpress.XtraLayout.Customization.Controls;
 
 using System.Windows.Forms;
 
-using Beltatra.FACT.Forms.Estadisticas.Mapas;
 
 using Beltatra.FACT.Plataformas;
 using Telmedor.VO;
 using Beltatra.Commons.VO;
 using SkiaSharp;
 
-using Beltatra.FACT.Data.Tools;
 
 using Beltatra.Commons.Tools;
 
-using Beltatra.Commons.VO.EstadosVO;
-using Beltatra.FACT.Data;
-using Beltatra.FACT.DAL.Tools;
 
 
-using FACT.Comunicaciones;
 using Beltatra.FACT.Comunicaciones;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.VO;
@@ -81,7 +72,6 @@ using DevExpress.XtraLayout;
 using Beltatra.Commons.VO;
 
 
-using SB.SAAS.BLL;
 
 using System.Windows.Forms;
 

@@ -14,7 +14,7 @@ using Beltatra.FACT.Forms.Rutas;
 using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
-using static u;
+using static Beltatra.FACT.u;
 
 namespace Beltatra.FACT.Forms.Albaranes
 {

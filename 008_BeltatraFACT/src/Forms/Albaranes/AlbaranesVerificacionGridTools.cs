@@ -11,9 +11,7 @@ namespace Beltatra.FACT.Forms.Albaranes
     using Beltatra.Commons.Tools;
     using Beltatra.Commons.VO;
     using Beltatra.FACT.BLL;
-    using Beltatra.FACT.BLL.Data;
     using Beltatra.FACT.VO;
-    using Beltatra.FACT.VO.Data;
 
     internal class AlbaranesVerificacionGridTools : GridToolsBase<AlbaranTmpVO>
     {

@@ -16,14 +16,7 @@ using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.VO;
 using Exts = Beltatra.Commons.DvxExtensiones.Exts;
 using TipoEn = Beltatra.Commons.Dvx.DvxFormTipoEn;
-using aum = Beltatra.FACT.AppMngr.AppMngr;
-using ccd = Beltatra.Commons.DvxExtensiones.Cfg.Base;
-using cfg = Beltatra.FACT.Cfg;
 using dv = Beltatra.Commons.Dvx;
-using fDf = Beltatra.FACT.DvxBase.frmDodFF;
-using fSf = Beltatra.FACT.DvxBase.frmStdFF;
-using ms = Beltatra.FACT.AppMngr.MastersData;
-using u = Beltatra.FACT.Utils;
 
 namespace Beltatra.FACT.Forms.Albaranes
 {

@@ -7,8 +7,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.Commons.Forms;
-using Beltatra.Commons.u;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.Ctrls;
 using Beltatra.Commons.Data;

@@ -1,6 +1,6 @@
 namespace Beltatra.FACT.Forms.Albaranes
 {
-    using Commons.DvxExtensiones;
+    using Beltatra.Commons.DvxExtensiones;
     using FACT.BLL;
     using FACT.Properties;
     using Beltatra.Commons.VO;

@@ -4,13 +4,10 @@ using Beltatra.Commons;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Dvx.AdminGrid;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
 
 using Telmedor;
-using Telmedor.BLL;
-using Telmedor.DAL;
 using Telmedor.VO;
 
 namespace Beltatra.FACT.Forms.Albaranes

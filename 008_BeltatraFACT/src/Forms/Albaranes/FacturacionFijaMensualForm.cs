@@ -21,18 +21,9 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.BLL.Core;
-using Beltatra.FACT.BLL.Core.Articulos;
-using Beltatra.FACT.BLL.Core.Gestiones;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Admin.Sistema;
-using Beltatra.FACT.Forms.Albaranes.Dialogos;
 using Beltatra.FACT.Forms.Articulos;
-using Beltatra.FACT.Forms.Clientes.Dialogos;
-using Beltatra.FACT.Forms.Compras.Dialogos;
-using Beltatra.FACT.Forms.Globales;
-using Beltatra.FACT.Forms.Globales.Core;
-using Beltatra.FACT.Forms.Proveedores.Dialogos;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
 

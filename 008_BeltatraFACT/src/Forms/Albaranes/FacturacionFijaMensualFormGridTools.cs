@@ -11,20 +11,13 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using Beltatra.FACT.Forms.Periodos;
 using Beltatra.FACT.VO;
 using Telmedor.VO;
-using Telmedor.VO.Tools;
-using Telmedor.VO.Tools.VOs;
 
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Data.SP;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Exceptions;
-using Beltatra.Commons.Force;
 
 using DevExpress.XtraReports.UI;
-using Beltatra.Commons.Dvx.Report;
 
 using System.IO.IsolatedStorage;
 using Beltatra.Commons.Convertidores;

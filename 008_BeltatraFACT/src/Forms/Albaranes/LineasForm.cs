@@ -1,22 +1,14 @@
 using DevExpress.XtraEditors;
-using FACT.Telmedor.VO;
-using SB2.Commons.Dvx;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Telmedor.VO;
-using Beltatra.Commons.Consts;
-using Beltatra.Commons.Consts.Resources;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Consts;
-using Beltatra.FACT.Consts.Txt;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Admin.Sociedades;
-using Beltatra.FACT.Tools.DvxTools;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Albaranes

@@ -7,10 +7,7 @@ using Beltatra.FACT.DvxBase;
 using DevExpress.XtraEditors.Repository;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.Data;
-using Beltatra.Stock.BLL;
-using Beltatra.Stock.VO.Results;
 using System.Net.Mail;
-using SB.SAAS.BLL;
 using Beltatra.Commons.Dvx;
 
 namespace Beltatra.FACT.Forms.Albaranes

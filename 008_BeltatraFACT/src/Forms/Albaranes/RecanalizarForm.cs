@@ -6,12 +6,8 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.DAL;
 using Beltatra.FACT.BLL;
 using Telmedor.VO;
-using Beltatra.FACT.BLL.Farmacias;
-using Telmedor.VO.Velneo;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.Commons.Data;
-using Beltatra.FACT.BLL.Informes;
-using Beltatra.Commons.Extensions;
 using Beltatra.Commons.Convertidores;
 using System.ComponentModel;
 

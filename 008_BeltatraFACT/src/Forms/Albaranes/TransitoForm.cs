@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.Repository;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.DvxComun;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
