@@ -22,6 +22,11 @@ namespace Beltatra.FACT.Forms.Albaranes
     public partial class AlbaranesConsultaForm : BaseForm
     {
         /// <summary>
+        /// Variables de la sesión (u.c), leídas aquí como Gl.
+        /// </summary>
+        private static Beltatra.FACT.Tools.Memoria.VariablesVO Gl => u.c;
+
+        /// <summary>
         /// With _puente, the notes reloaded from the database are gathered and sent together by
         /// plaBll.AlbaranesTransmitir. Without it, each note goes to its own route's platform as a
         /// pickup and _lstAlbs stays empty.

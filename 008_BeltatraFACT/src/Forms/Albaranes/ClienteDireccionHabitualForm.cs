@@ -233,7 +233,7 @@ namespace Beltatra.FACT.Forms.Albaranes
         public override void Cntrls()
         {
             base.Cntrls();
-            Ct.Mayuscula = MayusculasOpcionEn.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             // The numbers 0 to 13 give the order in which Ct walks the fields. Everything typed is
             // upper-cased.
             Ct.Add(TextBoxDirHabCodigo, 0, "Dirección", true);

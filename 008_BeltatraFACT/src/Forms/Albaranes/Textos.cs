@@ -1,0 +1,32 @@
+// Stand-in for the text tables Textos, whose texts are not in the sources: each member returns a
+// placeholder made from its own key, usable as a name; Obtener(n) returns "s" and the number.
+namespace Beltatra.Commons.DvxExtensiones
+{
+    /// <summary>
+    /// Textos de los formularios, agrupados por pantalla.
+    /// </summary>
+    internal static class Textos
+    {
+        public static string Obtener(int _Clave) => "s" + _Clave;
+
+        internal static class AlbaranesConsulta
+        {
+            public static string ArticulosCambiar => "ArticulosCambiar";
+            public static string ZonaCambiar => "ZonaCambiar";
+        }
+
+        internal static class AyudaMsgs
+        {
+            public static string AdvertenciaTitulo => "AdvertenciaTitulo";
+            public static string ConfirmarSuprimirElRegistro => "ConfirmarSuprimirElRegistro";
+            public static string ErrorTitulo => "ErrorTitulo";
+            public static string MsgBoxBorrarAlbaranPor => "MsgBoxBorrarAlbaranPor";
+            public static string TituloAvisoImportante => "TituloAvisoImportante";
+        }
+
+        internal static class Comunes
+        {
+            public static string Cancelar => "Cancelar";
+        }
+    }
+}
