@@ -29,5 +29,9 @@ namespace Beltatra.FACT.VO
             }
         }
         public bool Activo { get; set; }
+        /// <summary>
+        /// Posición de la línea en el listado de cantidades.
+        /// </summary>
+        public int Posicion { get; set; }
     }
 }
