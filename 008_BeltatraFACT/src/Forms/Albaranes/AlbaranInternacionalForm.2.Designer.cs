@@ -235,7 +235,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             // codigosCtrlTarifaDeCostes
             // 
             this.codigosCtrlTarifaDeCostes.ClienteCodigoFiltro = null;
-            this.codigosCtrlTarifaDeCostes.CodigoRuta = ((long)(0));
+            this.codigosCtrlTarifaDeCostes.CodigoRuta = 0;
             this.codigosCtrlTarifaDeCostes.CompletarConCeros = null;
             this.codigosCtrlTarifaDeCostes.Enabled = false;
             this.codigosCtrlTarifaDeCostes.EnMayuscula = false;

@@ -380,6 +380,24 @@ namespace Beltatra.FACT.Forms.Albaranes
             SCWC(bindingSourceInfo, bindingSourceAlbs);
         }
 
+        /// <summary>
+        /// Changes the article of every selected note to the one chosen in the picker, after
+        /// confirmation.
+        /// </summary>
+        void ArticulosCambiar(string _Articulo)
+        {
+            if (String.IsNullOrWhiteSpace(_Articulo)) return;
+
+            BindingList<AlbaranVO> _Lista = Gu.SeleccionadosListado();
+            string _Msg = String.Format(Textos.AlbaranesConsulta.ArticulosCambiar, _Lista.Count, _Articulo);
+            if (XtraMessageBox.Show(_Msg, Textos.AyudaMsgs.AdvertenciaTitulo, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No) return;
+
+            ProgresoVO _Pro = u.c.ProIni();
+            SCWF(_Pro, bindingSourceInfo, bindingSourceAlbs);
+            Bl.ArticuloCambiar(_Lista, _Articulo, _Pro);
+            SCWC(bindingSourceInfo, bindingSourceAlbs);
+        }
+
         #endregion
 
         #region Zonas Cambiar

@@ -460,25 +460,25 @@ namespace Beltatra.FACT.Forms.Albaranes
         {
             // The value returned by the export is stored and passed back as _Ultimo on the next
             // export, so it carries over between exports.
-            u.s.ArchivoAbrirAlExportar = Commons.Dvx.GridExportarTools.Exportar(DataGridListado, this, _Titulo: "Listado de Albaranes (en pantalla)", _Ultimo: u.s.ArchivoAbrirAlExportar);
+            u.s.ArchivoAbrirAlExportar = Commons.Dvx.GridExportarTools.Exportar(DataGridListado, this, _NombreBase: "Listado de Albaranes (en pantalla)", _Abrir_Al_Exportar: u.s.ArchivoAbrirAlExportar);
         }
 
         private void barButtonItemTransmitirAPlataformaComoPuente(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            TransmitirAPlataforma(_EsPuente: true, _EsConTurno: false);
+            TransmitirAPlataforma(_puente: true, _SoloGenerarRecogidas: false);
         }
 
         private void barButtonItemGenerarRecogidasDePuentes(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Bridge mode with shift enabled. Plain bridge transmission uses the same bridge flag
             // with shift disabled.
-            TransmitirAPlataforma(_EsPuente: true, _EsConTurno: true);
+            TransmitirAPlataforma(_puente: true, _SoloGenerarRecogidas: true);
         }
 
         private void barButtonItemTransmitirAPlataformaComoRecogida_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             // Sends the notes as pickups: not bridge and no shift.
-            TransmitirAPlataforma(_EsPuente: false, _EsConTurno: false);
+            TransmitirAPlataforma(_puente: false, _SoloGenerarRecogidas: false);
         }
     }
 }

@@ -394,7 +394,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 
         private void ImportarCargosV2(AlbaranLineaVO _o, bool _ActivarValoracionManual, bool _RecalcularSegurosCombustibles) {
             // Nothing is written unless this version check passes.
-            if (!DvxBase.Program.AdvertenciaVersion(false)) return;
+            if (!Program.AdvertenciaVersion(false)) return;
 
             CargoEquivalenciasBLL CarEqvBll = new CargoEquivalenciasBLL();
             var ValBll = new ValoracionesV2BLL();

@@ -26,6 +26,11 @@ namespace Beltatra.FACT.Forms.Albaranes
 {
     public partial class AlbaranesConsultaForm : BaseForm
     {
+        /// <summary>
+        /// Variables de la sesión (u.c), leídas aquí como Sesion.
+        /// </summary>
+        private static Beltatra.FACT.Tools.Memoria.VariablesVO Sesion => u.c;
+
         #region OPERACIONES
 
 

@@ -213,7 +213,7 @@ namespace Beltatra.FACT.Forms.Albaranes
         private BarButtonItem barButtonItemActualizarEstados;
         private GridColumn colFacturaPesosMedidasManual;
         private BarButtonItem barButtonItemValoresManualCambiar;
-        private FechasCtrl fechasCtrl1;
+        private Beltatra.Commons.Dvx.FechasCtrl fechasCtrl1;
         private GridColumn colCentralPeso;
         private GridColumn colCentralLargo;
         private GridColumn colCentralAncho;

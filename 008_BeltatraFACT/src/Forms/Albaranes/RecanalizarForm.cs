@@ -118,7 +118,7 @@ namespace Beltatra.FACT.Forms.Albaranes
                 return;
 
             AlbaranesBLL oBll = new AlbaranesBLL();
-            ProgresoVO oPro = ProIni();
+            ProgresoVO oPro = u.c.ProIni();
             SCWF(oPro, Bs);
             int idRuta1 = 0;
             int idRuta2 = 0;
