@@ -9,6 +9,12 @@ namespace Beltatra.FACT.VO
     /// </summary>
     public class FacturaFijaVO : BaseVO, ICloneable
     {
+        /// <summary>
+        /// Nombres de las columnas de la rejilla de facturación fija mensual.
+        /// </summary>
+        public const string C_IdCliente = nameof(ClienteCodigo);
+        public const string C_ImportefacturaTotal = nameof(Importe);
+
         #region Constructor
         /// <summary>
         /// Strings start empty rather than null, Importe starts at zero and every month flag is
