@@ -12,18 +12,20 @@ using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.BLL.Core;
-using Beltatra.FACT.VO.Etiq;
-using Beltatra.FACT.u;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Plataformas.Sending;
 using Beltatra.FACT.Forms.Recogidas;
 
 namespace Beltatra.FACT.Forms.Albaranes
 {
     public partial class AlbaranesConsultaForm : BaseForm
     {
+        /// <summary>
+        /// Variables de la sesión (u.c), leídas aquí como Gl.
+        /// </summary>
+        private static Beltatra.FACT.Tools.Memoria.VariablesVO Gl => u.c;
+
         /// <summary>
         /// With _puente, the notes reloaded from the database are gathered and sent together by
         /// plaBll.AlbaranesTransmitir. Without it, each note goes to its own route's platform as a
@@ -392,7 +394,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 
         private void ImportarCargosV2(AlbaranLineaVO _o, bool _ActivarValoracionManual, bool _RecalcularSegurosCombustibles) {
             // Nothing is written unless this version check passes.
-            if (!DvxBase.Program.AdvertenciaVersion(false)) return;
+            if (!Program.AdvertenciaVersion(false)) return;
 
             CargoEquivalenciasBLL CarEqvBll = new CargoEquivalenciasBLL();
             var ValBll = new ValoracionesV2BLL();

@@ -6,26 +6,17 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.XtraReports;
 using DevExpress.Data;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using Beltatra.Commons.Data;
-using FACT.Comunicaciones;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Comunicaciones;
-using FACT.Beltatra.Comunicaciones.Comunes;
-using Beltatra.FACT.Econome;
-using Beltatra.FACT.Forms.InventariosManuales;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Globales;
-using Beltatra.Commons.Tools.Text;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Forms.Infos;
-using Beltatra.FACT.Forms.Reports;
 using Beltatra.FACT.Reportes;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.BLL.Core;
@@ -35,6 +26,11 @@ namespace Beltatra.FACT.Forms.Albaranes
 {
     public partial class AlbaranesConsultaForm : BaseForm
     {
+        /// <summary>
+        /// Variables de la sesión (u.c), leídas aquí como Sesion.
+        /// </summary>
+        private static Beltatra.FACT.Tools.Memoria.VariablesVO Sesion => u.c;
+
         #region OPERACIONES
 
 
