@@ -6,8 +6,6 @@ using Telmedor.VO;
 using System.ComponentModel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using Beltatra.FACT.Tools.Comunicaciones;
-using Log = Beltatra.Commons.Log.Log;
 using Beltatra.FACT.Plataformas;
 
 namespace Beltatra.FACT.Forms.Distribucion

@@ -17,14 +17,10 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Configuracion;
-using Beltatra.FACT.Forms.Facturas;
 using Beltatra.FACT.Forms.Imprimir;
-using Beltatra.FACT.Forms.Pedidos;
-using Beltatra.FACT.Forms.Tarifas;
 using Beltatra.FACT.Forms.Trafico;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.DvxBase.Utilidades;
 
 namespace Beltatra.FACT.Forms.Distribucion
 {

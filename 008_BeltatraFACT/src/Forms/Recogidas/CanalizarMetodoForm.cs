@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
-using Beltatra.Commons.Dialogos;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;

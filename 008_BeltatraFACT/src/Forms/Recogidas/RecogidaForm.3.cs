@@ -25,9 +25,7 @@ using DevExpress.Emf;
 using Beltatra.FACT.Forms.Admin.Clientes;
 using System.ServiceModel.Configuration;
 using Beltatra.FACT.Forms.Recogidas;
-using Beltatra.FACT.Forms.Recogidas.Reportes;
 using NPOI.XSSF.Streaming;
-using Beltatra.Commons.Comunicaciones;
 using DevExpress.Drawing;
 
 namespace Beltatra.FACT.Forms.Recogidas

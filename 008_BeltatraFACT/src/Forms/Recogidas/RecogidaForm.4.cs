@@ -17,12 +17,10 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.DvxExtensiones;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.GestorDocumental;
 using Beltatra.FACT.GestorDocumental.Forms;
 using Beltatra.FACT.Reportes;
-using Beltatra.FACT.Settings;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
 

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
-using SB.FACT.BLL;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -21,7 +20,6 @@ using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Forms.Albaranes;
-using Beltatra.FACT.Singleton;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
 #pragma warning disable CS0219, CS0612, CS1591

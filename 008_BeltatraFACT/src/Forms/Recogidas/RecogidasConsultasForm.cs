@@ -21,7 +21,6 @@ using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Tools.ConfigTools;
 
 namespace Beltatra.FACT.Forms.Recogidas
 {

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using u.c;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
 

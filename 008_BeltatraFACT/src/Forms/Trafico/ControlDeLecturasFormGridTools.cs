@@ -3,7 +3,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
-using Beltatra.Textos;
 
 namespace Beltatra.FACT.Forms.Trafico
 {

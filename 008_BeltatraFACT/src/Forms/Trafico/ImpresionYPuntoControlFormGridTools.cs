@@ -1,10 +1,8 @@
-using Beltatra.Commons.Forms;
 using Beltatra.Commons.Convertidores;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
-using SB.SAAS.BLL;
 namespace Beltatra.FACT.Forms.Trafico
 {
     class ImpresionYPuntoControlFormGridTools : GridToolsBase2<AlbPunCtrlVO>

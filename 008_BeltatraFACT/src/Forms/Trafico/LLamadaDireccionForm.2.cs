@@ -4,7 +4,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Tools.Util;
 
 namespace Beltatra.FACT.Forms.Trafico
 {

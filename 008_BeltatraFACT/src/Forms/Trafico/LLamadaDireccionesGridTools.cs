@@ -3,18 +3,13 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Layout;
 using System;
 using System.Windows.Forms;
-using Beltatra.Commons.BLL.Base;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Gui;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Utilidades;
 using Beltatra.FACT.Forms;
-using Beltatra.FACT.Gestores;
 using System.Drawing;
-using Beltatra.FACT.VO.WebService;
 using DevExpress.XtraEditors.Repository;
 
 namespace Beltatra.FACT.Forms.Trafico

@@ -22,7 +22,6 @@ namespace Beltatra.FACT.Forms.Trafico
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraTab;
-    using Beltatra.FACT.Tarificador;
     using System.IO;
     using SkiaSharp;
     using Newtonsoft.Json.Linq;

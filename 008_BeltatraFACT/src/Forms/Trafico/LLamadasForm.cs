@@ -10,22 +10,17 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using SB.Commons.Tools.Winforms;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Plataformas;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Admin.Tools;
 using Beltatra.FACT.Forms.Imprimir;
 using Beltatra.FACT.Tools;
-using Beltatra.FACT.Tools.Excepciones;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Dvx.Exportar;
 using Beltatra.Commons.a01b17;
 
 namespace Beltatra.FACT.Forms.Trafico

@@ -5,8 +5,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Messages;
-using Beltatra.FACT.Forms.BasesForms;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Trafico
