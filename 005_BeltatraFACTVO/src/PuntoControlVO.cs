@@ -64,6 +64,8 @@ namespace Beltatra.FACT.VO
         /// </summary>
         public string ClienteNombre { get; set; }
         public string DptoCodigo { get; set; }
+        public DateTime ControlOperadorHasta { get; set; }
+        public string ContextoNombreCalle { get; set; }
 
         #region Propiedades
 

@@ -12,7 +12,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
 
-namespace Beltatra.FACT.Forms.Distribucion
+namespace Beltatra.FACT.Forms.Trafico
 {
     /// <summary>
     /// Rules that choose the courier of a distribution (by client, department, article, postal
