@@ -1,3 +1,4 @@
+using static Beltatra.FACT.Cadenas;
 namespace Beltatra.FACT.Forms.Trafico
 {
     partial class UrbanoServicioFijoDireccionForm

@@ -1,3 +1,4 @@
+using static Beltatra.FACT.Cadenas;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
