@@ -11,7 +11,6 @@ using Beltatra.Commons.BLL;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.Forms;
-using SB.SAAS.BLL;
 
 
 namespace Beltatra.FACT
@@ -120,7 +119,7 @@ namespace Beltatra.FACT
             catch (Exception) { }
 
             #region --> OS control
-            Version WinVer = new Version(Microsoft.DotNet.PlatformAbstractions.RuntimeEnvironment.OperatingSystemVersion);
+            Version WinVer = Version.TryParse(Microsoft.DotNet.PlatformAbstractions.RuntimeEnvironment.OperatingSystemVersion, out Version Leida) ? Leida : new Version();
             // This warning does not stop startup: once the dialog closes, loading goes on whatever
             // the user chose.
             if ((!Environment.Is64BitOperatingSystem) || (WinVer.Major < 10))

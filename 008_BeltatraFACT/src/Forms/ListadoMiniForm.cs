@@ -9,7 +9,6 @@ namespace Beltatra.FACT.Forms
 	using Beltatra.Commons.Dvx;
 	using Beltatra.Commons.VO;
 	using Beltatra.FACT.DvxBase;
-	using Beltatra.FACT.Forms.ABM;
 	using Beltatra.FACT.Tools;
 	using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 	using DevExpress.XtraGrid.Views.Base;

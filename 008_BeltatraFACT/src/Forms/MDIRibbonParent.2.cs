@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars.Ribbon.ViewInfo;
 using DevExpress.XtraEditors;
-using FACT.Comunicaciones;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.BLL;

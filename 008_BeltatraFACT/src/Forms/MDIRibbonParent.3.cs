@@ -95,7 +95,7 @@ namespace Beltatra.FACT.Forms
             }
             // The version is stored in the program, the status bar caption and the metrics before
             // the login dialog, so all three carry it even if login is then cancelled.
-            Forms.Program.Ver = version;
+            Program.Ver = version;
             this.barStaticItemVersionInfo.Caption += " " + version;
             Beltatra.FACT.BLL.Metricas.versionTxt = version;
 
@@ -141,7 +141,7 @@ namespace Beltatra.FACT.Forms
                     // The notice request is keyed by the configured client code and the
                     // publication of the running program.
                     String dir = "http://app.telmedor.com/Telmedor/default.aspx?act=getproperties_archivo&_user=" + usrLogged.Configuracion.TelmedorClienteCodigo 
-                    + "&_project=" + Forms.Program.v.Publicacion;
+                    + "&_project=" + Program.v.Publicacion;
                     WebClient wc2 = new WebClient();
                     String tmpFichero = Util.GetTempFileName();
                     wc2.DownloadFile(dir, tmpFichero);
@@ -163,10 +163,10 @@ namespace Beltatra.FACT.Forms
                 // The release notes appear once per product version. The new version is saved only
                 // after the dialog closes, so the notes show again on the next start if the
                 // program ends while they are open.
-                if (Settings.Version != EnsambladoInfo.ProductVersion)
+                if (u.s.Version != EnsambladoInfo.ProductVersion)
                 {
                     ProgramaCambios();
-                    Settings.Version = EnsambladoInfo.ProductVersion;
+                    u.s.Version = EnsambladoInfo.ProductVersion;
                     Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
 
                 }

@@ -8,7 +8,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Beltatra.Commons.a01b17;
-using Beltatra.Commons.a05b17;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.Commons.Tools;
@@ -20,23 +19,12 @@ using Beltatra.FACT.Forms.Admin.Proveedores;
 using Beltatra.FACT.Forms.Admin.Tarifas;
 using Beltatra.FACT.Forms.Admin.Vehiculos;
 using Beltatra.FACT.Forms.Albaranes;
-using Beltatra.FACT.Forms.Cecos;
-using Beltatra.FACT.Forms.Cobros;
 using Beltatra.FACT.Forms.Exportar;
-using Beltatra.FACT.Forms.Facturacion;
-using Beltatra.FACT.Forms.Facturacion.Consultas;
-using Beltatra.FACT.Forms.Facturacion.Emitidas;
-using Beltatra.FACT.Forms.HojasRuta;
-using Beltatra.FACT.Forms.Importaciones;
 using Beltatra.FACT.Forms.ImportarExportar.Equivalencias;
-using Beltatra.FACT.Forms.Regs;
 using Beltatra.FACT.Forms.Rutas;
-using Beltatra.FACT.Forms.Tarifas;
-using Beltatra.FACT.Forms.Ventanas;
 using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.WebManager;
 using Beltatra.FACT.Tools;
-using static Telmedor.VO.CbuVO;
 using ClientesWebForm = Beltatra.FACT.Forms.WebManager.ClientesWebForm;
 using ConfiguracionGeneralWebForm = Beltatra.FACT.Forms.WebManager.ConfiguracionGeneralWebForm;
 
@@ -674,7 +662,7 @@ namespace Beltatra.FACT.Forms
                     // closes without raising Salir, e.Cancel keeps the value it came in with.
                     Sal.Salir += (SalirEn Sale) =>
                     {
-                        if (Sale == SalirEn.Salir)
+                        if (Sale == SalirEn.SalirAplicacion)
                         {
                             e.Cancel = false;
                         }

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using SB.SAAS.BLL;
 using SB2.Commons.Tools.Winforms;
 using Telmedor.VO;
 using System;
@@ -250,7 +249,7 @@ namespace Beltatra.FACT.Forms
         private void barButtonItemHablarCancelar_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Stops the speech currently in progress.
-            Winapp.tts.Cancelar();
+            u.c.tts.Cancelar();
         }
         private void barEditItemHablarVolumen_EditValueChanged(object sender, EventArgs e)
         {
@@ -266,8 +265,8 @@ namespace Beltatra.FACT.Forms
             if (volumen < 0) volumen = 0;
             // The volume is applied to the speech engine first, then recorded in AppSettings and
             // written out, so the saved value matches what is playing.
-            Winapp.tts.VolumenFijar(volumen);
-            AppSettings.HablarVolumen = volumen;
+            u.c.tts.VolumenFijar(volumen);
+            u.s.HablarVolumen = volumen;
             BeltatraApp.SettingsGrabar();
             // The caption shows the clamped value, not the raw typed one.
             barEditItemHablarVolumen.Caption = volumen.ToString();
@@ -276,7 +275,7 @@ namespace Beltatra.FACT.Forms
         {
             // Uses the logged-in user's name so a test confirms both the current volume and that
             // speech output works.
-            Winapp.tts.Leer("Hola " + Winapp.Usuario.Usuario + ".");
+            u.c.tts.Leer("Hola " + u.c.Usuario.Usuario + ".");
         }
 
         private void barButtonItemAutos_ItemClick(object sender, ItemClickEventArgs e)

@@ -4,20 +4,13 @@ using Beltatra.FACT.Forms.Configuracion;
 using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Forms.Admin.Remesas;
-using Beltatra.FACT.Forms.Admin.Sociedades;
 using Beltatra.FACT.Forms.Admin.Vehiculos;
-using Beltatra.FACT.Forms.Admin.Sucursales;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Admin.Cobros;
 using Beltatra.FACT.Forms.AyudaSoporte;
-using Beltatra.FACT.Forms.BaseDatos;
-using Beltatra.FACT.Forms.Facturas;
 using Beltatra.FACT.Forms.Recogidas;
 using Beltatra.FACT.Forms.Rutas;
 using Beltatra.FACT.Forms.Rutas.Urbanos;
-using Beltatra.FACT.Forms.Clientes;
-using Beltatra.FACT.Forms.Comunicaciones;
-using Beltatra.FACT.Forms.Logistica;
 
 using Beltatra.FACT.Forms.Ventas;
 

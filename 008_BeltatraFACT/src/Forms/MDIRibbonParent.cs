@@ -2,7 +2,6 @@ using DevExpress.XtraBars.Ribbon;
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using Telmedor.VO.Admin;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.Ensayo;
 using Beltatra.FACT.Forms.Admin;
@@ -51,14 +50,9 @@ using Beltatra.FACT.Forms.Trafico;
 using Beltatra.FACT.Forms.Trafico.Accesos;
 using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.Ventas.CRM;
-using Beltatra.FACT.Forms.Ventas.Estadisticas;
 using Beltatra.FACT.Forms.WebManager;
-using Beltatra.FACT.VO.Enums;
 using Telmedor.Common.Constantes;
 using Telmedor.Common.Helpers;
-using Telmedor.Common.Services;
-using Telmedor.Common.VO;
-using Telmedor.Common.Tools;
 using System.Security.Permissions;
 using Newtonsoft.Json;
 
@@ -487,10 +481,6 @@ namespace Beltatra.FACT.Forms
         private DevExpress.XtraBars.BarButtonItem barButtonItemFamiliasArticulos;
         private DevExpress.XtraBars.BarButtonItem barButtonItemImpuestosPorZonas;
         private DevExpress.XtraBars.BarButtonItem barButtonItem1;
-
-        public MDIRibbonParent()
-        {
-        }
 
         /// <summary>
         /// The args array must not be null, because args.Length is read unguarded. An empty array

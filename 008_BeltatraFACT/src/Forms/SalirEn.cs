@@ -1,9 +1,6 @@
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit.Fields;
-using DS_Estados;
-using Beltatra.FACT.Ctrls.AppEditors;
-using Beltatra.WINFORMS;
 
 namespace Beltatra.FACT.Forms
 {
@@ -15,7 +12,8 @@ namespace Beltatra.FACT.Forms
         Nada,
         Minimizar,
         UsuarioCambio,
-        SalirAplicacion
+        SalirAplicacion,
+        PanelControl
     }
 
 }
