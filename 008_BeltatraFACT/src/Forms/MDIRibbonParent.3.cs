@@ -787,6 +787,18 @@ namespace Beltatra.FACT.Forms
 
 
 
+        private void AlbFrm_FormClosedV2(object sender, FormClosedEventArgs e)
+        {
+            if (sender == AlbFrm) AlbFrm = null;
+            ((Form)sender).Dispose();
+        }
+
+        private void AlbLocFrm_FormClosedV2(object sender, FormClosedEventArgs e)
+        {
+            if (sender == AlbLocFrm) AlbLocFrm = null;
+            ((Form)sender).Dispose();
+        }
+
         internal void DirHabsFrm_FormOpen()
         {
             if (DirHabsFrm != null)

@@ -623,7 +623,7 @@ namespace Beltatra.FACT.Forms
         /// </summary>
         void MDIRibbonParent_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Comunicaciones.Servidor.Desconectar(byExit: false);
+            Comunicaciones.Servidor.Desconectar(exit: false);
 
             // The ribbon visibility enum is stored as a byte in the settings.
             u.s.RibbonVisibilidad = (byte)RibbonVisibility;
