@@ -201,5 +201,88 @@ namespace Beltatra.FACT.Properties {
                 return ((global::System.Drawing.Bitmap)(obj));
             }
         }
+    
+
+        /// <summary>
+        ///   Busca un recurso adaptado de tipo System.Drawing.Bitmap.
+        /// </summary>
+        internal static global::System.Drawing.Bitmap LOGO_BELNODOR_GREEN_1_4_CUT {
+            get {
+                object obj = ResourceManager.GetObject("LOGO_BELNODOR_GREEN_1_4_CUT", resourceCulture);
+                return ((global::System.Drawing.Bitmap)(obj));
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a AlbaranPreasignadoRutaNoEncontrado.
+        /// </summary>
+        internal static string AlbaranPreasignadoRutaNoEncontrado {
+            get {
+                return ResourceManager.GetString("AlbaranPreasignadoRutaNoEncontrado", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a FormatoDD_MM_YYYY.
+        /// </summary>
+        internal static string FormatoDD_MM_YYYY {
+            get {
+                return ResourceManager.GetString("FormatoDD_MM_YYYY", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a Inicio_Fin.
+        /// </summary>
+        internal static string Inicio_Fin {
+            get {
+                return ResourceManager.GetString("Inicio_Fin", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a Mensaje_Grabar_Un_Albaran_1_Cliente_2_Centro_3_Fecha_4_Destino_5.
+        /// </summary>
+        internal static string Mensaje_Grabar_Un_Albaran_1_Cliente_2_Centro_3_Fecha_4_Destino_5 {
+            get {
+                return ResourceManager.GetString("Mensaje_Grabar_Un_Albaran_1_Cliente_2_Centro_3_Fecha_4_Destino_5", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a Metodo_de_uso_restringido.
+        /// </summary>
+        internal static string Metodo_de_uso_restringido {
+            get {
+                return ResourceManager.GetString("Metodo_de_uso_restringido", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a NoHayContadorAlbaranes.
+        /// </summary>
+        internal static string NoHayContadorAlbaranes {
+            get {
+                return ResourceManager.GetString("NoHayContadorAlbaranes", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a Prefijo_Grabar_Alb_X.
+        /// </summary>
+        internal static string Prefijo_Grabar_Alb_X {
+            get {
+                return ResourceManager.GetString("Prefijo_Grabar_Alb_X", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Busca una cadena adaptada similar a Telmedor4.
+        /// </summary>
+        internal static string Telmedor4 {
+            get {
+                return ResourceManager.GetString("Telmedor4", resourceCulture);
+            }
+        }
     }
 }
