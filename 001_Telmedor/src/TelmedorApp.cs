@@ -43,7 +43,10 @@ namespace Telmedor
         public static void Run(Type formulario, bool bypass, int nivel, string[] args, bool unico, Image icono)
         {
             if (Parametros.Count == 0) ParseArgs(args);
-            Form f = (Form)Activator.CreateInstance(formulario);
+            // Con argumentos, el formulario que tiene constructor (string[]) los recibe.
+            Form f = (args != null && args.Length > 0 && formulario.GetConstructor(new[] { typeof(string[]) }) != null)
+                ? (Form)Activator.CreateInstance(formulario, new object[] { args })
+                : (Form)Activator.CreateInstance(formulario);
             if (icono != null)
                 f.Icon = Icon.FromHandle(new Bitmap(icono, 32, 32).GetHicon());
             Application.Run(f);

@@ -488,12 +488,12 @@ namespace Beltatra.FACT.Forms
         /// and any later ones are ignored.
         /// </summary>
         public MDIRibbonParent(string[] args)
+            : this()
         {
             // The designer controls are built before the arguments are checked, so the ribbon,
             // status bar and every designer field already exist when another application is
             // launched below. Checking the arguments first would launch it before any control of
             // this window is created.
-            InitializeComponent();
 
             // The literal is the receiver, so a null first element compares as false instead of
             // throwing. The match is ordinal and case-sensitive: "DAT" launches, while "dat" or
