@@ -2,7 +2,6 @@ using DevExpress.XtraBars.Ribbon;
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using Telmedor.VO.Admin;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.Ensayo;
 using Beltatra.FACT.Forms.Admin;
@@ -51,14 +50,9 @@ using Beltatra.FACT.Forms.Trafico;
 using Beltatra.FACT.Forms.Trafico.Accesos;
 using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.Ventas.CRM;
-using Beltatra.FACT.Forms.Ventas.Estadisticas;
 using Beltatra.FACT.Forms.WebManager;
-using Beltatra.FACT.VO.Enums;
 using Telmedor.Common.Constantes;
 using Telmedor.Common.Helpers;
-using Telmedor.Common.Services;
-using Telmedor.Common.VO;
-using Telmedor.Common.Tools;
 using System.Security.Permissions;
 using Newtonsoft.Json;
 
@@ -488,22 +482,18 @@ namespace Beltatra.FACT.Forms
         private DevExpress.XtraBars.BarButtonItem barButtonItemImpuestosPorZonas;
         private DevExpress.XtraBars.BarButtonItem barButtonItem1;
 
-        public MDIRibbonParent()
-        {
-        }
-
         /// <summary>
         /// The args array must not be null, because args.Length is read unguarded. An empty array
         /// launches nothing and only builds the main window. Only the first argument is examined,
         /// and any later ones are ignored.
         /// </summary>
         public MDIRibbonParent(string[] args)
+            : this()
         {
             // The designer controls are built before the arguments are checked, so the ribbon,
             // status bar and every designer field already exist when another application is
             // launched below. Checking the arguments first would launch it before any control of
             // this window is created.
-            InitializeComponent();
 
             // The literal is the receiver, so a null first element compares as false instead of
             // throwing. The match is ordinal and case-sensitive: "DAT" launches, while "dat" or
