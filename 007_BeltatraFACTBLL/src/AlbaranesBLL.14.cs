@@ -18,6 +18,11 @@ namespace Beltatra.FACT.BLL
     public partial class AlbaranesBLL : BaseBLL<AlbaranVO>
     {
         /// <summary>
+        /// Texto de la traza al entrar en los métodos de esta parte.
+        /// </summary>
+        private static readonly string _CGLR = Properties.Resources.EnterMethod;
+
+        /// <summary>
         /// Modificacion de referencias observaciones dtos
         /// </summary>
         /// <param name="_Albs"></param>

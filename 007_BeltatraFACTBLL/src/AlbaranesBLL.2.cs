@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Transactions;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.BLL.Properties;
+using Log = Beltatra.Commons.Log;
 
 namespace Beltatra.FACT.BLL
 {

@@ -1126,7 +1126,7 @@ namespace Beltatra.FACT.BLL
 
         public BindingList<ClienteVO> OpcionesClienteCambiar(BindingList<ClienteVO> _clis, OpcionesClienteVO _Val, ProgresoVO _p)
         {
-            TelmedorLog.Trace(MethodBase.GetCurrentMethod());
+            TelmedorLog.Trace(MethodBase.GetCurrentMethod().Name);
             BindingList<ClienteVO> cLst = new BindingList<ClienteVO>();
             _p.Porcentaje = 0;
             _p.Contador = 0;
@@ -1307,7 +1307,7 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<ClienteVO> Duplicar(long _Id, ProgresoVO _p, TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(MethodBase.GetCurrentMethod());
+            TelmedorLog.Trace(MethodBase.GetCurrentMethod().Name);
             var cres = new ResultVO<ClienteVO>();
             cres.Ok = true;
 

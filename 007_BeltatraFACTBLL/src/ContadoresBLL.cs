@@ -42,6 +42,15 @@ namespace Beltatra.FACT.BLL
         }
 
         #region Contadores
+        /// <summary>
+        /// Sube _Cantidad el contador de ese nombre (una columna de Contadores) y da el número en
+        /// que queda: con _Cantidad mayor que 1 se reservan de golpe los números hasta él.
+        /// </summary>
+        public ResultVO<long> ContadorSiguienteNumero(string _Contador, TransaccionVO _tx = null, long _Cantidad = 1)
+        {
+            return ((ContadoresDAL)_dal).Contador(_Contador, _tx, _Cantidad);
+        }
+
         public ResultVO<long> AlbaranNumeroObtener(TransaccionVO _tx = null)
         {
             return ((ContadoresDAL)_dal).AlbaranNumeroObtener(_tx);

@@ -202,8 +202,8 @@ namespace Beltatra.FACT.BLL
             vResult.Append(TED(_a.Destinatario.Contacto, "DestinatarioContacto", 60, true));
             // Both international prefixes are sent as the shared space constant, never taken from
             // the sender or recipient.
-            vResult.Append(TED(Beltatra.Commons.Data.Constantes.Espacio, "DestinatarioPrefijoInternacional", 5, true));
-            vResult.Append(TED(Beltatra.Commons.Data.Constantes.Espacio, "RemitentePrefijoInternacional", 5, true));
+            vResult.Append(TED(Beltatra.Commons.Tools.Constantes.Espacio, "DestinatarioPrefijoInternacional", 5, true));
+            vResult.Append(TED(Beltatra.Commons.Tools.Constantes.Espacio, "RemitentePrefijoInternacional", 5, true));
             vResult.Append(BTF10(false)); //Destinatario dirigido a
             vResult.Append(BTF10(false)); //Designa destinatario
             vResult.Append(TED(_a.Destinatario.Pais, "PaisDestino", 3, true));

@@ -21,6 +21,10 @@ namespace Beltatra.FACT.BLL
 		private BindingList<ProgresoLinVO> Errores;
 		private AlbaranLineasBLL alBLL = new AlbaranLineasBLL();
 		private AgenciaRutasBLL ageBLL = new AgenciaRutasBLL();
+		/// <summary>
+		/// Separa los campos de las líneas csv, como en la exportación de recogidas.
+		/// </summary>
+		public static string separadorCampos = ";";
 
 		#endregion
 
@@ -131,6 +135,14 @@ namespace Beltatra.FACT.BLL
 				t += " ";
 			}
 			return t;
+		}
+
+		/// <summary>
+		/// Forma con que se llama desde la exportación de Tourline: el campo se nombra con un carácter.
+		/// </summary>
+		public string TED(string v, char Campo, int l, bool Obligatorio = false)
+		{
+			return TED(v, Campo.ToString(), l, Obligatorio);
 		}
 
 		private void ErrorAdd(string v)

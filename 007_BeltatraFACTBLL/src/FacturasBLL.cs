@@ -25,7 +25,7 @@ namespace Beltatra.FACT.BLL
 
         public override ResultVO Init()
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return BaseInit(new FacturasDAL());
         }
 
@@ -36,7 +36,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<FacturaVO> BuscarPorFacturaCompleto(FacturaTipoEn _Tipo, long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
 
             ResultVO<FacturaVO> result = new ResultVO<FacturaVO>();
 
@@ -123,7 +123,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<FacturaVO> BuscarPorFactura(FacturaTipoEn _Tipo, bool _Nacionales, long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
 
             ResultVO<FacturaVO> result = new ResultVO<FacturaVO>();
 
@@ -159,7 +159,7 @@ namespace Beltatra.FACT.BLL
         {
             // The error flag on Obsolete makes any call a compile error, and the body only returns
             // a failure.
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return new ResultVO<FacturaVO>() { Ok = false, Message = "" };
         }
 
@@ -172,25 +172,25 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<FacturaVO>> ListadoPorAno(int _Ano)
         {
             // Obsolete with the error flag, so it cannot be called from compiled code.
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).ListadoPorAno(_Ano);
         }
 
         public ResultVO<BindingList<FacturaVO>> ListadoPorAnoSociedadCodigo(int _Ano, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).ListadoPorAnoSociedadCodigo(_Ano, _SociedadCodigo);
         }
 
         public ResultVO<BindingList<FacturaVO>> ListadoPorNumerosDeFactura(long[] _Datos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).ListadoPorNumerosDeFactura(_Datos);
         }
 
         public ResultVO<BindingList<FacturaVO>> ListadoPorFechas(DateTime _FechaI, DateTime _FechaO)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<FacturaVO>> result = new ResultVO<BindingList<FacturaVO>>();
 
             // Equal dates pass; only an end date before the start is refused.
@@ -207,7 +207,7 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<BindingList<FacturaVO>> ListadoPorFechasSociedades(DateTime _FechaI, DateTime _FechaO, string[] _Sociedades)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<FacturaVO>> result = new ResultVO<BindingList<FacturaVO>>();
 
             if (_FechaO < _FechaI)
@@ -223,7 +223,7 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<BindingList<FacturaVO>> ListadocPorFechasClientes(DateTime _FechaI, DateTime _FechaO, string[] _ClientesCodigos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<FacturaVO>> result = new ResultVO<BindingList<FacturaVO>>();
 
             if (_FechaO < _FechaI)
@@ -246,7 +246,7 @@ namespace Beltatra.FACT.BLL
 
         private ResultVO<BindingList<FacturaVO>> ListadocPorFechasSociedadesClientes(DateTime _FechaI, DateTime _FechaO, string[] _Sociedades, string[] _ClientesCodigos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<FacturaVO>> result = new ResultVO<BindingList<FacturaVO>>();
 
             if (_FechaO < _FechaI)
@@ -287,7 +287,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<BindingList<FacturaVO>> ListadocPorFechasSociedadesClientes2(DateTime _FechaI, DateTime _FechaO, string[] _Sociedades, string[] _ClientesCodigos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<FacturaVO>> result = new ResultVO<BindingList<FacturaVO>>();
             result.Ok = true;
 
@@ -338,13 +338,13 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<bool> Existe(FacturaTipoEn _Tipo, long _FacturaNumero, string _SociedadCodigo, TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).Existe(_Tipo, _FacturaNumero, _SociedadCodigo, _tx);
         }
 
         private ResultVO BorrarPoFacturaNumeroSociedad(long _FacturaNumero, string _SociedadCodigo, TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
 
             return ((FacturasDAL)_dal).BorrarPoFacturaNumeroSociedad(_FacturaNumero, _SociedadCodigo, _tx);
         }
@@ -356,7 +356,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         private ResultVO BorrarPoFacturaNumeroSociedad(long _FacturaNumero, string _SociedadCodigo, ProgresoVO _p)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO result = new ResultVO();
             result.Ok = false;
             string _id = $"{_FacturaNumero} de {_SociedadCodigo} ";
@@ -526,7 +526,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<BindingList<IdCodVO>> BorrarPoFacturasPorListado(BindingList<IdCodVO> _List, ProgresoVO _p)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<IdCodVO>> result = new ResultVO<BindingList<IdCodVO>>();
             result.Ok = true;
 
@@ -578,14 +578,14 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<FacturaVO> UltimaFacturaPorSociedadCodigoAno(string _SociedadCodigo, int _Ano, TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).UltimaFacturaPorSociedadCodigoAno(_SociedadCodigo, _Ano, _tx);
         }
 
 
         public ResultVO<FacturaVO> PrimeraFacturaPorSociedadCodigoAno(string _SociedadCodigo, int _Ano, TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).PrimeraFacturaPorSociedadCodigoAno(_SociedadCodigo, _Ano, _tx);
         }
 
@@ -593,19 +593,19 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<BindingList<long>> ListadoFacturaNumeros(int _Ano, string _SociedadCodigo, TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).ListadoFacturaNumeros(_Ano, _SociedadCodigo, _tx);
         }
 
         public ResultVO<BindingList<FacturaImpuestoVO>> Impuestos(string _SociedadCodigo, long _FacturNumero)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).Impuestos(_SociedadCodigo, _FacturNumero);
         }
 
         public ResultVO<BindingList<FacturaImpuestoVO>> ImpuestosExentos(string _SociedadCodigo, long _FacturNumero)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<FacturaImpuestoVO>> result = new ResultVO<BindingList<FacturaImpuestoVO>>();
             result.Ok = true;
             result.Value = new BindingList<FacturaImpuestoVO>();
@@ -647,87 +647,87 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<BindingList<FacturaDescuentoVO>> Descuentos(string _SociedadCodigo, long _FacturNumero)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).Descuentos(_SociedadCodigo, _FacturNumero);
         }
 
 
         public ResultVO<BindingList<FacturaSeguroVO>> Seguros(string _SociedadCodigo, long _FacturNumero, string _SeguroCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).Seguros(_SociedadCodigo, _FacturNumero, _SeguroCodigo);
         }
 
         public ResultVO<BindingList<FacturaAnticipoVO>> Anticipos(string _SociedadCodigo, long _FacturNumero)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).Anticipos(_SociedadCodigo, _FacturNumero);
         }
 
         public ResultVO<BindingList<FacturaResumenVO>> Resumen(string _SociedadCodigo, long _FacturNumero, bool _SinDptos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).Resumen(_SociedadCodigo, _FacturNumero, _SinDptos);
         }
 
         public ResultVO<BindingList<FacturaResumenVO>> ResumenV2(string _SociedadCodigo, long _FacturNumero, bool _SinDptos, bool _SinCecos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).ResumenV2(_SociedadCodigo, _FacturNumero, _SinDptos, _SinCecos);
         }
 
 
         public ResultVO<BindingList<FacturaVO>> FacturasDistribucion(string[] _SociedadesCodigo, string[] _ClientesCodigo, DateTime _Fi, DateTime _Fo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturasDistribucion(_SociedadesCodigo, _ClientesCodigo, _Fi, _Fo);
         }
 
         public ResultVO<DataTable> FacturaExportacionFormato0000(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturaExportacionFormato0000(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturaExportacionFormatoData01(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturaExportacionFormatoData01(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturaExportacionFormatoData02(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturaExportacionFormatoData02(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturacionExcel01(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturacionExcel01(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturacionExcelT1(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturacionExcelT1(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturacionExcelT2(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturacionExcelT2(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturacionExcelT3(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FacturacionExcelT3(_FacturaNumero, _SociedadCodigo);
         }
 
         public ResultVO<DataTable> FacturacionExcel02(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<DataTable> _res = ((FacturasDAL)_dal).FacturacionExcel02(_FacturaNumero, _SociedadCodigo);
             if (!_res.Ok)
             {
@@ -738,16 +738,16 @@ namespace Beltatra.FACT.BLL
                 // A number outside EstadoPropioEn still casts, and ToString then gives the number
                 // itself. A value that does not parse, such as an empty cell, gives an empty
                 // message.
-                if (Int32.TryParse(fila[Beltatra.FACT.VO.Constantes.FACT_facturas_ESTADO].ToString(), out int estado))
+                if (Int32.TryParse(fila[Beltatra.Commons.Tools.Constantes.FACT_facturas_ESTADO].ToString(), out int estado))
                 {
 
 
                     EstadoPropioEn ee = (EstadoPropioEn)estado;
-                    fila[Beltatra.FACT.VO.Constantes.FACT_facturas_ESTADO_MSG] = ee.ToString();
+                    fila[Beltatra.Commons.Tools.Constantes.FACT_facturas_ESTADO_MSG] = ee.ToString();
                 }
                 else
                 {
-                    fila[Beltatra.FACT.VO.Constantes.FACT_facturas_ESTADO_MSG] = "";
+                    fila[Beltatra.Commons.Tools.Constantes.FACT_facturas_ESTADO_MSG] = "";
                 }
 
 
@@ -757,7 +757,7 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<DataTable> FacturacionExcel03(long _FacturaNumero, string _SociedadCodigo)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<DataTable> _res = ((FacturasDAL)_dal).FacturacionExcel03(_FacturaNumero, _SociedadCodigo);
             if (!_res.Ok)
             {
@@ -771,7 +771,7 @@ namespace Beltatra.FACT.BLL
             int _c = 0;
             foreach (DataRow fila in _res.Value.Rows)
             {
-                string _l = fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_OBSERV_TETXT].ToString() + fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_OBSERV_DETXT].ToString();
+                string _l = fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_OBSERV_TETXT].ToString() + fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_OBSERV_DETXT].ToString();
                 if (_l != _ll)
                 {
                     _c = 1;
@@ -782,7 +782,7 @@ namespace Beltatra.FACT.BLL
                 fila["Count"] = _c.ToString("N0");
                 _c++;
 
-                if (Int32.TryParse(fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_BIDIRECC_SN].ToString(), out int estado))
+                if (Int32.TryParse(fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_BIDIRECC_SN].ToString(), out int estado))
                 {
 
 
@@ -791,19 +791,19 @@ namespace Beltatra.FACT.BLL
                     switch ((TransitoTipoEn)estado)
                     {
                         case TransitoTipoEn.Ninguno:
-                            fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_BIDIRECC_SN] = "";
+                            fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_BIDIRECC_SN] = "";
                             break;
                         case TransitoTipoEn.Linea:
-                            fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_BIDIRECC_SN] = "L";
+                            fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_BIDIRECC_SN] = "L";
                             break;
                         case TransitoTipoEn.Torneo:
-                            fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_BIDIRECC_SN] = "T";
+                            fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_BIDIRECC_SN] = "T";
                             break;
                         case TransitoTipoEn.Cadena:
-                            fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_BIDIRECC_SN] = "C";
+                            fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_BIDIRECC_SN] = "C";
                             break;
                         default:
-                            fila[Beltatra.FACT.VO.Constantes.FACT_albaranes_BIDIRECC_SN] = "L";
+                            fila[Beltatra.Commons.Tools.Constantes.FACT_albaranes_BIDIRECC_SN] = "L";
                             break;
                     }
 
@@ -817,31 +817,31 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<DataTable> FACT_Albaranes_Informe_01(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, int _RutaCodigo, string[] _ArticulosCodigos, string[] _ZonasDestinoCodigos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FACT_Albaranes_Informe_01(_FechaI, _FechaO, _Clientes, _RutaCodigo, _ArticulosCodigos, _ZonasDestinoCodigos);
         }
 
         public ResultVO<DataTable> FACT_Albaranes_Diario(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, int _RutaCodigo, string[] _ArticulosCodigos, string[] _ZonasDestinoCodigos)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FACT_Albaranes_Diario(_FechaI, _FechaO, _Clientes, _RutaCodigo, _ArticulosCodigos, _ZonasDestinoCodigos);
         }
 
         public ResultVO<DataTable> FACT_Facturas_Formato_A3(DateTime _FechaI, DateTime _FechaO)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FACT_Facturas_Formato_A3(_FechaI, _FechaO);
         }
 
         public ResultVO<DataTable> FACT_Facturas_Formato_GestiPlus(DateTime _FechaI, DateTime _FechaO)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FACT_Facturas_Formato_GestiPlus(_FechaI, _FechaO);
         }
 
         public ResultVO<BindingList<ConsultaLineaDiarioVO>> FACT_Facturas_ConsultaParaLineaDiario(DateTime _FechaI, DateTime _FechaO)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             return ((FacturasDAL)_dal).FACT_Facturas_ConsultaParaLineaDiario(_FechaI, _FechaO);
         }
         public ResultVO<BindingList<FacturaVO>> FacturasSinRecibos(string _SociedadCodigo, string[] _ClientesCodigo, DateTime _Fi, DateTime _Fo, TransaccionVO _tx = null)
@@ -851,11 +851,11 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<long> ContadorSiguienteNumero(TransaccionVO _tx = null)
         {
-            TelmedorLog.Trace(Beltatra.FACT.VO.Constantes.BLL_TRACE_001);
+            TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             // Draws the next value of the invoice counter, and draws again while an invoice with
             // that number exists. Each retry consumes a counter value and adds a level of
             // recursion.
-            ResultVO<long> nf = new ContadoresBLL().ContadorSiguienteNumero(Beltatra.Commons.VO.Constantes.COMM_CONTADORES_FACTURAS, _tx, 1);
+            ResultVO<long> nf = new ContadoresBLL().ContadorSiguienteNumero(Beltatra.Commons.Tools.Constantes.COMM_CONTADORES_FACTURAS, _tx, 1);
 
             if (Existe(FacturaTipoEn.Ninguno, nf.Value, "").Value)
             {

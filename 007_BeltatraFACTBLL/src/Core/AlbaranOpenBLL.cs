@@ -144,6 +144,14 @@ namespace Beltatra.FACT.BLL.Core
         #region "Classes PMK"
         public class PMK : BaseVO
         {
+            /// <summary>
+            /// Avisa del cambio de la propiedad desde la que se llama.
+            /// </summary>
+            private new void OnPropertyChanged([System.Runtime.CompilerServices.CallerMemberName] string propertyName = null)
+            {
+                base.OnPropertyChanged(propertyName);
+            }
+
             private decimal _alto;
             private decimal _ancho;
             private decimal _largo;

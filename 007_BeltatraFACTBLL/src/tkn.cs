@@ -1,0 +1,15 @@
+// Stand-in for the program's numbered text accessor tkn.Tkn(n) that CargoAdeudoImportadosBLL
+// calls. Its text table is not part of the sources and is not decoded: each key gives the
+// placeholder of A.c7ae400d240fecd0ccc4e74637e4bef4d, made from the key and usable as a name
+// (for example "s18526"); the same keys stand for the same texts in all these accessors.
+
+namespace Beltatra.FACT.BLL
+{
+    internal static class tkn
+    {
+        internal static string Tkn(int _Clave)
+        {
+            return global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(_Clave);
+        }
+    }
+}
