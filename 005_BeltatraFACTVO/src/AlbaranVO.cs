@@ -69,6 +69,7 @@ namespace Beltatra.FACT.VO
         private bool _retornoOpcional;
         private bool _esDistribucion;
         private string _serviciosAsociados;
+        private string _clienteAsociadoCodigo = string.Empty;
 
         private string _origenDatos;
         private ConsolidadoTipoEn _consolidadoTipo;
@@ -725,6 +726,21 @@ namespace Beltatra.FACT.VO
                     return;
                 _serviciosAsociados = value;
                 OnPropertyChanged("ServiciosAsociados");
+            }
+        }
+
+        /// <summary>
+        /// Cliente asociado del albarán, con el que se eligen las líneas de su tarifa de urbanos.
+        /// </summary>
+        public string ClienteAsociadoCodigo
+        {
+            get { return _clienteAsociadoCodigo; }
+            set
+            {
+                if (value == _clienteAsociadoCodigo)
+                    return;
+                _clienteAsociadoCodigo = value;
+                OnPropertyChanged("ClienteAsociadoCodigo");
             }
         }
 

@@ -15,6 +15,7 @@ namespace Beltatra.FACT.VO
 
         private long _numero;
         private string _clientecodigo;
+        private decimal _totalradiokm;
         private string _departamentocodigo;
         private string _cecoCodigo;
         private string _mensajerocodigo;
@@ -599,6 +600,25 @@ namespace Beltatra.FACT.VO
                 {
                     _tiempoesperacantidad = value;
                     this.OnPropertyChanged(nameof(TiempoEsperaCantidad));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Radio total en km del servicio, con el que se elige la línea de la tarifa de urbanos.
+        /// </summary>
+        public decimal TotalRadioKm
+        {
+            get
+            {
+                return _totalradiokm;
+            }
+            set
+            {
+                if (value != _totalradiokm)
+                {
+                    _totalradiokm = value;
+                    this.OnPropertyChanged(nameof(TotalRadioKm));
                 }
             }
         }

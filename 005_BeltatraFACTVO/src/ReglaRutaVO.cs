@@ -44,6 +44,11 @@ namespace Beltatra.FACT.VO
         private bool _restriccionDePuente;
         private bool _restriccionDeRecogida;
         private int _rutaAsignada;
+        private string _codigoPostal = string.Empty;
+        private string _paisCodigo = string.Empty;
+        private string _paisCodigoDiferente = string.Empty;
+        private decimal _pesoDesde;
+        private decimal _pesoHasta;
         #endregion
 
         #region Constructores
@@ -493,6 +498,66 @@ namespace Beltatra.FACT.VO
 
                 _rutaAsignada = value;
                 OnPropertyChanged("RutaAsignada");
+            }
+        }
+        public string CodigoPostal
+        {
+            get { return _codigoPostal; }
+            set
+            {
+                if (value == _codigoPostal)
+                    return;
+
+                _codigoPostal = value;
+                OnPropertyChanged("CodigoPostal");
+            }
+        }
+        public string PaisCodigo
+        {
+            get { return _paisCodigo; }
+            set
+            {
+                if (value == _paisCodigo)
+                    return;
+
+                _paisCodigo = value;
+                OnPropertyChanged("PaisCodigo");
+            }
+        }
+        public string PaisCodigoDiferente
+        {
+            get { return _paisCodigoDiferente; }
+            set
+            {
+                if (value == _paisCodigoDiferente)
+                    return;
+
+                _paisCodigoDiferente = value;
+                OnPropertyChanged("PaisCodigoDiferente");
+            }
+        }
+        public decimal PesoDesde
+        {
+            get { return _pesoDesde; }
+            set
+            {
+                if (value == _pesoDesde)
+                    return;
+
+                _pesoDesde = value;
+                OnPropertyChanged("PesoDesde");
+            }
+        }
+        public decimal PesoHasta
+        {
+            get { return _pesoHasta; }
+            set
+            {
+                if (value == _pesoHasta)
+                    return;
+
+                _pesoHasta = value;
+                OnPropertyChanged("PesoHasta");
             }
         }
         #endregion

@@ -18,6 +18,10 @@ namespace Beltatra.FACT.VO {
         private string _elementoCodigo;
         private decimal _precio;
         private BindingList<TarifaUrbanoKmTramoVO> _tramos;
+        private string _clienteCodigo = string.Empty;
+        private string _clienteAsociadoCodigo = string.Empty;
+        private decimal _desde;
+        private decimal _hasta;
 
         #endregion
 
@@ -163,6 +167,48 @@ namespace Beltatra.FACT.VO {
                 // raises nothing here.
                 this._tramos = value;
                 this.OnPropertyChanged("Tramos");
+            }
+        }
+
+        /// <summary>
+        /// Cliente (y cliente asociado) a quien se aplica la línea.
+        /// </summary>
+        public string ClienteCodigo {
+            get { return this._clienteCodigo; }
+            set {
+                if (value == this._clienteCodigo) { return; }
+                this._clienteCodigo = value;
+                this.OnPropertyChanged("ClienteCodigo");
+            }
+        }
+
+        public string ClienteAsociadoCodigo {
+            get { return this._clienteAsociadoCodigo; }
+            set {
+                if (value == this._clienteAsociadoCodigo) { return; }
+                this._clienteAsociadoCodigo = value;
+                this.OnPropertyChanged("ClienteAsociadoCodigo");
+            }
+        }
+
+        /// <summary>
+        /// Radio en km desde y hasta el que se aplica la línea; los dos límites entran.
+        /// </summary>
+        public decimal Desde {
+            get { return this._desde; }
+            set {
+                if (value == this._desde) { return; }
+                this._desde = value;
+                this.OnPropertyChanged("Desde");
+            }
+        }
+
+        public decimal Hasta {
+            get { return this._hasta; }
+            set {
+                if (value == this._hasta) { return; }
+                this._hasta = value;
+                this.OnPropertyChanged("Hasta");
             }
         }
 

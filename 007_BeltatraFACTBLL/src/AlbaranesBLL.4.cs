@@ -38,7 +38,7 @@ namespace Beltatra.FACT.BLL {
                 }
 
                 AlbaranVO alb = _Albs[i];
-                if (NoEsNo(alb, unicamenteSiPresentes: true, p: _p).Ok) {
+                if (NoEsNo(alb, true, _p).Ok) {
 
                     string mensa = string.Format("Albaran: {0} Cliente: {1} Depto: {2} Fecha: {3}\r\nRemite: {4} Destino: {5} Origen: {6} Destino: {7} Total: {8}\r\nArticulo: {9} Bultos: {10} Peso: {11} Valor: {12} Ruta: {13} Exp: {14} Factura: {15}", alb.Albaran, alb.ClienteCodigo, alb.DepartamentoCodigo, alb.Fecha.ToString("dd/MM/yyyy"), alb.Remitente.Nombre, alb.Destinatario.Nombre, alb.AgenciaOrigenCodigo, alb.AgenciaDestinoCodigo, alb.Total, alb.ArticuloCodigo, alb.Bultos, alb.Peso, alb.Valor, alb.RutaCodigo, alb.ExpedicionNumero, alb.Factura);
                     // Invoiced notes and notes belonging to a distribution are never deleted.
@@ -237,7 +237,7 @@ namespace Beltatra.FACT.BLL {
                                         // type, so the linked note no longer counts as forwarded
                                         // at all.
                                         resAlb.Value.ReexpedicionTipo = ReexpedicionTipoEn.Ninguno;
-                                        var resGrab = Grabar(resAlb.Value,unicamenteSiPresentes:false,resTx.Value,usarTransacConValores:true);
+                                        var resGrab = Grabar(resAlb.Value, false, resTx.Value, true);
                                         if (!resGrab.Ok) {
                                             _p.ErrorAdd("Error Consolidado Servicio-" + s + ": " + resGrab.Message);
                                             TransaccionFinalizar(false, resTx.Value);

@@ -284,7 +284,7 @@ namespace Beltatra.FACT.BLL
             }
             if (_l.Value.Count == 0)
             {
-                return new ResultVO<AlbaranVO>(Ok: false, Message: "No se produjo cambios.");
+                return new ResultVO<AlbaranVO>(false, "No se produjo cambios.");
             }
             return new ResultVO<AlbaranVO>(_l.Value[0]);
         }
@@ -432,7 +432,7 @@ namespace Beltatra.FACT.BLL
                         break;
                     }
                     _p.Contador++;
-                    if (!this.NoEsNo(_Ids[n], false, _p, false, true).Ok)
+                    if (!NoEsNo(_Ids[n], false, _p, false, true).Ok)
                     {
                         continue;
                     }

@@ -345,7 +345,7 @@ namespace Beltatra.FACT.BLL
 
                         // This zero-value line with the AutoConsolidado level is what the check at
                         // the start detects on a later run.
-                        alb.Lineas.Add(new AlbaranLineaVO(alb.Albaran, alb.ArticuloCodigo, string.Format(Traduccion.GetString("FACTAlbaranConsolidatAl"), autoConsolidado.Albaran), 1, 0M, 0M, 0M, 0M, 0M, 0M, 0M, 0M, 0M, 0M, AlbaranLineaNivelEn.AutoConsolidado));
+                        alb.Lineas.Add(new AlbaranLineaVO(alb.Albaran, alb.ArticuloCodigo, string.Format(Traduccion.GetString("FACTAlbaranConsolidatAl"), autoConsolidado.Albaran), 1, 0M, 0M, 0M, 0M, 0M, 0M, 0M, 0M, 0M, AlbaranLineaNivelEn.AutoConsolidado));
                         alb.Valorado = true;
                         alb.ReexpedicionTipo = ReexpedicionTipoEn.PasChargechez;
                         alb.Reexpedicion = autoConsolidado.Albaran;
@@ -395,7 +395,7 @@ namespace Beltatra.FACT.BLL
             }
 
             // Returns only the consolidated notes created, not the member notes.
-            return new ResultVO<BindingList<AlbaranVO>>(_albaranesConsolidados, true, Traduccion.GetString("FACTConsolidacioCorrecte"), 1, null);
+            return new ResultVO<BindingList<AlbaranVO>>(_albaranesConsolidados, true, Traduccion.GetString("FACTConsolidacioCorrecte"), 1);
         }
 
         /// <summary>

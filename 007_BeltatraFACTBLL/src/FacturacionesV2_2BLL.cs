@@ -349,8 +349,8 @@ namespace Beltatra.FACT.BLL
                                     var NombreImpuesto = Partes[0];
                                     var CodGrupo = Partes[1];
                                     _p1.Contador++;
-                                    var Ids = FacturaRecopilatorioCodigosIVA[k2].Select(x => x.Id).ToList();
-                                    var vrAct = AlbLinBll.ActualizarImpuestosAplicados(Ids, CodGrupo, NombreImpuesto, tr);
+                                    var IdsLineas = FacturaRecopilatorioCodigosIVA[k2].Select(x => x.Id).ToList();
+                                    var vrAct = AlbLinBll.ActualizarImpuestosAplicados(IdsLineas, CodGrupo, NombreImpuesto, tr);
                                     if (!vrAct.Ok)
                                     {
                                         _p1.ErrorAdd(vrAct.Message);

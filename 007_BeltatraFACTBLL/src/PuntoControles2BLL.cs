@@ -410,7 +410,7 @@ namespace Beltatra.FACT.BLL
             estVO.Albaran = alb.Albaran;
             estVO.UsuarioCodigo = _UsuarioCodigo;
 
-            var rsGrabar = estBll.Grabar(estVO);
+            ResultVO rsGrabar = estBll.Grabar(estVO);
             if (!rsGrabar.Ok) return rsGrabar;
 
             rsGrabar = new AlbaranesBLL().ActualizarEstado(alb, estVO);

@@ -54,7 +54,7 @@ namespace Beltatra.FACT.BLL
                 _tu.Message = _lin.Message;
                 return _tu;
             }
-            var _kms = _kmtram.ListadoPorTarifaCodigos(_tx, _TarifaCodigo );
+            var _kms = _kmtram.ListadoPorTarifaCodigos(_tx, new string[] { _TarifaCodigo });
             if (_kms.Ok == false)
             {
                 _tu.Ok = false;

@@ -13,6 +13,11 @@ namespace Beltatra.FACT.BLL
     {
         public VersionesBLL() : base() { }
         public override ResultVO Init() { return BaseInit(new VersionesDAL()); }
+
+        /// <summary>
+        /// Comienzo de la clave de versión de una tarifa; le sigue el código de la tarifa.
+        /// </summary>
+        public const string VFACT_TARIFAS = "VFACT_TARIFAS_";
         // ============================================================================================
 
         public ResultVO<VersionVO> BuscarPorCodigo(string _Codigo)

@@ -123,7 +123,7 @@ namespace Beltatra.FACT.BLL.Core
                     if (_alb.RutaCodigo == 0) {
                         return new ResultVO<DatosTarifas>(DT);
                     } else {
-                        ResultVO<TarifaCosteVO> drTC = SeleccionarTarifaCostes(_alb, _dv.DicRutas, _dv.DicTar);
+                        ResultVO<TarifaVO> drTC = SeleccionarTarifaCostes(_alb, _dv.DicRutas, _dv.DicTar);
                         if (!drTC.Ok) {
                             _Ps.AlertaAdd(mensajebase + FactBR.Default.Warning_5 + drTC.Message);
                             return new ResultVO<DatosTarifas>(DT);

@@ -178,7 +178,7 @@ namespace Beltatra.FACT.BLL.Core
                                 _Ps.AlertaAdd($"{prefixAlerta}No se pudo cargar ningún valor de la tarifa: {c.TarifaCodigo}, no hay definida ninguna línea en la tarifa que de cobertura para absorver el cubicaguema necesario");
                                 continue;
                             }
-                            ResultVO r = ValorarNacional(LineaAlbaranTipo.EnSpeedy, _Ps, alb, _Dt.TarifaCliente, _Dt.LineaTarifaCliente, v.DicArticulos, descuentosListaCliente: descuentosListaCliente);
+                            ResultVO r = ValorarNacional(LineaAlbaranTipo.EnSpeedy, _Ps, alb, _Dt.TarifaCliente, _Dt.LineaTarifaCliente, v.DicArticulos, descuentosListaCliente);
                             if (!r.Ok)
                             {
                                 _Ps.AlertaAdd($"{prefixAlerta}{r.Message}");
@@ -198,7 +198,7 @@ namespace Beltatra.FACT.BLL.Core
                                 _Ps.AlertaAdd($"{prefixAlerta}El cliente {c.Codigo}, no tiene dada de alta ninguna tarifa de transporte urbano");
                                 continue;
                             }
-                            ResultVO r = ValorarUrbano(LineaAlbaranTipo.EnSpeedy, _Ps, alb, _Dt.TarifaCliente, _Dt.TarifaUrbanoCliente, v.DicVehiculos, v.DicArticulos, descuentosListaCliente: descuentosListaCliente);
+                            ResultVO r = ValorarUrbano(LineaAlbaranTipo.EnSpeedy, _Ps, alb, _Dt.TarifaCliente, _Dt.TarifaUrbanoCliente, v.DicVehiculos, v.DicArticulos, descuentosListaCliente);
                             if (!r.Ok)
                             {
                                 _Ps.AlertaAdd($"{prefixAlerta}{r.Message}");
@@ -328,7 +328,7 @@ namespace Beltatra.FACT.BLL.Core
                             }
 
                             //Buscar si existe la línea en la tarifa de coste
-                            TarifaLocalCargoVO tc = _Dt.TarifaCostes.Cargos.Where(cc => ArticuloIdEnCargo(cc, lm.ArticuloId)).FirstOrDefault();
+                            TarifaLocalCargoVO tc = _Dt.TarifaCostes.Cargos.Where(cc => ArticuloIdEnCargo(cc, lm.ArticuloCodigo)).FirstOrDefault();
                             //Si el registro esta se sobreescribe
                             if (tc != null && tc.Id > 0)
                             {
@@ -345,7 +345,7 @@ namespace Beltatra.FACT.BLL.Core
                         }
 
                         //Valorar el coste de las líneas no calculables
-                        ResultVO r = ValorarNacional(LineaAlbaranTipo.Costes, _Ps, alb, _Dt.TarifaCostes, _Dt.LineaTarifaCostes, v.DicArticulos, descuentosListaCliente: null);
+                        ResultVO r = ValorarNacional(LineaAlbaranTipo.Costes, _Ps, alb, _Dt.TarifaCostes, _Dt.LineaTarifaCostes, v.DicArticulos, null);
                         if (!r.Ok)
                         {
                             _Ps.AlertaAdd($"{prefixAlerta}{r.Message}");
@@ -364,6 +364,14 @@ namespace Beltatra.FACT.BLL.Core
             // Returns every note that passed the initial checks, whether or not it ended up
             // valued.
             return new ResultVO<BindingList<AlbaranVO>>(_Ok, true, "Se realizó la valoración correctamente.", 1);
+        }
+
+        /// <summary>
+        /// El cargo de la tarifa es del artículo dado (por su código, sin distinguir mayúsculas).
+        /// </summary>
+        private static bool ArticuloIdEnCargo(TarifaLocalCargoVO _Cargo, string _ArticuloCodigo)
+        {
+            return string.Equals(_Cargo.ArticuloCodigo, _ArticuloCodigo, System.StringComparison.InvariantCultureIgnoreCase);
         }
     }
 }

@@ -221,7 +221,7 @@ namespace Beltatra.FACT.BLL.Core
                     return new ResultVO<TarifaLineaVO>(false, resZon.Message);
                 }
 
-                lin = lineas.Where(x => x.ZonaOrigenCodigo == resZon.Value.ZonaOrigenCodigo).FirstOrDefault();
+                lin = lineas.Where(x => x.ZonaOrigenCodigo == resZon.Value).FirstOrDefault();
                 // Matches on origin alone, ignoring the destination zone.
                 if (lin != null && lin.Id > 0)
                 {
@@ -229,7 +229,7 @@ namespace Beltatra.FACT.BLL.Core
                 }
 
                 // buscar por el destino
-                lin = lineas.Where(x => x.ZonaDestinoCodigo == resZon.Value.ZonaDestinoCodigo).FirstOrDefault();
+                lin = lineas.Where(x => x.ZonaDestinoCodigo == resZon.Value).FirstOrDefault();
                 // Matches on destination alone, after the origin-only search found nothing.
                 if (lin != null && lin.Id > 0)
                 {

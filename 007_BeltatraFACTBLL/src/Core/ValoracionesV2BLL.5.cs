@@ -242,7 +242,7 @@ namespace Beltatra.FACT.BLL.Core
                 //recalculo km
                 AlbaranVO albCalc = AlbaranesBLL.Copiar(_alb);
 
-                CanalizacionesBLL caBLL = new CanalizacionesBLL();
+                AlbaranesBLL caBLL = new AlbaranesBLL();
                 if (caBLL.RecanalizarAlbaran(albCalc, new ProgresoVO(), false, false, _alb.RutaCodigo, 0, false, true, false, false, false).Ok)
                 {
                     if(_alb.Destinatario.Km < albCalc.Destinatario.Km)

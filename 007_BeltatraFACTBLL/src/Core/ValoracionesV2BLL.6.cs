@@ -178,8 +178,8 @@ namespace Beltatra.FACT.BLL.Core
         private ResultVO<AlbaranLineaVO> CalcularLineaManual(LineaAlbaranTipo _tipoLinea, AlbaranVO _alb, TarifaVO _tarifa, Dictionary<string, ArticuloVO> _dicArticulos, BindingList<DescuentoArticuloZonaVO> _dazs, AlbaranLineaVO lin)
         {
             // The tariff charge is matched without regard to case, and the first match is used. A
-            // null ArticuloCodigoLinea in Cargos throws here.
-            TarifaLocalCargoVO tlc = _tarifa.Cargos.Where(x => x.ArticuloCodigoLinea.Equals(lin.ArticuloCodigo, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
+            // null ArticuloCodigo in Cargos throws here.
+            TarifaLocalCargoVO tlc = _tarifa.Cargos.Where(x => x.ArticuloCodigo.Equals(lin.ArticuloCodigo, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault();
             if (tlc == null)
                 { return new ResultVO<AlbaranLineaVO>(false, "Falta el artículo " + lin.ArticuloCodigo + ". Captura configurada para el tipo de línea " + _tipoLinea.ToString() + " en tarifa " + _tarifa.Codigo + ".", 0); }
 

@@ -143,7 +143,7 @@ namespace Beltatra.FACT.BLL.Personal
 
             PersonaAlbaranVO pal = new PersonaAlbaranVO();
             pal.NumeroProcedencia = _o.Albaran;
-            pal.TransitoProcedencia = _o.Transito;
+            pal.TransitoProcedencia = (TransitoProcedenciaEn)_o.Transito;
             pal.PersonaAlbaran = 0;
             pal.ClienteCodigo = _o.ClienteCodigo;
             // The note's Value must be an Albaran0VO, or these casts throw.
@@ -339,7 +339,7 @@ namespace Beltatra.FACT.BLL.Personal
 
                 // The summary gives the quantity for each item priced below. Items with zero
                 // quantity produce no line.
-                ResultVO<ReadOnlyResumenLlamadaVO> rstLlm = llmsBll.ResumenPorServicioNumero(_o.NumeroProcedencia, null);
+                ResultVO<LLamadaVO> rstLlm = llmsBll.ResumenPorServicioNumero(_o.NumeroProcedencia, null);
 
                 if (!rstLlm.Ok)
                 {
