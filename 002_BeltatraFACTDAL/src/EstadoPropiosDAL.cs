@@ -28,7 +28,6 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Borrado", TipoCampo.Normal, SqlDbType.Bit, 0, 5, null); //[bit]
             UBT.AddField("FechaInsercion", TipoCampo.Normal, SqlDbType.DateTime, 0, 5, null); //[datetime]        //NULL, //Fecha de Insercion en BD
             UBT.AddField("FechaModificacion", TipoCampo.Normal, SqlDbType.DateTime, 0, 5, null); //[datetime]        //NULL, //Fecha de modificacion en srv transmision
-            UBT.AddField("Borrado", TipoCampo.Normal, SqlDbType.Bit, 0, 5, null); //[bit]             //NOT NULL, //Borrado
             UBT.AddField("IdElasticsearch", TipoCampo.Normal, SqlDbType.NVarChar, 32, 5, null); // [nvarchar](32) //NULL
 
             // InitBase receives the table built just above, so UBT must be filled before this

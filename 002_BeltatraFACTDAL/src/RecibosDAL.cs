@@ -575,13 +575,11 @@ namespace Beltatra.FACT.DAL
             BaseDAL<ReciboVO>.UBT.AddField("ClienteDireccion", TipoCampo.TextoInm, SqlDbType.NVarChar, 128, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("Pendiente", TipoCampo.TextoInm, SqlDbType.Decimal, 0, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("ClienteCIF", TipoCampo.TextoInm, SqlDbType.NVarChar, 25, (byte)TipoAcceso.Lectura, null);
-            BaseDAL<ReciboVO>.UBT.AddField("GUID", TipoCampo.TextoInm, SqlDbType.Bit, 0, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("Activo", TipoCampo.TextoInm, SqlDbType.Bit, 0, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("RemesaBancaria", TipoCampo.BigIntInm, SqlDbType.NVarChar, 20, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("Automata", TipoCampo.BigIntInm, SqlDbType.NVarChar, 20, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("Creado", TipoCampo.TextoInm, SqlDbType.DateTime, 0, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("Modificado", TipoCampo.TextoInm, SqlDbType.DateTime, 0, (byte)TipoAcceso.Lectura, null);
-            BaseDAL<ReciboVO>.UBT.AddField("Activo", TipoCampo.TextoInm, SqlDbType.Bit, 0, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("GUID", TipoCampo.TextoInm, SqlDbType.NVarChar, 32, (byte)TipoAcceso.Lectura, null);
 
             ResultVO<UbDataController> result = Beltatra.Commons.Data.Conexiones.UbDcCrear(BaseDAL<ReciboVO>.UBT, (byte)EnumSQL.Server);

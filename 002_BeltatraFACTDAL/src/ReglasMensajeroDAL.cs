@@ -41,7 +41,6 @@ namespace Beltatra.FACT.DAL {
             UBT.AddField("RNG_ObligatorioCorreo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RNG_Eliminado", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RNG_GuiaMensajero", TipoCampo.FieldAndDisplay, SqlDbType.DateTime, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_GuiaMensajero", TipoCampo.FieldAndDisplay, SqlDbType.DateTime, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RNG_Funcionando", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RNG_TablaExterna", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 32, NivelAccesoPermitido.Max);
 

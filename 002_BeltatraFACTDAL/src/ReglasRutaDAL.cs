@@ -41,7 +41,6 @@ namespace Beltatra.FACT.DAL {
             UBT.AddField("RXT_ObligatorioCorreo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Muestreo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_GuiaMensajero", TipoCampo.FieldAndDisplay, SqlDbType.DateTime, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RXT_GuiaMensajero", TipoCampo.FieldAndDisplay, SqlDbType.DateTime, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Eliminado", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_TablaExterna", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 32, NivelAccesoPermitido.Max);
 

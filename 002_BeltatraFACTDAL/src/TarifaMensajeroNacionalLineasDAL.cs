@@ -170,7 +170,6 @@ namespace Beltatra.FACT.DAL
             UBT = new UbTable("TarifaMensajerNacionalLinea", true);
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt, 0);
             UBT.AddField("TarifaCodigo", TipoCampo.Normal, SqlDbType.BigInt, 0);
-            UBT.AddField("Guid", TipoCampo.Indice, SqlDbType.NVarChar, 10);
             UBT.AddField("ArticuloCodigo", TipoCampo.Indice, SqlDbType.NVarChar, 8);
             UBT.AddField("ArticuloTodos", TipoCampo.Normal, SqlDbType.Bit, 0);
             UBT.AddField("Transito", TipoCampo.Normal, SqlDbType.TinyInt, 0);

@@ -65,7 +65,6 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("sActuadorPaso", TipoCampo.ReadonlyFixed, SqlDbType.Int);
             UBT.AddField("sSalparr", TipoCampo.ReadonlyFixed, SqlDbType.Int);
             UBT.AddField("offline", TipoCampo.ReadonlyFixed, SqlDbType.DateTime);
-            UBT.AddField("online", TipoCampo.ReadonlyFixed, SqlDbType.DateTime);
             UBT.AddField("bActivo", TipoCampo.ReadonlyFixed, SqlDbType.Bit);
             UBT.AddField("dDescri", TipoCampo.ReadonlyFixed, SqlDbType.NVarChar, 32);
             

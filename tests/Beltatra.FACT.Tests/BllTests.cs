@@ -1,0 +1,91 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using Beltatra.Commons.Data;
+using Beltatra.Commons.VO;
+using Beltatra.FACT.BLL;
+using Beltatra.FACT.VO;
+using Xunit;
+
+// The tests share the program's one database configuration (Conexiones.Config): one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Beltatra.FACT.Tests
+{
+    /// <summary>
+    /// FACT.BLL against the SQL Server stand-in (SQLSTUB_PORT, user sa, SQLSTUB_PASSWORD): the
+    /// start's path to the database, transactions and counters, each on a fresh database.
+    /// </summary>
+    public class BllTests
+    {
+        static readonly string Servidor = "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSTUB_PORT") ?? "14330");
+        static readonly string Clave = Environment.GetEnvironmentVariable("SQLSTUB_PASSWORD") ?? "Beltatra.Test1";
+
+        /// <summary>A fresh database, configured as the start does it.</summary>
+        static CfgConexionBaseDatosVO BaseNueva()
+        {
+            var cfg = new CfgConexionBaseDatosVO { ServidorBD = Servidor, UsuarioBD = "sa", ClaveBD = Clave, NombreBD = "Negocio" + Guid.NewGuid().ToString("N").Substring(0, 12) };
+            Ejecutar(cfg, "", "CREATE DATABASE [" + cfg.NombreBD + "]");
+            SistemaBLL.BaseDatosConfigurar(cfg);
+            return cfg;
+        }
+
+        static object Ejecutar(CfgConexionBaseDatosVO _cfg, string _Base, string _Sql)
+        {
+            using (var cnn = new SqlConnection("Server=" + _cfg.ServidorBD + ";Database=" + _Base + ";User ID=sa;Password=" + _cfg.ClaveBD + ";"))
+            {
+                cnn.Open();
+                return new SqlCommand(_Sql, cnn).ExecuteScalar();
+            }
+        }
+
+        [Fact]
+        public void ElArranqueIniciaCadaNegocioEnUnaBaseNueva()
+        {
+            BaseNueva();
+            var sistema = SistemaBLL.Init();
+            Assert.True(sistema.Ok, sistema.Message);
+
+            // The start (Herramientas.IniciarNegocio) inits every business class two levels
+            // below BaseBLL, in this order, and stops at the first failure.
+            var negocios = typeof(SistemaBLL).Assembly.GetTypes()
+                .Where(t => t.BaseType != null && t.BaseType.BaseType == typeof(Commons.BLL.BaseBLL));
+            Assert.NotEmpty(negocios);
+            foreach (var tipo in negocios)
+            {
+                var res = ((Commons.BLL.BaseBLL)Activator.CreateInstance(tipo)).Init();
+                Assert.True(res.Ok, tipo.Name + ": " + res.Message);
+            }
+
+            // A fresh database has no version record yet: the start then runs its first-time setup.
+            var version = new VersionesBLL().BuscarPorCodigo("BD");
+            Assert.True(version.Ok, version.Message);
+            Assert.Equal(0, version.Value.Id);
+        }
+
+        [Fact]
+        public void UnaTransaccionQueFallaNoDejaNadaGrabadoAunqueUnaAnidadaTermineBien()
+        {
+            BaseNueva();
+            var bll = new CrmActividadesBLL();
+            Assert.True(bll.Init().Ok);
+
+            var tx = bll.TransaccionIniciar(IsolationLevel.ReadCommitted, null, false);
+            Assert.True(tx.Ok, tx.Message);
+            var alta = bll.Grabar(new CrmActividadVO { Codigo = "A1", Nombre = "Uno", Activo = true, Fecha = DateTime.Today, FechaBaja = DateTime.Today }, tx.Value);
+            Assert.True(alta.Ok, alta.Message);
+
+            // A step that joins the open transaction and ends well does not commit it.
+            var anidada = bll.TransaccionIniciar(IsolationLevel.ReadCommitted, tx.Value, false);
+            Assert.True(bll.TransaccionFinalizar(true, anidada.Value).Ok);
+            Assert.True(bll.TransaccionFinalizar(false, tx.Value).Ok);
+            Assert.Empty(bll.Listado().Value);
+
+            var tx2 = bll.TransaccionIniciar(IsolationLevel.ReadCommitted, null, false);
+            Assert.True(bll.Grabar(new CrmActividadVO { Codigo = "A2", Nombre = "Dos", Activo = true, Fecha = DateTime.Today, FechaBaja = DateTime.Today }, tx2.Value).Ok);
+            Assert.True(bll.TransaccionFinalizar(true, tx2.Value).Ok);
+            Assert.Equal("A2", Assert.Single(bll.Listado().Value).Codigo);
+        }
+    }
+}
