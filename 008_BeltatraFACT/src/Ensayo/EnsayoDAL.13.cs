@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace Beltatra.FACT.Ensayo 
 {
-    class EnsayoDAL 
+    partial class EnsayoDAL 
     {
         /// <summary>
         /// Builds a new list of 52 entries on every call. A caller that adds, removes or edits

@@ -6,12 +6,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Telmedor.Utiles;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Telmedor.VO;
-using Beltatra.Sepa;
-using Beltatra.Sepa.VO;
-using static Beltatra.FACT.Telmedor.Utiles.Utiles;
 using Beltatra.Commons.DAL;
 
 namespace Beltatra.FACT.Ensayo

@@ -2,7 +2,6 @@ using NPOI.Util;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Reportes.PilaSegSocial;
 using Beltatra.FACT.VO;
 namespace Beltatra.FACT.Ensayo
 {

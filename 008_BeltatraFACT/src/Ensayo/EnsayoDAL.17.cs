@@ -9,9 +9,6 @@ using Beltatra.FACT.Plataformas;
 using Beltatra.Commons.Data;
 using Newtonsoft.Json;
 using Beltatra.Commons.BLL;
-using Beltatra.Commons.TextToSpeech;
-using Beltatra.SB.SAAS.BLL;
-using SB.Commons.SAAS.BLL;
 
 namespace Beltatra.FACT.Ensayo
 {

@@ -1,6 +1,5 @@
 using DevExpress.XtraPrinting;
 using DevExpress.XtraPrinting.Native;
-using SB.SAAS.BLL;
 using System.Dynamic;
 
 namespace Beltatra.FACT.Ensayo

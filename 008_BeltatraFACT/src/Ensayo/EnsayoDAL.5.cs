@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Beltatra.FACT.VO;
-using Beltatra.Recursos;
 
 namespace Beltatra.FACT.Ensayo
 {

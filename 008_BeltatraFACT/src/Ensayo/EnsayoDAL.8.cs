@@ -5,7 +5,6 @@ using Beltatra.FACT.VO;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.DAL;
 using Beltatra.FACT.DAL;
-using Beltatra.SB.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.Convertidores;
 

@@ -1,4 +1,3 @@
-using SB.SAAS.BLL;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -1,6 +1,5 @@
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Code;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
 using System;

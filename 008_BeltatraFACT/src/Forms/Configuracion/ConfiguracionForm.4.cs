@@ -2,7 +2,6 @@ using SB2.Commons.Tools.Winforms;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Beltatra.FACT.Forms.IRIS.AdminOrg;
 
 namespace Beltatra.FACT.Forms.Configuracion
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using FACT.Comunicaciones.Canales.FTP;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;

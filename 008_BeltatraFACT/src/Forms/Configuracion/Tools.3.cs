@@ -2,20 +2,15 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.Forms.Formularios;
 using Beltatra.FACT.Reportes;
 using System;
 using System.Collections.Generic;
-using Beltatra.FACT.Forms.Controles;
 using Beltatra.FACT.Plataformas;
 using Beltatra.Commons.Tools;
 using System.ComponentModel;
 using Beltatra.Commons.BLL;
-using Beltatra.FACT.Reportes.ControlesReportes;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.Data.Linq;
-using Beltatra.Commons.TextToSpeech;
 
 namespace Beltatra.FACT.Forms.Configuracion
 {

@@ -18,8 +18,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.VO.Exportacion;
-using u;
-using u.c;
 
 namespace Beltatra.FACT.Forms.Exportar
 {
@@ -224,7 +222,7 @@ namespace Beltatra.FACT.Forms.Exportar
         {
             // The typed code is converted to an integer before the lookup. If the lookup fails,
             // Ruta keeps its previous value.
-            ResultVO<RutaVO> Rut = this.RutBll.BuscarPorCodigo(Uc.AEntero(arg1, ""));
+            ResultVO<RutaVO> Rut = this.RutBll.BuscarPorCodigo(u.c.Uc.AEntero(arg1, ""));
             if (!Rut.Ok)
             {
                 XtraMessageBox.Show(this, Rut.Message, "Información", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);

@@ -6,7 +6,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Beltatra.Commons.Tipos;
 using DevExpress.XtraEditors.Repository;
 using Beltatra.Commons.DvxExtensiones;
 using System.Drawing;

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using Beltatra.Commons.Forms;
 using Beltatra.Commons.VO;
-using u = Beltatra.FACT.Utiles;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.Dvx;

@@ -12,10 +12,8 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.DvxCtrlForm;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.a00;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {

@@ -1,8 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid;
-using Beltatra.Boxes;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Dvx.Controles;
-using Beltatra.FACT.Controles;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.ImportarExportar

@@ -1,6 +1,5 @@
 using Beltatra.FACT.Ctrls;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Windows.Forms;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;

@@ -12,13 +12,11 @@ using Beltatra.FACT.VO;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
-using F = FACT.Comunicaciones;
 using System.ServiceModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Beltatra.FACT.Tools;
 using Beltatra.Commons.Data;
-using u = SB2.Commons.Tools.Winforms.Ut;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {

@@ -14,11 +14,10 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.DvxBase.Ayudantes;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using static Cadenas.Textos;
+using static Beltatra.FACT.Cadenas;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {

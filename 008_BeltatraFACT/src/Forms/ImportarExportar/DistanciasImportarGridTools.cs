@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Columns;
 using Telmedor.VO;
-using Beltatra.FACT.BLL.Tools;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.ImportarExportar

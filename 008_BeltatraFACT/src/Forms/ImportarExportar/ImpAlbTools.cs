@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars; 
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Tools.Herramientas;
+using static Beltatra.FACT.Tools.Herramientas;
 using Beltatra.FACT.Tools;
 
 using Beltatra.FACT.VO;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Forms.Administracion;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.ImportarExportar

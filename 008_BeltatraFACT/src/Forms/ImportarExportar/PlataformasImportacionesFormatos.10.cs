@@ -5,7 +5,6 @@ using System.Data;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.u.c;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
@@ -131,7 +130,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     A.SociedadCodigo = string.Empty;
                     A.BaseImponible = 0;
                     A.Total = 0;
-                    A.UsuarioCodigo = Usuario.Codigo;
+                    A.UsuarioCodigo = u.c.Usuario.Codigo;
                     A.Beneficio = 0;
                     A.Anulado = false;
                     A.AgenciaCargoCodigo = fila["Centro de Gestión da de alta la expedición"].ToString();

@@ -11,13 +11,11 @@ using System.Data;
 
 
 
-using Beltatra.FACT.u.c;
 
 using Beltatra.Commons.VO;
 
 using Beltatra.FACT;
 
-using Telmedor.Email;
 
 
 
@@ -243,7 +241,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     Alb.SociedadCodigo = String.Empty;
                     Alb.BaseImponible = 0;
                     Alb.Total = 0;
-                    Alb.UsuarioCodigo = Usuario.Codigo;
+                    Alb.UsuarioCodigo = u.c.Usuario.Codigo;
                     Alb.Beneficio = 0;
                     Alb.Anulado = false;
                     Alb.FacturaPesosMedidasManual = false;

@@ -2,7 +2,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.u.c;
 using Beltatra.FACT.VO;
 using System;
 using System.Collections.Generic;
@@ -183,7 +182,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     VO.TourlinePeso = Ubc.ADecimal(dr["TXTPESOBRUTO"].ToString());
                     VO.TourlinePesoCliente = Ubc.ADecimal(dr["TXTPESOBRUTOCLIENTE"].ToString());
 
-                    VO.UsuarioCodigo = Usuario.Codigo;
+                    VO.UsuarioCodigo = u.c.Usuario.Codigo;
                     VO.DepartamentoCodigo = dr["TXTDEPARTAMENTO"].ToString();
                     // The fallback is taken only for an empty department; a whitespace value is
                     // kept as is.

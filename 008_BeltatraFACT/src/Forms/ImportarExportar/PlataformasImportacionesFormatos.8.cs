@@ -3,20 +3,15 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using DevExpress.Spreadsheet;
-using Beltatra.Commons.ConfigAplicacion;
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.Data.File;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.u;
-using Beltatra.FACT.u.c;
 using Beltatra.FACT.VO;
 using Telmedor.VO;
 using System.Diagnostics.Eventing.Reader;
 using Microsoft.SqlServer.Server;
-using Beltatra.Commons.Tools.String;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {
@@ -186,7 +181,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     A.SociedadCodigo = string.Empty;
                     A.BaseImponible = 0;
                     A.Total = 0;
-                    A.UsuarioCodigo = Usuario.Codigo;
+                    A.UsuarioCodigo = u.c.Usuario.Codigo;
                     A.Beneficio= 0;
                     A.Anulado = false;
                     A.FacturaPesosMedidasManual = false;

@@ -15,7 +15,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
     /// that has the same importer code. Ini must run before FormatosListados, because the overlay
     /// reads Listado.
     /// </summary>
-    public class PlataformasImportacionesFormatos
+    public partial class PlataformasImportacionesFormatos
     {
         private ImportacionFijaConfiguracionesBLL bll = null;
         #region Eventos

@@ -3,12 +3,10 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Beltatra.Commons.Bases;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Frm.Configuraciones;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
 

@@ -9,7 +9,6 @@ using DevExpress.XtraLayout;
 using DevExpress.Utils;
 
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Entidades;
 using Beltatra.FACT.Properties;
 
 using Beltatra.Commons.DAL;
@@ -18,7 +17,6 @@ using Beltatra.Commons.Convertidores;
 using DevExpress.XtraBars.Ribbon.Gallery;
 using DevExpress.XtraGrid.Columns;
 
-using Beltatra.FACT.Forms.Clientes;
 using DevExpress.XtraPrinting.Native;
 using DevExpress.XtraPrinting.Export;
 using DevExpress.XtraBars.Docking2010.Customization;
@@ -27,15 +25,11 @@ using DevExpress.XtraBars;
 
 using Beltatra.FACT.DvxBase;
 
-using Beltatra.Commons.VO.Query;
 using Beltatra.Commons.VO;
 using DevExpress.Data.Helpers;
 using DevExpress.XtraEditors;
-using Beltatra.Commons.VO.Enums;
 using DevExpress.XtraLayout.Customization;
 using DevExpress.XtraRichEdit.Fields;
-using Telmedor.Commons.VO.Report;
-using Beltatra.Commons.Convertidores.Convertidores;
 using Beltatra.Commons.Log;
 using DevExpress.XtraSplashScreen;
 #endregion

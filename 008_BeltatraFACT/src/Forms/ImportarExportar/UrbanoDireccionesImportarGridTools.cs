@@ -2,8 +2,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Tools.WinForms;
-using Beltatra.FACT.ReportObjects;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.ImportarExportar

@@ -3,8 +3,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Almacenes.ActivosFijos.ActivosFijos;
-using Beltatra.FACT.Forms.Envases;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Dvx;

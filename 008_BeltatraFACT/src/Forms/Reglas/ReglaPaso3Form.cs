@@ -14,14 +14,12 @@ using Telmedor.VO;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.Plataformas.Imprimir;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Imprimir;
-using Beltatra.FACT.Plataformas.Utils;
 using Beltatra.Commons.DvxExtensiones;
 using DevExpress.XtraEditors;
 

@@ -16,7 +16,6 @@ using Beltatra.FACT.Forms.Admin;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.Commons.Excel;
 using Beltatra.Commons.VO;
 
 using System.Security;

@@ -4,7 +4,6 @@ using DevExpress.XtraPrinting;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.Data.Tools;
 
 namespace Beltatra.FACT.Forms.Ventas
 {

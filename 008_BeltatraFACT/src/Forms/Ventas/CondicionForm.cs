@@ -9,7 +9,6 @@ using Beltatra.FACT.Forms.Admin.Notas;
 using Beltatra.FACT.Forms;
 using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.Dvx;
-using u;
 using Beltatra.FACT.Properties;
 
 namespace Beltatra.FACT.Forms.Ventas

@@ -7,7 +7,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Clientes;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.DvxExtensiones;
@@ -15,8 +14,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using DevExpress.XtraGrid;
-using Beltatra.FACT.ReportesBase;
-using Beltatra.FACT.Reportes.ReportesVentas;
 using Exts = Beltatra.Commons.DvxExtensiones.Exts;
 using Tools = Beltatra.Commons.Tools.Util;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 
-using FACT.Comunicaciones;
 using Microsoft.DotNet.PlatformAbstractions;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
@@ -13,10 +12,7 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Vos;
 using Beltatra.FACT.VO;
-using Beltatra.FACT.VO.Tools;
-using Beltatra.FACT_2021.Plataformas;
 
 namespace Beltatra.FACT.Forms.Ventas
 {

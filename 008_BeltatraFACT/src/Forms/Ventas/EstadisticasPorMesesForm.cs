@@ -9,13 +9,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
-using Beltatra.FACT.Ctrls2;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Forms.Globals;
-using Beltatra.FACT.Forms.Operativa;
 using Beltatra.FACT.VO;
-using Beltatra.Tools;
 
 namespace Beltatra.FACT.Forms.Ventas {
     public partial class EstadisticasPorMesesForm : BaseForm {

@@ -11,7 +11,6 @@ using Beltatra.FACT.Ctrls;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.Forms.Ventas.Articulos;
 using Beltatra.FACT.Forms.Admin.Tarifas;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin;

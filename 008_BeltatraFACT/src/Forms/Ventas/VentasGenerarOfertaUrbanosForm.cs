@@ -4,7 +4,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
-using Telmedor.Comu.BLL;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
@@ -13,7 +12,6 @@ using Beltatra.FACT.Forms.Admin;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Forms.Admin.Tarifas;
 using Beltatra.FACT.Forms.Admin.TarifasUrbanos;
-using Beltatra.FACT.Forms.Comu;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.VO;
 using System;
@@ -21,7 +19,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
-using Util;
 
 namespace Beltatra.FACT.Forms.Ventas
 {

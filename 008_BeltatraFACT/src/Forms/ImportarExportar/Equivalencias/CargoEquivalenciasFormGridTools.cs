@@ -8,12 +8,9 @@ namespace Beltatra.FACT.Forms.ImportarExportar.Equivalencias
   using System.Drawing;
   using Beltatra.Commons.Tools;
   using Beltatra.FACT.BLL;
-  using Beltatra.FACT.Reportes.Servicios;
   using Beltatra.FACT.VO;
   using DevExpress.XtraGrid.Views.Base;
-  using Beltatra.FACT.Reportes.Documentos;
   using Beltatra.FACT.Reportes;
-  using FACT.Reportes.Listados;
 
   /// <summary>
   /// Clase <see cref="CargoEquivalenciasFormGridTools"/>

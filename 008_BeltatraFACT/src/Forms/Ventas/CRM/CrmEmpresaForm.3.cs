@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
-using Beltatra.FACT.BLL.Ventas.CRM;
 using Beltatra.FACT.VO;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Beltatra.FACT.Tools;

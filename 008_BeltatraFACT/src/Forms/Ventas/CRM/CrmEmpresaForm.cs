@@ -9,7 +9,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Resources;
 using Beltatra.Commons;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
@@ -19,9 +18,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Extranet;
-using Beltatra.FACT.Plataformas.CRM;
-using Beltatra.FACT.Reportes.Ventas;
 using Beltatra.FACT.VO;
 using SB2.Commons.Tools.Winforms;
 

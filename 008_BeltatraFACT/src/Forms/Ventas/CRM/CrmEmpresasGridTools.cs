@@ -13,35 +13,12 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.Tools.Multiplataforma;
-using Beltatra.Commons.Tools.Winforms;
-using Beltatra.Commons.Tools.WinForms;
-using Beltatra.FACT.Escritorio;
-using Beltatra.FACT.Forms.Ventas.Facturas;
-using Beltatra.FACT.Forms.Ventas.Presupuesto;
 using Beltatra.FACT.VO;
-using Beltatra.FACTBLL.BLL.BLL;
-using Beltatra.FACT.Forms.Ventas.Pedidos;
-using SB2.Commons.Tools.Winforms.Controles;
-using Telmedor.VO.Ayudas.RespuestasServicios;
-using Telmedor.VO.Ayudas.RespuestasServicios.WorkFlow;
-using Telmedor.VO.WorkFlow;
-using Beltatra.Commons.Tools.Sistema;
-using Beltatra.FACT.UC.Interfaz;
-using SB.ET.Winforms.Generales;
-using Beltatra.FACT.Forms.Ventas.Documentos;
 using Telmedor.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.VO;
-using Beltatra.FACT.Iconos;
-using Beltatra.FACTBLL.DAL;
-using SB2.Commons.Tools.Sistema;
-using SB2.Commons.Tools.Winforms.Generales;
-using Beltatra.FACT.Forms.Ventas.Emails;
 using Newtonsoft.Json;
-using FACT.Comunicaciones;
 using Newtonsoft.Json.Linq;
-using Beltatra.FACT.Forms.Ventas.FormacionPlanificada;
 
 namespace Beltatra.FACT.Forms.Ventas.CRM {
     class CrmEmpresasGridTools : GridToolsBase3<CrmEmpVO> {

@@ -15,7 +15,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Forms.Ventas.CRM;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Forms.Ventas.CRM.CrmSS;
 
 namespace Beltatra.FACT.Forms.Ventas.CRM
 {
