@@ -2128,5 +2128,10 @@ namespace Beltatra.FACT.Forms.Ventas
             this.ResumeLayout(false);
 
         }
+
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView2;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView4;
     }
 }
