@@ -1,0 +1,78 @@
+using System;
+using System.Windows.Forms;
+using Beltatra.Commons.Dvx;
+using Beltatra.Commons.DvxExtensiones;
+using Beltatra.Commons.VO;
+using Beltatra.FACT.BLL;
+using Beltatra.FACT.DvxBase;
+using Beltatra.FACT.VO;
+using Beltatra.FACT.Forms.Admin.Personal;
+
+namespace Beltatra.FACT.Forms.Ventas.CRM
+{
+    /// <summary>
+    /// Ficha de tipo de resultado de gestión; Id 0 da uno nuevo.
+    /// </summary>
+    public partial class CrmGestionResultadoTipoForm : BaseForm
+    {
+        #region VARIABLES (Privadas)
+
+        private CrmGestionResultadoTiposBLL Bl;
+        private CrmGestionResultadoTipoVO p;
+
+        #endregion
+
+        public CrmGestionResultadoTipoForm() : base(DvxFormTipoEn.Complejo)
+        {
+            InitializeComponent();
+            Tag = PesonaVentanaEn.Ventas_Crm;
+        }
+
+        #region INICIO
+
+        public void Ini(long _Id)
+        {
+            Bl = new CrmGestionResultadoTiposBLL();
+            p = Buscar(_Id);
+            propertyGridDatos.SelectedObject = p;
+        }
+
+        #endregion
+
+        #region METODOS
+
+        /// <summary>
+        /// Reads the record by Id; an Id below 1 gives a new record.
+        /// </summary>
+        private CrmGestionResultadoTipoVO Buscar(long _Id)
+        {
+            if (_Id < 1) return new CrmGestionResultadoTipoVO();
+            ResultVO<CrmGestionResultadoTipoVO> r = Bl.BuscarPorId(_Id);
+            if (!r.Ok || r.Value == null)
+            {
+                r.MsgE("¡Error al buscar el registro!");
+                return new CrmGestionResultadoTipoVO();
+            }
+            return r.Value;
+        }
+
+        public override void Grabar()
+        {
+            ResultVO<CrmGestionResultadoTipoVO> r = Bl.Grabar(p);
+            if (!r.Ok)
+            {
+                r.MsgE("¡Error al grabar!");
+                return;
+            }
+            // Setting DialogResult closes the form when it was opened with ShowDialog.
+            DialogResult = DialogResult.OK;
+        }
+
+        #endregion
+
+        private void simpleButtonGrabar_Click(object sender, EventArgs e)
+        {
+            Grabar();
+        }
+    }
+}
