@@ -265,10 +265,10 @@ namespace Beltatra.FACT.Forms.Configuracion
             CodigosGestorImpuestos.TipoListado = CualEn.Impuestos;
             // Both combos get a valid first item selected before the stored configuration is
             // loaded, so they are never left without a selection.
-            TransLst = Tools.Herramientas.Enum2ListEnumVO<PlataformaFormularioLongitudesEn>();
+            TransLst = Beltatra.FACT.Tools.Herramientas.Enum2ListEnumVO<PlataformaFormularioLongitudesEn>();
             comboBoxEditPlataformaFormularios.Properties.Items.AddRange(TransLst);
             comboBoxEditPlataformaFormularios.SelectedIndex = 0;
-            DirEstrucLst = Tools.Herramientas.Enum2ListEnumVO<FacturaDirectorioEstructuraEn>();
+            DirEstrucLst = Beltatra.FACT.Tools.Herramientas.Enum2ListEnumVO<FacturaDirectorioEstructuraEn>();
             comboBoxEditFacturasDirEstructura.Properties.Items.AddRange(DirEstrucLst);
             comboBoxEditFacturasDirEstructura.SelectedIndex = 0;
 

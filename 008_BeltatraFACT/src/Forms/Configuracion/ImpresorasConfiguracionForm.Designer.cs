@@ -37,7 +37,7 @@ namespace Beltatra.FACT.Forms.Configuracion {
         comboBoxImpresoraTermica.Properties.Items.Add(impresora);
       }
 
-      var codigos=Tools.Herramientas.Enum2ListEnumVO<VO.EtiquetaCodigoEn>();
+      var codigos=Beltatra.FACT.Tools.Herramientas.Enum2ListEnumVO<VO.EtiquetaCodigoEn>();
       bindingSource1.DataSource=codigos;
       listBoxControlEtiquetaCodigos.SelectedValue=(int)u.s.EtiquetaCodigo;
       listBoxControlEtiquetaCodigos.MouseDown+=ListBoxControlEtiquetaCodigos_MouseDown;

@@ -1,0 +1,11 @@
+namespace Beltatra.Commons.c8bd03
+{
+    /// <summary>
+    /// Titles of the message boxes of the configuration window (errors and notices).
+    /// </summary>
+    public static class MensajesVO
+    {
+        public const string TituloError = "Error";
+        public const string TituloInformacion = "Información";
+    }
+}
