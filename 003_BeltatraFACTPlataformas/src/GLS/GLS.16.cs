@@ -243,5 +243,15 @@ namespace Beltatra.FACT.Plataformas.GLS
                 return errorCode + GetString(304793);
             }
         }
+
+        /// <summary>
+        /// Stand-in for the numbered string accessor of the order and pickup messages: the string
+        /// table is not part of the sources and is not decoded; each key gives the placeholder of
+        /// A.c7ae400d240fecd0ccc4e74637e4bef4d, made from the key (for example "s581").
+        /// </summary>
+        private static string GetString(int _Clave)
+        {
+            return global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(_Clave);
+        }
     }
 }

@@ -530,5 +530,36 @@ namespace Beltatra.FACT.Plataformas.GLS
             return PlataformaCanBLL.ActualizarCanalizacionesFACT(_RutaCodigo, _p, lAgencias, lPoblaciones.Values.ToList(), lCalles, _hashArchivo, true);
         }
         #endregion
+
+        #region Progreso de las descargas
+
+        // The downloads of CanalizacionesActualizar (PRE1 by port 80 and its second server, PST1 by
+        // port 80 and its second server) and of the zone file report their progress to the log.
+        private void client_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
+        {
+            DescargaProgreso(1, e);
+        }
+
+        private void client_DownloadProgressChanged2(object sender, DownloadProgressChangedEventArgs e)
+        {
+            DescargaProgreso(2, e);
+        }
+
+        private void client_DownloadProgressChanged3(object sender, DownloadProgressChangedEventArgs e)
+        {
+            DescargaProgreso(3, e);
+        }
+
+        private void client_DownloadProgressChanged4(object sender, DownloadProgressChangedEventArgs e)
+        {
+            DescargaProgreso(4, e);
+        }
+
+        private void DescargaProgreso(int _Descarga, DownloadProgressChangedEventArgs e)
+        {
+            Beltatra.Commons.Log.TelmedorLog.Debug(string.Format("GLS descarga {0}: {1:#,0} de {2:#,0} bytes ({3}%)", _Descarga, e.BytesReceived, e.TotalBytesToReceive, e.ProgressPercentage));
+        }
+
+        #endregion
     }
 }

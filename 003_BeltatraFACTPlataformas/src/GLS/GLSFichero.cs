@@ -3,13 +3,12 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Xml;
 using System.Xml.Linq;
-using FACT.Telmedor.VO;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using SB2.Commons.Tools.Winforms;
-using ExpVO = FACT.Telmedor.VO.ExpVO;
+using ExpVO = Beltatra.FACT.Plataformas.GLS.ExpVO;
 
 namespace Beltatra.FACT.Plataformas.GLS
 {
@@ -154,11 +153,11 @@ namespace Beltatra.FACT.Plataformas.GLS
                 {
                     return new TrackingVO
                     {
-                        FechaHora = ub.AFecha(ext.Element("fechahora").Value, "fechahora"),
-                        CodEvento = ub.AEntero(ext.Element("codevento").Value, "codevento"),
+                        Fecha = ub.AFecha(ext.Element("fechahora").Value, "fechahora"),
+                        Codigo = ub.AEntero(ext.Element("codevento").Value, "codevento"),
                         Evento = ext.Element("evento").Value,
-                        CodCiudad = ub.AEntero(ext.Element("codciudad").Value, "codciudad"),
-                        Ciudad = ext.Element("ciudad").Value,
+                        Plaza = ub.AEntero(ext.Element("codciudad").Value, "codciudad").ToString(),
+                        NombrePlaza = ext.Element("ciudad").Value,
                         Visible = ub.ABool(ext.Element("visconsultas").Value, "visconsultas")
                     };
                 }).ToList();

@@ -13,6 +13,7 @@ namespace Beltatra.FACT.Plataformas.GLS {
         private int _codigo;
 		private string _nombrePlaza;
 		private long _emailId;
+		private bool _visible;
 		#endregion
 
 		#region "Public Variables"
@@ -160,6 +161,22 @@ namespace Beltatra.FACT.Plataformas.GLS {
 				}
 				_emailId = value;
 				OnPropertyChanged("EmailId");
+			}
+		}
+
+		/// <summary>
+		/// Whether the event is shown in the carrier's queries (visconsultas of its tracking).
+		/// </summary>
+		public bool Visible {
+			get {
+				return _visible;
+			}
+			set {
+				if (value == _visible) {
+					return;
+				}
+				_visible = value;
+				OnPropertyChanged("Visible");
 			}
 		}
 		#endregion

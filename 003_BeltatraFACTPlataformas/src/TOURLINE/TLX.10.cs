@@ -1,5 +1,6 @@
 namespace Beltatra.FACT.Plataformas.TOURLINE {
     using A;
+    using A = global::A;
     using System;
     using SkiaSharp;
     using SkiaSharp.Views.Desktop;

@@ -11,6 +11,8 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Convertidores;
+using AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
+using VehiculoVO = Beltatra.FACT.Plataformas.TOURLINE.VO.VehiculoVO;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {

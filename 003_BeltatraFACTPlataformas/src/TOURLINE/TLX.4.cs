@@ -7,6 +7,8 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Plataformas.TOURLINE.VO;
 using Beltatra.FACT.VO;
+using AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
+using VehiculoVO = Beltatra.FACT.Plataformas.TOURLINE.VO.VehiculoVO;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {

@@ -16,6 +16,8 @@ using Beltatra.FACT.GestorDocumental;
 
 using Beltatra.FACT.Plataformas.TOURLINE.VO;
 using Beltatra.FACT.Plataformas.WS_TLX_AGENCIAS;
+using AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
+using VehiculoVO = Beltatra.FACT.Plataformas.TOURLINE.VO.VehiculoVO;
 
 
 

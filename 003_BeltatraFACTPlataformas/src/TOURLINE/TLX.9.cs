@@ -7,6 +7,8 @@ using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Log;
+using AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
+using VehiculoVO = Beltatra.FACT.Plataformas.TOURLINE.VO.VehiculoVO;
 
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
