@@ -351,7 +351,7 @@ namespace Beltatra.FACT.Plataformas
                         // This appends, so tagging the same note twice adds the text twice. For
                         // example, "REF" becomes "REF ExpediciónRecogida:123".
                         avo.Referencia2 = avo.Referencia2 + " ExpediciónRecogida:" + rec.Expedicion;
-                        var ba = albBLL.Grabar(b7.Value);
+                        var ba = albBLL.Grabar(b7.Value, false);
                         if (!ba.Ok) { p1.ErrorAdd("Error al actualizar de un albaran -- " + rec.ReexpedicionAlbaranNumero.ToString() + " : " + ba.Message); continue; }
                     }
                 }
@@ -615,7 +615,7 @@ namespace Beltatra.FACT.Plataformas
                         bb = new Tuple<decimal, decimal, decimal, decimal>(pesoant, cenpesoant, cubpesoant, manpesoant);
                     }
 
-                    var bb1 = albBLL.Grabar(alb);
+                    var bb1 = albBLL.Grabar(alb, false);
                     if (!bb1.Ok) { _Ps.ErrorAdd("Albaran no se actualiza peso: " + alb.Albaran.ToString().PadLeft(0, '0')); continue; }
                 }
             }

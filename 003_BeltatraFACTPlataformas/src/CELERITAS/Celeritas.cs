@@ -20,6 +20,11 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
     /// </summary>
     public class Celeritas : PlataformaBase, IPlataformaServicios
     {
+        /// <summary>
+        /// Message of the labels and texts built correctly.
+        /// </summary>
+        private const string OK = "OK";
+
         #region Métodos públicos
 
         public Celeritas()
@@ -316,7 +321,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
             {
                 canvas.Translate(25, 30); // Mover origen de coordenadas a las especificadas
 
-                SkiaSharp.SKBitmap IM1 = SkiaSharp.SKBitmap.FromImage(i1).SKBitmapScale2(404, 160);
+                SkiaSharp.SKBitmap IM1 = Util.SKBitmapScale2(SkiaSharp.SKBitmap.FromImage(i1), 404, 160);
                 if (ConvertirImagenesA1Bit)
                 {
                     canvas.DrawBitmap(IM1, 0, 0, myP);
@@ -499,7 +504,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
             if (i2 != null)
             {
                 canvas.Translate(535, 925); // Mover origen de coordenadas a las especificadas
-                SkiaSharp.SKBitmap IM2S = SkiaSharp.SKBitmap.FromImage(i2).SKBitmapScale2(260, 260);
+                SkiaSharp.SKBitmap IM2S = Util.SKBitmapScale2(SkiaSharp.SKBitmap.FromImage(i2), 260, 260);
                 if (ConvertirImagenesA1Bit)
                 {
                     canvas.DrawBitmap(IM2S, 0, 0, myP);
@@ -1442,7 +1447,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
             {
                 canvas.Translate(25, 30); // Mover origen de coordenadas a las especificadas
 
-                SkiaSharp.SKBitmap IM1 = SkiaSharp.SKBitmap.FromImage(i1).SKBitmapScale2(404, 160);
+                SkiaSharp.SKBitmap IM1 = Util.SKBitmapScale2(SkiaSharp.SKBitmap.FromImage(i1), 404, 160);
                 if (ConvertirImagenesA1Bit)
                 {
                     canvas.DrawBitmap(IM1, 0, 0, myP);
@@ -1589,7 +1594,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
             if (i2 != null)
             {
                 canvas.Translate(535, 860); // Mover origen de coordenadas a las especificadas
-                SkiaSharp.SKBitmap IM2S = SkiaSharp.SKBitmap.FromImage(i2).SKBitmapScale2(150, 150);
+                SkiaSharp.SKBitmap IM2S = Util.SKBitmapScale2(SkiaSharp.SKBitmap.FromImage(i2), 150, 150);
                 if (ConvertirImagenesA1Bit)
                 {
                     canvas.DrawBitmap(IM2S, 0, 0, myP);

@@ -234,7 +234,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             }
             if (tmpLogo != null)
             {
-                var bitmap = tmpLogo.SKBitmapScale2(260, 240);
+                var bitmap = Util.SKBitmapScale2(tmpLogo, 260, 240);
 
                 if (ConvertirImagenesA1Bit)
                 {

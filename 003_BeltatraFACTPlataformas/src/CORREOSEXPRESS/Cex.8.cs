@@ -474,7 +474,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                             // looping.
                             if (string.IsNullOrEmpty(URLPath)) { return; }
 
-                            _p.Mensaje = Traduccion("Tratando el fichero") + URLPath;
+                            _p.Mensaje = Traduccion.GetString("Tratando el fichero") + URLPath;
 
                             if (!URLPath.ToUpperInvariant().EndsWith(".JPG") && !URLPath.ToUpperInvariant().EndsWith(".PDF"))
                             {
@@ -520,7 +520,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                                     foreach (var item in resAlb.Value)
                                     {
                                         item.Pod = dico.Value;
-                                        var resGra = aBLL.Grabar(item);
+                                        var resGra = aBLL.Grabar(item, false);
                                         if (!resGra.Ok) { _p.ErrorAdd("Error al grabar el POD al albarán: " + POD); continue; }
                                     }
                                 }

@@ -82,7 +82,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                 }
                 _a.AlbaranPreasignadoRuta = resumsg.Value;
 
-                var resumsg2 = this.aBLL.Grabar(_a);
+                var resumsg2 = this.aBLL.Grabar(_a, false);
                 if (!resumsg2.Ok)
                 {
                     return new ResultVO<Bitmap>(resumsg2);

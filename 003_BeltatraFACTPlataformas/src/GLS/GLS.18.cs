@@ -124,7 +124,7 @@ namespace Beltatra.FACT.Plataformas.GLS
             _Alb.CentralPeso = kilosTariAplica;
             // The note is saved before any parcel is touched. If this save fails, the method
             // returns and no parcel is created or updated.
-            ResultVO resultado = aBLL.Grabar(_Alb);
+            ResultVO resultado = aBLL.Grabar(_Alb, false);
             if (!resultado.Ok)
             {
                 _p.ErrorAdd(SituacionRutaGuardar + resultado.Message);

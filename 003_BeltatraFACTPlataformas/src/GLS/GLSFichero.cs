@@ -8,6 +8,7 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using SB2.Commons.Tools.Winforms;
+using Beltatra.Commons.DvxExtensiones;
 using ExpVO = Beltatra.FACT.Plataformas.GLS.ExpVO;
 
 namespace Beltatra.FACT.Plataformas.GLS

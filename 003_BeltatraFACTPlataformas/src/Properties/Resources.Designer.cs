@@ -201,5 +201,54 @@ namespace Beltatra.FACT.Plataformas.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+
+        internal static string SIN_ETIQUETA {
+            get {
+                return "Sin etiqueta.";
+            }
+        }
+        
+        /// <summary>
+        ///   Logo of Correos Express at 260 x 240 for the labels: the PNG of LogoCEX, one
+        ///   character a byte (what Util.String2bytes undoes).
+        /// </summary>
+        internal static string logoCexv2_260_240 {
+            get {
+                return ImagenComoTexto(LogoCEX);
+            }
+        }
+        
+        /// <summary>
+        ///   The PNG of an image as text, one character a byte, as the labels decode it with
+        ///   Util.String2bytes.
+        /// </summary>
+        internal static string ImagenComoTexto(System.Drawing.Image _Imagen) {
+            using (System.IO.MemoryStream ms = new System.IO.MemoryStream()) {
+                _Imagen.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+                return global::Beltatra.Commons.Tools.Util.bytes2String(ms.ToArray());
+            }
+        }
+    }
+    
+    /// <summary>
+    ///   Logos as text, one character a byte, as the labels decode them with Util.String2bytes.
+    /// </summary>
+    internal static class Recursos {
+        internal static string LogoGLS {
+            get {
+                return Resources.ImagenComoTexto(Resources.LogoGLS);
+            }
+        }
+    }
+    
+    /// <summary>
+    ///   Texts of the label templates.
+    /// </summary>
+    internal static class texto {
+        internal static string Recurso_no_disponible {
+            get {
+                return "Recurso no disponible.";
+            }
+        }
     }
 }

@@ -94,5 +94,74 @@ namespace Beltatra.FACT.Plataformas.Properties
                 return ((string)(this["FACT_Telmedor_Plataformas_AsmIntegraService_integra"]));
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_EnvWebServiceUB_WebServService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_EnvWebServiceUB_WebServService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_EnvLoginService_LoginWSService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_EnvLoginService_LoginWSService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_DinaLoginService_LoginWSService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_DinaLoginService_LoginWSService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/soap")]
+        public string FACT_Telmedor_Plataformas_TipsaLoginService_LoginWSService
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_TipsaLoginService_LoginWSService"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/b2b.asmx")]
+        public string FACT_Telmedor_Plataformas_AsmB2bService_b2b
+        {
+            get
+            {
+                return ((string)(this["FACT_Telmedor_Plataformas_AsmB2bService_b2b"]));
+            }
+        }
+
+        /// <summary>
+        /// Folder of Correos Express's files on the route's FTP server (pickups sent and their
+        /// confirmations, PODs), added to the route's FTP URL.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("/")]
+        public string DirArchivosCorreosExpress
+        {
+            get
+            {
+                return ((string)(this["DirArchivosCorreosExpress"]));
+            }
+        }
     }
 }

@@ -12,6 +12,7 @@ using Beltatra.Commons.DAL;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.BLL;
+using Beltatra.FACT.Plataformas.Resources;
 
 
 namespace Beltatra.FACT.Plataformas.SENDING

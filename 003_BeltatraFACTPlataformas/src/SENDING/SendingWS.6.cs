@@ -121,7 +121,7 @@ namespace Beltatra.FACT.Plataformas.SENDING
             _Alb.EstadoDetalle = Idioma.CADENA0661;
             // If saving fails, the message still carries the expedition number, because the
             // shipment already exists on the service side.
-            ResultVO _r2 = aBLL.Grabar(_Alb);
+            ResultVO _r2 = aBLL.Grabar(_Alb, false);
             if (!_r2.Ok)
                 return new ResultVO<AlbaranVO>(false, Idioma.CADENA1045 + _s.Substring(3));
             //

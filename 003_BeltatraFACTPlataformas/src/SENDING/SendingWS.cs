@@ -9,6 +9,7 @@ using System.Globalization;
 using System.Text;
 using System.Xml;
 using Beltatra.Commons.Tools;
+using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
@@ -324,7 +325,7 @@ namespace Beltatra.FACT.Plataformas.SENDING
         {
             List<EstadoVO> estadosActualizados = new List<EstadoVO>();
 
-            ResultVO<RutaVO> ruR = rBLL.BuscarPorCodigo((long)_Alb.RutaCodigo);
+            ResultVO<RutaVO> ruR = rBLL.BuscarPorCodigo(_Alb.RutaCodigo);
 
             if (string.IsNullOrEmpty(_Alb.ExpedicionNumero))
             {

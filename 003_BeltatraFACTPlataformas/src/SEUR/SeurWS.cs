@@ -336,7 +336,7 @@ namespace Beltatra.FACT.Plataformas.SEUR
             _Alb.EstadoDetalle = Lang.Txt("Seur_FileTransmitido") + nombreFichero + Lang.Txt("Seur_AlbExpedicion") + grabarFTPResult.Value.referenciaExpedicion.TrimEnd() + ".";
 
 
-            ResultVO<AlbaranVO> aGrabar = aBLL.Grabar(_Alb);
+            ResultVO<AlbaranVO> aGrabar = aBLL.Grabar(_Alb, false);
 
             // By this point the file has been uploaded, so the error message carries the tracking
             // number that could not be saved.

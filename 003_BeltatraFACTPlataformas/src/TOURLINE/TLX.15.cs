@@ -245,7 +245,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                             if (recArticulos)
                             {
                                 // --- Actualizar el albaran
-                                ResultVO ej = aBLL.Grabar(av);
+                                ResultVO ej = aBLL.Grabar(av, false);
                                 if (!ej.Ok)
                                 {
                                     return ej;
