@@ -7,6 +7,7 @@ using Beltatra.FACT.Plataformas.EnvWebService;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using System.ComponentModel;
+using Resources = Beltatra.FACT.Plataformas.Textos;
 
 namespace Beltatra.FACT.Plataformas.ENVIALIA
 {

@@ -12,7 +12,8 @@ using Beltatra.Commons.DAL;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Plataformas.Resources;
+using Beltatra.FACT.Plataformas.Textos;
+using Resources = Beltatra.FACT.Plataformas.Textos;
 
 
 namespace Beltatra.FACT.Plataformas.SENDING

@@ -166,7 +166,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
         public override ResultVO ActualizarEstadosMasivo(DateTime _Desde, DateTime _Hasta
                                                         , RutaVO _Ruta, ProgresoVO _p)
         {
-            BaseESTHome eBLL = new EstadosBLL();
+            EstadosBLL eBLL = new EstadosBLL();
             if (_Ruta.PlataformaCodigo != PlataformaEn.Tipsa)
             {
                 return new ResultVO<AlbaranVO>(false, "La plataforma de ruta seleccionada no es correcta", 0);

@@ -13,6 +13,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Plataformas.TipsaWebService;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.VO;
+using Resources = Beltatra.FACT.Plataformas.Textos;
 
 namespace Beltatra.FACT.Plataformas.TIPSA
 {

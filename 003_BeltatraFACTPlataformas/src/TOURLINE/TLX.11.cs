@@ -490,10 +490,10 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             if (logo != null)
             {
                 logo.RotateFlip(RotateFlipType.Rotate270FlipNone);
-                logo = SYVETOR.Commons.Tools.Winforms.UtilWF.BitMapResize(new System.Drawing.Bitmap(logo), 100, 200, Color.White);
+                logo = SB2.Commons.Tools.Winforms.UtilWF.BitMapResize(new System.Drawing.Bitmap(logo), 100, 200, Color.White);
                 if (ConvertirImagenesA1Bit)
                 {
-                    logo = SYVETOR.Commons.Tools.Winforms.UtilWF.BitmapConvertTo1Bit(new System.Drawing.Bitmap(logo));
+                    logo = SB2.Commons.Tools.Winforms.UtilWF.BitmapConvertTo1Bit(new System.Drawing.Bitmap(logo));
                 }
 
                 graph.DrawImage(logo, 504, 402, 100, 200);
@@ -516,10 +516,10 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             {
                 // The platform logo gets the same rotation and fitting into a 100 x 120 box.
                 logo2.RotateFlip(RotateFlipType.Rotate270FlipNone);
-                logo2 = SYVETOR.Commons.Tools.Winforms.UtilWF.BitMapResize(new System.Drawing.Bitmap(logo2), 100, 120, Color.White);
+                logo2 = SB2.Commons.Tools.Winforms.UtilWF.BitMapResize(new System.Drawing.Bitmap(logo2), 100, 120, Color.White);
                 if (ConvertirImagenesA1Bit)
                 {
-                    logo2 = SYVETOR.Commons.Tools.Winforms.UtilWF.BitmapConvertTo1Bit(new System.Drawing.Bitmap(logo2));
+                    logo2 = SB2.Commons.Tools.Winforms.UtilWF.BitmapConvertTo1Bit(new System.Drawing.Bitmap(logo2));
                 }
                 graph.DrawImage(logo2, 20, 1023, 100, 120);
             }

@@ -128,6 +128,34 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             return EnvioVO2AlbaranVO(r.Value[0]);
         }
 
+        /// <summary>
+        /// The delivery note of a Tourline shipment as the carrier reports it: shipment code and
+        /// date, agencies, sender and recipient, parcels, weights and measures, amounts and
+        /// comments. It is not stored.
+        /// </summary>
+        private ResultVO<AlbaranVO> EnvioVO2AlbaranVO(EnvioVO _e)
+        {
+            AlbaranVO a = new AlbaranVO();
+            a.ExpedicionNumero = _e.ShipmentCode;
+            a.ExpedicionFecha = _e.ShippingDate;
+            a.Fecha = _e.ShippingDate;
+            a.Referencia1 = _e.Reference;
+            a.AgenciaOrigenCodigo = _e.AgencyOriginCode;
+            a.AgenciaDestinoCodigo = _e.AgencyDestinCode;
+            a.Remitente = new DireccionVO { Nombre = _e.SenderName, Direccion = _e.SenderAddress, CodigoPostal = _e.SenderPostalCode, Poblacion = _e.SenderTown, Telefono = _e.SenderPhone, Email = _e.SenderEmail };
+            a.Destinatario = new DireccionVO { Nombre = _e.RecipientName, Direccion = _e.RecipientAddress, CodigoPostal = _e.RecipientPostalCode, Poblacion = _e.RecipientTown, Telefono = _e.RecipientPhone, Email = _e.RecipientEmail, Contacto = _e.ContactName };
+            a.Bultos = (int)_e.PackagesNum;
+            a.Peso = _e.DeclaredWeight;
+            a.CentralPeso = _e.Weight;
+            a.CentralAlto = _e.Height;
+            a.CentralAncho = _e.Width;
+            a.CentralLargo = _e.Lenght;
+            a.Reembolso = _e.RefundValue ?? 0;
+            a.PortesDebido = (_e.ShippingCostsDueValue ?? 0) > 0;
+            a.Observaciones = _e.ShippingComments;
+            return new ResultVO<AlbaranVO>(a, true, "", 1);
+        }
+
         public ResultVO ProbarWebServices(string _agencia, string _cliente, string _usuario, string _clave, string _URL, string _agenciaPropia, string _departamento)
         {
             // Construir wsUsuario

@@ -17,7 +17,6 @@ using Beltatra.FACT.GestorDocumental;
 
 using System.Net;
 using System.Xml.Serialization;
-using FactTelmedorTOURLINEWebRefDummy;//Web Reference DUMMY
 using System.Web.Services.Protocols;
 using System.ServiceModel;
 

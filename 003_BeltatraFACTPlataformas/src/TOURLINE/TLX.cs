@@ -11,6 +11,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.GestorDocumental;
+using Telmedor.Common.Constantes;
 
 
 namespace Beltatra.FACT.Plataformas.TOURLINE

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using SB.SAAS.BLL;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.DAL;

@@ -1,4 +1,3 @@
-using FACT.Telmedor.VO;
 using System;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.DAL;

@@ -1,5 +1,8 @@
-namespace Beltatra.FACT.Plataformas.Resources
+namespace Beltatra.FACT.Plataformas.Textos
 {
+    // Read as Resources.TelmedorStrings.X and, with this namespace imported, as TelmedorStrings.X
+    // (SendingWS.4.cs).
+
     /// <summary>
     /// Textos de la etiqueta de Sending y de sus comprobaciones (SendingWS.4.cs).
     /// </summary>

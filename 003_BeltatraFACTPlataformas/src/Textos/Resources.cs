@@ -1,5 +1,8 @@
-namespace Beltatra.FACT.Plataformas.Resources
+namespace Beltatra.FACT.Plataformas.Textos
 {
+    // Texts the carriers read as Resources.Resources.X and Resources.Mensajes.X (this namespace
+    // under the alias Resources in EnvialiaWS.cs and TipsaWS.9.cs).
+
     /// <summary>
     /// Textos de los resultados de Envialia (EnvialiaWS.cs).
     /// </summary>
