@@ -170,16 +170,16 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 				// Both cases report "not found" instead of success.
 				if (albaranVO == null)
 				{
-					return new ResultVO<AlbaranVO>(predicate: false, "RecuperarEnvio: No se ha encontrado nada con el número indicado", 0);
+					return new ResultVO<AlbaranVO>(false, "RecuperarEnvio: No se ha encontrado nada con el número indicado", 0);
 				}
 			}
 			catch (Exception ex)
 			{
 				// Any failure during the call, the XML load or the conversions ends up here with
 				// code 0. A found result returns code 1.
-				return new ResultVO<AlbaranVO>(predicate: false, ex.Message, 0);
+				return new ResultVO<AlbaranVO>(false, ex.Message, 0);
 			}
-			return new ResultVO<AlbaranVO>(albaranVO, predicate: true, "Importación correcta", 1);
+			return new ResultVO<AlbaranVO>(albaranVO, true, "Importación correcta", 1);
 		}
 
 		public ResultVO<List<BultoVO>> RecuperarBultos(string _agenciaCargoCodigo, string _agenciaOrigenCodigo, string _albaranNumero, string strSesion, ProgresoVO _p)
@@ -234,14 +234,14 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 				// reported as a failure.
 				if (listaBultos.Count == 0)
 				{
-					return new ResultVO<List<BultoVO>>(predicate: false, "RecuperarBultos: No se ha encontrado nada con el numero indicado", 0);
+					return new ResultVO<List<BultoVO>>(false, "RecuperarBultos: No se ha encontrado nada con el numero indicado", 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				return new ResultVO<List<BultoVO>>(predicate: false, ex.Message, 0);
+				return new ResultVO<List<BultoVO>>(false, ex.Message, 0);
 			}
-			return new ResultVO<List<BultoVO>>(listaBultos, predicate: true, "Importación correcta", 1);
+			return new ResultVO<List<BultoVO>>(listaBultos, true, "Importación correcta", 1);
 		}
 
 		private sealed partial class ProgresoContexto

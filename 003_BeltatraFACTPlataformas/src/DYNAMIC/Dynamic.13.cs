@@ -13,24 +13,25 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
         /// </summary>
         public override ResultVO ArticulosDeRutaCrear(int _RutaCodigo, ProgresoVO p)
         {
-            // All entries use the route passed in.
+            // All entries use the route passed in. Code and name are numbered strings of the
+            // program's string accessor.
             var lArticuloRutaVOs = new List<ArticuloRutaVO>
             {
-                new ArticuloRutaVO(98392, 734909, _RutaCodigo),
-                new ArticuloRutaVO(489639, 734932, _RutaCodigo),
-                new ArticuloRutaVO(15176, 734967, _RutaCodigo),
-                new ArticuloRutaVO(489618, 734990, _RutaCodigo),
-                new ArticuloRutaVO(99732, 735025, _RutaCodigo),
-                new ArticuloRutaVO(489625, 735048, _RutaCodigo),
-                new ArticuloRutaVO(489632, 97360, _RutaCodigo),
-                new ArticuloRutaVO(15012, 735083, _RutaCodigo),
-                new ArticuloRutaVO(489646, 735130, _RutaCodigo),
-                new ArticuloRutaVO(97929, 97988, _RutaCodigo),
-                new ArticuloRutaVO(97981, 97936, _RutaCodigo),
-                new ArticuloRutaVO(98031, 98038, _RutaCodigo),
-                new ArticuloRutaVO(489653, 735149, _RutaCodigo),
-                new ArticuloRutaVO(489660, 735194, _RutaCodigo),
-                new ArticuloRutaVO(489667, 735237, _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(98392), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(734909), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489639), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(734932), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(15176), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(734967), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489618), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(734990), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(99732), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735025), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489625), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735048), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489632), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(97360), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(15012), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735083), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489646), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735130), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(97929), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(97988), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(97981), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(97936), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(98031), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(98038), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489653), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735149), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489660), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735194), _RutaCodigo),
+                new ArticuloRutaVO(global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(489667), global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(735237), _RutaCodigo),
             };
 
             var BLL = new ArticuloRutasBLL();

@@ -52,7 +52,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 					_p.ErrorAdd(ex.Message);
 					// This discards every state collected so far. _albLista keeps whatever notes
 					// were already added.
-					return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(ok: false, "Error al descargar los datos de los estados.", 0);
+					return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(false, "Error al descargar los datos de los estados.", 0);
 				}
 				// An empty response still advances the window.
 				if (!string.IsNullOrEmpty(xml))
@@ -193,7 +193,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 				_Desde = hasta;
 				hasta = hasta.AddHours(horas);
 			}
-			return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(estados, ok: true, "Descarga correcta.", 1);
+			return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(estados, true, "Descarga correcta.", 1);
 		}
 
 		/// <summary>
@@ -225,7 +225,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 					// Unlike the windowed variant, no error is retried.
 					_p.Mensaje = "Error al descargar los datos de los estados.";
 					_p.ErrorAdd(ex.Message);
-					return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(ok: false, "Error al descargar los datos de los estados.", 0);
+					return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(false, "Error al descargar los datos de los estados.", 0);
 				}
 				if (!string.IsNullOrEmpty(xml))
 				{
@@ -343,7 +343,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 				pagina++;
 			}
 			while (pagina <= nTotalPaginas);
-			return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(estados, ok: true, "Descarga correcta.", 1);
+			return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(estados, true, "Descarga correcta.", 1);
 		}
 	}
 }

@@ -8,12 +8,19 @@ using Beltatra.Commons.VO;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Plataformas.EnvWebService;
+using Beltatra.FACT.Plataformas.EnvLoginService;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Plataformas.ENVIALIA
 {
     public partial class EnvialiaWS : PlataformaBase, IPlataformaServicios
     {
+        /// <summary>
+        /// URL of Envialia's SOAP server, where the login and the web service calls go (setting
+        /// FACT_Telmedor_Plataformas_EnvWebService_WebServService).
+        /// </summary>
+        private string _URLBase = Properties.Settings.Default.FACT_Telmedor_Plataformas_EnvWebService_WebServService;
+
         #region 1 - PUBLICOS
         #region 1.1 - METODOS OBLIGATORIOS DE IPlataformaServicios
 
