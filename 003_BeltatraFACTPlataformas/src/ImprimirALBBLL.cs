@@ -343,7 +343,7 @@ namespace Beltatra.FACT.Plataformas
 			res.Value.Nombre = Beltatra.FACT.Traducciones.ImprimirALBBLL._7_POD + _a.Albaran.ToString().PadLeft(10, '0') + Beltatra.FACT.Traducciones.ImprimirALBBLL._8_Pdf;
 			res.Value.MimeType = Beltatra.FACT.Traducciones.ImprimirALBBLL._9_ApplicationPdf;
 			// MD5 of the exact bytes that are uploaded.
-			res.Value.Hash = msPod.ToArray().GetMD5HashFromByteArray();
+			res.Value.Hash = Util.GetMD5HashFromByteArray(msPod.ToArray());
 			res.Value.ArchivoGUID = System.Guid.NewGuid().ToString(Beltatra.FACT.Traducciones.ImprimirALBBLL._4b_D);
 
 			// Upload happens before the shipment is marked. If it fails, PODDescargado stays unset

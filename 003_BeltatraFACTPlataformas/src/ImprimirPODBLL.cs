@@ -315,7 +315,7 @@ namespace Beltatra.FACT.Plataformas
             _r.Value.MimeType = Constantes.MIME_UIK_APP_PDF;
 
             // tenemos que hacer un hash porque los ticks que usa este otro hash pueden ser coincidentes en diferentes ordenadores
-            _r.Value.Hash = ms.ToArray().GetMD5HashFromByteArray();
+            _r.Value.Hash = Util.GetMD5HashFromByteArray(ms.ToArray());
             _r.Value.ArchivoGUID = System.Guid.NewGuid().ToString(Constantes.CSTE_FACT_FORMATO_GUID);
 
             // The PDF is stored before the shipment flag is saved. If the flag update then fails,

@@ -19,7 +19,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
         /// URL of Envialia's SOAP server, where the login and the web service calls go (setting
         /// FACT_Telmedor_Plataformas_EnvWebService_WebServService).
         /// </summary>
-        private string _URLBase = Properties.Settings.Default.FACT_Telmedor_Plataformas_EnvWebService_WebServService;
+        private static string _URLBase = Properties.Settings.Default.FACT_Telmedor_Plataformas_EnvWebService_WebServService;
 
         #region 1 - PUBLICOS
         #region 1.1 - METODOS OBLIGATORIOS DE IPlataformaServicios
