@@ -10,7 +10,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Beltatra.FACT.DvxBase;
 using DevExpress.XtraEditors;
-using Beltatra.FACT.Converts;
 using u = Telmedor.VO;
 
 namespace Beltatra.FACT.Forms.Callejeros

@@ -11,8 +11,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Tools;
-using Beltatra.FACT.Tools.Dvx;
-using Beltatra.FACT.Tools.Grid;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Rutas

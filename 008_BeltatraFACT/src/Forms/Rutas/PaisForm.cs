@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Beltatra.FACT.Reportes.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
@@ -12,15 +11,11 @@ using Beltatra.Commons.Tools;
 using System.Collections.Generic;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Seriales;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.BLL;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Beltatra.FACT.Reportes;
 using DevExpress.XtraPrinting;
-using Beltatra.FACT.Forms.Regimenes;
-using Beltatra.FACT.Forms.Bancos;
-using Beltatra.FACT.Forms.Direcciones;
 
 namespace Beltatra.FACT.Forms.Rutas
 {

@@ -9,7 +9,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.MenuPrincipal;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
 

@@ -15,11 +15,6 @@ using Beltatra.Commons.Dvx;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.DvxBase.VO;
-using Beltatra.FACT.Forms.Anadir;
-using Beltatra.FACT.Forms.Busquedas;
-using Beltatra.FACT.Forms.Modificacion;
-using Beltatra.FACT.Reportes.Tables;
 using Beltatra.Commons.DvxExtensiones;
 using System.Drawing;
 

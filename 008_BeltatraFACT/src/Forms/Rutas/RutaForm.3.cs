@@ -10,7 +10,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Plataformas;
-using Beltatra.FACT.Reportes.Comunicaciones;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Rutas

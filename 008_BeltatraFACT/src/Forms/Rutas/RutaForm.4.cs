@@ -12,7 +12,6 @@ using System.IO;
 using Beltatra.FACT.VO;
 using DevExpress.Utils;
 using Beltatra.Commons.Convertidores;
-using Beltatra.Commons.Data.TableAdapters;
 
 namespace Beltatra.FACT.Forms.Rutas
 {

@@ -6,23 +6,16 @@ using DevExpress.XtraEditors;
 using Telmedor.VO;
 
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Comun;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Special;
 using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.Properties;
-using Beltatra.FACT.Seguridad;
 using Beltatra.FACT.VO;
 
 using Beltatra.Commons.Data;
-using Beltatra.Commons.Data.DAL;
-using Beltatra.Commons.Data.VO;
-using Beltatra.Commons.Mail;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 
-using SB2.Commons.VO;
 
 
 namespace Beltatra.FACT.Forms.Rutas

@@ -5,7 +5,6 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Controles;
 using Beltatra.FACT.VO;
 using u = Beltatra.Commons.Tools;
 

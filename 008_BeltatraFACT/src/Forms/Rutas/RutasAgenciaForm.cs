@@ -12,8 +12,6 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
-using Beltatra.FACT.Forms.Clientes;
-using Beltatra.FACT.Traducciones;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Forms.Rutas;
 using Beltatra.FACT.VO;

@@ -17,9 +17,7 @@ using DevExpress.XtraRichEdit.Layout;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.DvxBase;
-using Beltatra.Commons.Tools.Extensions;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.Reportes.ReporteForm;
 
 #endregion
 namespace Beltatra.FACT.Forms.Rutas

@@ -11,14 +11,9 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Tools;
-using Beltatra.Forms.Comunes;
-using Beltatra.FACT.Data;
 using Beltatra;
-using Beltatra.FACT.Forms.Auxiliares;
-using Beltatra.FACT.Comunes;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
-using u = Beltatra.Commons.Dvx.DvxNombres;
 using Beltatra.FACT.Properties;
 
 namespace Beltatra.FACT.Forms.Rutas

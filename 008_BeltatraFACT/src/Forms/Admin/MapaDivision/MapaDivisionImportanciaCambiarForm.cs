@@ -6,7 +6,6 @@ using Telmedor.VO;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.VO.Clientes;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.DvxBase;

@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
-using SB2.Commons.Tools.WinForms;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

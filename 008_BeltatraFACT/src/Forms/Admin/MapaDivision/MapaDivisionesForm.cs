@@ -9,7 +9,6 @@ using DevExpress.XtraLayout;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using u = Beltatra.FACT.Forms.Admin.Comun.UForm;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using static Beltatra.Commons.DvxExtensiones.Exts;

@@ -9,9 +9,7 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Forms.FiltroForms;
 using Beltatra.FACT.VO;
-using Telmedor.Commons.Utilitarios;
 
 namespace Beltatra.FACT.Forms.Admin.MapaDivision
 {

@@ -1,4 +1,3 @@
-using Beltatra.FACT.Information;
 
 namespace Beltatra.FACT.Forms.Rutas.Urbanos
 {

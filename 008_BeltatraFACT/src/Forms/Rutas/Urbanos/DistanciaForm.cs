@@ -8,11 +8,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Tools;
-using Beltatra.FACT.ENU;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.Information;
-using Beltatra.FACT.VO.LVO;
-using Beltatra.FACT.VO.PVO;
 using Beltatra.FACT.Forms.Callejeros;
 using Beltatra.Commons.DvxExtensiones;
 

@@ -6,10 +6,8 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
-using Beltatra.FACT.Datos;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms;
-using Beltatra.FACT.Imagenes;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
 

@@ -4,9 +4,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
     using System.Collections.Generic;
     using System.ComponentModel;
     using DevExpress.XtraBars;
-    using u = Beltatra.FACT.Utiles;
     using Beltatra.Commons.BLL;
-    using Beltatra.Commons.Forms;
     using Beltatra.Commons.Dvx;
     using DevExpress.XtraEditors;
     using Beltatra.Commons.VO;
