@@ -158,11 +158,11 @@ namespace Beltatra.FACT.Forms.Callejeros
             // On failure the cache and the grid binding are left as they were.
             if (!res.Ok)
             {
-                XtraMessageBox.Show(res.Message, A._("Error"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(res.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
-                this.Text = string.Format(A._("Registros: {0} - ({1}h)"), Beltatra.FACT.Tools.Herramientas.CallejeroCache.Count, res.Value);
+                this.Text = string.Format("Registros: {0} - ({1}h)", Beltatra.FACT.Tools.Herramientas.CallejeroCache.Count, res.Value);
                 viaVOBindingSource.DataSource = Beltatra.FACT.Tools.Herramientas.CallejeroCache;
 
                 // A read reported Ok still counts as no province loaded if it gave no rows or a
@@ -170,8 +170,8 @@ namespace Beltatra.FACT.Forms.Callejeros
                 if(Beltatra.FACT.Tools.Herramientas.CallejeroCache.Count < 1 || res.Value <= 0)
                 { 
                     XtraMessageBox.Show(this,
-                        A._("No se ha cargado ninguna dirección.\nNo está activo el callejero de la provincia!"),
-                        A._("Callejero"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        "No se ha cargado ninguna dirección.\nNo está activo el callejero de la provincia!",
+                        "Callejero", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
         }

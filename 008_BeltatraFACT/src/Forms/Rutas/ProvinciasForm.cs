@@ -16,6 +16,7 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DvxBase;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using Beltatra.Commons.DvxExtensiones;
 
 namespace Beltatra.FACT.Forms.Rutas
 {

@@ -35,7 +35,7 @@ namespace Beltatra.FACT.Forms.Rutas
             bll = new ReglasRutaBLL();
             Listado = new BindingList<ReglaRutaVO>();
             Gt = new GridToolsBase<ReglaRutaVO>();
-            Gt.Ini(gridView1, Listado, DvxHelpers.AdminGrdiCopiar, true);
+            Gt.Ini(gridView1, Listado, u.c.AdminGrdiCopiar, true);
             Gt.AlEntrar += _O => Entrar(_O.Id);
             Gt.AlSeleccionar += _O =>
             {
@@ -294,7 +294,7 @@ namespace Beltatra.FACT.Forms.Rutas
             string s = $"Estás Seguro/a que desas aplicar esta asignación a los {_Lst.Count} clientes seleccionados? ";
             if (XtraMessageBox.Show(s, "Atención und...", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No) return;
 
-            var p = DvxHelpers.ProIni();
+            var p = u.c.ProIni();
             // Subscribed before the run starts, so the rule list is reloaded once the bulk
             // assignment reports its end.
             p.Fin += () =>

@@ -94,7 +94,7 @@ namespace Beltatra.FACT.Forms.Rutas
 
                 // Every failure after the transaction opens calls TransaccionFinalizar(false)
                 // before returning. New steps inside the using block must do the same.
-                var resGrabar = Bl.Grabar(LeerRegistro(), res.Value);
+                var resGrabar = Bl.Grabar(Leer(), res.Value);
                 if (!resGrabar.Ok)
                 {
                     resGrabar.MsgE("Grabar Ruta");
@@ -102,7 +102,7 @@ namespace Beltatra.FACT.Forms.Rutas
                     return;
                 }
 
-                Ut.WS.RegistroGrabar(resGrabar.Value);
+                u.c.RegistroGrabar(resGrabar.Value);
                 // ret takes the code returned by the save. It is used later to create the platform
                 // services.
                 ret = resGrabar.Value.RutaCodigo;
@@ -471,7 +471,7 @@ namespace Beltatra.FACT.Forms.Rutas
         {
             base.Cntrls();
             // Upper-casing of input follows the global parameter.
-            Ct.Mayuscula = Up.CParms.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
 
             // The route code must be an integer from 1 to 1000. The second argument sets the order
             // in which fields are visited.

@@ -83,7 +83,7 @@ El archivo fué importado el " + ruta.FechaCanalizaciones.ToString("dd/MM/yyyy")
             // The start time is set before the progress control appears, so the BLL can measure
             // the whole import.
             PlataformaCanBLL.HoraInicio = DateTime.Now;
-            pro = AppProgresoUC.ProIni();
+            pro = u.c.ProIni();
             // texto en el control de progreso: 
             this.SCWF(pro);
             pro.Mensaje = "Procesando archivo... " + Archivo;
@@ -409,7 +409,7 @@ El archivo fué importado el " + ruta.FechaCanalizaciones.ToString("dd/MM/yyyy")
             // Dispose is only reached when reading worked.
             ofd.Dispose();
             ProgresoVO pro;
-            pro = AppProgresoUC.ProIni();
+            pro = u.c.ProIni();
             // The Fin handler is empty. It only attaches a handler to the event.
             pro.Fin += new Action(() =>
             {
@@ -458,7 +458,7 @@ El archivo fué importado el " + ruta.FechaCanalizaciones.ToString("dd/MM/yyyy")
             }
             ofd.Dispose();
             ProgresoVO pro;
-            pro = AppProgresoUC.ProIni();
+            pro = u.c.ProIni();
             pro.Fin += new Action(() =>
             {
 
@@ -517,7 +517,7 @@ El archivo fué importado el " + ruta.FechaCanalizaciones.ToString("dd/MM/yyyy")
             }
             ofd.Dispose();
             ProgresoVO pro;
-            pro = AppProgresoUC.ProIni();
+            pro = u.c.ProIni();
             pro.Fin += new Action(() =>
             {
 
@@ -552,7 +552,7 @@ El archivo fué importado el " + ruta.FechaCanalizaciones.ToString("dd/MM/yyyy")
         private void simpleButtonActualizarEstadosFTP_Click(object sender, EventArgs e)
         {
             ProgresoVO pro;
-            pro = AppProgresoUC.ProIni();
+            pro = u.c.ProIni();
             pro.Fin += new Action(() =>
             {
             });
@@ -577,7 +577,7 @@ El archivo fué importado el " + ruta.FechaCanalizaciones.ToString("dd/MM/yyyy")
         private void simpleButtonDescargarPODsPorFTP_Click(object sender, EventArgs e)
         {
             ProgresoVO pro;
-            pro = AppProgresoUC.ProIni();
+            pro = u.c.ProIni();
             pro.Fin += new Action(() =>
             {
             });

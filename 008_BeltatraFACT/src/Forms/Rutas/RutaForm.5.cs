@@ -37,13 +37,13 @@ namespace Beltatra.FACT.Forms.Rutas
                     return;
             }
 
-            ProgresoVO pro = Fechas.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             pro.Fin += () =>
             {
 
             };
 
-            SetCargandoWF(pro);
+            SCWF(pro);
 
             // Method 2 is requested here. The copy to the database further down runs only when
             // this result is Ok.
@@ -51,7 +51,7 @@ namespace Beltatra.FACT.Forms.Rutas
 
             // The loading state ends before any message box, so it is cleared on both failure and
             // success.
-            SetCargandoWC();
+            SCWC();
 
             if (!devuelto.Ok)
                 XtraMessageBox.Show(devuelto.Message, Messages.ERROR_title,
@@ -64,7 +64,7 @@ namespace Beltatra.FACT.Forms.Rutas
 
                 // These editors show the date and hashes that the refresh left on ruta. They are
                 // updated only on success, so after a failure they keep their previous values.
-                textEditFechaCanalizaciones.Text = ruta.FechaCanalizaciones.ToString(Constantes.FormatoFecha);
+                textEditFechaCanalizaciones.Text = ruta.FechaCanalizaciones.ToString(Telmedor.VO.Constantes.FormatoFecha);
                 textEditHashAgencias.Text = ruta.HashAgencias;
                 textEditHashPoblaciones.Text = ruta.HashPoblaciones;
                 textEditHashCallejero.Text = ruta.HashCallejero;
@@ -79,7 +79,7 @@ namespace Beltatra.FACT.Forms.Rutas
         {
             // Unlike the other actions, this one asks for no confirmation and shows no loading
             // state.
-            ProgresoVO pro = Fechas.ProIni();
+            ProgresoVO pro = u.c.ProIni();
 
             ResultVO<RutaVO> r = PlataformaCanBLL.LimpiarDatoCanalizaciones(ruta, pro);
             if (!r.Ok)
@@ -94,7 +94,7 @@ namespace Beltatra.FACT.Forms.Rutas
             ruta.HashCallejero = r.Value.HashCallejero;
             ruta.HashArchivoCanalizaciones = r.Value.HashArchivoCanalizaciones;
 
-            textEditFechaCanalizaciones.Text = r.Value.FechaCanalizaciones.ToString(Constantes.FormatoFecha);
+            textEditFechaCanalizaciones.Text = r.Value.FechaCanalizaciones.ToString(Telmedor.VO.Constantes.FormatoFecha);
             textEditHashAgencias.Text = r.Value.HashAgencias;
             textEditHashPoblaciones.Text = r.Value.HashPoblaciones;
             textEditHashCallejero.Text = r.Value.HashCallejero;
@@ -130,18 +130,18 @@ namespace Beltatra.FACT.Forms.Rutas
 
         private void simpleButtonActualizarVolpesPorFTP_Click(object sender, EventArgs e)
         {
-            ProgresoVO pro = Fechas.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             pro.Fin += () =>
             {
 
             };
 
-            SetCargandoWF(pro);
+            SCWF(pro);
 
             // Only the route code is passed, not the whole route.
             ResultVO devuelto = PlataformaServicios.ActualizarVolpesPorFTP(ruta.RutaCodigo, pro);
 
-            SetCargandoWC();
+            SCWC();
 
             if (!devuelto.Ok)
                 XtraMessageBox.Show(devuelto.Message, Messages.ERROR_title,
@@ -163,17 +163,17 @@ namespace Beltatra.FACT.Forms.Rutas
 
             CanalizacionesBLL can = new CanalizacionesBLL();
 
-            ProgresoVO pro = Fechas.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             pro.Fin += () =>
             {
 
             };
 
-            SetCargandoWF(pro);
+            SCWF(pro);
 
             ResultVO devuelto = PlataformaCanBLL.ActualizarEstados(ruta, pro);
 
-            SetCargandoWC();
+            SCWC();
 
             if (!devuelto.Ok)
                 XtraMessageBox.Show(devuelto.Message, Messages.ERROR_title,

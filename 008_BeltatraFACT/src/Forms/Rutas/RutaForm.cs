@@ -119,5 +119,15 @@ namespace Beltatra.FACT.Forms.Rutas
             Datos();
             Validar();
         }
+
+        /// <summary>
+        /// Keeps PlataformaSeleccionada in step with the platform combo; with nothing picked it
+        /// goes back to Desconocida.
+        /// </summary>
+        private void ComboBoxEditPlataforma_SelectedValueChanged(object sender, EventArgs e)
+        {
+            EnumVO plataforma = comboBoxEditPlataforma.SelectedItem as EnumVO;
+            PlataformaSeleccionada = plataforma == null ? PlataformaEn.Desconocida : (PlataformaEn)plataforma.Valor;
+        }
     }
 }

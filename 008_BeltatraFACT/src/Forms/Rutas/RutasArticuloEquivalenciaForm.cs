@@ -6,6 +6,7 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
+using Beltatra.Commons.DvxExtensiones;
 
 namespace Beltatra.FACT.Forms.Rutas
 {

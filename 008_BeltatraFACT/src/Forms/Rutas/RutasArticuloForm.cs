@@ -226,7 +226,7 @@ namespace Beltatra.FACT.Forms.Rutas
 		public override void Cntrls()
 		{
 			base.Cntrls();
-			Ct.Mayuscula = MayusculaEn.MayusculasTodo;
+			Ct.Mayuscula = u.s.MayusculasTodo;
 			Ct.Add(codigosCtrlRutas.TextBoxCodigo, 0, 115205.ATexto(), true, 368205.ATexto(), 1, 100, TipoEn.Entero, true);
 			Ct.Add(textEditArticuloCodigo, 1, 370422.ATexto(), true, 370465.ATexto(), 1u, TipoEn.Texto, true);
 			Ct.Add(textEditArticuloNombre, 2, 370532.ATexto(), true, 370573.ATexto(), 1u, TipoEn.Texto, true);

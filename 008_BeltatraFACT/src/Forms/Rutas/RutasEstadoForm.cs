@@ -13,6 +13,7 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Tools;
 using Beltatra.Commons.VO;
+using Beltatra.Commons.DvxExtensiones;
 
 namespace Beltatra.FACT.Forms.Rutas
 {
@@ -84,7 +85,7 @@ namespace Beltatra.FACT.Forms.Rutas
 
         public override void Grabar()
         {
-            if (Ct.ErroresListado.Count > 0) { XtraMessageBox.Show(Ct.CMsg, u.MsgCaption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); return; }
+            if (Ct.ErroresListado.Count > 0) { XtraMessageBox.Show(Ct.CMsg, Exts.CaptionError, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); return; }
             if (!Validar()) return;
             Leer();
 
@@ -163,7 +164,7 @@ namespace Beltatra.FACT.Forms.Rutas
             // The key is code, transit stage, type and route. A result with Id 0 means no other
             // status matches.
             var Existe = Bl.Existe(p.EstadoCodigo, p.EstadoTransito, p.EstadoTipo, p.RutaCodigo, p.Id); 
-            if (!Existe.Ok) { XtraMessageBox.Show(Existe.Message, u.MsgCaption, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); return RR; }
+            if (!Existe.Ok) { XtraMessageBox.Show(Existe.Message, Exts.CaptionError, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); return RR; }
             if (Existe.Value.Id != 0)
             {
                 string MM = string.Format("El Código Estado '{0}Tipo: {1}Loc: {2}' ya existe", Existe.Value.EstadoCodigo, Existe.Value.EstadoTipo.ToString(), Existe.Value.EstadoTransito.ToString());

@@ -126,7 +126,7 @@ namespace Beltatra.FACT.Forms.Rutas
         {
             if (Ct.ErroresListado.Count > 0)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(Ct.CMsg, u.s.CfAtencion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(Ct.CMsg, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             if (!Validar())
@@ -217,7 +217,7 @@ namespace Beltatra.FACT.Forms.Rutas
       
             if (!RExiste.Ok)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(RExiste.Message, u.s.CfAtencion, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(RExiste.Message, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return Todook;
             }
             // Any match with a nonzero Id counts as a duplicate of this route, postal code and
@@ -251,7 +251,7 @@ namespace Beltatra.FACT.Forms.Rutas
             base.Cntrls();
 
             // Indexes 0 to 9 give the field order that Ct walks through.
-            Ct.Mayuscula = DvxMayuscula.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Add(codigosCtrlRutas.TextBoxCodigo, 0, CamposEn.RutaCodigo, true);
             Ct.Add(textEditCodigoPostal, 1, CamposEn.RutaCodigoPostal, true);
             Ct.Add(textEditPoblacionNombre, 2,

@@ -132,7 +132,7 @@ p.PaisCodigo = string.Empty;
             // still leaves p updated.
             Leer();
         if (Ct.ErroresListado.Count > 0) {
-                XtraMessageBox.Show(this, Ct.CMsg, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error); ok = false; }
+                XtraMessageBox.Show(this, Ct.CMsg, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error); ok = false; }
             return ok;
         }
      

@@ -10,6 +10,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
     using Beltatra.Commons.VO;
     using DevExpress.XtraBars.Alerter;
     using Beltatra.FACT.DvxBase;
+    using Beltatra.Commons.DvxExtensiones;
 
     /// <summary>
     /// Edit dialog for one origin and destination distance record. It holds kilometres, hours and
