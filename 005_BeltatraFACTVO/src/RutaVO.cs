@@ -815,6 +815,14 @@ namespace Beltatra.FACT.VO
 			}
 		}
 
+		/// <summary>
+		/// Field names of the route's grid columns.
+		/// </summary>
+		public static class Columnas
+		{
+			public const string Codigo = nameof(RutaVO.RutaCodigo);
+		}
+
 		public object Clone()
 		{
 			// MemberwiseClone makes a shallow copy: value fields are duplicated, strings and the

@@ -6,7 +6,7 @@ using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.Forms.Rutas
 {
-    internal class RutasGridTools : GridToolsBase<RutaVO>
+    internal class RutasGridTools : GridToolsBase3<RutaVO>
     {
 
         public RutasGridTools()

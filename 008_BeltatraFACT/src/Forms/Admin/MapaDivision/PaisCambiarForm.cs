@@ -13,6 +13,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
+using Beltatra.Commons.DvxExtensiones;
 
 namespace Beltatra.FACT.Forms.Admin.MapaDivision
 {
