@@ -26,143 +26,6 @@ namespace Beltatra.FACT.Forms.Rutas
         List<EnumVO> PlataformasLst;
         List<EnumVO> FormatosCBLst;
 
-        private TextEdit textEditNombre;
-        private LabelControl label1;
-        private LabelControl label2;
-        private BarManager barManager1;
-        private Bar bar1;
-        private BarButtonItem barButtonItemGrabar;
-        private Bar bar3;
-        private BarStaticItem barStaticItem1;
-        private BarStaticItem barStaticItemId;
-        private BarStaticItem barStaticItem3;
-        private BarStaticItem barStaticItemCreado;
-        private BarStaticItem barStaticItem5;
-        private BarStaticItem barStaticItemModificado;
-        private BarCheckItem barCheckItemActivo;
-        private BarDockControl barDockControl1;
-        private BarDockControl barDockControl2;
-        private BarDockControl barDockControl3;
-        private BarDockControl barDockControl4;
-        private LabelControl labelControlCodigo;
-        private LabelControl labelControl1;
-        private TextEdit textEditAgenciaCodigo;
-        private BarStaticItem barStaticItemCampo;
-        private SpinEdit spinEditRutaCodigo;
-        private SimpleButton simpleButtonProbarWS;
-        private CodigosCtrl codigosCtrlTarifaDeCostes;
-        private LabelControl labelControl5;
-        private LabelControl labelControl4;
-        private LabelControl labelControlClaveWS;
-        private TextEdit textEditWSClave;
-        private LabelControl labelControlUsuarioWS;
-        private TextEdit textEditWSUsuario;
-        private ComboBoxEdit comboBoxEditPlataforma;
-        private SimpleButton simpleButtonActualizarCanalizaciones;
-        private GroupControl groupControlWS;
-        private TextEdit textEditWSAgencia;
-        private TextEdit textEditWSCliente;
-        private LabelControl labelControl6;
-        private LabelControl labelControlCliente;
-        private SimpleButton simpleButtonCambiarCodigo;
-        private GroupControl groupControlFTP;
-        private TextEdit textEditFTPURL;
-        private LabelControl labelControl8;
-        private SimpleButton simpleButtonFTPProbar;
-        private TextEdit textEditFTPUser;
-        private TextEdit textEditFTPPass;
-        private LabelControl labelControl10;
-        private LabelControl labelControl11;
-        private LabelControl labelControl12;
-        private TextEdit textEditCPLocales;
-        private LabelControl labelControl9;
-        private TextEdit textEditCPTransmision;
-        private SimpleButton simpleButtonLogotipoBorrar;
-        private SimpleButton buttonCambiarLogo;
-        private PictureEdit pictureEditLogo;
-        private SimpleButton simpleButtonAltaComoCliente;
-        private GroupControl groupControl1;
-        private CheckEdit checkEditSustLogoEnEtiOfi;
-        private CheckEdit checkEditSustLogoEnEtiCli;
-        private CheckEdit checkEditSustituirCP;
-        private CheckEdit checkEditCanalizaComoPropiaSiNoHayCan;
-        private SimpleButton simpleButtonImportarCallejero;
-        private SimpleButton simpleButtonImportarPoblaciones;
-        private SimpleButton simpleButtonImportarAgencias;
-        private LabelControl labelControl3;
-        private TextEdit textEditPoblacionTransmision;
-        private LabelControl labelControlWSURL;
-        private TextEdit textEditWSURL;
-        private GroupControl groupControlContadorAlbaranesBultos;
-        private LabelControl labelControl13;
-        private LabelControl labelControl7;
-        private LabelControl labelControl2;
-        private _TextBoxEnteros textEditAlbContador;
-        private _TextBoxEnteros textEditAlbHasta;
-        private _TextBoxEnteros textEditAlbDesde;
-        private SimpleButton simpleButtonImportarCanalizaciones;
-        private SimpleButton simpleButtonActualizarEstadosFTP;
-        private SimpleButton simpleButtonDescargarPODsPorFTP;
-        private LabelControl labelControl14;
-        private TextEdit textEditCodigoFACT;
-        private ComboBoxEdit comboBoxEditFormatoCB;
-        private LabelControl labelControlFormatoCB;
-        private CheckEdit checkEditSustituirRemitentePorAgencia;
-        private CheckEdit checkEditForzarOrigenIgualCargo;
-        private CheckEdit checkEditResRutEnDestinoReco;
-        private LabelControl labelCodigoSending;
-        private TextEdit textEditCodigoSending;
-        private LabelControl labelControlPoblacionSending;
-        private TextEdit textEditPoblacionOrigenSending;
-        private CheckEdit checkEditPonerCodCliEnDep;
-        private SimpleButton simpleButtonCopiarCanalizaciones;
-        private CheckEdit checkEditFormatoCSVEnDynamic;
-        private SimpleButton simpleButtonBorrarDatosWS;
-        private CheckEdit checkEditPermitirTransmisionSinEmailOTelefono;
-        private TextEdit textEditWSDepartamento;
-        private LabelControl labelControlWSDepartamento;
-        private CheckEdit checkEditNoTransmitirAvisosSMSDestinatario;
-        private CheckEdit checkEditNoTransmitirAvisosSMSRemitente;
-        private CheckEdit checkEditNoTransmitirAvisosEmailDestinatario;
-        private CheckEdit checkEditNoTransmitirAvisosEmailRemitente;
-        private TextEdit textEditForzarDepartamento;
-        private LabelControl labelControlForzarDepartamento;
-        private GroupControl groupControl2;
-        private TextEdit textEditFechaCanalizaciones;
-        private TextEdit textEditHashAgencias;
-        private LabelControl labelControl19;
-        private LabelControl labelControl17;
-        private LabelControl labelControl16;
-        private SimpleButton simpleButtonActualizarCanalizacionesMetodo2;
-        private SimpleButton simpleButtonClearInfoCan;
-        private CheckEdit checkEditActualizarAutomaticamente;
-        private LabelControl labelControl20;
-        private TextEdit textEditFechaUltimaComprobacionCan;
-        private TextEdit textEditHashArchivos;
-        private LabelControl labelControl15;
-        private TextEdit textEditHashPoblaciones;
-        private TextEdit textEditHashCallejero;
-        private LabelControl labelControl18;
-        private CheckEdit checkEditTransmitirPuentesAlGrabar;
-        private CheckEdit checkEditTransmitirRecogidasAlGrabar;
-        private SimpleButton simpleButtonActualizarVolpesPorFTP;
-        private XtraTabControl xtraTabControl1;
-        private XtraTabPage xtraTabPage1;
-        private XtraTabPage xtraTabPage2;
-        private XtraTabPage xtraTabPage3;
-        private TextEdit textEditWSEMail;
-        private LabelControl labelWSEmail;
-        private TextEdit textEditWSTelefono;
-        private LabelControl labelWSTelefono;
-        private TextEdit textEditWSNifCif;
-        private LabelControl labelWSNifCif;
-        private TextEdit textEditWSRazonSocial;
-        private LabelControl labelWSRazonSocial;
-        private XtraTabPage xtraTabPage4;
-        private CheckEdit checkEditReiniciarContador;
-        private CheckEdit checkEditContadorPorBultos;
-        private CheckEdit checkEditNormalizarCPPortugal;
-        private SimpleButton simpleButtonActualizarEstados;
 
         /// <summary>
         /// Both start false, so a form that has never run a test counts as failed, not passed.
@@ -255,6 +118,16 @@ namespace Beltatra.FACT.Forms.Rutas
             // Validar runs after Datos, so it checks the loaded route rather than empty controls.
             Datos();
             Validar();
+        }
+
+        /// <summary>
+        /// Keeps PlataformaSeleccionada in step with the platform combo; with nothing picked it
+        /// goes back to Desconocida.
+        /// </summary>
+        private void ComboBoxEditPlataforma_SelectedValueChanged(object sender, EventArgs e)
+        {
+            EnumVO plataforma = comboBoxEditPlataforma.SelectedItem as EnumVO;
+            PlataformaSeleccionada = plataforma == null ? PlataformaEn.Desconocida : (PlataformaEn)plataforma.Valor;
         }
     }
 }

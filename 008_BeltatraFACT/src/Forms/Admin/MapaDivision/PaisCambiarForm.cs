@@ -6,7 +6,6 @@ using Telmedor.VO;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.VO.Clientes;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DAL;
@@ -14,6 +13,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
+using Beltatra.Commons.DvxExtensiones;
 
 namespace Beltatra.FACT.Forms.Admin.MapaDivision
 {
@@ -133,7 +133,7 @@ p.PaisCodigo = string.Empty;
             // still leaves p updated.
             Leer();
         if (Ct.ErroresListado.Count > 0) {
-                XtraMessageBox.Show(this, Ct.CMsg, Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error); ok = false; }
+                XtraMessageBox.Show(this, Ct.CMsg, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error); ok = false; }
             return ok;
         }
      

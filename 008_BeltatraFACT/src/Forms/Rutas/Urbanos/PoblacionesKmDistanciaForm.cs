@@ -4,14 +4,13 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
     using System.Collections.Generic;
     using System.ComponentModel;
     using DevExpress.XtraBars;
-    using u = Beltatra.FACT.Utiles;
     using Beltatra.Commons.BLL;
-    using Beltatra.Commons.Forms;
     using Beltatra.Commons.Dvx;
     using DevExpress.XtraEditors;
     using Beltatra.Commons.VO;
     using DevExpress.XtraBars.Alerter;
     using Beltatra.FACT.DvxBase;
+    using Beltatra.Commons.DvxExtensiones;
 
     /// <summary>
     /// Edit dialog for one origin and destination distance record. It holds kilometres, hours and
