@@ -7,6 +7,7 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
+using Beltatra.FACT.BLL.Core;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
