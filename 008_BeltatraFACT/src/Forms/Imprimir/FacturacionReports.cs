@@ -269,4 +269,62 @@ namespace Beltatra.FACT.Forms.Imprimir
     }
 
     #endregion
+    #region Llamadas, cobros y remesas
+
+    /// <summary>
+    /// An urban service (call) and its addresses.
+    /// </summary>
+    public class LLamadaReport : ListadoReport
+    {
+        public ResultVO Ini(LLamadaVO _LLam, bool _LogotipoImprimir, bool _CodigoBarraImprimir)
+        {
+            Linea("Servicio urbano " + _LLam.Numero + " de " + _LLam.ServicioFecha.ToString("dd/MM/yyyy"), true);
+            Linea(_LLam.ClienteCodigo + " " + _LLam.ClienteNombre + "  " + _LLam.MensajeroCodigo + " " + _LLam.MensajeroNombre + "  " + _LLam.Referencia);
+            Montar(_LLam.Direcciones, "Orden", "DirTipo", "Nombre", "Direccion", "Numero", "Poblacion", "CodigoPostal", "Telefono", "Observaciones");
+            return new ResultVO { Ok = true };
+        }
+    }
+
+    /// <summary>
+    /// A list of urban services (calls).
+    /// </summary>
+    public class LLamadasReport : ListadoReport
+    {
+        public ResultVO Ini(BindingList<LLamadaVO> _Lst, bool _LogotipoImprimir, bool _CodigoBarraImprimir, string _SociedadCodigo)
+        {
+            Linea("Servicios urbanos", true);
+            Linea(_SociedadCodigo);
+            Montar(_Lst, "Numero", "ServicioFecha|{0:dd/MM/yyyy}", "ClienteCodigo", "ClienteNombre", "MensajeroCodigo", "ArticuloCodigo", "Referencia", "DireccionesCantidad", "Finalizada");
+            return new ResultVO { Ok = true };
+        }
+    }
+
+    /// <summary>
+    /// The receipt of a collection.
+    /// </summary>
+    public class CobrosReport : ListadoReport
+    {
+        public ResultVO Ini(CobroVO _Cobro, bool _LogotipoImprimir, bool _CodigoBarraImprimir)
+        {
+            Linea("Cobro de la factura " + _Cobro.SerieFactura + _Cobro.FacturaNumero, true);
+            Linea(_Cobro.SociedadCodigo);
+            Montar(new[] { _Cobro }, "Fecha|{0:dd/MM/yyyy}", "Concepto", "Importe|{0:N2}", "RemesaNumero");
+            return new ResultVO { Ok = true };
+        }
+    }
+
+    /// <summary>
+    /// A list of remittances.
+    /// </summary>
+    public class RemesaReport : ListadoReport
+    {
+        public ResultVO Ini(BindingList<RemesaVO> _Lst)
+        {
+            Linea("Remesas", true);
+            Montar(_Lst, "RemesaNumero", "Fecha|{0:dd/MM/yyyy}", "Vencimiento|{0:dd/MM/yyyy}", "BancoNombre", "Total|{0:N2}");
+            return new ResultVO { Ok = true };
+        }
+    }
+
+    #endregion
 }
