@@ -1,4 +1,3 @@
-using A.c7ae400d240fecd0ccc4e74637e4bef4d;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 {
