@@ -5,7 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using u = Beltatra.FACT.TelmedorFactCore;
+using u = Beltatra.FACT.u;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.VO;
 using a = System.ComponentModel.ComponentResourceManager;

@@ -8,7 +8,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.FactTelmedor;
+using u = Beltatra.FACT.u;
 
 namespace Beltatra.FACT.Forms.ImprimirCorreos
 {

@@ -16,7 +16,6 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Notas;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
-using MayusculasTipo = u.s;
 using Beltatra.Commons.DvxExtensiones;
 using System.Drawing;
 namespace Beltatra.FACT.Forms.Admin.Cobros
@@ -273,7 +272,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
         public override void Cntrls()
         {
             base.Cntrls();
-            Ct.Mayuscula = MayusculasTipo.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Add(textEditFacturaNumero, 0, "@467093", true);
             Ct.Add(codigosCtrlSociedad.TextBoxCodigo, 1, "@138858", true);
             Ct.Add(textEditFecha, 2, "@127880", true);

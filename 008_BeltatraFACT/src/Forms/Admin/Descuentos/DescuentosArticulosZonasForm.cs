@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using u = Beltatra.Commons.Dvx.DvxTools;
+using u = Beltatra.FACT.u;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting.Preview;
 using Beltatra.FACT.BLL;

@@ -7,8 +7,7 @@ using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using u = Beltatra.FACT.bUtilidades;
-using t = Beltatra.Commons.Tools.JSONTools;
+using u = Beltatra.FACT.u;
 using Beltatra.Commons.DvxExtensiones;
 using System.Drawing.Printing;
 using Beltatra.FACT.Forms.Imprimir;
@@ -45,6 +44,10 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
         #region propiedades
 
         private OtrasGestionDocumentoVO Documento { get; set; }
+
+        // Stand-in for the text VarsTraduccion (trace line and message title of this window), which
+        // is not in the sources: a placeholder made from its own name, usable as a name.
+        private const string VarsTraduccion = "VarsTraduccion";
 
         #endregion
 

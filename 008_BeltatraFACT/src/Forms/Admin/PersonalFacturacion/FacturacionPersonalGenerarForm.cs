@@ -11,7 +11,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
-using u = Beltatra.Commons.Telmedor;
+using u = Beltatra.FACT.u;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 {

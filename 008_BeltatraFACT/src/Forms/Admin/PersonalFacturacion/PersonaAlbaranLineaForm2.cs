@@ -7,7 +7,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.TarifasMensajeros;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Properties.Settings;
+using u = Beltatra.FACT.u;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion {
 
@@ -89,14 +89,14 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion {
 
          NacGt = new TarifasMensajerosNacionalLineasFormGridTools();
          NacGt.Ini                       ( gridViewNacionales , NacLineas 
-                                           , Properties.Settings.Default.AdminGrdiCopiar
+                                           , u.c.AdminGrdiCopiar
                                            , false ,string.Empty );
 
          NacGt.AlEntrar                 += _O => { };
          NacGt.AlSeleccionar            += _O => { Seleccion(_O);    };
          UrbGt                          = new TarifasMensajerosUrbanosLineasFormGridTools();
          UrbGt.Ini                      ( gridViewUrbanos , UrbLineas
-                                           , Properties.Settings.Default.AdminGrdiCopiar 
+                                           , u.c.AdminGrdiCopiar 
                                            , false , string.Empty );
 
          UrbGt.AlEntrar                 += _O => { };
@@ -339,7 +339,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion {
 
          base.Cntrls();
 
-         Ct.Mayuscula   = u.Default.MayusculasTodo ;
+         Ct.Mayuscula   = u.s.MayusculasTodo ;
 
          // Code and description may be left empty. The index gives each control's place in the
          // list, and focus order is code first, then description.

@@ -17,7 +17,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using u = Beltatra.FACT.Tools.TelmedorForms;
+using TelmedorForms = Beltatra.FACT.u;
 using Beltatra.Commons.DvxExtensiones;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;

@@ -56,7 +56,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 TarF = rvoF.Value;
             }
 
-            ProgresoVO pro = Fn.ProIni();
+            ProgresoVO pro = u.c.ProIni();
 
             SCWF(pro, bindingSourceInfo, new BindingSource[1] { bindingSourceTarifas });
             TarBll.TarifaDuplicar(TarF, Nuevo, pro);
@@ -229,7 +229,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             DialogResult result = XtraMessageBox.Show(texto, "Tarifas Local Cargos", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.No) return;
 
-            ProgresoVO pro = Fn.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             // The Fin handler is attached before SCWF and before the bulk delete starts, so the
             // grid reload and SCWC are registered before any completion can be signalled.
             pro.Fin += () =>
@@ -281,7 +281,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             DialogResult result = XtraMessageBox.Show(texto, "Tarifas Articulos", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.No) return;
 
-            ProgresoVO pro = Fn.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             pro.Fin += () =>
             {
                 DatosArticulos(gtTarifa.Seleccion.Codigo);
@@ -357,7 +357,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             DialogResult result = XtraMessageBox.Show(texto, "Tarifas Artículos", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
             if (result == DialogResult.No) return;
 
-            ProgresoVO pro = Fn.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             pro.Fin += () =>
             {
                 DatosTramosPrecios(gtArt.Seleccion);
@@ -516,7 +516,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             if (ArticulosCopiar.Count > 0)
             {
-                ProgresoVO pro = Fn.ProIni();
+                ProgresoVO pro = u.c.ProIni();
                 pro.Fin += () =>
                 {
                     DatosArticulos(gtTarifa.Seleccion.Codigo);
@@ -580,7 +580,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             if (PreciosCopiar.Count > 0)
             {
-                ProgresoVO pro = Fn.ProIni();
+                ProgresoVO pro = u.c.ProIni();
                 pro.Fin += () =>
                 {
                     DatosTramosPrecios(gtArt.Seleccion);
@@ -628,7 +628,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             #region proceso
 
-            ProgresoVO pro = Fn.ProIni();
+            ProgresoVO pro = u.c.ProIni();
             pro.Fin += delegate
             {
                 SCWC(bindingSourceInfo);
@@ -672,7 +672,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             if (LocalCargosCopiar.Count > 0)
             {
-                ProgresoVO pro = Fn.ProIni();
+                ProgresoVO pro = u.c.ProIni();
                 pro.Fin += () =>
                 {
                     DatosLocalCargos(gtTarifa.Seleccion.Codigo);
@@ -715,7 +715,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             if (o.Count > 0)
             {
 
-                ProgresoVO pro = Fn.ProIni();
+                ProgresoVO pro = u.c.ProIni();
                 pro.Fin += delegate
                 {
                     // Here SCWC runs before the band grid is reloaded, the reverse of the other

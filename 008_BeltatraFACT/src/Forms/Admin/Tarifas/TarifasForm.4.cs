@@ -24,7 +24,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Reportes;
 using Beltatra.FACT.VO;
-using static Beltatra.Commons.BLL.TextoInicialFinalBLL;
+using Beltatra.Commons.DvxExtensiones;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {
@@ -36,7 +36,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             int seleccionados = gtTarifa.SeleccionadosListado().Count;
             string AviMsg1 = string.Format(Msg.Get(21029).ToString(), seleccionados, seleccionados > 1 ? Msg.Get(9623).ToString() : "");           
-            string PMsg1 = string.Format(Msg.Get(21030) + Usuario.Usuario + Msg.Get(21031));
+            string PMsg1 = string.Format(Msg.Get(21030) + u.c.Usuario.Usuario + Msg.Get(21031));
 
             // Avisoform
             var fAvisoPregunta = new AvisoPreguntaForm(800, 300);
@@ -79,7 +79,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             if (gtTarifa.SeleccionadosListado().Count > 0)
             {
-                var pro = ProIni();
+                var pro = u.c.ProIni();
                 // Runs when the progress reports its end. It clears the detail panes, then reloads
                 // articles and local charges for the focused tariff.
                 pro.Fin += () => { { Limpiar(); DatosArticulos(gtTarifa.Seleccion.Codigo); DatosLocalCargos(gtTarifa.Seleccion.Codigo); SCWC(bindingSourceInfo); } };
@@ -96,7 +96,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             string msg1 = string.Format(Msg.Get(21033), gtArt.SeleccionadosListado().Count, gtArt.Seleccion.TarifaCodigo);
             if (XtraMessageBox.Show(msg1, Msg.Get(21034), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.No) return;
 
-            var proI = ProIni();
+            var proI = u.c.ProIni();
             proI.Fin += () =>
             {
                 DatosArticulos(gtTarifa.Seleccion.Codigo);
@@ -220,7 +220,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // Evitamos datos vacíos
             if (string.IsNullOrWhiteSpace(parEntr.ArticuloCodigo)) return;
 
-            var pro = ProIni();
+            var pro = u.c.ProIni();
             pro.Fin += () => { DatosLocalCargos(gtTarifa.Seleccion.Codigo); SCWC(bindingSourceInfo); };
             SCWF(pro, bindingSourceInfo);
 
@@ -233,7 +233,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             string AviMsg1 = string.Format(Msg.Get(21035), TarifasVO.Count);
             string AviMsg2 = Msg.Get(17642) + Environment.NewLine + Environment.NewLine;
-            AviMsg2 += string.Format(Msg.Get(21036), Usuario.Usuario, TarifasVO.Count);
+            AviMsg2 += string.Format(Msg.Get(21036), u.c.Usuario.Usuario, TarifasVO.Count);
 
             // Avisoform
             var fAvisoPregunta = new AvisoPreguntaForm();
@@ -270,7 +270,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // dialogs have already been shown.
             if (gtTarifa.SeleccionadosListado().Count > 0)
             {
-                var pro = ProIni();
+                var pro = u.c.ProIni();
                 pro.Fin += () => { SCWC(bindingSourceInfo); };
                 SCWF(pro, bindingSourceInfo);
 
@@ -312,7 +312,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             string sms1 = string.Format(Msg.Get(21037), ArticulosCopiar.Count, lst.Count);
             if (XtraMessageBox.Show(this, sms1, Msg.Get(21038), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                var pro = ProIni();
+                var pro = u.c.ProIni();
                 pro.Fin += () =>
                 {
                     SCWC(bindingSourceInfo);

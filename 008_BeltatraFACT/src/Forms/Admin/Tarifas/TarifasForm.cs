@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 
-using u;
+using static Beltatra.FACT.u;
 
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;

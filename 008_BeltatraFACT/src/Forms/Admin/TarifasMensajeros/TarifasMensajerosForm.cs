@@ -16,7 +16,7 @@ using Beltatra.FACT.Properties;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Tools.AppTools;
+using u = Beltatra.FACT.u;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 {

@@ -8,8 +8,6 @@ using Beltatra.Commons.Tools;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.BLL;
-using u = Beltatra.Commons.Configuracion.CFG;
-using s = Beltatra.Commons.Configuracion.LoadCFG;
 using Beltatra.Commons.Convertidores;
 using Beltatra.FACT.Reportes;
 
@@ -21,6 +19,24 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         ErrorProvider EP;
         CodDescVO p;
         public EventHandler<CodDescVO> AlDuplicar;
+
+        #region --> Textos
+        // Stand-in for the texts of this window, which are not in the sources: each key returns a
+        // placeholder made from its own name, usable as a name, and Ctx gives each key back.
+        private string TXT_AVISO_TITLE => "TXT_AVISO_TITLE";
+        private string TXT_SE_HA_ENCONTRADO_LA_TARIFA => "TXT_SE_HA_ENCONTRADO_LA_TARIFA";
+        private string TXT_DEBE_INTRODUCIR_OTRA_TASA => "TXT_DEBE_INTRODUCIR_OTRA_TASA";
+        private string TXT_CODIGO => "TXT_CODIGO";
+        private string TXT_NOMBRE => "TXT_NOMBRE";
+        private string TXT_REQUERIDO => "TXT_REQUERIDO";
+        private string BTN_DUPLICAR => "BTN_DUPLICAR";
+        private readonly Textos Ctx = new Textos();
+
+        private sealed class Textos
+        {
+            public string this[string _Clave] => _Clave;
+        }
+        #endregion
         
         public TarifaUrbanoDuplicarForm()
             : base(DvxFormTipoEn.Complejo)
@@ -36,7 +52,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
             
             // The designer leaves the mask empty. The allowed characters come from configuration
             // once the form loads.
-            textEditTarifaCodigo.Mascara = u.Configuracion.CaracteresPermitidosParaCrearCodigos;
+            textEditTarifaCodigo.Mascara = u.c.Configuracion.CaracteresPermitidosParaCrearCodigos;
            
             textEditTarifaCodigo.Focus();
             
@@ -112,7 +128,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         {
             base.Cntrls();
 
-            Ct.Mayuscula = s.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Limpiar = true;
             Ct.Add(textEditTarifaCodigo, 0, TXT_CODIGO, true, this.TXT_REQUERIDO, 1, TipoEn.Texto, true);
             Ct.Add(textEditNombre, 1, TXT_NOMBRE, true, "100", 1, TipoEn.Texto, true);
