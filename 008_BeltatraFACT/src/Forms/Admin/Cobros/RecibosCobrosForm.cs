@@ -143,7 +143,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
             ResultVO<BindingList<ReciboVO>> res = new ResultVO<BindingList<ReciboVO>>();
             using (WaitCursor wtis = new WaitCursor(this))
             {
-                res = Rbll.ListadoPorFechaIOClientesSociedades(fechas[0], fechas[1], TextBoxSociedadesCodigos.Valores(), gruposClientesCtrl1.Valores(), false);
+                res = Rbll.ListadoPorFechaIOClientesSociedades(fechas[0], fechas[1], TextBoxSociedadesCodigos.Valores(), gruposClientesCtrl1.Valores(), false, -1);
 
             }
             // On a failed query the current receipt list is left as it was.

@@ -182,7 +182,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             var r = reciBLL.CantidadRecibosPorFacturaSociedad(f.Numero, f.SociedadCodigo);
             if (!r.Ok)
             {
-                XtraMessageBox.Show(r.Message, Exts._().Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(r.Message, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
 
@@ -230,7 +230,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 
             if (!r.Ok)
             {
-                XtraMessageBox.Show(r.Message, Exts._().Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(r.Message, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             else
@@ -345,7 +345,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
         private void barButtonItemAbrir_ItemClick(object sender, ItemClickEventArgs e)
         {
             TelmedorLog.Trace();
-            XtraMessageBox.Show(Exts.k("66"), Exts._().Titulo, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            XtraMessageBox.Show(Exts.k("66"), Exts.CaptionInformacion, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
         private void barButtonItemExtraer_ItemClick(object sender, ItemClickEventArgs e)
@@ -392,7 +392,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             frm.AlImprimir += (_v) =>
             {
                 Continuar = true;
-                config = _v.Config;
+                config = _v;
             };
 
             frm.ShowDialog();
@@ -403,7 +403,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 
             if (!r.Ok)
             {
-                XtraMessageBox.Show(r.Message, Exts._().Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(r.Message, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -423,7 +423,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             frm.AlImprimir += (_v) =>
             {
                 Continuar = true;
-                config = _v.Config;
+                config = _v;
             };
             frm.ShowDialog();
             if (!Continuar) return;
@@ -433,7 +433,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 
             if (!r.Ok)
             {
-                XtraMessageBox.Show(r.Message, Exts._().Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(r.Message, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -481,7 +481,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
                 // The edited delivery note is valued before the invoice is recalculated.
                 // HaCambiado is set by the recalculation when it succeeds.
                 var esde = ValorarSeleccion(new BindingList<AlbaranVO>() { _a }, u.c.ProIni());
-                if (!esde.Ok) XtraMessageBox.Show(esde.Message, Exts.l().ErrorProceso, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (!esde.Ok) XtraMessageBox.Show(esde.Message, Exts.CaptionError, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 barButtonRecalcular_ItemClick(null, null);
             };
 

@@ -87,7 +87,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 				{
 					// Saving happens only after a successful valuation that returned at least one
 					// note, so an empty result saves nothing.
-					ResultVO Rv2 = ALBBLL.GrabarMasivamenteEnParalelo(Rv.Value, _p1: _p1, PasoDeGrabaciones: 100);
+					ResultVO Rv2 = ALBBLL.GrabarMasivamenteEnParalelo(Rv.Value, _p1, 100);
 					if (!Rv2.Ok) { _p1.ErrorAdd(Rv2.Message); Rv2.MsgE(); }
 				}
 			return Rv;

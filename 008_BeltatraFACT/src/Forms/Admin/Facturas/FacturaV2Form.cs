@@ -17,8 +17,6 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.Log;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Beltatra.FACT.Seguridad;
-using p = Beltatra.FACT.Forms.Admin.Facturas.FacturasSociedadesViewParams;
 
 namespace Beltatra.FACT.Forms.Admin.Facturas
 {

@@ -487,21 +487,21 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 		    {
 				if (Cli.DepartamentoObligatorio && this.codigosCtrlDepartamentos.TextBoxNombre.Text.EsNada())
 				{
-					this.u.c.Ep.SetError(this.codigosCtrlDepartamentos.TextBoxCodigo, "Debe indicar el Departamento.");
+					u.c.Ep.SetError(this.codigosCtrlDepartamentos.TextBoxCodigo, "Debe indicar el Departamento.");
 					va = false;
 				}
 				else
 				{
-					this.u.c.Ep.SetError(this.codigosCtrlDepartamentos.TextBoxCodigo, "");
+					u.c.Ep.SetError(this.codigosCtrlDepartamentos.TextBoxCodigo, "");
 				}
 				if (Cli.CeCoObligatorio && this.codigosCtrlCeCos.TextBoxNombre.Text.EsNada())
 				{
-					this.u.c.Ep.SetError(this.codigosCtrlCeCos.TextBoxCodigo, "Debe indicar el Ce.Co.");
+					u.c.Ep.SetError(this.codigosCtrlCeCos.TextBoxCodigo, "Debe indicar el Ce.Co.");
 					va = false;
 				}
 				else
 				{
-					this.u.c.Ep.SetError(this.codigosCtrlCeCos.TextBoxCodigo, "");
+					u.c.Ep.SetError(this.codigosCtrlCeCos.TextBoxCodigo, "");
 				}
 		    }
 		    return va;

@@ -7,7 +7,7 @@ using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.Data;
 using Beltatra.FACT.Properties;
-using static u.c;
+using Uc = Telmedor.Tools.Tools;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.BLL;
 using System.Collections.Generic;
@@ -37,7 +37,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
         
         private SociedadVO Sociedad;
 
-        private DXErrorProvider.DXErrorProvider EP;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider EP;
 
         public RemesaNuevaForm() : base(DvxFormTipoEn.Complejo)
         {
@@ -81,7 +81,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
             Sbll = new SociedadesBLL();
             Lista = new BindingList<ReciboVO>();
             Sociedad = new SociedadVO();
-            EP = new DXErrorProvider.DXErrorProvider();
+            EP = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
 
             
             codigosCtrlSociedad.TipoListado = CualEn.Sociedades;
@@ -144,7 +144,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
             // The query is limited to the single selected company.
             string[] Sociedades = { Sociedad.Codigo };
 
-            var resultListado = Fbll.ListadoPorFechaIOClientesSociedades(F[0], F[1], Sociedades, gruposCtrlClientes.Valores(), true);
+            var resultListado = Fbll.ListadoPorFechaIOClientesSociedades(F[0], F[1], Sociedades, gruposCtrlClientes.Valores(), true, 0);
                                         
             if (!resultListado.Ok)
             {

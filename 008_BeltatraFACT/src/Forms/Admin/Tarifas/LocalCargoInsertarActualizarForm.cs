@@ -61,7 +61,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // failure.
             if (string.IsNullOrWhiteSpace(codigosGestorArticulos.TextBoxCodigo.Text) || string.IsNullOrWhiteSpace(codigosGestorArticulos.Descripcion))
             {
-                u.c.Ep.SetError(codigosGestorArticulos, A.X_("Has de especificar un Código"));
+                u.c.Ep.SetError(codigosGestorArticulos, "Has de especificar un Código");
                 Valido = false;
             }
             else
@@ -102,9 +102,9 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             Ct.Mayuscula = u.s.MayusculasTodo;
 
 
-            Ct.Add(this.codigosGestorArticulos.TextBoxCodigo, 0, A.X_("CÓDIGO","TEXTO,MAYUSCULA,NO PUEDE ESTAR VACÍO"), true);
-            Ct.Add(this.spinEditPrecio,1, A.X_("PESO (Kilos)"), true, A.X_("DECIMAL,AL SUBIR,.3 K=0,.1 K=0.5,.1 K=2,.1 K=40,.1 K=1000,.15 K=1000000,.2 K=2000000,.2 K=5M,.2 K=20000000,.4 K=50000000,.2 K=100000000"),new decimal(.01),new decimal(999999999), TipoEn.Decimal,true);
-            Ct.Add(this.checkEditActualizarSiExiste,2, A.X_("Actualizar si ya existe"), true);
+            Ct.Add(this.codigosGestorArticulos.TextBoxCodigo, 0, "CÓDIGO", true);
+            Ct.Add(this.spinEditPrecio,1, "PESO (Kilos)", true, "DECIMAL,AL SUBIR,.3 K=0,.1 K=0.5,.1 K=2,.1 K=40,.1 K=1000,.15 K=1000000,.2 K=2000000,.2 K=5M,.2 K=20000000,.4 K=50000000,.2 K=100000000",new decimal(.01),new decimal(999999999), TipoEn.Decimal,true);
+            Ct.Add(this.checkEditActualizarSiExiste,2, "Actualizar si ya existe", true);
 
              Ct.AlDescribirCampo += (string _Descripcion) =>
 			{ 

@@ -9,7 +9,6 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
-using Grabar = Beltatra.FACT.DvxBase.Grabar;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {

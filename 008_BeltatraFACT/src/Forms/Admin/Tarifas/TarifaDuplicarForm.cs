@@ -7,10 +7,8 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
-using Grid = Beltatra.Commons.Dvx.Grid;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
-using Grabar = Beltatra.FACT.DvxBase.Grabar;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {

@@ -76,5 +76,15 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
             ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].InterciudadMSG = val.ToString();
         }
+
+        /// <summary>
+        /// Cubicaje: the typed value goes onto the focused row of the second linking grid, the one
+        /// that holds the Cubicaje column.
+        /// </summary>
+        private void RepositoryItemCalcEditCubicaje_EditValueChanged(object sender, EventArgs e)
+        {
+            object val = (sender as DevExpress.XtraEditors.CalcEdit).EditValue;
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.FocusedRowHandle].Cubicaje = Convert.ToDecimal(val);
+        }
     }
 }

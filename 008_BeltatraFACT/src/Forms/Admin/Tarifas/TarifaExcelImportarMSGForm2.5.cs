@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using Beltatra.FACT.Forms.Admin.Articulos;
 using Beltatra.FACT.DvxBase;
 using DevExpress.XtraGrid.Views.Base;
-using ArticuloTable = Beltatra.Commons.VO.Implementations.Tables.ArticuloTable;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {

@@ -17,7 +17,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.Configuracion;
 using Beltatra.Commons.Tools;
 using ArticuloVO = Beltatra.FACT.VO.ArticuloVO;
 

@@ -18,7 +18,6 @@ using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
-using Grabar = Beltatra.FACT.DvxBase.Grabar;
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas
 {

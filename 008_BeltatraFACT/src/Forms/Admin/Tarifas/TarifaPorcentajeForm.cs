@@ -89,7 +89,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             Ct.Mayuscula = u.s.MayusculasTodo;
 
-            Ct.Add(this.spinEditPorcentaje, 0, A.X_("% PORCENTAJE"), true, A.X_("DECIMAL,AL SUBIR,.3 K=0,.1 K=0.5,.1 K=2,.1 K=40,.1 K=1000,.15 K=1000000,.2 K=2000000,.2 K=5M,.2 K=20000000,.4 K=50000000,.2 K=100000000"), new decimal(.01), new decimal(999999999), TipoEn.Decimal, true);
+            Ct.Add(this.spinEditPorcentaje, 0, "% PORCENTAJE", true, "DECIMAL,AL SUBIR,.3 K=0,.1 K=0.5,.1 K=2,.1 K=40,.1 K=1000,.15 K=1000000,.2 K=2000000,.2 K=5M,.2 K=20000000,.4 K=50000000,.2 K=100000000", new decimal(.01), new decimal(999999999), TipoEn.Decimal, true);
 
 			Ct.AlDescribirCampo += (string _Descripcion) =>
 			{ 

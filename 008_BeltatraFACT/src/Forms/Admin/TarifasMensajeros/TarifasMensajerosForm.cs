@@ -17,6 +17,7 @@ using Beltatra.FACT.Tools;
 using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.VO;
 using u = Beltatra.FACT.u;
+using Telmedor.Tools;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 {

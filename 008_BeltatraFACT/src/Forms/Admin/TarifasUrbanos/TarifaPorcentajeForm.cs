@@ -5,7 +5,6 @@ using Beltatra.Commons.Convertidores;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using static Beltatra.FACT.Tools.Tabla4Coordinador;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 {

@@ -26,6 +26,7 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Telmedor.Tools;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 {

@@ -15,11 +15,11 @@ using Beltatra.Commons.Tools;
 using System.IO;
 using DevExpress.XtraPrinting;
 using Beltatra.FACT.Forms.Admin.Personal;
-using k;
 using DevExpress.XtraGrid.Views.Base;
 using Beltatra.FACT.Tools;
 using System.Runtime.Remoting.Metadata.W3cXsd2001;
 using DevExpress.Data;
+using Telmedor.Tools;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 {	
