@@ -27,7 +27,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
 				// The filter row holds no receipt, so it keeps the grid's default styling.
 				if (view.IsFilterRow(e.RowHandle)) return;
 
-				if (e.Column.FieldName == nameof(VO.ReciboVO.PdteCobro))
+				if (e.Column.FieldName == "PdteCobro")
 				{
 					// The amount is parsed back from the formatted display text, not the raw
 					// value.
@@ -37,7 +37,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
 					if (val < 1) { e.Appearance.ForeColor = Color.White; e.Appearance.BackColor = Color.Red; }
 				}
 
-				if (e.Column.FieldName == nameof(VO.ReciboVO.DtoPP))
+				if (e.Column.FieldName == "DtoPP")
 				{
 					string txt3 = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
 					decimal val3 = UbC.ADecimal(txt3);
@@ -50,7 +50,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
 					}
 				}
 
-				if (e.Column.FieldName == nameof(VO.ReciboVO.BajaAgente))
+				if (e.Column.FieldName == "BajaAgente")
 				{
 					object val4 = view.GetRowCellValue(e.RowHandle, view.Columns[e.Column.FieldName]);
 					if (UbC.ABool(val4)) { e.Appearance.ForeColor = Color.Black; e.Appearance.BackColor = Color.Orange; }

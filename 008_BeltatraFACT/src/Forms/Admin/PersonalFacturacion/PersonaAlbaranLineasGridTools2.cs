@@ -36,11 +36,11 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
         {
             // The auto filter row is skipped so its typed criteria are never shaded.
             if (((DevExpress.XtraGrid.Views.Grid.GridView)sender).IsFilterRow(e.RowHandle)) return;
-            if (e.Column.FieldName == nameof(PersonaAlbaranLineaVO.CantidadTotalLitros) ||
-            e.Column.FieldName == nameof(PersonaAlbaranLineaVO.PvpTotal) ||
-           e.Column.FieldName == nameof(PersonaAlbaranLineaVO.PvpTotalCorregido) ||
+            if (e.Column.FieldName == "CantidadTotalLitros" ||
+            e.Column.FieldName == "PvpTotal" ||
+           e.Column.FieldName == "PvpTotalCorregido" ||
          e.Column.FieldName == nameof(PersonaAlbaranLineaVO.Total) ||
-         e.Column.FieldName == nameof(PersonaAlbaranLineaVO.CantidadTotal))
+         e.Column.FieldName == "CantidadTotal")
             {
                 // The cell's formatted display text is parsed, not its raw value, so shading
                 // follows what the user sees.
@@ -64,12 +64,12 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 
             // Runs after the amount checks, so on insured lines CantidadTotal and
             // PvpTotalCorregido show SeguroClr instead of the zero or negative shade.
-            if (e.Column.FieldName == nameof(PersonaAlbaranLineaVO.Descr) ||
-           e.Column.FieldName == nameof(PersonaAlbaranLineaVO.CantidadTotal) ||
+            if (e.Column.FieldName == "Descr" ||
+           e.Column.FieldName == "CantidadTotal" ||
 
-           e.Column.FieldName == nameof(PersonaAlbaranLineaVO.PvpTotalCorregido))
+           e.Column.FieldName == "PvpTotalCorregido")
             {
-                String val = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetRowCellDisplayText(e.RowHandle, ((DevExpress.XtraGrid.Views.Grid.GridView)sender).Columns[nameof(PersonaAlbaranLineaVO.Seguro)]);
+                String val = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetRowCellDisplayText(e.RowHandle, ((DevExpress.XtraGrid.Views.Grid.GridView)sender).Columns["Seguro"]);
                 // Exact, case-sensitive match on the Seguro column's display text.
                 if (val == "SI")
                 {

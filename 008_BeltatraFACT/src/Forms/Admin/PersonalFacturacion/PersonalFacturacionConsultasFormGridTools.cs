@@ -27,7 +27,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
                 // default look.
                 if (View.IsFilterRow(e.RowHandle))
                     return;
-                if (e.Column.FieldName == nameof(PersonaFacturaVO.DebePagarMasIva))
+                if (e.Column.FieldName == "DebePagarMasIva")
                 {
                     object objValor = View.GetRowCellValue(e.RowHandle, View.Columns[e.Column.FieldName]);
                     // Only an exact boxed decimal is coloured. Zero and negative amounts both turn
@@ -46,7 +46,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 
                 }
                 //ValorString
-                if (e.Column.FieldName == nameof(PersonaFacturaVO.ValorString))
+                if (e.Column.FieldName == "ValorString")
                 {
                     // The colour follows the shown text, not the stored value. A count above zero
                     // turns purple, and zero or less turns grey.
@@ -67,7 +67,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 
                 }
                 //PersonaAlbaranTipoEnString
-                if (e.Column.FieldName == nameof(PersonaFacturaVO.PersonaAlbaranTipoEnString))
+                if (e.Column.FieldName == "PersonaAlbaranTipoEnString")
                 {
                     object objValor = View.GetRowCellValue(e.RowHandle, View.Columns[e.Column.FieldName]);
                     if (objValor == null)

@@ -54,22 +54,9 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             tarifaCodigoAsignar.StartPosition = FormStartPosition.CenterParent;
             tarifaCodigoAsignar.AlAceptar += (VO, hacerTodas) =>
             {
-                // With hacerTodas the code range from the dialog is passed on. Otherwise both
-                // range ends are set to null and only the prefix and price carry over.
-                if (hacerTodas)
-                {
-                    parEntr.CodigoDesde = VO.CodigoDesde;
-                    parEntr.CodigoHasta = VO.CodigoHasta;
-                    parEntr.Prefijo = VO.Prefijo;
-                    parEntr.Precio = VO.Precio;
-                }
-                else
-                {
-                    parEntr.CodigoDesde = null;
-                    parEntr.CodigoHasta = null;
-                    parEntr.Prefijo = VO.Prefijo;
-                    parEntr.Precio = VO.Precio;
-                }
+                // The dialog hands back the line with the extra-charge codes and prices that were
+                // ticked; that line is what TarifaLineaActualizarCodigosYPrecio writes.
+                parEntr = VO;
             };
             tarifaCodigoAsignar.ShowDialog();
 

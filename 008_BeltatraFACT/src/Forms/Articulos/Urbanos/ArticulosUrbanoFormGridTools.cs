@@ -28,7 +28,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
                 GridView view = sender as GridView;
                 if (view.IsFilterRow(e.RowHandle))
                     return;
-                if (e.Column.FieldName == nameof(ArticuloVO.AlmacenOrigenDescripcion))
+                if (e.Column.FieldName == "AlmacenOrigenDescripcion")
                 {
 
                     string nombre = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
@@ -38,7 +38,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
                     }
                 }
 
-                if (e.Column.FieldName == nameof(ArticuloVO.TipoArticuloDescripcion))
+                if (e.Column.FieldName == "TipoArticuloDescripcion")
                 {
 
                     string nombre = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);

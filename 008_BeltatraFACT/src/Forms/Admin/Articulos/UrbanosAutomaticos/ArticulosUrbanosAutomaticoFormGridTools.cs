@@ -29,7 +29,7 @@ namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
                 if (view.IsFilterRow(e.RowHandle))
                     return;
 
-                if (e.Column.FieldName == nameof(ArticuloVO.nrtArticulo))
+                if (e.Column.FieldName == "nrtArticulo")
                 {
                     // Tests the displayed text, so a null, empty or whitespace-only value shows
                     // red.
@@ -39,7 +39,7 @@ namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
                         e.Appearance.BackColor = Color.Red;
                     }
                 }
-                if (e.Column.FieldName == nameof(ArticuloVO.nombreArticulo))
+                if (e.Column.FieldName == "nombreArticulo")
                 {
                     string val = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
                     if (String.IsNullOrWhiteSpace(val))
