@@ -193,15 +193,15 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // destination zone is only checked here, not in Validar.
             if (!codigosGestorArticulos.Validar())
             {
-                XtraMessageBox.Show("El código de articulo " + codigosGestorArticulos.TextBoxCodigo.Text + " no existe.", Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("El código de articulo " + codigosGestorArticulos.TextBoxCodigo.Text + " no existe.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (!codigosGestorZonasOrigen.Validar())
             {
-                XtraMessageBox.Show("El código de zona origen " + codigosGestorZonasOrigen.TextBoxCodigo.Text + " no existe.", Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("El código de zona origen " + codigosGestorZonasOrigen.TextBoxCodigo.Text + " no existe.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else if (!codigosGestorZonasDestino.Validar())
             {
-                XtraMessageBox.Show("El código de zona destino" + codigosGestorZonasDestino.TextBoxCodigo.Text + " no existe.", Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show("El código de zona destino" + codigosGestorZonasDestino.TextBoxCodigo.Text + " no existe.", Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -453,7 +453,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 ResultVO<TarifaLineaVO> q = Bl.Existe(p.TarifaCodigo, p.ArticuloCodigo, p.ZonaOrigenCodigo, p.ZonaDestinoCodigo, p.Transito, p.Id);
                 if (!q.Ok)
                 {
-                    MessageBox.Show(q.Message, Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(q.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return Ok;
                 }
 
@@ -489,7 +489,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // the multiples. Any error blocks saving and lists them all in one message.
             if (Ct.ErroresListado.Count > 0)
             {
-                XtraMessageBox.Show(Ct.CMsg, Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(Ct.CMsg, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -504,7 +504,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
                     if (Ok.Value == true)
                     {
-                        MessageBox.Show(Ok.Message, Nombre, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(Ok.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
 
@@ -544,7 +544,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             if (Ok.Value == true)
             {
-                MessageBox.Show(Ok.Message, Nombre, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(Ok.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
