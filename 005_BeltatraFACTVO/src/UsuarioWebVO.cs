@@ -104,21 +104,21 @@ namespace Beltatra.FACT.VO
         private bool _acuseUsar;
         private bool _albaranValorarUsar;
         private bool _anticipoUsar;
-        private string _bloquearDespuesHoraLimite;
+        private bool _bloquearDespuesHoraLimite;
         private bool _borradoresUsar;
         private bool _borrar;
         private bool _cecoObligatorio;
         private string _cecosCodigos;
         private string _clientesCodigos;
         private string _codigoFactOrigen;
-        private string _conexionFACT2FACT;
+        private bool _conexionFACT2FACT;
         private string _departamentosCodigos;
         private bool _descargarTodosLosAdjuntosUsar;
         private int _diasMargen;
-        private string _documentoEsImpresionEnDestino;
+        private bool _documentoEsImpresionEnDestino;
         private bool _documentoObligatorio;
         private string _documentosExtensionesPermitidas;
-        private string _documentosSubir;
+        private bool _documentosSubir;
         private long _documentosTamañoMaximoEnBytes;
         private bool _envioControlActivo;
         private bool _envioControlUsar;
@@ -126,7 +126,7 @@ namespace Beltatra.FACT.VO
         private bool _escAlbaranClienteUsar;
         private bool _estadisticasUsar;
         private bool _facturacion;
-        private string _forzarCanalizacionPorCPEnWS;
+        private bool _forzarCanalizacionPorCPEnWS;
         private bool _gestionDestinoActivo;
         private bool _gestionDestinoUsar;
         private bool _gestionOrigenActivo;
@@ -135,9 +135,9 @@ namespace Beltatra.FACT.VO
         private string _horaLimite;
         private bool _identificacionDestinoUsar;
         private ImpresionRemotaAmbitoEn _impresionRemotaAmbito;
-        private string _integracionCF;
+        private bool _integracionCF;
         private bool _manejaElPesoEnGramos;
-        private string _manifiestoConCB;
+        private bool _manifiestoConCB;
         private bool _medidasUsar;
         private ModeloEtiquetaEn _modeloEtiqueta;
         private bool _modificar;
@@ -149,7 +149,7 @@ namespace Beltatra.FACT.VO
         private bool _portesActivo;
         private bool _portesDebidosUsar;
         private bool _presupuestoEstimadoUsar;
-        private string _puenteFueraDePlaza;
+        private bool _puenteFueraDePlaza;
         private bool _recogidaCanalizacionesVer;
         private bool _recogidaFormularioAmpliadoVer;
         private bool _recogidasDatosClienteEnDestinatario;
@@ -159,7 +159,7 @@ namespace Beltatra.FACT.VO
         private bool _recogidasSinCanalizarUsar;
         private bool _recogidasUsar;
         private string _recogidasVehiculoPredeterminadoCod;
-        private string _reembolsoComisionACobrarCuentaCliente;
+        private bool _reembolsoComisionACobrarCuentaCliente;
         private bool _reembolsoComisionDestinatarioUsar;
         private bool _reembosoUsar;
         private bool _retornoActivo;
@@ -273,21 +273,21 @@ namespace Beltatra.FACT.VO
             _acuseUsar = false;
             _albaranValorarUsar = false;
             _anticipoUsar = false;
-            _bloquearDespuesHoraLimite = string.Empty;
+            _bloquearDespuesHoraLimite = false;
             _borradoresUsar = false;
             _borrar = false;
             _cecoObligatorio = false;
             _cecosCodigos = string.Empty;
             _clientesCodigos = string.Empty;
             _codigoFactOrigen = string.Empty;
-            _conexionFACT2FACT = string.Empty;
+            _conexionFACT2FACT = false;
             _departamentosCodigos = string.Empty;
             _descargarTodosLosAdjuntosUsar = false;
             _diasMargen = 0;
-            _documentoEsImpresionEnDestino = string.Empty;
+            _documentoEsImpresionEnDestino = false;
             _documentoObligatorio = false;
             _documentosExtensionesPermitidas = string.Empty;
-            _documentosSubir = string.Empty;
+            _documentosSubir = false;
             _documentosTamañoMaximoEnBytes = 0;
             _envioControlActivo = false;
             _envioControlUsar = false;
@@ -295,7 +295,7 @@ namespace Beltatra.FACT.VO
             _escAlbaranClienteUsar = false;
             _estadisticasUsar = false;
             _facturacion = false;
-            _forzarCanalizacionPorCPEnWS = string.Empty;
+            _forzarCanalizacionPorCPEnWS = false;
             _gestionDestinoActivo = false;
             _gestionDestinoUsar = false;
             _gestionOrigenActivo = false;
@@ -303,9 +303,9 @@ namespace Beltatra.FACT.VO
             _grabar = false;
             _horaLimite = string.Empty;
             _identificacionDestinoUsar = false;
-            _integracionCF = string.Empty;
+            _integracionCF = false;
             _manejaElPesoEnGramos = false;
-            _manifiestoConCB = string.Empty;
+            _manifiestoConCB = false;
             _medidasUsar = false;
             _modificar = false;
             _pODVerUsar = false;
@@ -316,7 +316,7 @@ namespace Beltatra.FACT.VO
             _portesActivo = false;
             _portesDebidosUsar = false;
             _presupuestoEstimadoUsar = false;
-            _puenteFueraDePlaza = string.Empty;
+            _puenteFueraDePlaza = false;
             _recogidaCanalizacionesVer = false;
             _recogidaFormularioAmpliadoVer = false;
             _recogidasDatosClienteEnDestinatario = false;
@@ -326,7 +326,7 @@ namespace Beltatra.FACT.VO
             _recogidasSinCanalizarUsar = false;
             _recogidasUsar = false;
             _recogidasVehiculoPredeterminadoCod = string.Empty;
-            _reembolsoComisionACobrarCuentaCliente = string.Empty;
+            _reembolsoComisionACobrarCuentaCliente = false;
             _reembolsoComisionDestinatarioUsar = false;
             _reembosoUsar = false;
             _retornoActivo = false;
@@ -1473,7 +1473,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("AnticipoUsar");
             }
         }
-        public string BloquearDespuesHoraLimite
+        public bool BloquearDespuesHoraLimite
         {
             get { return _bloquearDespuesHoraLimite; }
             set
@@ -1557,7 +1557,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("CodigoFactOrigen");
             }
         }
-        public string ConexionFACT2FACT
+        public bool ConexionFACT2FACT
         {
             get { return _conexionFACT2FACT; }
             set
@@ -1605,7 +1605,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("DiasMargen");
             }
         }
-        public string DocumentoEsImpresionEnDestino
+        public bool DocumentoEsImpresionEnDestino
         {
             get { return _documentoEsImpresionEnDestino; }
             set
@@ -1641,7 +1641,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("DocumentosExtensionesPermitidas");
             }
         }
-        public string DocumentosSubir
+        public bool DocumentosSubir
         {
             get { return _documentosSubir; }
             set
@@ -1737,7 +1737,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("Facturacion");
             }
         }
-        public string ForzarCanalizacionPorCPEnWS
+        public bool ForzarCanalizacionPorCPEnWS
         {
             get { return _forzarCanalizacionPorCPEnWS; }
             set
@@ -1845,7 +1845,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("ImpresionRemotaAmbito");
             }
         }
-        public string IntegracionCF
+        public bool IntegracionCF
         {
             get { return _integracionCF; }
             set
@@ -1869,7 +1869,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("ManejaElPesoEnGramos");
             }
         }
-        public string ManifiestoConCB
+        public bool ManifiestoConCB
         {
             get { return _manifiestoConCB; }
             set
@@ -2013,7 +2013,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("PresupuestoEstimadoUsar");
             }
         }
-        public string PuenteFueraDePlaza
+        public bool PuenteFueraDePlaza
         {
             get { return _puenteFueraDePlaza; }
             set
@@ -2133,7 +2133,7 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("RecogidasVehiculoPredeterminadoCod");
             }
         }
-        public string ReembolsoComisionACobrarCuentaCliente
+        public bool ReembolsoComisionACobrarCuentaCliente
         {
             get { return _reembolsoComisionACobrarCuentaCliente; }
             set

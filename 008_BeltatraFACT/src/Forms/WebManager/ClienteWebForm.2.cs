@@ -7,6 +7,7 @@ using Beltatra.FACT.VO;
 using System;
 using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
+using Beltatra.Commons.Tools;
 using Beltatra.FACT.Plataformas;
 using DevExpress.XtraBars.Ribbon;
 
@@ -249,7 +250,7 @@ namespace Beltatra.FACT.Forms.WebManager
         {
             base.Cntrls();
 
-            Ct.Mayuscula = Sistema.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
 
             var i = 0;
 
@@ -491,7 +492,7 @@ namespace Beltatra.FACT.Forms.WebManager
         /// </summary>
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            if (Sistema.MostrarMensajesAlertaAntesSalirSinGrabarCambios == false)
+            if (u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios == false)
                 return;
 
             Leer();

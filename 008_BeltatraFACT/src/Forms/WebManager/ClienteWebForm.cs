@@ -13,7 +13,6 @@ using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.FACT.A;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.Forms.Admin.Personal;
@@ -44,6 +43,7 @@ namespace Beltatra.FACT.Forms.WebManager
         List<EnumVO> EtiquetasLst;
 
         private bool ModoMasivo = false;
+        private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider Ep = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
 
         private IContainer components = null;
 

@@ -1,3 +1,4 @@
+using static Beltatra.FACT.Cadenas;
 using DevExpress.Utils.Extensions;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
