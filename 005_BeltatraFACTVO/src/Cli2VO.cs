@@ -33,6 +33,11 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("SociedadCodigo");
             }
         }
+
+        // Columnas que lee la rejilla del listado de clientes (ClientesListadoMini2GridTools); el DAL no las llena.
+        public bool Email { get; set; }
+        public decimal Importe { get; set; }
+        public string Tprev { get; set; }
         #endregion
     }
 }

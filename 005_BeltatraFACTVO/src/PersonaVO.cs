@@ -791,6 +791,16 @@ namespace Beltatra.FACT.VO
         public bool Tienda { get; set; }
         public string TiendaAdministrador { get; set; }
 
+        // Columnas que lee la rejilla del personal (PersonalGridTools); el DAL no las llena.
+        public string TelefonoTrabajo { get; set; }
+        public string SIP { get; set; }
+        public string CorreoCorporativo { get; set; }
+        public string Ignifugo { get; set; }
+        public string Residente { get; set; }
+        public bool DirectorOficina { get; set; }
+        public DateTime FechaUltimaVacuna { get; set; }
+        public DateTime FechaMaxVisitasPed { get; set; }
+
         //implement IClonable
         public object Clone()
         {

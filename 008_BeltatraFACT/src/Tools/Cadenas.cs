@@ -15,5 +15,13 @@ namespace Beltatra.FACT
         {
             return Texto(_Numero);
         }
+
+        /// <summary>
+        /// The same placeholder, called on the number itself (100244.T()).
+        /// </summary>
+        public static string T(this int _Numero)
+        {
+            return Texto(_Numero);
+        }
     }
 }

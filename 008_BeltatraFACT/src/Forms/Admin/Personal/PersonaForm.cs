@@ -602,7 +602,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
             Leer();
 
             //Comparamos
-            ResultBaseVO RBvo = t.Util.ComparacionBaseVO(p, Clon);
+            ResultVO RBvo = t.Util.ComparacionBaseVO(p, Clon);
             if (!RBvo.Ok)
             {
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("Aún no se han grabado los últimos cambios. ¿Desea Grabar ahora?", "¿Grabar datos?", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

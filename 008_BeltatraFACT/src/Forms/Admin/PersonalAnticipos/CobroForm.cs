@@ -155,7 +155,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
         private PersonaAnticipoCobroVO Leer()
         {
 
-            p.Concepto = textEditConcepto.Text.LimpiarNivel2();
+            p.Concepto = Util.LimpiarNivel2(textEditConcepto.Text);
             p.Importe = spinEditImporte.Value;
 
             p.Activo = true;

@@ -137,7 +137,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos {
       this.codigosCtrlSociedad.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
       this.codigosCtrlSociedad.ClienteCodigoFiltro = null;
-      this.codigosCtrlSociedad.CodigoRuta = ((uint)(0u));
+      this.codigosCtrlSociedad.CodigoRuta = 0;
       this.codigosCtrlSociedad.CompletarConCeros = null;
       this.codigosCtrlSociedad.EnMayuscula = false;
       this.codigosCtrlSociedad.EstadoTipo = Beltatra.FACT.VO.EstadosTiposEn.SinDeterminar;

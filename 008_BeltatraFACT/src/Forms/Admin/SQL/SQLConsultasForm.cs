@@ -32,7 +32,7 @@ namespace Beltatra.FACT.Forms.Admin.SQL
         private void SQLConsultasForm_Load(object sender, EventArgs e)
         {
             bll = new AlbaranesBLL();
-            memoEditSQL.Text = FACTSettings.Default.ConsultaSQL;
+            memoEditSQL.Text = u.s.ConsultaSQL;
         }
 
         private ResultVO<DataTable> Generar(object sender, EventArgs e)
@@ -99,7 +99,7 @@ namespace Beltatra.FACT.Forms.Admin.SQL
                 return new ResultVO<DataTable>(false, result.Message, 0);
             }
 
-            FACTSettings.Default.ConsultaSQL = sql;
+            u.s.ConsultaSQL = sql;
             BeltatraApp.SettingsGrabar();
 
             memoEditError.Text = sql2 + nl + nl;
