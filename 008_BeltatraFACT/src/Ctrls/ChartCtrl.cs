@@ -117,6 +117,27 @@ namespace Beltatra.FACT.Ctrls
         private void Mover()
         {
         }
+        /// <summary>
+        /// Reads the three combos into Configuracion, applies the label pattern and the diagram
+        /// options to the chart, and raises AlCambiar. The type indexes are those of
+        /// ConfiguracionInicial, so a configuration given to Ini comes back unchanged.
+        /// </summary>
+        private void Reconfigurar()
+        {
+            if (Grafico == null || Conf == null) return;
+            ViewType[] tipos = { ViewType.Bar, ViewType.Pie, ViewType.Bar3D, ViewType.Pie3D, ViewType.Doughnut, ViewType.Doughnut3D };
+            string[] patrones = { "{V}", "{S}: {V}", "{A}: {V}", "{A}, {S}: {V}", "{S}, {A}: {V}" };
+            int t = this.comboBoxEditTipo.SelectedIndex;
+            int e = Math.Max(this.comboBoxEditEtiqueta.SelectedIndex, 0);
+            Configuracion = new ChartConfiguracionVO((ChartAgruparEn)Math.Max(this.comboBoxEditAgrupar.SelectedIndex, 0),
+                t >= 0 && t < tipos.Length ? tipos[t] : ViewType.Bar,
+                (ChartEtiquetaEn)e, Conf.BaseDatosAgrupadaPorMesYAno, Conf.Titutlo);
+            Grafico.SeriesTemplate.Label.TextPattern = patrones[e];
+            foreach (Series s in Grafico.Series)
+                s.Label.TextPattern = patrones[e];
+            Rotar();
+            AlCambiar?.Invoke(Configuracion);
+        }
         #endregion
         #region Botones
         private void simpleButtonGrabar_Click(object sender, EventArgs e)

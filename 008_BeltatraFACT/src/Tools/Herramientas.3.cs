@@ -16,7 +16,7 @@ using VO = Beltatra.Commons.VO;
 
 namespace Beltatra.FACT.Tools
 {
-    internal class Herramientas
+    internal partial class Herramientas
     {
         /// <summary>
         /// Reads one string property, named by _ColumnaNombre, from the object behind each selected

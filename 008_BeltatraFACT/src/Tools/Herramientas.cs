@@ -289,7 +289,7 @@ namespace Beltatra.FACT.Tools
             // Only types whose base type's base type is BaseBLL are picked. Direct subclasses of
             // BaseBLL and deeper descendants are skipped.
             var types = from t in assembly.GetTypes()
-                        where t.BaseType.BaseType == typeof(Commons.BLL.BaseBLL)
+                        where t.BaseType?.BaseType == typeof(Commons.BLL.BaseBLL)
                         select t;
             foreach (Type type in types)
             {

@@ -60,6 +60,24 @@ namespace Telmedor.Controles
 
         #endregion
 
+        #region Formatos
+
+        /// <summary>
+        /// Colores del log: entradas de la tabla de colores de RtfHeader
+        /// </summary>
+        private static class FORMATO
+        {
+            public const string Rojo = @"\cf1 ";
+            public const string Verde = @"\cf3 ";
+            public const string Azul = @"\cf4 ";
+            public const string Amarillo = @"\cf5 ";
+            public const string Cyan = @"\cf6 ";
+            public const string CyanClaro = @"\cf6 ";
+            public const string Negro = @"\cf7 ";
+        }
+
+        #endregion
+
         #region Private Members
         private int MaxLenght = 170765;
         private string RtfHeader = string.Empty;

@@ -1122,6 +1122,15 @@ namespace Beltatra.FACT.Tools.Memoria
             }
         }
 
+        /// <summary>Nombre del programa (título de los mensajes)</summary>
+        public String Nombre => Beltatra.Commons.Tools.EnsambladoInfo.ProductName;
+        public String CfAtencion => "Atención";
+        public String FormatoFechaHora => Constantes.FormatoFecha + " HH:mm:ss";
+        /// <summary>Formato del total de la columna de peso en las cuadrículas</summary>
+        public String GridSumarColumnaPeso => "{0:n2}";
+        /// <summary>Textos de la ventana de recogidas</summary>
+        public VentanaTextosVO AlbaranRecogida { get; } = new VentanaTextosVO("Recogida");
+
         public bool CanalizacionAnteriorLimpiar
         {
             get
@@ -1459,5 +1468,26 @@ namespace Beltatra.FACT.Tools.Memoria
         private String _consultaSQL;
 
         private VO.EtiquetaCodigoEn _EtiquetaCodigo;
+
+        /// <summary>
+        /// Textos de una ventana
+        /// </summary>
+        public class VentanaTextosVO
+        {
+            public VentanaTextosVO(string _TituloForm)
+            {
+                TituloForm = _TituloForm;
+            }
+            public string TituloForm { get; }
+        }
+
+        /// <summary>
+        /// Piezas de las rutas de los archivos del programa
+        /// </summary>
+        private static class r
+        {
+            internal static readonly string cTermino = System.IO.Path.DirectorySeparatorChar.ToString();
+            internal const string cAplicacionNombre = "FACT";
+        }
     }
 }

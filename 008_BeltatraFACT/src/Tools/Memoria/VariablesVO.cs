@@ -649,5 +649,68 @@ namespace Beltatra.FACT.Tools.Memoria {
                 OnPropertyChanged("PersonaPrivilegios");
             }
         }
+
+        #region Textos
+
+        internal string Advertencia => "Advertencia";
+        internal string Atencion => "Atención";
+        internal string Confirmar => "Confirmar";
+        internal string MsgBoxTitulo => Beltatra.Commons.Tools.EnsambladoInfo.ProductName;
+        internal string MsgTituloCaption => Beltatra.Commons.Tools.EnsambladoInfo.ProductName;
+        internal string MsgErrorObligatorio => "Campo obligatorio";
+        internal string Salto => Environment.NewLine;
+        internal Titulos Ttl { get; } = new Titulos();
+
+        /// <summary>
+        /// Titulos de los mensajes
+        /// </summary>
+        internal class Titulos
+        {
+            internal string ERROR => "Error";
+        }
+
+        #endregion
+
+        #region Formatos
+
+        internal string FormatoFecha => Constantes.FormatoFecha;
+        internal string AA => "yyyy";
+        internal string MM => "MM";
+        internal string DD => "dd";
+
+        #endregion
+
+        #region Columnas de las hojas de tarifas
+
+        internal string ExcelDescripcion => "Descripcion";
+        internal string ExcelTHistoriaId => "THistoriaId";
+        internal string Desde => "Desde";
+        internal string Hasta => "Hasta";
+        /// <summary>
+        /// Zona de una linea de tarifa que no tiene zona (la que TarifaLineasDAL no tiene en cuenta)
+        /// </summary>
+        internal string TarifaLineaZonaVacia => "NULL";
+
+        #endregion
+
+        #region Recursos
+
+        internal SubFacturacionVO SubFacturacion { get; } = new SubFacturacionVO();
+
+        /// <summary>
+        /// Recursos de la facturación: cRecursos.RennoriaCentral es la dirección base de la lista
+        /// de cambios del programa, a la que se añade la versión.
+        /// </summary>
+        internal class SubFacturacionVO
+        {
+            internal RecursosVO cRecursos { get; } = new RecursosVO();
+
+            internal class RecursosVO
+            {
+                internal string RennoriaCentral { get; set; } = String.Empty;
+            }
+        }
+
+        #endregion
     }
 }
