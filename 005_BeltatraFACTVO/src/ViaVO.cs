@@ -7,6 +7,10 @@ namespace Beltatra.FACT.VO
     {
         #region Constructores
 
+        public ViaVO()
+        {
+        }
+
         public ViaVO(string _Tipo, string _Codigo, string _Nombre)
         {
             Tipo = _Tipo;

@@ -15,6 +15,11 @@ namespace Beltatra.Commons.Tools
         /// </summary>
         public const string FechaFichero = "yyyyMMddHHmmss";
 
+        /// <summary>
+        /// Formato de los importes y porcentajes en los textos
+        /// </summary>
+        public const string Decimal = "N2";
+
         public static void CopiarPropiedades<T, TU>(T source, TU dest) => Util.CopiarPropiedades<T, TU>(source, dest);
 
         #region Textos ocultos ( marcadores hechos con su clave )

@@ -344,7 +344,7 @@ namespace Beltatra.FACT.BLL
                                         // code comes back null gets a single grey blank cell.
                                         // Otherwise it gets two cells, the article title and then
                                         // the price title.
-                                        Col = ObtenerCodigoParametroEspecifico(t.Lineas.ToList().Find(m => m.ArticuloCodigo == codArt), columna);
+                                        Col = (string)ObtenerCodigoParametroEspecifico(t.Lineas.ToList().Find(m => m.ArticuloCodigo == codArt), columna);
                                         if (Col != null)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(n++)) { cell.Value = COL_ARTICULO; cell.ApplyFormatting(centradoBordes); }

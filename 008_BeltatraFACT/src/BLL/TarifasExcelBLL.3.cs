@@ -414,5 +414,14 @@ namespace Beltatra.FACT.BLL
         }
 
 
-    }
+    
+        /// <summary>
+        /// Stand-in for the numbered text accessor R(n) (its text table is not in the files): it
+        /// decodes nothing and gives a placeholder made from the key.
+        /// </summary>
+        private static string R(int _Clave)
+        {
+            return "s" + _Clave.ToString();
+        }
+}
 }

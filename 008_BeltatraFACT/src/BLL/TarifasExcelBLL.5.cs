@@ -309,7 +309,7 @@ namespace Beltatra.FACT.BLL
                 }
 
                 var articulosTarifa = tarifasEncontradasEnExcel
-                    .FindAll(m => m.Tarifa_ColB == tarifas[i].Tarifa)
+                    .FindAll(m => m.Tarifa_ColB == tarifas[i].Nombre)
                     .Select(m => new { m.Articulo_ColC, m.TipoArticulo_ColE })
                     .Distinct()
                     .ToList();
@@ -335,7 +335,7 @@ namespace Beltatra.FACT.BLL
                         // Zones are the distinct TipoArticulo_ColE values of this tariff and
                         // article.
                         var disntintasZonas = tarifasEncontradasEnExcel
-                            .FindAll(m => m.Tarifa_ColB == tarifas[i].Tarifa
+                            .FindAll(m => m.Tarifa_ColB == tarifas[i].Nombre
                             && m.Articulo_ColC == articulosTarifa[j].Articulo_ColC)
                             .Select(m => new { m.TipoArticulo_ColE })
                             .Distinct()
@@ -356,7 +356,7 @@ namespace Beltatra.FACT.BLL
 
 
                 var tramosEspeciales = tarifasEncontradasEnExcel
-                    .FindAll(m => m.Tarifa_ColB == tarifas[i].Tarifa
+                    .FindAll(m => m.Tarifa_ColB == tarifas[i].Nombre
                     && m.TramoExcesoPesoOtros_ColF != "0")
                     .Select(m => new { m.TipoTransito_ColD, m.TramoExcesoPesoOtros_ColF, m.PreciosTramosOtros_ColG })
                     .Distinct()
@@ -401,7 +401,7 @@ namespace Beltatra.FACT.BLL
                 }
 
                 var posiblesCargosAutPorcFijos = tarifasEncontradasEnExcel
-                    .FindAll(m => m.Tarifa_ColB == tarifas[i].Tarifa
+                    .FindAll(m => m.Tarifa_ColB == tarifas[i].Nombre
                     && m.TipoArticulo_ColE == "ZONA 0")
                     .Select(m => new { m.TipoTransito_ColD, m.PreciosTramosOtros_ColG, m.PreciosMinimos_ColH })
                     .Distinct()

@@ -72,7 +72,7 @@ namespace Beltatra.FACT.BLL
 
                             ArticuloZonaConcepto articuloZonaConcepto = null;
                             if (vinculaciones != null)
-                                articuloZonaConcepto = vinculaciones.Find(m => m.ArticuloCod == articuloVinculos[a].ArticuloFACT && m.ZonaDesCod == articuloVinculos[a].Zonas[z].ZonaFACT);
+                                articuloZonaConcepto = vinculaciones.Find(m => m.ArticuloFACT == articuloVinculos[a].ArticuloFACT && m.ZonaFACT == articuloVinculos[a].Zonas[z].ZonaFACT);
 
                             // Without a link for this article and zone, the line still gets its
                             // weight bands. It has no surcharge codes or prices, and ExcesoPrecio
@@ -303,7 +303,7 @@ namespace Beltatra.FACT.BLL
                     for (int i = 0; i < cargosManualesTarifa.Count; i++)
                     {
                         // Rows with no matching manual-charge link produce no charge.
-                        CargoManualVinculo cargoVinculo = cargosManualesDesconocidos.Find(m => m.CargoManualExcel == cargosManualesTarifa[i].TipoTransito_ColD.Trim());
+                        CargoManualVinculo cargoVinculo = cargosManualesDesconocidos.Find(m => m.CargoManualMSG == cargosManualesTarifa[i].TipoTransito_ColD.Trim());
                         if (cargoVinculo == null)
                             continue;
 
@@ -383,7 +383,7 @@ namespace Beltatra.FACT.BLL
                             // The filter above trims column D, but this lookup compares the
                             // untrimmed text. A cell with surrounding spaces passes the filter yet
                             // finds no link here.
-                            CargoManualAutFijoPorcentualVinculo vinculo = cargosFijosDesconocidos.Find(m => m.CargoAutomExcel == posiblesCargosAutPorcFijos[l].TipoTransito_ColD);
+                            CargoManualAutFijoPorcentualVinculo vinculo = cargosFijosDesconocidos.Find(m => m.Concepto == posiblesCargosAutPorcFijos[l].TipoTransito_ColD);
                             if (vinculo == null) continue;
 
                             decimal precio = 0;
@@ -462,7 +462,7 @@ namespace Beltatra.FACT.BLL
                         // 0 belongs to the fixed loop.
                         if (precioMinimo > 0)
                         {
-                            CargoManualAutFijoPorcentualVinculo vinculo = cargosPorcDesconocidos.Find(m => m.CargoAutomExcel == posiblesCargosAutPorcFijos[l].TipoTransito_ColD);
+                            CargoManualAutFijoPorcentualVinculo vinculo = cargosPorcDesconocidos.Find(m => m.Concepto == posiblesCargosAutPorcFijos[l].TipoTransito_ColD);
                             if (vinculo == null) continue;
 
                             decimal precio = 0;

@@ -375,20 +375,20 @@ namespace Beltatra.FACT.Ctrls
             if (TextBoxCodigoPostal.Text.Length == 5 && IsNumeric(TextBoxCodigoPostal.Text))
             {
                 //Establecemos la zona.
-                var r = u.MapaDivBll.ZonaSegunCodigoPostal(TextBoxCodigoPostal.Text, u.MapDivLst);
+                var r = u.c.MapaDivBll.ZonaSegunCodigoPostal(TextBoxCodigoPostal.Text, u.c.MapDivLst);
                 // On a failed zone lookup the zone keeps its previous value.
                 if (r.Ok)
                     TextBoxZona.Text = r.Value;
 
                 // Province name and country come from the code in TextBoxProvincia, not from the
                 // postal code.
-                ProvinciaVO pr3 = u.SpaBll.ProvinciaNombrePorCodigoBuscar(TextBoxProvincia.Text.Trim());
+                ProvinciaVO pr3 = u.c.SpaBll.ProvinciaNombrePorCodigoBuscar(TextBoxProvincia.Text.Trim());
                 textEditProvinciaNombre.Text = pr3.Nombre;
                 textEditPais.Text = pr3.PaisISO3;
 
-                // The country name keeps its previous value when no entry in u.PaisesLst has that
+                // The country name keeps its previous value when no entry in u.c.PaisesLst has that
                 // ISO3 code.
-                var pais = u.PaisesLst.FirstOrDefault(x => x.ISO3 == pr3.PaisISO3);
+                var pais = u.c.PaisesLst.FirstOrDefault(x => x.ISO3 == pr3.PaisISO3);
                 if(pais != null)
                 {
                     this.textEditPaisNombre.Text = pais.Nombre;

@@ -18,6 +18,19 @@ namespace Beltatra.FACT.Tools
         public event Action<string> AlNoHaberCanalizacion;
         public event Action AlLimpiarCanalizacion;
 
+        #region Textos
+
+        const string msDatosCanalizar = "Canalizar";
+        const string msSeguroValoresCanalizarCorrectos = "No hay canalización: compruebe que los datos del destino son correctos";
+        const string msSeguroValoresCanalizarOrigenCorrectos = "No hay canalización: compruebe que los datos del origen son correctos";
+        const string msNoCanalizacionPoblacionDestino = "No hay canalización para la población de destino";
+        const string msNoCanalizacionPoblacionOrigen = "No hay canalización para la población de origen";
+        const string msTieneQueTenerRutaRecogida = "Tiene que tener una ruta de recogida";
+        const string msRutaTransitoEmisionObligatoria = "La ruta es obligatoria en el tránsito de emisión";
+        const string FormatoKilometros = "0.##";
+
+        #endregion
+
         Ctrls.DireccionCtrl Ori;
         Ctrls.DireccionCtrl Des;
         Form Formulario;
@@ -463,7 +476,7 @@ namespace Beltatra.FACT.Tools
                     int p1 = _o.Via.IndexOf(" ");
                     string sVia = _o.Via.Substring(0, p1 != -1 ? p1 : 3);
 
-                    var PalVia = Alb.Remitente.Domicilio.Split(' ');
+                    var PalVia = Alb.Remitente.Direccion.Split(' ');
                     for (int r = 0; r < PalVia.Length; r++)
                     {
                         if (sVia.IndexOf(' ' + PalVia[r]) != -1)
@@ -523,7 +536,7 @@ namespace Beltatra.FACT.Tools
                     int p1 = _o.Via.IndexOf(" ");
                     string sVia = _o.Via.Substring(0, p1 != -1 ? p1 : 3);
 
-                    var PalVia = Alb.Destinatario.Domicilio.Split(' ');
+                    var PalVia = Alb.Destinatario.Direccion.Split(' ');
                     for (int r = 0; r < PalVia.Length; r++)
                     {
                         if (sVia.IndexOf(' ' + PalVia[r]) != -1)

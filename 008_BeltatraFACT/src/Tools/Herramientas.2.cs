@@ -32,7 +32,7 @@ namespace Beltatra.FACT.Tools
             string _Mensaje = string.Empty;
             // Each seeding step runs even if an earlier one failed. _RV is overwritten each time,
             // so failures are kept only by appending their messages to _Mensaje.
-            _RV = EnsayoDAL.UsuariosPrimeraVez();
+            _RV = EnsayoDAL.PersonalPrimeraVez();
             if (!_RV.Ok) { _Mensaje += "\r\n" + _RV.Message; }
             _RV = EnsayoDAL.ContadoresPrimeraVez();
             if (!_RV.Ok) { _Mensaje += "\r\n" + _RV.Message; }

@@ -210,7 +210,7 @@ namespace Beltatra.FACT.Tools
             if (CanalizacionPrincipal == "Origen")
                 RutaCodigo = CanalizacionOrigen.RutaCodigo;
 
-            _c1 = function.CanBLL.CanalizarPorCP(Rec.Destino.CodigoPostal
+            _c1 = u.c.CanBLL.CanalizarPorCP(Rec.Destino.CodigoPostal
                 , RutaCodigo, Rec.Destino.Poblacion, true);
             if (!_c1.Ok)
             {
@@ -259,7 +259,7 @@ namespace Beltatra.FACT.Tools
                 {
                     // The country and postcode sent to the rules are the destination's. The empty
                     // string here takes the place of the null passed by the other lookups.
-                    _c1 = function.Can_ReglasBll.CanalizacionFiltrar(_c1.Value
+                    _c1 = u.c.Can_ReglasBll.CanalizacionFiltrar(_c1.Value
                         , AlbaranTipoEn.Recogida
                         , Rec.ClienteCodigo, Rec.DptoCodigo, Rec.ArticuloCodigo
                         , Rec.Destino.Pais, ""
@@ -313,7 +313,7 @@ namespace Beltatra.FACT.Tools
             if (CanalizacionPrincipal == "Origen")
                 RutaCodigo = CanalizacionOrigen.RutaCodigo;
 
-            _c = function.CanBLL.CanalizarPorPoblacion(Rec.Destino.Poblacion
+            _c = u.c.CanBLL.CanalizarPorPoblacion(Rec.Destino.Poblacion
                 , RutaCodigo, Rec.Destino.CodigoPostal, true);
             // A lookup error goes to a message box, while an empty result goes to the AlNoHaber*
             // event for the order screen.
@@ -356,7 +356,7 @@ namespace Beltatra.FACT.Tools
 
                 if (fFiltrar)
                 {
-                    _c = function.Can_ReglasBll.CanalizacionFiltrar(_c.Value
+                    _c = u.c.Can_ReglasBll.CanalizacionFiltrar(_c.Value
                         , AlbaranTipoEn.Recogida
                         , Rec.ClienteCodigo, Rec.DptoCodigo, Rec.ArticuloCodigo
                         , Rec.Destino.Pais, null
@@ -403,7 +403,7 @@ namespace Beltatra.FACT.Tools
             RutaCodigo = 0;
             if (CanalizacionPrincipal == "Destino")
                 RutaCodigo =  CanalizacionDestino.RutaCodigo;
-            ResultVO<BindingList<CanalizacionVO>> _c1 = function.CanBLL.CanalizarPorCP(Rec.Origen.CodigoPostal
+            ResultVO<BindingList<CanalizacionVO>> _c1 = u.c.CanBLL.CanalizarPorCP(Rec.Origen.CodigoPostal
                 , RutaCodigo, Rec.Origen.Poblacion, true);
             if (!_c1.Ok)
             {
@@ -438,7 +438,7 @@ namespace Beltatra.FACT.Tools
                 {
                     // The origin passes 0 as the route code to the rules, while the destination
                     // passes Rec.RutaCodigo.
-                    _c1 = function.Can_ReglasBll.CanalizacionFiltrar(_c1.Value
+                    _c1 = u.c.Can_ReglasBll.CanalizacionFiltrar(_c1.Value
                         , AlbaranTipoEn.Recogida
                         , Rec.ClienteCodigo, Rec.DptoCodigo, Rec.ArticuloCodigo
                         , Rec.Origen.Pais, null
@@ -497,7 +497,7 @@ namespace Beltatra.FACT.Tools
             if (CanalizacionPrincipal == "Destino")
                 RutaCodigo = CanalizacionDestino.RutaCodigo;
 
-            ResultVO<BindingList<CanalizacionVO>> _c  = function.CanBLL.CanalizarPorPoblacion(Rec.Origen.Poblacion
+            ResultVO<BindingList<CanalizacionVO>> _c  = u.c.CanBLL.CanalizarPorPoblacion(Rec.Origen.Poblacion
                 , RutaCodigo, Rec.Origen.CodigoPostal, true);
             if (!_c.Ok)
             {
@@ -528,7 +528,7 @@ namespace Beltatra.FACT.Tools
                 // no-routes message.
                 if (_c.Value.Count > 0)
                 {
-                    var nuevoConFiltro = function.Can_ReglasBll.CanalizacionFiltrar(_c.Value
+                    var nuevoConFiltro = u.c.Can_ReglasBll.CanalizacionFiltrar(_c.Value
                         , AlbaranTipoEn.Recogida
                         , Rec.ClienteCodigo, Rec.DptoCodigo, Rec.ArticuloCodigo
                         , Rec.Origen.Pais, null
@@ -639,7 +639,7 @@ namespace Beltatra.FACT.Tools
 
                 // The population is passed empty so that only the street guide's postcode decides.
                 // A failed lookup is dropped without a message.
-                ResultVO<BindingList<CanalizacionVO>> _c2 = function.CanBLL.CanalizarPorCP(_o.CodigoPostal
+                ResultVO<BindingList<CanalizacionVO>> _c2 = u.c.CanBLL.CanalizarPorCP(_o.CodigoPostal
                     , RutaCodigo, "", true);
                 if (!_c2.Ok)
                 {
@@ -682,7 +682,7 @@ namespace Beltatra.FACT.Tools
                 Des.textEditDireccion.Text = (_o.Via + " " + _o.Domicilio).Trim() + " " + _Numero;
                 Des.textEditCodigoPostal.Text = _o.CodigoPostal;
 
-                ResultVO<BindingList<CanalizacionVO>> _c2 = function.CanBLL.CanalizarPorCP(_o.CodigoPostal
+                ResultVO<BindingList<CanalizacionVO>> _c2 = u.c.CanBLL.CanalizarPorCP(_o.CodigoPostal
                     , RutaCodigo, "", true);
                 if (!_c2.Ok)
                 {

@@ -673,7 +673,7 @@ namespace Beltatra.FACT.Tools.Memoria {
 
         #region Formatos
 
-        internal string FormatoFecha => Constantes.FormatoFecha;
+        internal string FormatoFecha => Telmedor.VO.Constantes.FormatoFecha;
         internal string AA => "yyyy";
         internal string MM => "MM";
         internal string DD => "dd";
