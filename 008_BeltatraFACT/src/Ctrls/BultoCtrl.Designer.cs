@@ -338,7 +338,7 @@ namespace Beltatra.FACT.Ctrls
             this.pictureEdit1.Name = "pictureEdit1";
             this.pictureEdit1.Properties.ShowCameraMenuItem = DevExpress.XtraEditors.Controls.CameraMenuItemVisibility.Auto;
             this.pictureEdit1.Properties.SizeMode = DevExpress.XtraEditors.Controls.PictureSizeMode.Stretch;
-            this.pictureEdit1.Properties.ZoomAccelerationFactor = 1D;
+            this.pictureEdit1.Properties.ZoomAccelerationFactor = 1F;
             this.pictureEdit1.Size = new System.Drawing.Size(152, 111);
             this.pictureEdit1.TabIndex = 129;
             // 

@@ -4,7 +4,6 @@ using Beltatra.FACT.VO;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using u = Beltatra.FACT.Offline.WIN.Ventanas.Utiles;
 
 namespace Beltatra.FACT.Ctrls
 {

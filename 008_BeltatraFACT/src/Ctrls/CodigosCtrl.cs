@@ -15,7 +15,6 @@ using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.Forms.Articulos;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.Tools.Utilidades;
 
 #endregion
 

@@ -76,9 +76,9 @@ namespace Beltatra.FACT.Ctrls
                 return;
 
             //Inicializaciones
-            codigosCtrlCliente.TipoListado = Codigos.CualEn.Clientes;
+            codigosCtrlCliente.TipoListado = CualEn.Clientes;
             codigosCtrlCliente.CompletarConCeros = u.c.Configuracion.ClienteCodigoCompletarCeros;
-            codigosCtrlDepartamentos.TipoListado = Codigos.CualEn.Departamentos;
+            codigosCtrlDepartamentos.TipoListado = CualEn.Departamentos;
 
             //Control del cambio de cliente
             codigosCtrlCliente.AlCambiar += new Action<string, string>(codigosCtrlCliente_Cambio);
@@ -307,7 +307,7 @@ namespace Beltatra.FACT.Ctrls
             this.codigosCtrlCECO.Size = new System.Drawing.Size(364, 20);
             this.codigosCtrlCECO.SoloLectura = false;
             this.codigosCtrlCECO.TabIndex = 142;
-            this.codigosCtrlCECO.TipoListado = Beltatra.FACT.Codigos.CualEn.SinDeterminar;
+            this.codigosCtrlCECO.TipoListado = CualEn.SinDeterminar;
             this.codigosCtrlCECO.Valor = "";
             // 
             // codigosCtrlCliente
@@ -324,7 +324,7 @@ namespace Beltatra.FACT.Ctrls
             this.codigosCtrlCliente.Size = new System.Drawing.Size(364, 20);
             this.codigosCtrlCliente.SoloLectura = false;
             this.codigosCtrlCliente.TabIndex = 138;
-            this.codigosCtrlCliente.TipoListado = Beltatra.FACT.Codigos.CualEn.SinDeterminar;
+            this.codigosCtrlCliente.TipoListado = CualEn.SinDeterminar;
             this.codigosCtrlCliente.Valor = "";
             // 
             // codigosCtrlDepartamentos
@@ -341,7 +341,7 @@ namespace Beltatra.FACT.Ctrls
             this.codigosCtrlDepartamentos.Size = new System.Drawing.Size(364, 20);
             this.codigosCtrlDepartamentos.SoloLectura = false;
             this.codigosCtrlDepartamentos.TabIndex = 140;
-            this.codigosCtrlDepartamentos.TipoListado = Beltatra.FACT.Codigos.CualEn.SinDeterminar;
+            this.codigosCtrlDepartamentos.TipoListado = CualEn.SinDeterminar;
             this.codigosCtrlDepartamentos.Valor = "";
             // 
             // fechasCtrl2

@@ -85,7 +85,7 @@ namespace Beltatra.FACT.Ctrls
             this.codigosCtrlCliente.Size = new System.Drawing.Size(320, 20);
             this.codigosCtrlCliente.SoloLectura = false;
             this.codigosCtrlCliente.TabIndex = 138;
-            this.codigosCtrlCliente.TipoListado = Beltatra.FACT.VO.CualEn.SinDeterminar;
+            this.codigosCtrlCliente.TipoListado = Beltatra.FACT.Ctrls.CualEn.SinDeterminar;
             this.codigosCtrlCliente.Valor = "";
             // 
             // codigosCtrlDepartamentos
@@ -103,7 +103,7 @@ namespace Beltatra.FACT.Ctrls
             this.codigosCtrlDepartamentos.Size = new System.Drawing.Size(320, 20);
             this.codigosCtrlDepartamentos.SoloLectura = false;
             this.codigosCtrlDepartamentos.TabIndex = 140;
-            this.codigosCtrlDepartamentos.TipoListado = Beltatra.FACT.VO.CualEn.SinDeterminar;
+            this.codigosCtrlDepartamentos.TipoListado = Beltatra.FACT.Ctrls.CualEn.SinDeterminar;
             this.codigosCtrlDepartamentos.Valor = "";
             // 
             // fechasCtrl2

@@ -35,7 +35,7 @@ namespace Beltatra.FACT.Ctrls
             if (!res.Ok)
             {
 
-                DevExpress.XtraEditors.XtraMessageBox.Show(res.Message, General.Constantes.TituloGlobal, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                DevExpress.XtraEditors.XtraMessageBox.Show(res.Message, u.s.Nombre, MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             else
             {
@@ -90,7 +90,7 @@ namespace Beltatra.FACT.Ctrls
             // remain.
             if (!string.IsNullOrWhiteSpace(resu))
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(resu, General.Constantes.TituloGlobal, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                DevExpress.XtraEditors.XtraMessageBox.Show(resu, u.s.Nombre, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
             else

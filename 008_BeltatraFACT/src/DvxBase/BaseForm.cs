@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
-using u=Beltatra.FACT.Seguridad.UsuarioSEG;
 
 namespace Beltatra.FACT.DvxBase
 {

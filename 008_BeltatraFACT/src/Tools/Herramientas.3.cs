@@ -528,7 +528,7 @@ namespace Beltatra.FACT.Tools
 
                 for (int i = 0; i <= _Rows.Length - 1; i++)
                 {
-                    VO.BaseVO _VO = _GV.GetRow(_Rows[i]) as VO.BaseVO;
+                    Commons.VO.BaseVO _VO = _GV.GetRow(_Rows[i]) as Commons.VO.BaseVO;
                     if (_VO == null) throw new Exception("torteNo_SaaS.Tools.Herramientas.BaseVOLineasDelGrid._Albaran= Nothing");
                     _IDs.Add(_VO.Id);
                 }

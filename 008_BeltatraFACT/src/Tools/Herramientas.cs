@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.UtilidadesVarias;
 
 namespace Beltatra.FACT.Tools
 {

@@ -17,6 +17,7 @@ using Control = System.Windows.Forms.Control;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.Commons.a01b17;
+using Beltatra.FACT.Tools.Memoria;
 
 namespace Beltatra.FACT.Tools.Memoria {
     class VariablesVO: VariablesBaseVO {
@@ -712,5 +713,19 @@ namespace Beltatra.FACT.Tools.Memoria {
         }
 
         #endregion
+    }
+}
+
+namespace Beltatra.FACT {
+    /// <summary>
+    /// Otros nombres con que los formularios leen las variables del programa ( u.c )
+    /// </summary>
+    internal static class Globales {
+        internal static VariablesVO c => u.c;
+        internal static VariablesVO Actual => u.c;
+        internal static VariablesVO Sesion => u.c;
+        internal static ConfiguracionVO Configuracion => u.c.Configuracion;
+        internal static DXErrorProvider Ep => u.c.Ep;
+        internal static TTS tts => u.c.tts;
     }
 }
