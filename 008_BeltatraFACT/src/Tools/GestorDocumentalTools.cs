@@ -94,7 +94,7 @@ namespace Beltatra.FACT.Tools
             }
             catch (Exception _ex)
             {
-                Beltatra.Commons.Log.TelmedorLog.Error("Error leyendo el archivo del disco " + _mensaje + " - " + _ex.Message, null);
+                Beltatra.Commons.Log.TelmedorLog.Error("Error leyendo el archivo del disco " + _mensaje + " - " + _ex.Message, (Exception)null);
                 return new ResultVO<ArchivoInfoVO>(false, _ex.Message);
             }
         }

@@ -69,7 +69,12 @@ namespace SB2.Commons.Tools.Winforms
         /// <summary>
         /// By the file's extension; application/octet-stream when unknown.
         /// </summary>
-        public static string GetMimeType(string _Archivo)
+        public static Beltatra.Commons.VO.ResultVO<string> GetMimeType(string _Archivo)
+        {
+            return new Beltatra.Commons.VO.ResultVO<string>(MimeType(_Archivo));
+        }
+
+        private static string MimeType(string _Archivo)
         {
             switch ((Path.GetExtension(_Archivo) ?? string.Empty).ToLowerInvariant())
             {
