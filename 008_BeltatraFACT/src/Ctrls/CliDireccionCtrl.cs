@@ -4,7 +4,6 @@ using Beltatra.FACT.VO;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using u = Beltatra.FACT.Offline.WIN.Ventanas.Utiles;
 
 namespace Beltatra.FACT.Ctrls
 {
@@ -386,7 +385,7 @@ namespace Beltatra.FACT.Ctrls
                 textEditProvinciaNombre.Text = pr3.Nombre;
                 textEditPais.Text = pr3.PaisISO3;
 
-                // The country name keeps its previous value when no entry in u.PaisesLst has that
+                // The country name keeps its previous value when no entry in u.c.PaisesLst has that
                 // ISO3 code.
                 var pais = u.c.PaisesLst.FirstOrDefault(x => x.ISO3 == pr3.PaisISO3);
                 if(pais != null)

@@ -17,6 +17,7 @@ using Control = System.Windows.Forms.Control;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.Commons.a01b17;
+using Beltatra.FACT.Tools.Memoria;
 
 namespace Beltatra.FACT.Tools.Memoria {
     class VariablesVO: VariablesBaseVO {
@@ -649,5 +650,82 @@ namespace Beltatra.FACT.Tools.Memoria {
                 OnPropertyChanged("PersonaPrivilegios");
             }
         }
+
+        #region Textos
+
+        internal string Advertencia => "Advertencia";
+        internal string Atencion => "Atención";
+        internal string Confirmar => "Confirmar";
+        internal string MsgBoxTitulo => Beltatra.Commons.Tools.EnsambladoInfo.ProductName;
+        internal string MsgTituloCaption => Beltatra.Commons.Tools.EnsambladoInfo.ProductName;
+        internal string MsgErrorObligatorio => "Campo obligatorio";
+        internal string Salto => Environment.NewLine;
+        internal Titulos Ttl { get; } = new Titulos();
+
+        /// <summary>
+        /// Titulos de los mensajes
+        /// </summary>
+        internal class Titulos
+        {
+            internal string ERROR => "Error";
+        }
+
+        #endregion
+
+        #region Formatos
+
+        internal string FormatoFecha => Telmedor.VO.Constantes.FormatoFecha;
+        internal string AA => "yyyy";
+        internal string MM => "MM";
+        internal string DD => "dd";
+
+        #endregion
+
+        #region Columnas de las hojas de tarifas
+
+        internal string ExcelDescripcion => "Descripcion";
+        internal string ExcelTHistoriaId => "THistoriaId";
+        internal string Desde => "Desde";
+        internal string Hasta => "Hasta";
+        /// <summary>
+        /// Zona de una linea de tarifa que no tiene zona (la que TarifaLineasDAL no tiene en cuenta)
+        /// </summary>
+        internal string TarifaLineaZonaVacia => "NULL";
+
+        #endregion
+
+        #region Recursos
+
+        internal SubFacturacionVO SubFacturacion { get; } = new SubFacturacionVO();
+
+        /// <summary>
+        /// Recursos de la facturación: cRecursos.RennoriaCentral es la dirección base de la lista
+        /// de cambios del programa, a la que se añade la versión.
+        /// </summary>
+        internal class SubFacturacionVO
+        {
+            internal RecursosVO cRecursos { get; } = new RecursosVO();
+
+            internal class RecursosVO
+            {
+                internal string RennoriaCentral { get; set; } = String.Empty;
+            }
+        }
+
+        #endregion
+    }
+}
+
+namespace Beltatra.FACT {
+    /// <summary>
+    /// Otros nombres con que los formularios leen las variables del programa ( u.c )
+    /// </summary>
+    internal static class Globales {
+        internal static VariablesVO c => u.c;
+        internal static VariablesVO Actual => u.c;
+        internal static VariablesVO Sesion => u.c;
+        internal static ConfiguracionVO Configuracion => u.c.Configuracion;
+        internal static DXErrorProvider Ep => u.c.Ep;
+        internal static TTS tts => u.c.tts;
     }
 }
