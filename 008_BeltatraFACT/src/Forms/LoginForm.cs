@@ -134,7 +134,7 @@ namespace Beltatra.FACT.Forms
 			else
 			{
 				Image bitmap = Resources.LOGO_BELNODOR_GREEN_1_4_CUT;
-				bitmap = UtilWF.BitMapResize(bitmap, 244f, 180f, Color.White);
+				bitmap = UtilWF.BitMapResize(bitmap, 244, 180, Color.White);
 				pictureEditLogo.Image = bitmap;
 			}
 			if (u.s.UsuarioRecordar)
@@ -366,10 +366,10 @@ namespace Beltatra.FACT.Forms
 			int indice = 0;
 			base.Cntrls();
 			Ct.MarcadorColor = u.s.ColorControlFoco;
-			Ct.Add(textEditAgencia, indice++, "Texto", _Ayuda: true, "Requerido", 2u, TipoEn.Texto, _Esencial: true);
-			Ct.Add(textEditUsuario, indice++, "Texto", _Ayuda: true, "Requerido", 2u, TipoEn.Texto, _Esencial: true);
-			Ct.Add(textEditClave, indice++, "Texto", _Ayuda: true, "Requerido", 2u, TipoEn.Texto, _Esencial: true);
-			Ct.Add(simpleButtonAceptar, indice++, "Texto", _Ayuda: true);
+			Ct.Add(textEditAgencia, indice++, "Texto", true, "Requerido", 2u, TipoEn.Texto, true);
+			Ct.Add(textEditUsuario, indice++, "Texto", true, "Requerido", 2u, TipoEn.Texto, true);
+			Ct.Add(textEditClave, indice++, "Texto", true, "Requerido", 2u, TipoEn.Texto, true);
+			Ct.Add(simpleButtonAceptar, indice++, "Texto", true);
 			Ct.AlDescribirCampo += delegate (string _d)
 			{
 			};
