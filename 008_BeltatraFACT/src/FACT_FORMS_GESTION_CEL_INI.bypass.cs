@@ -31,6 +31,8 @@ namespace Beltatra.FACT
         internal static string LLamadaString = "Llamada";
         internal static string AlbaranString = "Venta";
         internal static string FacturaString = "Factura";
+        /// <summary>Título de los mensajes de facturación</summary>
+        internal static string sMsgFac = "Facturación";
         internal static string CaracterInfinito = "ï¿½œ";
 
         internal static System.Drawing.Rectangle Resolucion = Screen.PrimaryScreen.Bounds;

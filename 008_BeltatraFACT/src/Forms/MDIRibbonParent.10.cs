@@ -256,6 +256,7 @@ namespace Beltatra.FACT.Forms
 			this.barStaticItem3 = new BarStaticItem();
 			this.barStaticItemServUrbanosSinAsginar = new BarStaticItem();
 			this.barStaticItemServUrbanosSinFinalizar = new BarStaticItem();
+			this.barStaticItemFinLlamadaInfo = new BarStaticItem();
 			this.alertControl1 = new AlertControl(this.components);
 			this.barButtonItem3 = new BarButtonItem();
 			this.barButtonItem4 = new BarButtonItem();
@@ -432,7 +433,7 @@ namespace Beltatra.FACT.Forms
 				this.barButtonItemImpuestosPorZonas
 			});
 			this.ribbon.Location = new Point(0, 0);
-			this.ribbon.MaxItemId = 212;
+			this.ribbon.MaxItemId = 213;
 			this.ribbon.Name = EncryptedStrings.Get(90515);
 			this.ribbon.Pages.AddRange(new RibbonPage[]
 			{

@@ -787,6 +787,27 @@ namespace Beltatra.FACT.Forms
 
 
 
+        /// <summary>
+        /// A note accepted in the window opened from the ribbon: its two continue options stay in
+        /// the settings, from which the other windows that open notes take them.
+        /// </summary>
+        private void AlbFrm_AlAceptarV2(AlbaranVO _Alb, bool _Continuar, bool _ContinuarCliDep)
+        {
+            u.s.AlbaranGrabarYContinuar = _Continuar;
+            u.s.AlbaranGrabarYContinuarCliDep = _ContinuarCliDep;
+            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+        }
+
+        /// <summary>
+        /// Same as AlbFrm_AlAceptarV2, for local delivery notes.
+        /// </summary>
+        private void AlbLocFrm_AlAceptarV2(AlbaranVO _Alb, bool _Continuar, bool _ContinuarCliDep)
+        {
+            u.s.AlbaranGrabarYContinuar = _Continuar;
+            u.s.AlbaranGrabarYContinuarCliDep = _ContinuarCliDep;
+            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+        }
+
         private void AlbFrm_FormClosedV2(object sender, FormClosedEventArgs e)
         {
             if (sender == AlbFrm) AlbFrm = null;

@@ -17,7 +17,6 @@ using Beltatra.FACT.Forms.Admin.Articulos;
 using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.Forms.Admin.Proveedores;
 using Beltatra.FACT.Forms.Admin.Tarifas;
-using Beltatra.FACT.Forms.Admin.Vehiculos;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Exportar;
 using Beltatra.FACT.Forms.ImportarExportar.Equivalencias;
@@ -48,7 +47,7 @@ namespace Beltatra.FACT.Forms
                 return;
             }
 
-            Vehilos_Frm = new VehiculosForm();
+            Vehilos_Frm = new Trafico.VehiculosForm();
 
             this.Vehilos_Frm.MdiParent = this;
             // This is set before Show so the child opens maximized inside the MDI area rather than

@@ -4,7 +4,6 @@ using Beltatra.FACT.Forms.Configuracion;
 using Beltatra.FACT.Forms.Admin.Clientes;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Forms.Admin.Remesas;
-using Beltatra.FACT.Forms.Admin.Vehiculos;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Admin.Cobros;
 using Beltatra.FACT.Forms.AyudaSoporte;

@@ -158,6 +158,7 @@ namespace Beltatra.FACT.Forms
             this.ribbonStatusBar.ItemLinks.Add(this.barStaticItem3);
             this.ribbonStatusBar.ItemLinks.Add(this.barStaticItemServUrbanosSinAsginar);
             this.ribbonStatusBar.ItemLinks.Add(this.barStaticItemServUrbanosSinFinalizar);
+            this.ribbonStatusBar.ItemLinks.Add(this.barStaticItemFinLlamadaInfo);
             this.ribbonStatusBar.Location = new System.Drawing.Point(0, 686);
             this.ribbonStatusBar.Name = "ribbonStatusBar";
             this.ribbonStatusBar.Ribbon = this.ribbon;
@@ -331,6 +332,12 @@ namespace Beltatra.FACT.Forms
             superToolTip6.Items.Add(toolTipTitleItem6);
             superToolTip6.Items.Add(toolTipItem6);
             this.barStaticItemServUrbanosSinFinalizar.SuperTip = superToolTip6;
+            // 
+            // barStaticItemFinLlamadaInfo
+            // 
+            this.barStaticItemFinLlamadaInfo.Alignment = BarItemLinkAlignment.Right;
+            this.barStaticItemFinLlamadaInfo.Id = 212;
+            this.barStaticItemFinLlamadaInfo.Name = "barStaticItemFinLlamadaInfo";
             // 
             // alertControl1
             // 

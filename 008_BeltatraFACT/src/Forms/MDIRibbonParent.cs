@@ -27,7 +27,6 @@ using Beltatra.FACT.Forms.Admin.Sociedad;
 using Beltatra.FACT.Forms.Admin.Tarifas;
 using Beltatra.FACT.Forms.Admin.TarifasMensajeros;
 using Beltatra.FACT.Forms.Admin.TarifasUrbanos;
-using Beltatra.FACT.Forms.Admin.Vehiculos;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Articulos;
 using Beltatra.FACT.Forms.Articulos.CargosAutomaticos;
@@ -114,7 +113,7 @@ namespace Beltatra.FACT.Forms
         /// </summary>
         private ReglasForm ConsultasFrm;
         private ActividadesForm Actvds_Frm;
-        private VehiculosForm Vehilos_Frm;
+        private Trafico.VehiculosForm Vehilos_Frm;
         private TarifasCargosForm TariCargsFrm;
         private RutasForm RutasFrm;
         private ClientesServiciosForm VenCliServsFrm;
@@ -260,6 +259,7 @@ namespace Beltatra.FACT.Forms
         private DevExpress.XtraBars.BarStaticItem barStaticItem3;
         private DevExpress.XtraBars.BarStaticItem barStaticItemServUrbanosSinAsginar;
         private DevExpress.XtraBars.BarStaticItem barStaticItemServUrbanosSinFinalizar;
+        private DevExpress.XtraBars.BarStaticItem barStaticItemFinLlamadaInfo;
         /// <summary>
         /// The ribbon holds every page, group and button declared after it. A button that is
         /// declared but never added to a group or page is not shown to the user.
