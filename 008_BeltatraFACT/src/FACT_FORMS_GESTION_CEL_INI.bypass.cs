@@ -9,6 +9,7 @@ using Telmedor.VO;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Tools;
+using Beltatra.Commons.a01b17;
 using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.Forms;
 
@@ -30,6 +31,8 @@ namespace Beltatra.FACT
         internal static string LLamadaString = "Llamada";
         internal static string AlbaranString = "Venta";
         internal static string FacturaString = "Factura";
+        /// <summary>Título de los mensajes de facturación</summary>
+        internal static string sMsgFac = "Facturación";
         internal static string CaracterInfinito = "ï¿½œ";
 
         internal static System.Drawing.Rectangle Resolucion = Screen.PrimaryScreen.Bounds;
