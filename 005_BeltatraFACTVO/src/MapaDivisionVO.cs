@@ -79,8 +79,17 @@ namespace Beltatra.FACT.VO
                 {
                     _zonacodigo = value;
                     OnPropertyChanged("ZonaCodigo");
+                    OnPropertyChanged("NodoPadreColor");
                 }
             }
+        }
+        /// <summary>
+        /// Node above the division in the zone map: its zone. The zone-map grid paints this cell
+        /// with the zone's colour (and a flag when the zone code is a country's).
+        /// </summary>
+        public string NodoPadreColor
+        {
+            get { return _zonacodigo; }
         }
         private int _importancia;
         public int Importancia

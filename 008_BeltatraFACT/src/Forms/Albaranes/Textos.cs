@@ -1,5 +1,6 @@
 // Stand-in for the text tables Textos, whose texts are not in the sources: each member returns a
-// placeholder made from its own key, usable as a name; Obtener(n) returns "s" and the number.
+// placeholder made from its own key, usable as a name; Obtener(n) returns "s" and the number,
+// except Obtener(128072), which callers pass to new Guid(...): it gives a Guid made from its key.
 namespace Beltatra.Commons.DvxExtensiones
 {
     /// <summary>
@@ -7,7 +8,7 @@ namespace Beltatra.Commons.DvxExtensiones
     /// </summary>
     internal static class Textos
     {
-        public static string Obtener(int _Clave) => "s" + _Clave;
+        public static string Obtener(int _Clave) => _Clave == 128072 ? "00000000-0000-0000-0000-000000128072" : "s" + _Clave;
 
         internal static class AlbaranesConsulta
         {
