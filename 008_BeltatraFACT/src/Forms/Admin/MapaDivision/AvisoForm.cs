@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Beltatra.Commons.Dvx;
 using Beltatra.FACT.DvxBase;
 
 namespace Beltatra.FACT.Forms.Admin.MapaDivision

@@ -36,12 +36,12 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero
             barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             panelControlCampos = new DevExpress.XtraEditors.PanelControl();
             textEditPoblacion = new DevExpress.XtraEditors.TextEdit();
-            labeltextEditPoblacion = new DevExpress.XtraEditors.LabelControl();
+            labelControlPoblacion = new DevExpress.XtraEditors.LabelControl();
             textEditCodigoPostal = new DevExpress.XtraEditors.TextEdit();
-            labeltextEditCodigoPostal = new DevExpress.XtraEditors.LabelControl();
+            labelControlCodigoPostal = new DevExpress.XtraEditors.LabelControl();
             labelControlTipo = new DevExpress.XtraEditors.LabelControl();
             memoEditTexto = new DevExpress.XtraEditors.MemoEdit();
-            labelmemoEditTexto = new DevExpress.XtraEditors.LabelControl();
+            labelControlTexto = new DevExpress.XtraEditors.LabelControl();
             bindingSourceListado = new System.Windows.Forms.BindingSource(components);
             gridControl1 = new DevExpress.XtraGrid.GridControl();
             gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -135,11 +135,11 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero
             barDockControlRight.CausesValidation = false;
             barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
             // 
-            // labeltextEditPoblacion
+            // labelControlPoblacion
             // 
-            labeltextEditPoblacion.Location = new System.Drawing.Point(12, 15);
-            labeltextEditPoblacion.Name = "labeltextEditPoblacion";
-            labeltextEditPoblacion.Text = "Población:";
+            labelControlPoblacion.Location = new System.Drawing.Point(12, 15);
+            labelControlPoblacion.Name = "labelControlPoblacion";
+            labelControlPoblacion.Text = "Población:";
             // 
             // textEditPoblacion
             // 
@@ -148,11 +148,11 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero
             textEditPoblacion.Size = new System.Drawing.Size(200, 20);
             textEditPoblacion.TabIndex = 0;
             // 
-            // labeltextEditCodigoPostal
+            // labelControlCodigoPostal
             // 
-            labeltextEditCodigoPostal.Location = new System.Drawing.Point(306, 15);
-            labeltextEditCodigoPostal.Name = "labeltextEditCodigoPostal";
-            labeltextEditCodigoPostal.Text = "Código postal:";
+            labelControlCodigoPostal.Location = new System.Drawing.Point(306, 15);
+            labelControlCodigoPostal.Name = "labelControlCodigoPostal";
+            labelControlCodigoPostal.Text = "Código postal:";
             // 
             // textEditCodigoPostal
             // 
@@ -167,11 +167,11 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero
             labelControlTipo.Name = "labelControlTipo";
             labelControlTipo.Text = "";
             // 
-            // labelmemoEditTexto
+            // labelControlTexto
             // 
-            labelmemoEditTexto.Location = new System.Drawing.Point(12, 47);
-            labelmemoEditTexto.Name = "labelmemoEditTexto";
-            labelmemoEditTexto.Text = "Texto:";
+            labelControlTexto.Location = new System.Drawing.Point(12, 47);
+            labelControlTexto.Name = "labelControlTexto";
+            labelControlTexto.Text = "Texto:";
             // 
             // memoEditTexto
             // 
@@ -183,12 +183,12 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero
             // 
             // panelControlCampos
             // 
-            panelControlCampos.Controls.Add(labeltextEditPoblacion);
+            panelControlCampos.Controls.Add(labelControlPoblacion);
             panelControlCampos.Controls.Add(textEditPoblacion);
-            panelControlCampos.Controls.Add(labeltextEditCodigoPostal);
+            panelControlCampos.Controls.Add(labelControlCodigoPostal);
             panelControlCampos.Controls.Add(textEditCodigoPostal);
             panelControlCampos.Controls.Add(labelControlTipo);
-            panelControlCampos.Controls.Add(labelmemoEditTexto);
+            panelControlCampos.Controls.Add(labelControlTexto);
             panelControlCampos.Controls.Add(memoEditTexto);
             panelControlCampos.Dock = System.Windows.Forms.DockStyle.Top;
             panelControlCampos.Name = "panelControlCampos";
@@ -315,12 +315,12 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero
         private DevExpress.XtraBars.BarDockControl barDockControlLeft;
         private DevExpress.XtraBars.BarDockControl barDockControlRight;
         private DevExpress.XtraEditors.PanelControl panelControlCampos;
-        private DevExpress.XtraEditors.LabelControl labeltextEditPoblacion;
+        private DevExpress.XtraEditors.LabelControl labelControlPoblacion;
         private DevExpress.XtraEditors.TextEdit textEditPoblacion;
-        private DevExpress.XtraEditors.LabelControl labeltextEditCodigoPostal;
+        private DevExpress.XtraEditors.LabelControl labelControlCodigoPostal;
         private DevExpress.XtraEditors.TextEdit textEditCodigoPostal;
         private DevExpress.XtraEditors.LabelControl labelControlTipo;
-        private DevExpress.XtraEditors.LabelControl labelmemoEditTexto;
+        private DevExpress.XtraEditors.LabelControl labelControlTexto;
         private DevExpress.XtraEditors.MemoEdit memoEditTexto;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
