@@ -59,31 +59,34 @@ namespace DevExpress.XtraEditors
     }
     public class HyperlinkClickEventArgs : EventArgs { public string Text { get; set; } public string Link { get; set; } }
 
-    public class SimpleButton : Button
+    /// <summary>A button: a WinForms Button shown through BaseControl.</summary>
+    public class SimpleButton : BaseControl, IButtonControl
     {
-        public SimpleButton() { ImageOptions.ImageChanged = img => Image = img; }
+        readonly Button button = new Button();
+        public SimpleButton()
+        {
+            SetInner(button);
+            button.Paint += (s, e) => ApplyAppearance();
+            ImageOptions.ImageChanged = img => Image = img;
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public AppearanceObject AppearancePressed { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public Image Image { get { return button.Image; } set { button.Image = value; } }
+        public DialogResult DialogResult { get { return button.DialogResult; } set { button.DialogResult = value; } }
+        public void NotifyDefault(bool value) { button.NotifyDefault(value); }
+        public void PerformClick() { button.PerformClick(); }
         public ImageLocation ImageLocation
         {
             get { return imageLocation; }
-            set { imageLocation = value; ImageAlign = value == ImageLocation.MiddleLeft ? ContentAlignment.MiddleLeft : value == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight : value == ImageLocation.TopCenter ? ContentAlignment.TopCenter : ContentAlignment.MiddleCenter; if (value == ImageLocation.MiddleLeft) TextImageRelation = TextImageRelation.ImageBeforeText; }
+            set { imageLocation = value; button.ImageAlign = value == ImageLocation.MiddleLeft ? ContentAlignment.MiddleLeft : value == ImageLocation.MiddleRight ? ContentAlignment.MiddleRight : value == ImageLocation.TopCenter ? ContentAlignment.TopCenter : ContentAlignment.MiddleCenter; if (value == ImageLocation.MiddleLeft) button.TextImageRelation = TextImageRelation.ImageBeforeText; }
         }
         ImageLocation imageLocation;
         public BorderStyles ButtonStyle { get; set; }
-        public DevExpress.XtraEditors.IStyleController StyleController { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool AllowFocus { get { return TabStop; } set { TabStop = value; } }
+        public bool AllowFocus { get { return button.TabStop; } set { button.TabStop = value; } }
         public bool AllowHtmlDraw { get; set; }
-        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, ToolTipTitle, value); } }
-        string toolTip;
-        public string ToolTipTitle { get; set; }
-        public ToolTipIconType ToolTipIconType { get; set; }
-        public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; ToolTips.Set(this, null, value?.ToString()); } }
-        SuperToolTip superTip;
         public object MenuManager { get; set; }
         public PaintStyles PaintStyle { get; set; }
         void ApplyAppearance()
@@ -94,7 +97,7 @@ namespace DevExpress.XtraEditors
             if (a.BackColor != Color.Empty && BackColor != a.BackColor) BackColor = a.BackColor;
         }
         protected override void OnHandleCreated(EventArgs e) { ApplyAppearance(); base.OnHandleCreated(e); }
-        protected override void OnPaint(PaintEventArgs e) { ApplyAppearance(); base.OnPaint(e); }
+        protected override Size DefaultSize { get { return new Size(75, 23); } }
     }
     public enum PaintStyles { Default, Light }
     public class SimpleButtonImageOptions : ImageOptions { }
@@ -198,21 +201,42 @@ namespace DevExpress.XtraEditors
     }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
-    public class ListBoxControl : ListBox
+    /// <summary>A list box: a WinForms ListBox shown through BaseControl.</summary>
+    public class ListBoxControl : BaseControl
     {
+        class InnerListBox : ListBox { public object ValueOf(object item, string member) { return FilterItemOnProperty(item, member); } }
+        readonly InnerListBox list = new InnerListBox { IntegralHeight = false };
+        public ListBoxControl()
+        {
+            SetInner(list);
+            list.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, e);
+            list.SelectedValueChanged += (s, e) => SelectedValueChanged?.Invoke(this, e);
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        public ListBox.ObjectCollection Items { get { return list.Items; } }
+        public object DataSource { get { return list.DataSource; } set { list.DataSource = value; } }
+        public string DisplayMember { get { return list.DisplayMember; } set { list.DisplayMember = value; } }
+        public string ValueMember { get { return list.ValueMember; } set { list.ValueMember = value; } }
+        public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
+        public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
+        public object SelectedValue { get { return list.SelectedValue; } set { list.SelectedValue = value; } }
+        public ListBox.SelectedObjectCollection SelectedItems { get { return list.SelectedItems; } }
+        public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
+        public bool HorizontalScrollbar { get { return list.HorizontalScrollbar; } set { list.HorizontalScrollbar = value; } }
         public bool ShowFocusRect { get; set; } = true;
-        public int ItemCount { get { return Items.Count; } }
-        public string ToolTip { get { return toolTip; } set { toolTip = value; ToolTips.Set(this, null, value); } }
-        string toolTip;
+        public int ItemCount { get { return list.Items.Count; } }
         public object MenuManager { get; set; }
-        public SortOrder SortOrder { get { return Sorted ? SortOrder.Ascending : SortOrder.None; } set { Sorted = value != SortOrder.None; } }
+        public SortOrder SortOrder { get { return list.Sorted ? SortOrder.Ascending : SortOrder.None; } set { list.Sorted = value != SortOrder.None; } }
+        public event EventHandler SelectedIndexChanged;
+        public event EventHandler SelectedValueChanged;
+        public void SetSelected(int index, bool value) { list.SetSelected(index, value); }
+        public int FindString(string s) { return list.FindString(s); }
         public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Items.Add(v); }
         public void AddEnum<TEnum>() { AddEnum(typeof(TEnum)); }
         public int FindItem(object value) { for (int i = 0; i < Items.Count; i++) if (Equals(GetItemValue(i), value) || Equals(Items[i], value)) return i; return -1; }
-        public object GetItemValue(int index) { var item = Items[index]; return string.IsNullOrEmpty(ValueMember) ? item : FilterItemOnProperty(item, ValueMember); }
-        public string GetItemText(int index) { return GetItemText(Items[index]); }
+        public object GetItemValue(int index) { var item = Items[index]; return string.IsNullOrEmpty(ValueMember) ? item : list.ValueOf(item, ValueMember); }
+        public string GetItemText(int index) { return list.GetItemText(Items[index]); }
+        public string GetItemText(object item) { return list.GetItemText(item); }
         protected override void OnHandleCreated(EventArgs e) { if (Appearance.Options.UseFont) Font = Appearance.Font; base.OnHandleCreated(e); }
     }
     public class ImageListBoxControl : ListBoxControl { public object ImageList { get; set; } }

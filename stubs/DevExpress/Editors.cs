@@ -22,17 +22,60 @@ namespace DevExpress.XtraEditors
     public enum PopupFilterMode { Default, StartsWith, Contains }
     public enum ColorText { Native, Integer }
 
-    /// <summary>Base of the editors: a WinForms control with tooltip and style settings.</summary>
+    /// <summary>Base of the editors, buttons and list boxes: shows one WinForms control (Inner) filling it and passes its events and focus on as its own.</summary>
     public class BaseControl : Control
     {
-        public string ToolTip { get; set; }
-        public string ToolTipTitle { get; set; }
+        string toolTip, toolTipTitle;
+        SuperToolTip superTip;
+        bool ownFocus;
+
+        public BaseControl() { SetStyle(ControlStyles.Selectable, true); }
+        public string ToolTip { get { return toolTip; } set { toolTip = value; ShowToolTip(); } }
+        public string ToolTipTitle { get { return toolTipTitle; } set { toolTipTitle = value; ShowToolTip(); } }
         public ToolTipIconType ToolTipIconType { get; set; }
-        public SuperToolTip SuperTip { get; set; }
+        public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; ShowToolTip(); } }
         public object ToolTipController { get; set; }
         public DefaultBoolean AllowHtmlTextInToolTip { get; set; }
         public IStyleController StyleController { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
+        void ShowToolTip() { if (toolTip != null || superTip != null) ToolTips.Set(Inner ?? this, toolTipTitle, toolTip ?? superTip.ToString()); }
+
+        protected Control Inner { get; private set; }
+        protected void SetInner(Control inner)
+        {
+            Inner = inner;
+            inner.Dock = DockStyle.Fill;
+            Controls.Add(inner);
+            inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(e);
+            inner.MouseUp += (s, e) => OnMouseUp(e);
+            inner.MouseMove += (s, e) => OnMouseMove(e);
+            inner.MouseEnter += (s, e) => OnMouseEnter(e);
+            inner.MouseLeave += (s, e) => OnMouseLeave(e);
+            inner.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+            inner.GotFocus += (s, e) => base.OnGotFocus(e);
+            inner.LostFocus += (s, e) => base.OnLostFocus(e);
+            ShowToolTip();
+        }
+
+        /// <summary>The focus goes on to Inner, whose GotFocus and LostFocus are this control's.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            if (Inner != null && Inner.CanFocus) { Inner.Focus(); return; }
+            ownFocus = true;
+            base.OnGotFocus(e);
+        }
+        protected override void OnLostFocus(EventArgs e) { if (!ownFocus) return; ownFocus = false; base.OnLostFocus(e); }
+        public new bool Focus() { return Inner != null ? Inner.Focus() : base.Focus(); }
+        public override bool Focused { get { return base.Focused || (Inner != null && Inner.ContainsFocus); } }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (Inner != null) Inner.Font = Font; }
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (Inner != null) Inner.BackColor = BackColor; }
+        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); if (Inner != null) Inner.ForeColor = ForeColor; }
+        public override string Text { get { return Inner != null ? Inner.Text : base.Text; } set { if (Inner != null) Inner.Text = value; else base.Text = value; } }
     }
 
     public interface IStyleController { }
@@ -52,39 +95,21 @@ namespace DevExpress.XtraEditors
         protected object editValue;
         internal bool syncing;
 
-        protected BaseEdit() { SetStyle(ControlStyles.Selectable, true); }
-
         protected abstract RepositoryItem CreateRepositoryItem();
         public RepositoryItem Properties { get { if (properties == null) { properties = CreateRepositoryItem(); properties.OwnerEdit = this; } return properties; } }
 
-        protected Control Inner { get; private set; }
-        protected void SetInner(Control inner)
+        protected new void SetInner(Control inner)
         {
-            Inner = inner;
-            inner.Dock = DockStyle.Fill;
-            Controls.Add(inner);
-            inner.KeyDown += (s, e) => { OnKeyDown(e); Properties.RaiseKeyDown(this, e); if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; } };
-            inner.KeyUp += (s, e) => OnKeyUp(e);
-            inner.KeyPress += (s, e) => { OnKeyPress(e); Properties.RaiseKeyPress(this, e); };
-            inner.Click += (s, e) => { OnClick(e); Properties.RaiseClick(this); };
-            inner.DoubleClick += (s, e) => { OnDoubleClick(e); Properties.RaiseDoubleClick(this); };
-            inner.MouseDown += (s, e) => OnMouseDown(e);
-            inner.MouseUp += (s, e) => OnMouseUp(e);
-            inner.MouseMove += (s, e) => OnMouseMove(e);
-            inner.MouseEnter += (s, e) => OnMouseEnter(e);
-            inner.MouseLeave += (s, e) => OnMouseLeave(e);
-            inner.PreviewKeyDown += (s, e) => OnPreviewKeyDown(e);
+            base.SetInner(inner);
+            inner.KeyDown += (s, e) => { Properties.RaiseKeyDown(this, e); if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter) { Parent?.SelectNextControl(this, true, true, true, true); e.Handled = true; } };
+            inner.KeyPress += (s, e) => Properties.RaiseKeyPress(this, e);
+            inner.Click += (s, e) => Properties.RaiseClick(this);
+            inner.DoubleClick += (s, e) => Properties.RaiseDoubleClick(this);
         }
 
-        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); Inner?.Focus(); }
         protected override void OnEnter(EventArgs e) { base.OnEnter(e); Properties.RaiseEnter(this); }
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); Properties.RaiseLeave(this); }
         protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); Properties.RaiseValidating(this, e); }
-        public new bool Focus() { return Inner != null ? Inner.Focus() : base.Focus(); }
-        public override bool Focused { get { return base.Focused || (Inner != null && Inner.ContainsFocus); } }
-        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (Inner != null) Inner.Font = Font; }
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (Inner != null) Inner.BackColor = BackColor; }
-        protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); if (Inner != null) Inner.ForeColor = ForeColor; }
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
@@ -149,7 +174,6 @@ namespace DevExpress.XtraEditors
         public event ConvertEditValueEventHandler ParseEditValue { add { Properties.ParseEditValue += value; } remove { Properties.ParseEditValue -= value; } }
         public event CustomDisplayTextEventHandler CustomDisplayText { add { Properties.CustomDisplayText += value; } remove { Properties.CustomDisplayText -= value; } }
 
-        public override string Text { get { return Inner != null ? Inner.Text : base.Text; } set { if (Inner != null) Inner.Text = value; else base.Text = value; } }
         public virtual bool DoValidate() { var e = new CancelEventArgs(); OnValidating(e); if (!e.Cancel) OnValidated(EventArgs.Empty); return !e.Cancel; }
         public void Reset() { EditValue = null; }
         public virtual void SelectAll() { }
