@@ -590,8 +590,10 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>A context menu of bar items.</summary>
-    public class PopupMenu : BarLinkContainerItem
+    public class PopupMenu : BarLinkContainerItem, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public PopupMenu(BarManager manager) { Manager = manager; }

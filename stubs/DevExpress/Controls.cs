@@ -117,8 +117,10 @@ namespace DevExpress.XtraEditors
         public bool ShowArrowButton { get; set; } = true;
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public new BorderStyles BorderStyle { get { return borderStyle; } set { borderStyle = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; } }
         BorderStyles borderStyle;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -134,8 +136,10 @@ namespace DevExpress.XtraEditors
         public bool FireScrollEventOnMouseWheel { get; set; }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         bool showCaption = true;
         string caption;
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; base.Text = value ? caption : ""; } }
@@ -156,8 +160,10 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Color LineColor { get; set; } = SystemColors.ControlDark;
         public int LineThickness { get; set; } = 1;
         public Orientation LineOrientation { get; set; }
@@ -173,7 +179,15 @@ namespace DevExpress.XtraEditors
     /// <summary>A SplitContainer; Horizontal = true puts the panels side by side.</summary>
     public class SplitContainerControl : SplitContainer
     {
-        public SplitContainerControl() { Horizontal = true; SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty); }
+        public SplitContainerControl()
+        {
+            Horizontal = true;
+            SplitterMoved += (s, e) => SplitterPositionChanged?.Invoke(this, EventArgs.Empty);
+            base.Panel1.Controls.Add(Panel1);
+            base.Panel2.Controls.Add(Panel2);
+        }
+        public new SplitGroupPanel Panel1 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
+        public new SplitGroupPanel Panel2 { get; } = new SplitGroupPanel { Dock = DockStyle.Fill };
         public bool Horizontal { get { return Orientation == Orientation.Vertical; } set { Orientation = value ? Orientation.Vertical : Orientation.Horizontal; } }
         public int SplitterPosition
         {
@@ -199,11 +213,15 @@ namespace DevExpress.XtraEditors
         public event EventHandler SplitterPositionChanged;
 
     }
+    /// <summary>A panel of a SplitContainerControl, filling the matching SplitterPanel.</summary>
+    public class SplitGroupPanel : PanelControl { }
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>A list box: a WinForms ListBox shown through BaseControl.</summary>
-    public class ListBoxControl : BaseControl
+    public class ListBoxControl : BaseControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         class InnerListBox : ListBox { public object ValueOf(object item, string member) { return FilterItemOnProperty(item, member); } }
         readonly InnerListBox list = new InnerListBox { IntegralHeight = false };
         public ListBoxControl()
@@ -242,8 +260,10 @@ namespace DevExpress.XtraEditors
     public class ImageListBoxControl : ListBoxControl { public object ImageList { get; set; } }
     public class BaseListBoxControl : ListBoxControl { }
 
-    public class CheckedListBoxControl : CheckedListBox
+    public class CheckedListBoxControl : CheckedListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public CheckedListBoxControl() { CheckOnClick = true; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();

@@ -72,8 +72,10 @@ namespace DevExpress.XtraLayout
         public AppearanceObject DisabledLayoutGroupCaption { get; } = new AppearanceObject();
     }
 
-    public class BaseLayoutItem : Component
+    public class BaseLayoutItem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string Name { get; set; }
         public string Text { get; set; }
         public string CustomizationFormText { get; set; }

@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors.Repository
     public enum CalendarView { Default, Classic, Vista, TouchUI, Fluent }
     public enum VistaCalendarViewStyle { Default, MonthView, YearView, YearsGroupView, CenturyView, QuarterView }
 
-    public class RepositoryItem : Component
+    public class RepositoryItem : Component, ISupportInitialize
     {
         internal BaseEdit OwnerEdit;
         public string Name { get; set; }

@@ -7,8 +7,10 @@ using System.Linq;
 
 namespace DevExpress.DataAccess.ObjectBinding
 {
-    public class ObjectDataSource : Component, IListSource
+    public class ObjectDataSource : Component, IListSource, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public ObjectDataSource() { }
         public ObjectDataSource(IContainer container) { container?.Add(this); }
 

@@ -157,8 +157,10 @@ namespace DevExpress.XtraCharts
     {
     }
 
-    public class SeriesBase
+    public class SeriesBase : ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public string ArgumentDataMember { get; set; }
         public ScaleType ArgumentScaleType { get; set; }
         public string ValueDataMembersSerializable { get; set; }

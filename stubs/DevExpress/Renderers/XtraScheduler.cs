@@ -12,8 +12,10 @@ namespace DevExpress.XtraScheduler
         public AppearanceObject DayCellSpecial { get; } = new AppearanceObject();
     }
 
-    public class DateNavigator : MonthCalendar
+    public class DateNavigator : MonthCalendar, System.ComponentModel.ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public DateNavigator() { MaxSelectionCount = 1; }
 
         public bool AllowAnimatedContentChange { get; set; }
