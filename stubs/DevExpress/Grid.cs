@@ -68,7 +68,9 @@ namespace DevExpress.XtraGrid
         public void ForceInitialize() { mainView?.Bind(); }
         public void RefreshDataSource() { mainView?.Bind(); }
         public override void Refresh() { base.Refresh(); }
-        public void ProcessGridKey(KeyEventArgs e) { }
+        /// <summary>Raised with each key pressed in the grid or its cell editor, before the grid handles it.</summary>
+        public event KeyEventHandler ProcessGridKey;
+        internal bool RaiseProcessGridKey(Keys keyData) { var e = new KeyEventArgs(keyData); ProcessGridKey?.Invoke(this, e); return e.Handled; }
 
         ColumnView View { get { return mainView as ColumnView; } }
         public void ExportToCsv(string path) { Export.Write(View, path, ","); }
@@ -213,6 +215,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
     }
 
+    /// <summary>The DataGridView a view shows its rows in: the grid's ProcessGridKey sees each key first.</summary>
+    class ViewDataGridView : DataGridView
+    {
+        internal GridControl Grid;
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData) { return Grid.RaiseProcessGridKey(keyData) || base.ProcessCmdKey(ref msg, keyData); }
+    }
+
     /// <summary>A view of rows and columns: the rows are those of the grid's DataSource, shown in a DataGridView.</summary>
     public class ColumnView : BaseView
     {
@@ -267,8 +276,9 @@ namespace DevExpress.XtraGrid.Views.Base
         internal override void Attach(GridControl grid)
         {
             GridControl = grid;
-            dgv = new DataGridView
+            dgv = new ViewDataGridView
             {
+                Grid = grid,
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, RowHeadersWidth = 24, BackgroundColor = SystemColors.Window,
                 AllowUserToResizeRows = false, EditMode = DataGridViewEditMode.EditOnEnter
@@ -645,7 +655,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             var appearance = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, appearance, DevExpress.Utils.Drawing.ObjectState.Normal));
-            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, column, appearance, DevExpress.Utils.Drawing.ObjectState.Normal));
+            RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, column, appearance, DevExpress.Utils.Drawing.ObjectState.Normal) { CellValue = GetRowCellValue(e.RowIndex, column) });
             if (appearance.BackColor != Color.Empty) { e.CellStyle.BackColor = appearance.BackColor; e.CellStyle.SelectionBackColor = ControlPaint.Dark(appearance.BackColor, 0.1f); }
             if (appearance.ForeColor != Color.Empty) { e.CellStyle.ForeColor = appearance.ForeColor; e.CellStyle.SelectionForeColor = appearance.ForeColor; }
             if (appearance.Options.UseFont) e.CellStyle.Font = appearance.Font;

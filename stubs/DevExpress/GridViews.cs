@@ -43,6 +43,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance, DevExpress.Utils.Drawing.ObjectState state) { RowHandle = rowHandle; Column = column; Appearance = appearance; State = state; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
+        public object CellValue { get; internal set; }
         public AppearanceObject Appearance { get; }
         public DevExpress.Utils.Drawing.ObjectState State { get; }
     }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress: namespaces the program imports (using lines) from which it takes no
 // type; each holds one empty marker so that the using line compiles.
 namespace DevExpress.Charts.Native { public static class NamespaceMarker { } }
+namespace DevExpress.Data.Spreadsheet { public static class NamespaceMarker { } }
 namespace DevExpress.DataAccess { public static class NamespaceMarker { } }
 namespace DevExpress.DataAccess.ConnectionParameters { public static class NamespaceMarker { } }
 namespace DevExpress.DataAccess.Excel { public static class NamespaceMarker { } }
