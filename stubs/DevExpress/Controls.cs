@@ -227,6 +227,7 @@ namespace DevExpress.XtraEditors
         public ListBoxControl()
         {
             SetInner(list);
+            SelectedItems = new SelectedItemCollection(list);
             list.SelectedIndexChanged += (s, e) => SelectedIndexChanged?.Invoke(this, e);
             list.SelectedValueChanged += (s, e) => SelectedValueChanged?.Invoke(this, e);
         }
@@ -238,7 +239,7 @@ namespace DevExpress.XtraEditors
         public int SelectedIndex { get { return list.SelectedIndex; } set { list.SelectedIndex = value; } }
         public object SelectedItem { get { return list.SelectedItem; } set { list.SelectedItem = value; } }
         public object SelectedValue { get { return list.SelectedValue; } set { list.SelectedValue = value; } }
-        public ListBox.SelectedObjectCollection SelectedItems { get { return list.SelectedItems; } }
+        public SelectedItemCollection SelectedItems { get; }
         public SelectionMode SelectionMode { get { return list.SelectionMode; } set { list.SelectionMode = value; } }
         public bool HorizontalScrollbar { get { return list.HorizontalScrollbar; } set { list.HorizontalScrollbar = value; } }
         public bool ShowFocusRect { get; set; } = true;
@@ -256,6 +257,16 @@ namespace DevExpress.XtraEditors
         public string GetItemText(int index) { return list.GetItemText(Items[index]); }
         public string GetItemText(object item) { return list.GetItemText(item); }
         protected override void OnHandleCreated(EventArgs e) { if (Appearance.Options.UseFont) Font = Appearance.Font; base.OnHandleCreated(e); }
+
+        /// <summary>The items selected in the list.</summary>
+        public class SelectedItemCollection : IEnumerable
+        {
+            readonly ListBox list;
+            internal SelectedItemCollection(ListBox list) { this.list = list; }
+            public int Count { get { return list.SelectedItems.Count; } }
+            public object this[int index] { get { return list.SelectedItems[index]; } }
+            public IEnumerator GetEnumerator() { return list.SelectedItems.GetEnumerator(); }
+        }
     }
     public class ImageListBoxControl : ListBoxControl { public object ImageList { get; set; } }
     public class BaseListBoxControl : ListBoxControl { }
