@@ -27,7 +27,7 @@ namespace DevExpress.XtraEditors
     {
         string toolTip, toolTipTitle;
         SuperToolTip superTip;
-        bool ownFocus;
+        bool focusingInner;
 
         public BaseControl() { SetStyle(ControlStyles.Selectable, true); }
         public string ToolTip { get { return toolTip; } set { toolTip = value; ShowToolTip(); } }
@@ -65,11 +65,11 @@ namespace DevExpress.XtraEditors
         /// <summary>The focus goes on to Inner, whose GotFocus and LostFocus are this control's.</summary>
         protected override void OnGotFocus(EventArgs e)
         {
-            if (Inner != null && Inner.CanFocus) { Inner.Focus(); return; }
-            ownFocus = true;
-            base.OnGotFocus(e);
+            if (Inner == null || !Inner.CanFocus) { base.OnGotFocus(e); return; }
+            focusingInner = true;
+            try { Inner.Focus(); } finally { focusingInner = false; }
         }
-        protected override void OnLostFocus(EventArgs e) { if (!ownFocus) return; ownFocus = false; base.OnLostFocus(e); }
+        protected override void OnLostFocus(EventArgs e) { if (!focusingInner) base.OnLostFocus(e); }
         public new bool Focus() { return Inner != null ? Inner.Focus() : base.Focus(); }
         public override bool Focused { get { return base.Focused || (Inner != null && Inner.ContainsFocus); } }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); if (Inner != null) Inner.Font = Font; }
