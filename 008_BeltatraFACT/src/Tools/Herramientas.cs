@@ -9,7 +9,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
-using u = Beltatra.FACT.UtilidadesVarias;
 
 namespace Beltatra.FACT.Tools
 {
@@ -289,7 +288,7 @@ namespace Beltatra.FACT.Tools
             // Only types whose base type's base type is BaseBLL are picked. Direct subclasses of
             // BaseBLL and deeper descendants are skipped.
             var types = from t in assembly.GetTypes()
-                        where t.BaseType.BaseType == typeof(Commons.BLL.BaseBLL)
+                        where t.BaseType?.BaseType == typeof(Commons.BLL.BaseBLL)
                         select t;
             foreach (Type type in types)
             {
