@@ -172,6 +172,30 @@ namespace Beltatra.FACT.DAL
             }
         }
 
+        /// <summary>
+        /// Albaranes con ese numero de expedicion en cualquiera de las rutas dadas
+        /// </summary>
+        public ResultVO<List<AlbaranVO>> BuscarPorExpedicionYRutaCodigo1(string _Expedicion, List<int> _RutasCodigo, TransaccionVO _tx = null)
+        {
+            List<object> parametros = new List<object>() { _Expedicion };
+            List<string> marcas = new List<string>();
+            foreach (int ruta in _RutasCodigo)
+            {
+                parametros.Add(ruta);
+                marcas.Add("@p" + parametros.Count);
+            }
+            if (marcas.Count == 0)
+            {
+                return new ResultVO<List<AlbaranVO>>(new List<AlbaranVO>(), true, "", 0);
+            }
+            ResultVO<BindingList<AlbaranVO>> res = ListadoPorWhere(_tx, "NumeroExpedicion=@p1 And Ruta In (" + string.Join(",", marcas) + ")", parametros.ToArray());
+            if (!res.Ok)
+            {
+                return new ResultVO<List<AlbaranVO>>(res);
+            }
+            return new ResultVO<List<AlbaranVO>>(new List<AlbaranVO>(res.Value), true, "", res.Value.Count);
+        }
+
         public ResultVO<BindingList<AlbaranVO>> ListadoPorClienteYReferencia2(string _ClienteCodigo, string _Referencia2, TransaccionVO _tx = null)
         {
             return ListadoPor2Campos(_tx, "ClienteCodigo", _ClienteCodigo, "Referencia2", _Referencia2);

@@ -167,6 +167,17 @@ namespace Beltatra.FACT.DAL
             return ListadoPorWhere($"[RutaCodigo]=@par0 AND [PoblacionNombre] LIKE @par1 AND [CodigoPostal] LIKE @par2", new object[] { _RutaCodigo, "%" + _Poblacion + "%", "%" + _CodigoPostal + "%" });
         }
 
+        /// <summary>
+        /// Towns of every route still without kilometres that are not KM0.
+        /// </summary>
+        public ResultVO<List<PoblacionRutaVO>> GetAllNoKm(TransaccionVO _tx = null)
+        {
+            ResultVO<BindingList<PoblacionRutaVO>> res = ListadoPorWhere(_tx, $"[Kilometros]=@par0 AND [KM0]=@par1", new object[] { 0m, false });
+            if (!res.Ok)
+                return new ResultVO<List<PoblacionRutaVO>>(res);
+            return new ResultVO<List<PoblacionRutaVO>>(new List<PoblacionRutaVO>(res.Value), true, "", res.Value.Count);
+        }
+
         public ResultVO KilometrosActualizar(decimal _Kilometros, string _CodigoPostal, string _PoblacionNombre)
         {
             // Updates every entry with this postcode and name, across all routes, not only one

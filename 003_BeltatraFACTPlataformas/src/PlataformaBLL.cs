@@ -83,7 +83,7 @@ namespace Beltatra.FACT.Plataformas
                     bool b6 = (alb.Estado == alb_ori.Estado && alb.EstadoDetalle == alb_ori.EstadoDetalle && alb.EstadoFecha == alb_ori.EstadoFecha);
                     // A received state never triggers a state update, and it counts as unchanged
                     // for the existing-shipment message.
-                    if (alb.Estado == AlbaranEn.Recepcionado) { b6 = true; }
+                    if (alb.Estado == EstadoPropioEn.Recibido) { b6 = true; }
 
                     if (!b6)
                     {

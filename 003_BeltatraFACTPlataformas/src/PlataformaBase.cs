@@ -9,6 +9,7 @@ using System.Net;
 using System.Text;
 
 using FluentFTP;
+using Renci.SshNet;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using SkiaSharp;
@@ -366,6 +367,30 @@ namespace Beltatra.FACT.Plataformas
             catch (Exception ex)
             {
                 return new ResultVO(false, "FTP " + _url + ": " + ex.Message, 0, ResultVoTipoEn.Error);
+            }
+        }
+
+        /// <summary>
+        /// Uploads the local file _archivo by SFTP (SSH.NET) to the path of _url
+        /// (sftp://host/path) on port _puerto.
+        /// </summary>
+        protected ResultVO SftpUpLoad(string _archivo, string _url, string _usuario, string _clave, int _puerto)
+        {
+            try
+            {
+                Uri uri = new Uri(_url);
+                using (SftpClient client = new SftpClient(uri.Host, _puerto, _usuario ?? "", _clave ?? ""))
+                using (FileStream fs = File.OpenRead(_archivo))
+                {
+                    client.Connect();
+                    client.UploadFile(fs, Uri.UnescapeDataString(uri.AbsolutePath), true);
+                    client.Disconnect();
+                    return new ResultVO(true, "", 1);
+                }
+            }
+            catch (Exception ex)
+            {
+                return new ResultVO(false, "SFTP " + _url + ": " + ex.Message, 0, ResultVoTipoEn.Error);
             }
         }
 

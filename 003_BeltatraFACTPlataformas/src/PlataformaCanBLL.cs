@@ -654,7 +654,7 @@ namespace Beltatra.FACT.Plataformas
             }
 
 
-            ResultVO<RutaVO> rGet = rutasDAL.BuscarPorRutaCodigo(_RutaCodigo, json: true, transaccion: _tx);
+            ResultVO<RutaVO> rGet = rutasDAL.BuscarPorRutaCodigo(_RutaCodigo, true, _tx);
             if (!rGet.Ok)
                 return new ResultVO<RutaVO>(false, string.Format(@"Ruta {0} no encontrada", _RutaCodigo));
 
@@ -664,7 +664,7 @@ namespace Beltatra.FACT.Plataformas
 
             // Routes are listed within the same transaction, so this read sees any uncommitted
             // writes already made through _tx.
-            ResultVO<BindingList<RutaVO>> lRutas = rutasDAL.ListadoPorPlataformaCodigo(ruta.PlataformaCodigo, transaccion: _tx);
+            ResultVO<BindingList<RutaVO>> lRutas = rutasDAL.ListadoPorPlataformaCodigo(ruta.PlataformaCodigo, _tx);
             if (!lRutas.Ok)
             {
                 ResultVO rTxF = agenciaRutasDAL.TransaccionFinalizar(false, _tx);
@@ -689,7 +689,7 @@ namespace Beltatra.FACT.Plataformas
                     {
                         // Delete before copy, per target route. Reversing the order would delete
                         // the rows that were just copied.
-                        r = agenciaRutasDAL.BorrarAgenciasAutomaticas(rAct.RutaCodigo, transaccion: _tx);
+                        r = agenciaRutasDAL.BorrarAgenciasAutomaticas(rAct.RutaCodigo, _tx);
                         if (!r.Ok)
                         {
                             ResultVO rTxF = agenciaRutasDAL.TransaccionFinalizar(false, _tx);
@@ -723,7 +723,7 @@ namespace Beltatra.FACT.Plataformas
                 {
                     if ((!_ValidarHash) || (rAct.HashPoblaciones != ruta.HashPoblaciones))
                     {
-                        r = poblacionRutasDAL.BorrarPoblacionesAutomaticasDeRuta(rAct.RutaCodigo, transaccion: _tx);
+                        r = poblacionRutasDAL.BorrarPoblacionesAutomaticasDeRuta(rAct.RutaCodigo, _tx);
                         if (!r.Ok)
                         {
                             ResultVO rTxF = agenciaRutasDAL.TransaccionFinalizar(false, _tx);

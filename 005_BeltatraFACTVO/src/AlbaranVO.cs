@@ -656,6 +656,10 @@ namespace Beltatra.FACT.VO
         /// changes to its items only to its own listeners.
         /// </summary>
         public BindingList<BultoVO> ListaBultos { get; set; }
+        /// <summary>
+        /// Contents of the proof-of-delivery file downloaded from the carrier (Correos Express).
+        /// </summary>
+        public byte[] Pod { get; set; }
         public string Aux10
         {
             get

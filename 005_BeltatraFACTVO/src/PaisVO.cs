@@ -21,6 +21,12 @@ namespace Beltatra.FACT.VO
         private string _zona;
 
         /// <summary>
+        /// Codes (ISO2) of Spain and Portugal as the routes' agencies and towns store them.
+        /// </summary>
+        public const string ESPAÑA = "ES";
+        public const string PORTUGAL = "PT";
+
+        /// <summary>
         /// Zona is not initialized, so it starts null while every other string starts empty. Code
         /// reading Zona must allow for null.
         /// </summary>

@@ -296,6 +296,16 @@ namespace Beltatra.FACT.VO
             }
         }
 
+        /// <summary>
+        /// Kilometres, equivalent route, minimum time, approximate hour and destination table of
+        /// the town as the carrier's web service gives them (TIPSA).
+        /// </summary>
+        public int Kilometrosmd { get; set; }
+        public int Equiparable { get; set; }
+        public int Tiempominm { get; set; }
+        public int Horaapxm { get; set; }
+        public string Tabladestinoord { get; set; } = string.Empty;
+
         #endregion
     }
 }

@@ -815,6 +815,12 @@ namespace Beltatra.FACT.VO
 			}
 		}
 
+		/// <summary>
+		/// The route's towns take their kilometres from the carrier's web service alone, without
+		/// the equivalent route, time and hour of its answer (TIPSA).
+		/// </summary>
+		public bool CalcularPorKm { get; set; }
+
 		public object Clone()
 		{
 			// MemberwiseClone makes a shallow copy: value fields are duplicated, strings and the

@@ -562,6 +562,13 @@ namespace Beltatra.FACT.BLL
 
             return ((AlbaranesDAL)_dal).BuscarPorExpedicionYRutaCodigo(_Expedicion, _RutaCodigo, _ignorarDuplicados, _tx);
         }
+
+        public ResultVO<List<AlbaranVO>> BuscarPorExpedicionYRutaCodigo1(string _Expedicion, List<int> _RutasCodigo, TransaccionVO _tx = null)
+        {
+            TelmedorLog.Trace(Resources.Inicio_Fin);
+
+            return ((AlbaranesDAL)_dal).BuscarPorExpedicionYRutaCodigo1(_Expedicion, _RutasCodigo, _tx);
+        }
         #endregion
 
         #region Métodos de negocio internos y privados (ej. Método HazAlgo())

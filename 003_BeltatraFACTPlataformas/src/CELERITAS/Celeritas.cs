@@ -956,8 +956,8 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
         }
         public ResultVO<EtiquetaVO> EtiquetaRecogida(AlbaranVO _a, BultoVO _Bulto, EtiquetaCodigoEn _Codigo)
         {
-            RUTALOCAL.RL r = new RUTALOCAL.RL();
-            return r.EtiquetaRecogida(_a, _Bulto, _Codigo);
+            // The local route has no pickup label for a delivery note.
+            return new ResultVO<EtiquetaVO>(NoDisponible("EtiquetaRecogida"));
         }
         public ResultVO<EtiquetaVO> EtiquetaRecogida(RecogidaVO _r, BultoVO _Bulto, EtiquetaCodigoEn _Codigo)
         {

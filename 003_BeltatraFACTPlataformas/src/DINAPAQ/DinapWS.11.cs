@@ -14,6 +14,28 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ;
 
 public partial class DinapWS : PlataformaBase, IPlataformaServicios
 {
+	// ConsultarVersion and Login(int) serve PoblacionRutasDescargar(ProgresoVO), which nothing
+	// calls: the version is the program's, the login that of the first active DINAPAQ route.
+	private ResultVO<string> ConsultarVersion()
+	{
+		return new ResultVO<string>(typeof(DinapWS).Assembly.GetName().Version.ToString(), true, "", 1);
+	}
+
+	private ResultVO<string> Login(int _version)
+	{
+		ResultVO<System.ComponentModel.BindingList<RutaVO>> rutas = new BLL.RutasBLL().ListadoRutasConPlataformayActivos();
+		if (!rutas.Ok)
+		{
+			return new ResultVO<string>(rutas);
+		}
+		RutaVO ruta = rutas.Value.FirstOrDefault((RutaVO r) => r.PlataformaCodigo == PlataformaEn.DINAPAQ);
+		if (ruta == null)
+		{
+			return new ResultVO<string>(false, $"No hay ninguna ruta activa de DINAPAQ (versión {_version}).", 0);
+		}
+		return Login(ruta);
+	}
+
 	private void PoblacionRutasDescargar(int miHilo, List<PoblacionRutaVO> lista, ProgresoVO p, ResultVO<string> loginRes)
 	{
 		using WebServService webServService = new WebServService();
@@ -82,7 +104,7 @@ public partial class DinapWS : PlataformaBase, IPlataformaServicios
 		};
 		try
 		{
-			ResultVO<List<PoblacionRutaVO>> allNoKm = PoblacionRutaDAL.Instance.GetAllNoKm();
+			ResultVO<List<PoblacionRutaVO>> allNoKm = new PoblacionRutasDAL().GetAllNoKm();
 			if (allNoKm.Success < ResultEnum.SUCCESSFUL)
 			{
 				p.ErrorAdd(allNoKm.Message);
@@ -109,7 +131,7 @@ public partial class DinapWS : PlataformaBase, IPlataformaServicios
 					return;
 				}
 				// A version such as "1.2.3" becomes 123 before login.
-				int dinapVersion = ConvertirVO.ConvertToInt(resultVO.Value.Replace(".", ""));
+				int dinapVersion = new UbConvert().AEntero(resultVO.Value.Replace(".", ""));
 				ResultVO<string> loginRes = Login(dinapVersion);
 				if (loginRes.Success < ResultEnum.WARN)
 				{

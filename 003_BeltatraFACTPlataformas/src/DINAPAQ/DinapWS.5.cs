@@ -69,12 +69,12 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
             }
 
             RutasBLL rRutas = new RutasBLL();
-            ResultVO<VO.RutaVO> rRuta = rRutas.BuscarPorCodigo(_a.RutaCodigo);
+            ResultVO<RutaVO> rRuta = rRutas.BuscarPorCodigo(_a.RutaCodigo);
             if (rRuta.Value.Id == 0L)
                 return new ResultVO<System.Drawing.Bitmap>(false, "No existe la ruta " + _a.RutaCodigo.ToString() + " del albaran");
 
             // Only routes of the DINAPAQ platform can produce this label.
-            if (rRuta.Value.PlataformaCodigo != VO.PlataformaEn.DINAPAQ)
+            if (rRuta.Value.PlataformaCodigo != PlataformaEn.DINAPAQ)
                 return new ResultVO<System.Drawing.Bitmap>(false, "Esta ruta no es de la plataforma DINAPAQ");
 
             ResultVO<SKImage> rRutaLogo = rRutas.BuscarLogoPorRutaCodigo(_a.RutaCodigo);
@@ -96,7 +96,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
             }
 
             //buscamos la agencia origen
-            ResultVO<VO.AgenciaRutaVO> rAgenciaRutaOrigen = rAgenciasRuta.BuscarPorRutaCodigoyCodigo(_a.RutaCodigo, rRuta.Value.AgenciaCodigo);
+            ResultVO<AgenciaRutaVO> rAgenciaRutaOrigen = rAgenciasRuta.BuscarPorRutaCodigoyCodigo(_a.RutaCodigo, rRuta.Value.AgenciaCodigo);
             if (!rAgenciaRutaOrigen.Ok)
             {
                 return new ResultVO<System.Drawing.Bitmap>(rAgenciaRutaOrigen);

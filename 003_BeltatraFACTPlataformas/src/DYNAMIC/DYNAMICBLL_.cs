@@ -23,7 +23,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.Plataformas.Properties;
 
-using SBD = Beltatra.FACT.Plataformas.SBD;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC
 {
@@ -320,7 +319,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             // Spanish 4-digit postal codes get a leading zero so the barcode field is 5 characters
             // long, for example "1234" becomes "01234". Other countries are left as they are.
             string CPostal = _a.Destinatario.CodigoPostal;
-            if (CPostal.Length == 4 && _a.Destinatario.Pais == SBD.cPaisCodigo.España)
+            if (CPostal.Length == 4 && _a.Destinatario.Pais == PaisVO.ESPAÑA)
             {
                 CPostal = "0" + CPostal;
             }
@@ -342,11 +341,11 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             {
                 PaisCodigoImprimir = RVagR.Value.PaisCodigo;
             }
-            if (PaisCodigoImprimir == SBD.cPaisCodigo.PORTUGAL)
+            if (PaisCodigoImprimir == PaisVO.PORTUGAL)
             {
                 PaisCodigoImprimir = "PT";
             }
-            if (PaisCodigoImprimir == SBD.cPaisCodigo.España)
+            if (PaisCodigoImprimir == PaisVO.ESPAÑA)
             {
                 PaisCodigoImprimir = "ES";
             }

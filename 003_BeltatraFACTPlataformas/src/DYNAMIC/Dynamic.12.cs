@@ -16,7 +16,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             string r = "";
             string cp = _a.Destinatario.CodigoPostal;
             //meto 0 en espania el cp si falta los 05000 madrid en c.p. en uk es numero arbitrario no ponemos
-            if (cp.Length == 4 && _a.Destinatario.Pais == DatosConfigVO.CODIGO_PAIS_ESPAÑA) cp = "0" + cp;
+            if (cp.Length == 4 && _a.Destinatario.Pais == PaisVO.ESPAÑA) cp = "0" + cp;
             if(_a.AlbaranPreasignadoRuta < 1 || _a.AlbaranPreasignadoRuta > 999999999) return new ResultVO<string>(false, "Numero de albaran incorrecto para etiqueta dynamic 1-999999999", 0);
             if (_a.AgenciaDestinoCodigo.StartsWith("GLS"))//TIPO 1 
             {

@@ -448,7 +448,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
 
             // All agencies and postal codes are written in one call along with the file hash. The
             // street list is always empty here.
-            return this.PlataformaCanBLL.ActualizarCanalizacionesFACT(_RutaCodigo, p, listaAgencias, listaPoblaciones, listaCallejeros, _HashArchivo, true);
+            return PlataformaCanBLL.ActualizarCanalizacionesFACT(_RutaCodigo, p, listaAgencias, listaPoblaciones, listaCallejeros, _HashArchivo, true);
         }
 
 
@@ -557,7 +557,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                     return new ResultVO(false, "Cancelado");
             }
 
-            return this.PlataformaCanBLL.ActualizarCanalizacionesFACT(_RutaCodigo, p, listaAgencias, listaPoblaciones, listaCallejeros, _hashArchivo, true);
+            return PlataformaCanBLL.ActualizarCanalizacionesFACT(_RutaCodigo, p, listaAgencias, listaPoblaciones, listaCallejeros, _hashArchivo, true);
         }
 
       

@@ -7,8 +7,6 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
 using Beltatra.FACT.VO;
-using static Beltatra.Common.PrinterBluetooth.BluetoothPrinter;
-using static Beltatra.FACT.Plataformas.Mondialrelay.Mondialrelay_BrotherParado;
 using System.Drawing;
 
 namespace Beltatra.FACT.Plataformas.DYNAMIC

@@ -7,7 +7,6 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Plataformas.EnvMasivoWebService;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.VO;
-using VallaraConvert = Beltatra.Commons.Convertidores.VallaraConvert;
 
 namespace Beltatra.FACT.Plataformas.ENVIALIA
 {

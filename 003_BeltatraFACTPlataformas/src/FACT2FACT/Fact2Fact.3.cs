@@ -24,7 +24,6 @@ using ushort_t = System.UInt16;
 using int32_t = System.Int32;
 using FACT_VO_BultoVO = Beltatra.FACT.VO.BultoVO;
 using FACT_VO_AlbaranVO = Beltatra.FACT.VO.AlbaranVO;
-using FACT_VO_ProductoCodigoEn = Beltatra.FACT.VO.ProductoCodigoEn;
 
 using FluentFTP;
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
+using Beltatra.FACT.BLL;
 using System.ComponentModel;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Log;
@@ -15,6 +16,19 @@ namespace Beltatra.FACT.Plataformas.SEUR
 {
     public partial class SeurWS : PlataformaBase, IPlataformaServicios
     {
+        #region Declaraciones
+
+        internal AlbaranesBLL aBLL = new AlbaranesBLL();
+        internal RutasBLL rBLL = new RutasBLL();
+        internal WebServiceRutaCliDepesBLL wsRCD = new WebServiceRutaCliDepesBLL();
+        internal ResultVO<CredencialesWS> Cred;
+        /// <summary>
+        /// Port of the SFTP uploads (URLs starting with 's').
+        /// </summary>
+        private const int PuertoSftp = 22;
+
+        #endregion
+
         /// <summary>
         /// This builds the courier account details for a note. It starts from the route and is then
         /// overridden by a client and department entry, or failing that a client-only entry.
@@ -315,7 +329,7 @@ namespace Beltatra.FACT.Plataformas.SEUR
             {
                 for (int c = 0; c < _Alb.Bultos; c++)
                 {
-                    blBul[c].Referencia = grabarFTPResult.Value.bultoRef[c].TrimEnd();
+                    blBul.Add(new BultoVO() { Referencia = grabarFTPResult.Value.bultoRef[c].TrimEnd() });
                 }
                 _Alb.ListaBultos = blBul;
             }
@@ -343,6 +357,63 @@ namespace Beltatra.FACT.Plataformas.SEUR
             if (!aGrabar.Ok) return new ResultVO<AlbaranVO>(false, Lang.Txt("Seur_AlbaranErrorRegistroNroSeguimiento") + grabarFTPResult.Value.referenciaExpedicion.TrimEnd(), 0);
             ResultVO aGrabarEp = GrabarEstadoPropio(_Alb, 2, _Alb.EstadoDetalle);
             return new ResultVO<AlbaranVO>(_Alb, true, Lang.Txt("OK_"), 1);
+        }
+
+        /// <summary>
+        /// Builds the SEUR shipment record of a note (GrabarEnvioFTP, one line per parcel). The
+        /// sender's and receiver's postal code and town are those of the credentials where the
+        /// route replaces them. The shipment reference is the note number and each parcel's
+        /// reference the note number followed by the parcel number in three digits.
+        /// </summary>
+        private ResultVO<GrabarEnvioFTP> EnvioFTP(AlbaranVO _Alb, CredencialesWS _Cred)
+        {
+            try
+            {
+                GrabarEnvioFTP envio = new GrabarEnvioFTP();
+                envio.codigoIntegracion = _Cred.WS_AGENCIACARGO ?? string.Empty;
+                envio.fecha = _Alb.Fecha.ToString("yyyyMMdd");
+                envio.nifReminte = _Cred.WS_NIF ?? string.Empty;
+                envio.remitenteNombre = _Alb.RNombre ?? string.Empty;
+                envio.remitenteDirreccion = _Alb.RDireccion ?? string.Empty;
+                envio.remitentePiso = _Alb.RPiso ?? string.Empty;
+                envio.remitentePoblacion = string.IsNullOrEmpty(_Cred.POB_ORIGEN) ? _Alb.RPoblacion ?? string.Empty : _Cred.POB_ORIGEN;
+                envio.remitenteCodigoPostal = string.IsNullOrEmpty(_Cred.CP_ORIGEN) ? _Alb.RCodigoPostal ?? string.Empty : _Cred.CP_ORIGEN;
+                envio.remitenteTelefono = _Alb.RTelefono ?? string.Empty;
+                envio.destinatarioNombre = _Alb.DNombre ?? string.Empty;
+                envio.destinatarioDirreccion = _Alb.DDireccion ?? string.Empty;
+                envio.destinatarioPiso = _Alb.DPiso ?? string.Empty;
+                envio.destinatarioPoblacion = string.IsNullOrEmpty(_Cred.POB_DESTINO) ? _Alb.DPoblacion ?? string.Empty : _Cred.POB_DESTINO;
+                envio.destinatarioCodigoPostal = string.IsNullOrEmpty(_Cred.CP_DESTINO) ? _Alb.DCodigoPostal ?? string.Empty : _Cred.CP_DESTINO;
+                envio.destinatarioTelefono = _Alb.DTelefono ?? string.Empty;
+                envio.mailDestinatario = _Alb.DEmail ?? string.Empty;
+                envio.codigoCliente = _Cred.WS_CLIENTE ?? string.Empty;
+                envio.referenciaExpedicion = _Alb.Albaran.ToString();
+                envio.referenciaExpedicionCliente = _Alb.Referencia1 ?? string.Empty;
+                envio.bultos = _Alb.Bultos.ToString();
+                envio.pesoTotal = Math.Ceiling(_Alb.Peso).ToString("0");
+                envio.valorReembolso = _Alb.Reembolso.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                envio.observaciones = _Alb.Observaciones ?? string.Empty;
+                for (int c = 1; c <= _Alb.Bultos; c++)
+                {
+                    envio.bultoNumero.Add(c.ToString());
+                    envio.bultoRef.Add(envio.referenciaExpedicion + c.ToString("000"));
+                }
+                envio.formateo();
+                return new ResultVO<GrabarEnvioFTP>(envio, true, "", envio.bultoNumero.Count);
+            }
+            catch (Exception ex)
+            {
+                return new ResultVO<GrabarEnvioFTP>(false, ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Uploads the local file _archivo by FTP to _url on port _puerto.
+        /// </summary>
+        private ResultVO ftpUpLoad(string _archivo, string _url, string _usuario, string _clave, int _puerto)
+        {
+            UriBuilder uri = new UriBuilder(_url) { Port = _puerto };
+            return FtpUpLoad(File.ReadAllBytes(_archivo), uri.Uri.ToString(), _usuario, _clave);
         }
 
 

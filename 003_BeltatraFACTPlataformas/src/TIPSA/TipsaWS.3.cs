@@ -210,6 +210,21 @@ namespace Beltatra.FACT.Plataformas.TIPSA
         }
 
 
+        /// <summary>
+        /// Login with the web-service data of the first active TIPSA route.
+        /// </summary>
+        public ResultVO<String> Login()
+        {
+            ResultVO<System.ComponentModel.BindingList<RutaVO>> rutas = rBLL.ListadoRutasConPlataformayActivos();
+            if (!rutas.Ok)
+                return new ResultVO<String>(rutas);
+            foreach (RutaVO ruta in rutas.Value)
+            {
+                if (ruta.PlataformaCodigo == PlataformaEn.TIPSA)
+                    return Login(ruta);
+            }
+            return new ResultVO<String>(false, Textos.Resources.ERROR_RUTA_POR_DEFECTO_NO_ENCONTRADA);
+        }
         public ResultVO<String> Login(RutaVO _ruta)
         {
             return this.Login(_ruta.WSPlataformaAgencia, _ruta.WSPlataformaCliente, _ruta.WSPlataformaUsuario, _ruta.WSPlataformaClave, _ruta.WSPlataformaDepartamento);

@@ -90,7 +90,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                 {
                     foreach (var poblacion in lista)
                     {
-                        var eKm = BuscarKmWS(loginRes.Value, _r.RutaCodigo, out int kilometros, _p);
+                        var eKm = BuscarKmWS(loginRes.Value, _r.RutaCodigo, poblacion, out int kilometros, _p);
                         _p.Contador++;
 
                         if (kilometros != 0)
@@ -157,6 +157,32 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
             // The input list itself is returned. Its towns were updated in place by the tasks.
             return new ResultVO<List<PoblacionRutaVO>>(_poblaciones, true, "OK", 1);
+        }
+
+        /// <summary>
+        /// Asks TIPSA's web service (ConsKilometros, with the session of the login) the kilometres
+        /// of the town _poblacion, rounded up. It returns the error text, empty when the call ends
+        /// well; _kilometros is 0 on an error.
+        /// </summary>
+        private string BuscarKmWS(string _sesion, int _RutaCodigo, PoblacionRutaVO _poblacion, out int _kilometros, ProgresoVO _p)
+        {
+            _kilometros = 0;
+            try
+            {
+                using (WebServService ws = new WebServService())
+                {
+                    ws.ROClientIDHeaderValue = new ROClientIDHeader();
+                    ws.ROClientIDHeaderValue.ID = _sesion;
+                    bool km0;
+                    double km = ws.ConsKilometros(_poblacion.PoblacionNombre, _poblacion.CodigoPostal, out km0);
+                    _kilometros = (int)Math.Ceiling(km);
+                    return string.Empty;
+                }
+            }
+            catch (Exception ex)
+            {
+                return $"Ruta {_RutaCodigo}, {_poblacion.PoblacionNombre} ({_poblacion.CodigoPostal}): {ex.Message}";
+            }
         }
 
         /// <summary>

@@ -790,6 +790,9 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string HashField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ExpedicionField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -874,6 +877,19 @@ namespace Beltatra.FACT.Plataformas.WS_F2F {
                 if ((object.ReferenceEquals(this.HashField, value) != true)) {
                     this.HashField = value;
                     this.RaisePropertyChanged("Hash");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string Expedicion {
+            get {
+                return this.ExpedicionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ExpedicionField, value) != true)) {
+                    this.ExpedicionField = value;
+                    this.RaisePropertyChanged("Expedicion");
                 }
             }
         }

@@ -7,7 +7,7 @@ using Beltatra.Commons.VO;
 
 namespace Beltatra.FACT.Plataformas.ZOOM
 {
-    using VO = Beltatra.FACT.VO;
+    using FactVO = Beltatra.FACT.VO;
 
     public partial class ZoomWS : PlataformaBase, IPlataformaServicios
     {
@@ -15,9 +15,9 @@ namespace Beltatra.FACT.Plataformas.ZOOM
         /// Builds the printer code for one parcel's label. Any failure comes back as Ok = false
         /// with a message instead of an exception.
         /// </summary>
-        public ResultVO<VO.EtiquetaVO> EtiquetaEnvio(VO.AlbaranVO _a, VO.BultoVO _Bulto, VO.EtiquetaCodigoEn _Codigo)
+        public ResultVO<FactVO.EtiquetaVO> EtiquetaEnvio(FactVO.AlbaranVO _a, FactVO.BultoVO _Bulto, FactVO.EtiquetaCodigoEn _Codigo)
         {
-            var _r = new ResultVO<VO.EtiquetaVO>();
+            var _r = new ResultVO<FactVO.EtiquetaVO>();
             _r.Ok = true;
 
             var EtiDatoBLL = new EtiDatoBLL();
@@ -25,13 +25,13 @@ namespace Beltatra.FACT.Plataformas.ZOOM
             string Codigo = string.Empty;
             switch (_Codigo)
             {
-                case VO.EtiquetaCodigoEn.ninguna:
+                case FactVO.EtiquetaCodigoEn.ninguna:
                     Codigo = string.Empty;
                     break;
-                case VO.EtiquetaCodigoEn.EPL2:
+                case FactVO.EtiquetaCodigoEn.EPL2:
                     Codigo = Properties.Resources.FACT2FACT_etiquetaEPL;
                     break;
-                case VO.EtiquetaCodigoEn.ZPL:
+                case FactVO.EtiquetaCodigoEn.ZPL:
                     Codigo = Properties.Resources.FACT2FACT_etiquetaZPL;
                     break;
                 default:
