@@ -60,7 +60,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
 
         public Dynamic()
         {
-            ws.Url = @"http://172.29.23.1/Integradores_1118/WebService/WebService1.asmx";
+            ws.Url = Properties.Settings.Default.DynamicWebServiceUrl;
         }
 
         /// <summary>

@@ -142,13 +142,13 @@ namespace Beltatra.FACT.Plataformas.GLS
         #region Actualización de Canalizaciones
         public override ResultVO CanalizacionesActualizar(int _RutaCodigo, ProgresoVO p)
         {
-            Uri uri = new Uri("ftp://10.125.189.204/GOP/Etiquetas/PRE1.csv");
+            Uri uri = new Uri(Properties.Settings.Default.GLSFtpCanalizaciones + "/GOP/Etiquetas/PRE1.csv");
             NetworkCredential credentials = new NetworkCredential("<FTP_USER>", "<FTP_PASSWORD>");
 
-            Uri uri2 = new Uri("ftp://10.125.189.204/GOP/Etiquetas/PST1.csv");
+            Uri uri2 = new Uri(Properties.Settings.Default.GLSFtpCanalizaciones + "/GOP/Etiquetas/PST1.csv");
 
-            Uri uri3 = new Uri("ftp://203.0.113.10/GOP/Etiquetas/PRE1.csv");
-            Uri uri4 = new Uri("ftp://203.0.113.10/GOP/Etiquetas/PST1.csv");
+            Uri uri3 = new Uri(Properties.Settings.Default.GLSFtpCanalizacionesAlternativo + "/GOP/Etiquetas/PRE1.csv");
+            Uri uri4 = new Uri(Properties.Settings.Default.GLSFtpCanalizacionesAlternativo + "/GOP/Etiquetas/PST1.csv");
             WebClient client = new WebClient();
             client.Credentials = credentials;
             client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);

@@ -163,5 +163,50 @@ namespace Beltatra.FACT.Plataformas.Properties
                 return ((string)(this["DirArchivosCorreosExpress"]));
             }
         }
+
+        /// <summary>
+        /// FTP servers (ftp://host) of GLS's routing files, the second tried when the first fails
+        /// (GLS.4.cs); the Dynamic partner web service (Dynamic.cs); TIPSA's shipment query
+        /// (TipsaWS.5.cs). The defaults point at this machine.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ftp://127.0.0.1")]
+        public string GLSFtpCanalizaciones
+        {
+            get
+            {
+                return ((string)(this["GLSFtpCanalizaciones"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ftp://127.0.0.1")]
+        public string GLSFtpCanalizacionesAlternativo
+        {
+            get
+            {
+                return ((string)(this["GLSFtpCanalizacionesAlternativo"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/Integradores_1118/WebService/WebService1.asmx")]
+        public string DynamicWebServiceUrl
+        {
+            get
+            {
+                return ((string)(this["DynamicWebServiceUrl"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://127.0.0.1/h2ground/services/WebServService.WebServServiceHttpSoap11Endpoint")]
+        public string TipsaConsEnvioUrl
+        {
+            get
+            {
+                return ((string)(this["TipsaConsEnvioUrl"]));
+            }
+        }
     }
 }

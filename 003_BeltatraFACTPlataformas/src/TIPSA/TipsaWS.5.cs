@@ -23,7 +23,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA {
             // root, and that yields the not-found result.
             AlbaranVO _albaran = null;
             TipsaWebService.WebServService servicio = new TipsaWebService.WebServService();
-            servicio.Url = "http://203.0.113.10/h2ground/services/WebServService.WebServServiceHttpSoap11Endpoint";
+            servicio.Url = Properties.Settings.Default.TipsaConsEnvioUrl;
             servicio.ROClientIDHeaderValue = new TipsaWebService.ROClientIDHeader();
             // The session id travels in the ROClientIDHeader SOAP header of every call made
             // through this proxy instance.
