@@ -1366,6 +1366,10 @@ namespace Beltatra.FACT.VO
         Ninguno = 2,
         Seccion = 3
     }
+    public enum PersonaAlbaranLineaTipoEn
+    {
+        SeguroDeVida = 0
+    }
     public enum PersonaAlbaranTipoEn
     {
         Libre = 0, Urbano = 1, Distribucion = 2,

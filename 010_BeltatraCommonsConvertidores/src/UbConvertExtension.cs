@@ -13,5 +13,21 @@ namespace Beltatra.Commons.Convertidores
         {
             return new UbConvert().AEntero(_Entero, _CampoNombre);
         }
+
+        /// <summary>
+        /// Decimal de la cadena, como UbConvert.ADecimal.
+        /// </summary>
+        public static decimal ADecimal(this string _Decimal, string _CampoNombre = "")
+        {
+            return new UbConvert().ADecimal(_Decimal, _CampoNombre);
+        }
+
+        /// <summary>
+        /// Long de la cadena, como UbConvert.ALong.
+        /// </summary>
+        public static long ALong(this string _Numero, string _CampoNombre = "")
+        {
+            return new UbConvert().ALong(_Numero, _CampoNombre);
+        }
     }
 }

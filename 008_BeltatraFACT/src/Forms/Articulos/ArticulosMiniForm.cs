@@ -38,7 +38,7 @@ namespace Beltatra.FACT.Forms.Articulos
         {
             InitializeComponent();
 
-            this.Tag = Personal.PesonaVentanaEn.Articulos;
+            this.Tag = Admin.Personal.PesonaVentanaEn.Articulos;
         }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Beltatra.FACT.Forms.Articulos
         {
             InitializeComponent();
 
-            this.Tag = Personal.PesonaVentanaEn.Articulos;
+            this.Tag = Admin.Personal.PesonaVentanaEn.Articulos;
 
             // Overrides the designer setting, which turns multi-selection on.
             gridView1.OptionsSelection.MultiSelect = _multiselect;

@@ -10,6 +10,13 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
     {
         private UbConvert UbC;
 
+        /// <summary>
+        /// Stand-in for the hidden-string accessor GH of this grid, whose texts are not in the
+        /// sources: it decodes nothing and returns a placeholder made from the key ("s" and the
+        /// number), usable as a column name.
+        /// </summary>
+        private static string GH(string _Texto, int _Clave) => "s" + _Clave;
+
         public DescuentoFacturacionFormGridTools()
         {
 

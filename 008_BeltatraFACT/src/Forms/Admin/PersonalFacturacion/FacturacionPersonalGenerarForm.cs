@@ -104,9 +104,9 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
             var _Op = PerBll.ListadoActivos();
             for (int i = 0; i < _Op.Value.Count; i++)
             {
-                // Both default user codes are skipped, so they can never be selected for
-                // invoicing.
-                if (_Op.Value[i].Codigo == App.DefaultUsuarioValue || _Op.Value[i].Codigo == App.DefaultUsuario)
+                // Both spellings of the default user's code (admin) are skipped, so it can never be
+                // selected for invoicing.
+                if (_Op.Value[i].Codigo == "admin" || _Op.Value[i].Codigo == "ADMIN")
                 {
                     continue;
                 }

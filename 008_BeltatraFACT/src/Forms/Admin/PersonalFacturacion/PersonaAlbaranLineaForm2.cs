@@ -341,10 +341,10 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion {
 
          Ct.Mayuscula   = u.s.MayusculasTodo ;
 
-         // Code and description may be left empty. The index gives each control's place in the
-         // list, and focus order is code first, then description.
-         Ct.Add(codigosCtrlCargos.TextBoxCodigo            , 0 , "Código" , true , MensajeAyuda: "F2 para buscar" , FocoEntraNumeroOrden: 1 , CTipo : TipoEn.Texto, PuedeSerNulo : true ) ;
-         Ct.Add(TextBoxDescripcion                         , 1 , "Descrip" , true , MensajeAyuda: "F2 para buscar" , FocoEntraNumeroOrden: 3 , CTipo : TipoEn.Texto, PuedeSerNulo : true ) ;
+         // Code and description may be left empty (not required). The index gives each control's
+         // place in the list: code first, then description.
+         Ct.Add(codigosCtrlCargos.TextBoxCodigo            , 0 , "Código" , true ) ;
+         Ct.Add(TextBoxDescripcion                         , 1 , "Descrip" , true ) ;
          Ct.Add(spinEditCantidad                           , 2 ,  "Cantidad" , true ) ;
          Ct.Add(spinEditPrecioUnitario                     , 3 ,  "Precio U." , true ) ;
          Ct.Add(spinEditTotal                              , 4 ,  "Total" , true ) ;

@@ -37,14 +37,14 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
                     // The test reads the cell's formatted display text, so it follows what the
                     // user sees rather than the raw value.
                     string i = GV.GetRowCellDisplayText(e.RowHandle, GV.Columns[e.Column.FieldName]);
-                    if (Tools.ADecimal(i) == 0)
+                    if (Telmedor.Tools.Tools.ADecimal(i) == 0)
                     {
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
                         e.Appearance.BackColor = Valor0Clr;
                     }
                     // Zero and below-zero are exclusive, so at most one of the two tints applies
                     // to a cell.
-                    if (Tools.ADecimal(i) < 0)
+                    if (Telmedor.Tools.Tools.ADecimal(i) < 0)
                     {
                         e.Appearance.ForeColor = System.Drawing.Color.Black;
                         e.Appearance.BackColor = NegativosClr;

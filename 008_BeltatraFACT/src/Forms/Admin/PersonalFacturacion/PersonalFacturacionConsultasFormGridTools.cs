@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
+using Beltatra.Commons.Convertidores;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 {
@@ -103,7 +104,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
         {
             GridView View = sender as GridView;
             // A cell with no data-source row (int.MinValue) is left untouched.
-            if ((e.Column.FieldName == nameof(VO.Cliente.ClienteString) || e.Column.FieldName == nameof(VO.Cliente.ProveedorString)) && e.ListSourceRowIndex != int.MinValue)
+            if ((e.Column.FieldName == "ClienteString" || e.Column.FieldName == "ProveedorString") && e.ListSourceRowIndex != int.MinValue)
             {
                 object valorDispley = View.GetListSourceRowCellValue(e.ListSourceRowIndex, e.Column.FieldName);
                 // The match is case-sensitive and clears only the shown text. The cell value stays

@@ -62,7 +62,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
             if (!r.Ok)
             {
                 r.Ok = false;
-                XtraMessageBox.Show(r.Message, Beltatra.FACT.Properties.Resources.Aviso, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(r.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {
@@ -91,7 +91,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
         {
             if (Ct.ErroresListado.Count > 0)
             {
-                XtraMessageBox.Show(Ct.CMsg, Beltatra.FACT.Properties.Resources.Aviso, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(Ct.CMsg, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
             else
@@ -207,7 +207,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
             b.Add(p);
             r = Beltatra.FACT.Forms.Imprimir.ImprimirBLL.RecibosImprimir(b, false, this);
             if (!r.Ok)
-                DevExpress.XtraEditors.XtraMessageBox.Show(r.Message, Beltatra.FACT.Properties.Resources.Aviso, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DevExpress.XtraEditors.XtraMessageBox.Show(r.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
     }
 }

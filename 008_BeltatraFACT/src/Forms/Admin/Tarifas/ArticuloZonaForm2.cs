@@ -102,11 +102,11 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             // Controls[0] is the code box inside the article picker, where editing starts.
             codigosGestorArticulos.Controls[0].Focus();
-            // A new line starts with its origin zone set to the user's pickup plaza. This runs
-            // after the zone handlers exist, so it can recompute the transit type.
+            // A new line starts with its origin zone set to the first of the user's most used
+            // zones. This runs after the zone handlers exist, so it can recompute the transit type.
             if (IdActual < 1)
             {
-                codigosGestorZonasOrigen.Valor = UsuarioBLL2.DesdeQuePlazaCogePasajeros.CodigoPlaza;
+                codigosGestorZonasOrigen.Valor = u.s.ZonasMasUtilizadas.Split(' ')[0];
             }
         }
 

@@ -35,7 +35,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             labelControlTarifaCodigo.Text = p.TarifaCodigo;
             Tarifa = new TarifaVO();
             TaLBll = new Beltatra.FACT.BLL.TarifaLineasBLL();
-            Val = new BLL.Core.ValoracionesBLL(u.AlbaranString, TipoEn.Albaran);
+            Val = new BLL.Core.ValoracionesBLL(u.AlbaranString);
            
 
             // Must run after TaLBll and Val are created and before PesoOBulto, which reads the

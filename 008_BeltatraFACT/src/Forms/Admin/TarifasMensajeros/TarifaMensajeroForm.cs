@@ -33,7 +33,14 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 		private TarifaMensajeroVO Clon;
 		private long        IdActual = 0;
 
+		// Texts of the window, not in the sources: each is a placeholder made from its own name.
+		private const string MSG_AVISO = "MSG_AVISO";
+		private const string TIPO_DIRECCION = "TIPO_DIRECCION";
 
+		private static class Comunes
+		{
+			public const string CAMPO_CODIGO = "CAMPO_CODIGO";
+		}
 
 		#endregion
 

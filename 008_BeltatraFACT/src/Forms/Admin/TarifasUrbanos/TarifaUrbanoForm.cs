@@ -54,7 +54,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 
             // EnLst must be filled before Datos runs, because Poner looks up the stored kilometre
             // method in it.
-            EnLst = u.Herramientas.Enum2ListEnumVO<UrbanoKmMetodoEn>();
+            EnLst = Herramientas.Enum2ListEnumVO<UrbanoKmMetodoEn>();
             comboBoxKmMotodo.Properties.Items.AddRange(EnLst);
             comboBoxKmMotodo.SelectedIndex = 0;
 
@@ -62,7 +62,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
             Bl = new TarifasUrbanosBLL();
             EP = new ErrorProvider();
             Datos();
-            textEditTarifaCodigo.Mascara =  Beltatra.Commons.Configuracion.CaracteresPermitidosParaCrearCodigos;
+            textEditTarifaCodigo.Mascara =  u.c.Configuracion.CaracteresPermitidosParaCrearCodigos;
         }
 
         private void Limpiar() { textEditTarifaCodigo.Text = Util.LimpiarNivel2(textEditTarifaCodigo.Text); }
@@ -87,7 +87,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
                     Poner();
                     textEditTarifaCodigo.ReadOnly = true;
                 }
-                else { r.MsgE(Mensajes.Msg(112)); }
+                else { r.MsgE(Comun.Msg(112)); }
             }
         }
 
@@ -111,7 +111,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
                     Clonar(p);
                     DialogResult = DialogResult.OK;
                 }
-                else { r.MsgE(Mensajes.Msg(127)); }
+                else { r.MsgE(Comun.Msg(127)); }
             }
         }
 
@@ -246,7 +246,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         public override void Cntrls()
         {
             base.Cntrls();
-            Ct.Mayuscula = Simples.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Limpiar = true;
 
             Ct.Add(textEditTarifaCodigo, 0, Comun.Msg(39), true, Campos.Codigo, 1, TipoEn.Texto, true);

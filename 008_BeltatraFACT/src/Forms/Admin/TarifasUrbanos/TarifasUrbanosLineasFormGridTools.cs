@@ -3,6 +3,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using Telmedor.Tools;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
+using Beltatra.Commons.Convertidores;
 using System.Drawing;
 
 namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos {

@@ -53,7 +53,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
             if ( EP == null ) EP = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
             // Replaces the designer's empty mask with the characters the configuration allows in
             // codes.
-            textEditCodigo.Mascara = Universales.ConfFactUl.Configuracion.CaracteresPermitidosParaCrearCodigos;
+            textEditCodigo.Mascara = u.c.Configuracion.CaracteresPermitidosParaCrearCodigos;
             Datos();
         }
 
@@ -93,7 +93,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
         {
             if (Ct.ErroresListado.Count > 0)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(Ct.CMsg, ConstantesGlobales.AplicationName, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                DevExpress.XtraEditors.XtraMessageBox.Show(Ct.CMsg, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             if (!Validar())return;
@@ -120,7 +120,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
             else
             {
                 //Traer el impuesto general
-                CodigosGestorImpuestos.Valor = Universales.ConfFactUl.ImpuestoGeneral.Codigo;
+                CodigosGestorImpuestos.Valor = u.c.ImpuestoGeneral.Codigo;
             }
             ( (Control) textEditCodigo ).Text = p.Codigo;
             ( (Control) textEditNombre ).Text = p.Nombre;
@@ -189,7 +189,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                 var rdx = Bl.Existe( p.Codigo, p.Id );
                 if ( !rdx.Ok )
                 {
-                    MessageBox.Show( rdx.Message, ConstantesGlobales.AplicationName, MessageBoxButtons.OK, MessageBoxIcon.Stop );
+                    MessageBox.Show( rdx.Message, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop );
                     return Ok;
                 }
                 if ( rdx.Value.Id != 0 )
@@ -206,7 +206,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                 var rdxImp = ImpBl.BuscarPorCodigo( p.ImpuestoCodigo );
                 if ( !rdxImp.Ok )
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show( rdxImp.Message, ConstantesGlobales.AplicationName, MessageBoxButtons.OK, MessageBoxIcon.Stop );
+                    DevExpress.XtraEditors.XtraMessageBox.Show( rdxImp.Message, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop );
                     return Ok;
                 }
                 // A tax lookup whose Id is below 1 is treated as not found.
@@ -239,7 +239,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
         public override void Cntrls()
         {
             base.Cntrls();
-            Ct.Mayuscula = Universales.Sistema.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Add(textEditCodigo, 0, "Codigo del Articulo", true, "Ingrese el codigo del articulo", true);
             Ct.Add(textEditNombre, 1, "Nombre del articulo", true, "Ingrese el nombre del articulo", true);
             Ct.Add(CodigosGestorImpuestos.TextBoxCodigo, 2, "Codigo del impuesto", true, "Ingrese el codigo del impuesto", true);
@@ -260,7 +260,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
         /// </summary>
         protected override void OnClosing( CancelEventArgs e )
         {
-            if ( !Universales.Sistema.MostrarMensajesAlertaAntesSalirSinGrabarCambios ) return;
+            if ( !u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios ) return;
             Leer();
             var Rd = Util.ComparacionBaseVO( p, Clon );
             if (Rd.Ok == false)

@@ -28,7 +28,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                 if (gv.IsFilterRow(e.RowHandle))
                         return;
 
-                if (e.Column.FieldName == nameof(GestorCargoVO.CuentaCompras))
+                if (e.Column.FieldName == "CuentaCompras")
                 {
                     // Display text is checked rather than the raw value, so a value that formats
                     // as blank or whitespace also counts as a missing account.
@@ -41,7 +41,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                     }
                 }
 
-                if (e.Column.FieldName == nameof(GestorCargoVO.CuentaVentas))
+                if (e.Column.FieldName == "CuentaVentas")
                 {
                     var tmp = gv.GetRowCellDisplayText(e.RowHandle, gv.Columns[e.Column.FieldName]);
                     if (string.IsNullOrWhiteSpace(tmp))

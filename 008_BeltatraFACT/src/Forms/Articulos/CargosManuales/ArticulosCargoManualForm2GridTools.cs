@@ -27,7 +27,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosManuales
                         e.Appearance.BackColor = Color.Red;
                     }
                 }
-                if (e.Column.FieldName == nameof(ArticuloVO.UblArticulo.Descripcion) + TransferirCalevaTools.HGuion)
+                if (e.Column.FieldName == "Descripcion" + TransferirCalevaTools.HGuion)
                 {
                     string valueStr = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
                     if (string.IsNullOrWhiteSpace(valueStr))

@@ -45,7 +45,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
          
       
             if (EP == null) EP = new DXErrorProvider();
-            this.textEditCodigo.Mascara = Sesion.Configuracion.CaracteresPermitidosParaCrearCodigos;
+            this.textEditCodigo.Mascara = u.c.Configuracion.CaracteresPermitidosParaCrearCodigos;
             Datos();
         }
        
@@ -105,7 +105,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
             {
                 // A new item starts with the session's general tax; for an existing item its own
                 // tax is put in the editor further down.
-                CodigosGestorImpuestos.Valor = Sesion.ImpuestoGeneral.Codigo;
+                CodigosGestorImpuestos.Valor = u.c.ImpuestoGeneral.Codigo;
             }
             textEditCodigo.Text = p.Codigo;
             textEditNombre.Text = p.Nombre;
@@ -214,7 +214,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
         public override void Cntrls()
         {
             base.Cntrls();
-            Ct.Mayuscula = Ajustes.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             Ct.Limpiar = true;
 
             Ct.Add(textEditCodigo, 0, "Código", true, "No puede ser nulo", true);
@@ -239,7 +239,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
         protected override void OnClosing(CancelEventArgs e)
         {
             // With this setting off, the dialog closes without comparing or prompting.
-            if (!Ajustes.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
             Leer();
             // Leer has just copied the editors into p, so any difference from Clon, the copy taken
             // at load or last save, means there are unsaved edits.
