@@ -9,6 +9,12 @@ namespace Beltatra.FACT.VO
 	/// </summary>
 	public class DescuentoArticuloZonaVO : BaseVO, System.ICloneable
 	{
+		#region Nombres de columnas
+		public const string NAME_PCDIRECTO = nameof(Porcentaje);
+		public const string NAME_IDZONA = "NAME_IDZONA";
+		public const string NAME_ZONA = "NAME_ZONA";
+		#endregion
+
 		#region Variables Privadas
 		private string _clienteCodigo;
 		private string _articuloCodigo;

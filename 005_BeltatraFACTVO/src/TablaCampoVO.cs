@@ -9,6 +9,11 @@ namespace Beltatra.FACT.VO {
 public class TablaCampoVO : ObjectObservable, ICloneable
 {
 
+	#region "Nombres de columnas"
+	public const string PublicarCAMPO = nameof(CampoNombre);
+	public const string PublicarTABLA = "PublicarTABLA";
+	#endregion
+
 	#region "Atributos"
 
 	private string _campoNombre;

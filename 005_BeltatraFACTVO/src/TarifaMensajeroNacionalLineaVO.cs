@@ -9,6 +9,8 @@ namespace Beltatra.FACT.VO
 	/// </summary>
 	public class TarifaMensajeroNacionalLineaVO : BaseVO, ICloneable	
 	{
+		public const string PublicarCOSTE_BASE = nameof(Valor);
+
         private string _articuloNombre;
         private long _tarifaId;
 		private string _tarifaCodigo;

@@ -10,6 +10,8 @@ namespace Beltatra.FACT.VO
 	/// </summary>
 	public class TarifaMensajeroUrbanoLineaVO : BaseVO, ICloneable	
 	{
+		public const string PublicarCOSTE_BASE = nameof(Valor);
+
         private string _vehiculoNombre;
         private string _articuloNombre;
         private string _elementoNombre;

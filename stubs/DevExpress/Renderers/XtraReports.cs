@@ -602,6 +602,7 @@ namespace DevExpress.XtraReports.UI
         public Color ForeColor { get; set; }
         public int TextTransparency { get; set; }
         public bool ShowBehind { get; set; }
+        public DevExpress.XtraPrinting.Drawing.DirectionMode TextDirection { get; set; }
     }
 
     public class ReportPrintTool : IDisposable
@@ -670,4 +671,9 @@ namespace DevExpress.XtraReports.Parameters
     {
         public Parameter this[string name] => this.FirstOrDefault(p => p.Name == name);
     }
+}
+
+namespace DevExpress.XtraPrinting.Drawing
+{
+    public enum DirectionMode { Horizontal, ForwardDiagonal, Vertical, BackwardDiagonal }
 }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (DevExpress.XtraRichEdit): a WinForms RichTextBox. RtfText is its
 // RTF, HtmlText shows the HTML's text, the Document API works on the box's text and selection;
-// the layout is one page.
+// the layout is one page; a syntax-highlight service put in with ReplaceService runs after each
+// text change.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -101,7 +102,7 @@ namespace DevExpress.XtraRichEdit
         public RichEditControl()
         {
             Document = new Document(this);
-            TextChanged += (s, e) => { RtfTextChanged?.Invoke(this, EventArgs.Empty); DocumentLayout.AlFormatear(); };
+            TextChanged += (s, e) => { RtfTextChanged?.Invoke(this, EventArgs.Empty); DocumentLayout.AlFormatear(); GetService<DevExpress.XtraRichEdit.Services.ISyntaxHighlightService>()?.Execute(); };
             MouseUp += (s, e) =>
             {
                 if (e.Button != MouseButtons.Right || PopupMenuShowing == null) return;

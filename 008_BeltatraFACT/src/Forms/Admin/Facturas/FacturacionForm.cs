@@ -94,7 +94,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
         private DevExpress.XtraGrid.Columns.GridColumn colMaquina;
         private DevExpress.XtraGrid.Columns.GridColumn gridColumn2;
         private LabelControl labelControlCampos;
-        private FechasCtrl fechasCtrl1;
+        private Beltatra.Commons.Dvx.FechasCtrl fechasCtrl1;
         private SpinEdit spinEditEjercicio;
         private System.ComponentModel.IContainer components;
 

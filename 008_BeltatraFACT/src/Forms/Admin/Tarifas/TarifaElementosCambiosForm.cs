@@ -8,6 +8,7 @@ using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
+using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;
 using Beltatra.FACT.DvxBase;
@@ -141,10 +142,10 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                     }
                     else
                     {
-                        // For an existing rate the saved record is passed to Registro. Setting
+                        // For an existing rate the saved record is passed to RegistroGrabar. Setting
                         // DialogResult closes a modal dialog, which runs OnClosing against the
                         // fresh clone.
-                        this.Registro.RegistroGrabar(ri.Value);
+                        u.c.RegistroGrabar(ri.Value);
                         this.DialogResult = System.Windows.Forms.DialogResult.OK;
                     }
                 }

@@ -5,6 +5,7 @@ using DevExpress.XtraGrid.Views.Base;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.VO;
+using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;

@@ -237,7 +237,7 @@ public class TarifaMensajeroUrbanoLineaForm : BaseForm {
 	}
 
 	private void Clonar(TarifaMensajeroUrbanoLineaVO _p) {
-		Clon = _p.Clone();
+		Clon = (TarifaMensajeroUrbanoLineaVO)_p.Clone();
 	}
 
 	protected override void Dispose(bool disposing) {
