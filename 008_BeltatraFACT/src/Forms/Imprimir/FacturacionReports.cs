@@ -14,6 +14,18 @@ namespace Beltatra.FACT.Forms.Imprimir
     #region Facturas
 
     /// <summary>
+    /// The invoice in its older layout, for invoices without a Version: Factura2Report without the
+    /// 2023 layout.
+    /// </summary>
+    public class Factura2ReportViejo : Beltatra.FACT.Reportes.Factura2Report
+    {
+        public ResultVO Ini(FacturaVO _Factura, bool _LogotipoImprimir, bool _CodigoBarraImprimir, int _MargenSuperior, int _MargenInferior)
+        {
+            return Ini(_Factura, _LogotipoImprimir, _CodigoBarraImprimir, _MargenSuperior, _MargenInferior, false);
+        }
+    }
+
+    /// <summary>
     /// Common part of the invoice detail reports: the invoice's national (or urban) delivery
     /// notes, sorted as asked, listed with the fields of each level of detail.
     /// </summary>

@@ -50,7 +50,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 			SCWF(p1, bindingSourceInfo, bindingSourceAlbaranes);
 			p1.Fin += () =>
 			{
-				u.Ss.MostrarStopWatch(SW);
+				MostrarStopWatch(SW);
 			};
 
 			// Valoramos la selección de albaranes.
@@ -66,6 +66,14 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 
 			// Totals are recalculated last, after the reload.
 			ActualizarYRecalcular();
+		}
+
+		/// <summary>
+		/// Deja en el registro el tiempo que ha medido el cronómetro.
+		/// </summary>
+		private static void MostrarStopWatch(Stopwatch _SW)
+		{
+			Beltatra.Commons.Log.TelmedorLog.Trace("Tiempo: " + _SW.Elapsed);
 		}
 		#endregion
 

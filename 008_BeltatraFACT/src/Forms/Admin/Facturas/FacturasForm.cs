@@ -558,7 +558,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             }
 
             //Preguntamos para abrir:
-            string ss = u.AbrirFichero;
+            string ss = U.AbrirFichero;
             ss = string.Format(ss, saveFileDialog1.FileName);
             if (MessageBox.Show(ss, U.ConfirmarTitulo, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -921,7 +921,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             }
 
             //Preguntamos para abrir:
-            string ss2 = u.AbrirFichero;
+            string ss2 = U.AbrirFichero;
             ss2 = string.Format(ss2, saveFileDialog1.FileName);
             if (MessageBox.Show(ss2, U.ConfirmarTitulo, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
@@ -976,7 +976,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             }
 
             //Preguntamos para abrir:
-            string ss2 = u.AbrirFichero;
+            string ss2 = U.AbrirFichero;
             ss2 = string.Format(ss2, DirYFichero);
             if (MessageBox.Show(ss2, U.ConfirmarTitulo, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {

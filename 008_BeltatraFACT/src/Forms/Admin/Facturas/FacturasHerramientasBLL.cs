@@ -20,6 +20,7 @@ using DevExpress.XtraPrinting;
 using System.Xml.Serialization;
 using Beltatra.FACT.VO.FacturaE32;
 using Beltatra.FACT.BLL;
+using Beltatra.FACT.Forms.Imprimir;
 
 namespace Beltatra.FACT.Forms.Admin.Facturas
 {
@@ -49,10 +50,10 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
 
             #region Ini
             FACT.Forms.ImprimirCorreos.FacturaImprimirVO _FactImprimir = new ImprimirCorreos.FacturaImprimirVO();
-            _FactImprimir.FacturaMargenSuperior = Config.Configuracion.FacturaMargenSuperior;
-            _FactImprimir.FacturaMargenInferior = Config.Configuracion.FacturaMargenInferior;
-            _FactImprimir.LogotipoImprimir = Config.Configuracion.FacturaLogotipoImprimir;
-            _FactImprimir.CodigoDeBarraImprimir = Config.Configuracion.FacturaCodigoBarraImprimir;
+            _FactImprimir.FacturaMargenSuperior = u.c.Configuracion.FacturaMargenSuperior;
+            _FactImprimir.FacturaMargenInferior = u.c.Configuracion.FacturaMargenInferior;
+            _FactImprimir.LogotipoImprimir = u.c.Configuracion.FacturaLogotipoImprimir;
+            _FactImprimir.CodigoDeBarraImprimir = u.c.Configuracion.FacturaCodigoBarraImprimir;
             #endregion
 
             #region Facturas a PDF
@@ -87,7 +88,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
                     {
                         reportFactura = new Factura2Report();
                         resImpr = ((Factura2Report)reportFactura).Ini(fact, _FactImprimir.LogotipoImprimir, _FactImprimir.CodigoDeBarraImprimir,
-                            _FactImprimir.FacturaMargenSuperior, _FactImprimir.FacturaMargenInferior, mostrarProgreso: true);
+                            _FactImprimir.FacturaMargenSuperior, _FactImprimir.FacturaMargenInferior, true);
                     }
                 }
 

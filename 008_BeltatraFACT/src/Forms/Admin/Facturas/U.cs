@@ -21,6 +21,10 @@ namespace Beltatra.Commons.DvxExtensiones
         public static string FacturasDirGrabar2 => "FacturasDirGrabar2 ";
         public static string FacturasDirGrabar3 => " FacturasDirGrabar3";
         public static string FacturasDirGrabarCorreo => "FacturasDirGrabarCorreo";
+        /// <summary>
+        /// Pregunta si se abre el fichero grabado: {0} es el fichero.
+        /// </summary>
+        public static string AbrirFichero => "AbrirFichero {0}";
         #endregion
 
         #region --> Ficheros

@@ -380,7 +380,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
             if (MensajerosLst == null || MensajerosLst.Count < 1)
             {
                 if (perBl == null) perBl = new PersonalBLL();
-                ResultVO<BindingList<CodDescVO>> R = perBl.ListadoMensajerosReducido();
+                ResultVO<BindingList<CodDescVO>> R = perBl.ListadoMensajerosReducido(true);
                 if (R.Ok)
                 {
                     MensajerosLst = R.Value.ToDictionary(m => m.Codigo);

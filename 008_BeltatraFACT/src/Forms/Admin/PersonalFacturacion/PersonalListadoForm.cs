@@ -39,7 +39,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 
             // Gt is only assigned on Load, so the code-listing methods need the form loaded first.
             Gt = new PersonalListadoFormGridTools();
-            Gt.Ini(gridViewPersonas, Listado, u.c.AdminGrdiCopiar,EditableCampra:false);
+            Gt.Ini(gridViewPersonas, Listado, u.c.AdminGrdiCopiar);
             Gt.AlEntrar += delegate (PersonaVO _O) { };
             Gt.AlSeleccionar += delegate (PersonaVO _O) { };
 

@@ -157,7 +157,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             base.Cntrls();
             // Aquí añadir los controles
-            Ct.Mayuscula = Ur.MayusculasTodo;
+            Ct.Mayuscula = u.s.MayusculasTodo;
             
             // The second argument is a running index following the order of these calls, from
             // Descripción 0 to Impuesto 6.
@@ -210,7 +210,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
-            if (Beltatra.Commons.Dvx.Ur.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
+            if (u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
             {
                 // Reads the controls first, because p only holds the on-screen edits after Leer.
                 Leer();

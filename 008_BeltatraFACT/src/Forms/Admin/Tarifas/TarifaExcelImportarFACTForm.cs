@@ -188,7 +188,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
       Bl = new TarifasBLL();
 
       gtTarifa = new GridToolsBase3<TarifaLineaVO>();
-      gtTarifa.Ini(gridViewArticulos, t.Lineas);
+      gtTarifa.Ini(gridViewArticulos, t.Lineas, u.c.AdminGrdiCopiar);
 
       gridViewArticulos.GridControl.DataSource = t.Lineas;
       gtTarifa.AlEntrar += (_O) =>

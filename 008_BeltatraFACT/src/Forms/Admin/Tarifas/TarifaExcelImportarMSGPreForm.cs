@@ -197,7 +197,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             this.gtTarifas = new GridToolsBase3<TarifaVinculo>();
             // The BindingList wraps this.tarifas without copying it, so the grid and gtTarifas
             // edit the same TarifaVinculo objects.
-            gtTarifas.Ini(this.gridViewTarifas, new BindingList<TarifaVinculo>(this.tarifas));
+            gtTarifas.Ini(this.gridViewTarifas, new BindingList<TarifaVinculo>(this.tarifas), u.c.AdminGrdiCopiar);
             gtTarifas.AlEntrar += GtTarifas_AlEntrar;
             gtTarifas.AlSeleccionar += GtTarifas_AlSeleccionar;
 

@@ -485,7 +485,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas {
             };
             frm.ShowDialog();
             if (string.IsNullOrWhiteSpace(TarifaCodigo)) return;
-            var resExiste = this.TarBll.Existe(TarifaCodigo);
+            var resExiste = this.TarBll.Existe(TarifaCodigo, 0);
             if (!resExiste.Ok) {
                 XtraMessageBox.Show(resExiste.Message, u.c.MsgTituloCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;

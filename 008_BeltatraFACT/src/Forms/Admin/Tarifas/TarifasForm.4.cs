@@ -487,7 +487,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             //Limpiamos elementos del cliente si regargamos los de cliente
             if (gridViewTarifas.IsFocusedView)
-                bindingSourceClientes.DataSource = ClientesListado2.Where(q => sel.Count > 0 && q.Tarifas.Select(w => w.Codigo).ToList().Contains(sel[0])).ToList();
+                bindingSourceClientes.DataSource = ClientesListado2.Where(q => sel.Count > 0 && (q.TarifaCodigo == sel[0] || q.TarifaPortesDebidoCodigo == sel[0])).ToList();
 
             if (sel.Count > 0)
             {
@@ -504,7 +504,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             //Limpiamos elementos del tarifa si regargamos los de cliente
             if (gridViewClientes.IsFocusedView)
-                bindingSourceTarifas.DataSource = TarifasListado2.Where(q => sel.Count > 0 && q.Clientes.Select(w => w.Codigo).ToList().Contains(sel[0])).ToList();
+                bindingSourceTarifas.DataSource = TarifasListado2.Where(q => sel.Contains(q.Codigo)).ToList();
 
             if (sel.Count > 0)
             {
