@@ -13,5 +13,6 @@ namespace Beltatra.FACT.BLL
         public string CargoManualMSG { get; set; }
         public string CargoManualFACT { get; set; }
         public string CargoManualNombreFACT { get; set; }
+        public string TipoCargoManual { get; set; }
     }
 }

@@ -20,6 +20,16 @@ namespace Beltatra.FACT.BLL
         public string PreciosTramosOtros_ColG { get; set; }
         public string PreciosMinimos_ColH { get; set; }
         public string Clasificacion_ColI { get; set; }
+        /// <summary>
+        /// The same cells G, H and I under the names the MSG import reads them by (charge code,
+        /// charge name, second charge code); J, K and L are beyond the fields the reader takes.
+        /// </summary>
+        public string CodigoCargoMSG_ColG => PreciosTramosOtros_ColG;
+        public string NombreCargo_ColH => PreciosMinimos_ColH;
+        public string CodigoCargoMSG_ColI => Clasificacion_ColI;
+        public string NombreCargo_ColJ { get; set; }
+        public string CodigoArticulo_ColK { get; set; }
+        public string NombreArticulo_ColL { get; set; }
         public string CodigoCargoAutFACT { get; set; }
         public string CodigoCargoManualFACT { get; set; }
         public string CodigoZonaFACT { get; set; }
@@ -61,6 +71,8 @@ namespace Beltatra.FACT.BLL
         public string ArticuloMSG { get; set; }
         public string ArticuloFACT { get; set; }
         public string ArticuloNombreFACT { get; set; }
+        public string ArticuloNombreMSG { get; set; }
+        public string TipoArticulo { get; set; }
         public List<ZonaVinculo> Zonas { get; set; }
     }
 
@@ -76,5 +88,9 @@ namespace Beltatra.FACT.BLL
         public string CargoMSG { get; set; }
         public string NombreCargoMSG { get; set; }
         public string NombreCargoFACT { get; set; }
+        /// <summary>
+        /// True for the percentage charges, false for the fixed ones.
+        /// </summary>
+        public bool Porcentual { get; set; }
     }
 }

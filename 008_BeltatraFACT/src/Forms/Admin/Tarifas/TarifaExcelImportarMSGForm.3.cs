@@ -251,8 +251,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                     progreso.Mensaje = "Grabando tarifa " + tarifa.Codigo + "-" + tarifa.Nombre;
                     progreso.Contador++;
 
-                    // Reemplazar is read from the entry in tarifas that == matches.
-                    bool reemplazar = tarifas.Find(tf => tarifa == tf).Reemplazar;
+                    // Reemplazar is read from the entry in tarifas the tariff was built from (same code).
+                    bool reemplazar = tarifas.Find(tf => tarifa.Codigo == tf.Codigo).Reemplazar;
 
                     ResultVO<TarifaVO> resultTarifa = Bl.BuscarPorCodigo(tarifa.Codigo, null);
                     if (!resultTarifa.Ok)

@@ -214,7 +214,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // code is found in the catalogue list.
             foreach (string car in cargosPorcentuales) {
                 CargoManualAutFijoPorcentualVinculo tar = new CargoManualAutFijoPorcentualVinculo {
-                    Concepto = car
+                    Concepto = car,
+                    Porcentual = true
                 };
                 ArticuloVO codigoFACT = null;
                 if (tar.Concepto == TarifasExcelBLL.CARGO_AUTOM_PORC_COMISION_ANTIC) codigoFACT = cargosAutFijos.Find(m => m.Codigo.ToUpper() == "COMISIONANTIC");
