@@ -250,6 +250,133 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
         }
 
         #endregion
+
+        /// <summary>
+        /// Plain layout: the bar with the invoice's commands and number, its status bar, the
+        /// header and totals labels, the delivery notes and the lines of the selected one, and the
+        /// discounts, insurances, advances and summary of the invoice.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.bindingSourceAlbaranes = new BindingSource(this.components);
+            this.bindingSourceLineas = new BindingSource(this.components);
+            this.bindingSourceDescuentos = new BindingSource(this.components);
+            this.bindingSourceSeguros = new BindingSource(this.components);
+            this.bindingSourceResumen = new BindingSource(this.components);
+            this.bindingSourceAnticipos = new BindingSource(this.components);
+            this.bindingSourceInfo = new BindingSource(this.components);
+
+            // Commands and status.
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.bar2 = new DevExpress.XtraBars.Bar(this.barManager1, "Factura");
+            this.bar3 = new DevExpress.XtraBars.Bar(this.barManager1, "Estado") { DockStyle = DevExpress.XtraBars.BarDockStyle.Bottom };
+            this.barManager1.Bars.Add(this.bar2);
+            this.barManager1.Bars.Add(this.bar3);
+            this.barManager1.StatusBar = this.bar3;
+            this.barButtonItemAbrir = Boton("Abrir", this.barButtonItemAbrir_ItemClick);
+            this.barButtonItemExtraer = Boton("Extraer", this.barButtonItemExtraer_ItemClick);
+            this.barButtonItemAgregar = Boton("Agregar", this.barButtonItemAgregar_ItemClick);
+            this.barButtonItemDesconsolidar = Boton("Desconsolidar", this.barButtonItemDesconsolidar_ItemClick);
+            this.barButtonRecalcular = Boton("Recalcular", this.barButtonRecalcular_ItemClick);
+            this.barButtonItemValorarSeleccion = Boton("Valorar selección", this.barButtonItemValorarSeleccion_ItemClick);
+            this.barButtonItemVer = Boton("Ver", this.barButtonItemVer_ItemClick);
+            this.barButtonItemImprimir = Boton("Imprimir", this.barButtonItemImprimir_ItemClick);
+            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.barEditItemNumero = new DevExpress.XtraBars.BarEditItem { Caption = "Número", Edit = this.repositoryItemTextEdit1 };
+            this.bar2.AddItem(this.barEditItemNumero);
+            this.barStaticItemId = new DevExpress.XtraBars.BarStaticItem { Caption = "-" };
+            this.barCheckItemActivo = new DevExpress.XtraBars.BarCheckItem(this.barManager1, false) { Caption = "Activo" };
+            this.barStaticItemCreado = new DevExpress.XtraBars.BarStaticItem { Caption = "-" };
+            this.barStaticItemModificado = new DevExpress.XtraBars.BarStaticItem { Caption = "-" };
+            this.bar3.AddItem(this.barStaticItemId);
+            this.bar3.AddItem(this.barCheckItemActivo);
+            this.bar3.AddItem(this.barStaticItemCreado);
+            this.bar3.AddItem(this.barStaticItemModificado);
+
+            // Header and totals.
+            this.labelFacturaPrefijo = new DevExpress.XtraEditors.LabelControl { Name = "labelFacturaPrefijo", AutoSize = true, Padding = new Padding(4) };
+            this.labelFacturaNumero = new DevExpress.XtraEditors.LabelControl { Name = "labelFacturaNumero", AutoSize = true, Padding = new Padding(4) };
+            this.labelFecha = new DevExpress.XtraEditors.LabelControl { Name = "labelFecha", AutoSize = true, Padding = new Padding(4) };
+            this.labelSociedadNombre = new DevExpress.XtraEditors.LabelControl { Name = "labelSociedadNombre", AutoSize = true, Padding = new Padding(4) };
+            this.labelSociedadNIF = new DevExpress.XtraEditors.LabelControl { Name = "labelSociedadNIF", AutoSize = true, Padding = new Padding(4) };
+            this.labelSociedadDireccion = new DevExpress.XtraEditors.LabelControl { Name = "labelSociedadDireccion", AutoSize = true, Padding = new Padding(4) };
+            this.labelSociedadCiudad = new DevExpress.XtraEditors.LabelControl { Name = "labelSociedadCiudad", AutoSize = true, Padding = new Padding(4) };
+            this.labelSociedadCodigoPostal = new DevExpress.XtraEditors.LabelControl { Name = "labelSociedadCodigoPostal", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlSociedadZona = new DevExpress.XtraEditors.LabelControl { Name = "labelControlSociedadZona", AutoSize = true, Padding = new Padding(4) };
+            this.labelClienteNombre = new DevExpress.XtraEditors.LabelControl { Name = "labelClienteNombre", AutoSize = true, Padding = new Padding(4) };
+            this.labelClienteNIF = new DevExpress.XtraEditors.LabelControl { Name = "labelClienteNIF", AutoSize = true, Padding = new Padding(4) };
+            this.labelClienteDireccion = new DevExpress.XtraEditors.LabelControl { Name = "labelClienteDireccion", AutoSize = true, Padding = new Padding(4) };
+            this.labelClienteCiudad = new DevExpress.XtraEditors.LabelControl { Name = "labelClienteCiudad", AutoSize = true, Padding = new Padding(4) };
+            this.labelClienteCodigoPostal = new DevExpress.XtraEditors.LabelControl { Name = "labelClienteCodigoPostal", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlClienteZona = new DevExpress.XtraEditors.LabelControl { Name = "labelControlClienteZona", AutoSize = true, Padding = new Padding(4) };
+            this.labelCliReferencia = new DevExpress.XtraEditors.LabelControl { Name = "labelCliReferencia", AutoSize = true, Padding = new Padding(4) };
+            this.labelDptoCodigo = new DevExpress.XtraEditors.LabelControl { Name = "labelDptoCodigo", AutoSize = true, Padding = new Padding(4) };
+            this.labelCecoCodigo = new DevExpress.XtraEditors.LabelControl { Name = "labelCecoCodigo", AutoSize = true, Padding = new Padding(4) };
+            this.labelPagoFormaCodigo = new DevExpress.XtraEditors.LabelControl { Name = "labelPagoFormaCodigo", AutoSize = true, Padding = new Padding(4) };
+            this.labelDescuentoCodigo = new DevExpress.XtraEditors.LabelControl { Name = "labelDescuentoCodigo", AutoSize = true, Padding = new Padding(4) };
+            this.labelSubTotal = new DevExpress.XtraEditors.LabelControl { Name = "labelSubTotal", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlTotSujDesc = new DevExpress.XtraEditors.LabelControl { Name = "labelControlTotSujDesc", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlTotDesc = new DevExpress.XtraEditors.LabelControl { Name = "labelControlTotDesc", AutoSize = true, Padding = new Padding(4) };
+            this.labelBaseImponible = new DevExpress.XtraEditors.LabelControl { Name = "labelBaseImponible", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlImpuestos = new DevExpress.XtraEditors.LabelControl { Name = "labelControlImpuestos", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlExento = new DevExpress.XtraEditors.LabelControl { Name = "labelControlExento", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlRecargoFijo = new DevExpress.XtraEditors.LabelControl { Name = "labelControlRecargoFijo", AutoSize = true, Padding = new Padding(4) };
+            this.labelRetencionIRPFCaption = new DevExpress.XtraEditors.LabelControl { Name = "labelRetencionIRPFCaption", AutoSize = true, Padding = new Padding(4) };
+            this.labelRetencionIRPFValor = new DevExpress.XtraEditors.LabelControl { Name = "labelRetencionIRPFValor", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlTotAnticipos = new DevExpress.XtraEditors.LabelControl { Name = "labelControlTotAnticipos", AutoSize = true, Padding = new Padding(4) };
+            this.labelControlTotalFactura = new DevExpress.XtraEditors.LabelControl { Name = "labelControlTotalFactura", AutoSize = true, Padding = new Padding(4) };
+            this.labelTotal = new DevExpress.XtraEditors.LabelControl { Name = "labelTotal", AutoSize = true, Padding = new Padding(4) };
+            this.labelRetencionIRPFCaption.Click += new System.EventHandler(this.labelRetencionIRPFCaption_Click);
+            this.labelRetencionIRPFValor.Click += new System.EventHandler(this.labelRetencionIRPFValor_Click);
+            FlowLayoutPanel datos = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 130, AutoScroll = true };
+            datos.Controls.AddRange(new Control[] { this.labelFacturaPrefijo, this.labelFacturaNumero, this.labelFecha, this.labelSociedadNombre, this.labelSociedadNIF, this.labelSociedadDireccion, this.labelSociedadCiudad, this.labelSociedadCodigoPostal, this.labelControlSociedadZona, this.labelClienteNombre, this.labelClienteNIF, this.labelClienteDireccion, this.labelClienteCiudad, this.labelClienteCodigoPostal, this.labelControlClienteZona, this.labelCliReferencia, this.labelDptoCodigo, this.labelCecoCodigo, this.labelPagoFormaCodigo, this.labelDescuentoCodigo, this.labelSubTotal, this.labelControlTotSujDesc, this.labelControlTotDesc, this.labelBaseImponible, this.labelControlImpuestos, this.labelControlExento, this.labelControlRecargoFijo, this.labelRetencionIRPFCaption, this.labelRetencionIRPFValor, this.labelControlTotAnticipos, this.labelControlTotalFactura, this.labelTotal });
+
+            // Delivery notes, their lines, and the invoice's discounts, insurances, advances and summary.
+            this.gridControlAlbaranes = Rejilla(this.gridViewAlbaranes = new DevExpress.XtraGrid.Views.Grid.GridView(), this.bindingSourceAlbaranes, DockStyle.Fill);
+            this.gridControlLineas = Rejilla(this.gridViewLineas = new DevExpress.XtraGrid.Views.Grid.GridView(), this.bindingSourceLineas, DockStyle.Bottom);
+            this.gridControlLineas.Height = 180;
+            this.gridControlDescuentos = Rejilla(this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView(), this.bindingSourceDescuentos, DockStyle.Left);
+            this.gridControlSeguros = Rejilla(this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView(), this.bindingSourceSeguros, DockStyle.Left);
+            this.gridControlAnticipos = Rejilla(this.gridView4 = new DevExpress.XtraGrid.Views.Grid.GridView(), this.bindingSourceAnticipos, DockStyle.Left);
+            this.gridControlSubResumen = Rejilla(this.gridViewSubResumen = new DevExpress.XtraGrid.Views.Grid.GridView(), this.bindingSourceResumen, DockStyle.Fill);
+            Panel resumen = new Panel { Dock = DockStyle.Bottom, Height = 150 };
+            resumen.Controls.AddRange(new Control[] { this.gridControlSubResumen, this.gridControlAnticipos, this.gridControlSeguros, this.gridControlDescuentos });
+
+            this.ClientSize = new System.Drawing.Size(1100, 760);
+            this.Controls.Add(this.gridControlAlbaranes);
+            this.Controls.Add(this.gridControlLineas);
+            this.Controls.Add(resumen);
+            this.Controls.Add(datos);
+            this.barManager1.Form = this;
+            this.Name = "FacturaV2Form";
+            this.Text = "Factura";
+            this.Load += new System.EventHandler(this.FacturaForm_Load);
+            this.Shown += new System.EventHandler(this.FacturaForm_Shown);
+            this.FormClosing += new FormClosingEventHandler(this.FacturaForm_FormClosing);
+        }
+
+        /// <summary>
+        /// A button of the invoice's bar, with its click handler.
+        /// </summary>
+        private DevExpress.XtraBars.BarButtonItem Boton(string _Caption, DevExpress.XtraBars.ItemClickEventHandler _Click)
+        {
+            DevExpress.XtraBars.BarButtonItem b = new DevExpress.XtraBars.BarButtonItem(this.barManager1, _Caption);
+            b.ItemClick += _Click;
+            this.bar2.AddItem(b);
+            return b;
+        }
+
+        /// <summary>
+        /// A grid showing its binding source through its view.
+        /// </summary>
+        private static DevExpress.XtraGrid.GridControl Rejilla(DevExpress.XtraGrid.Views.Grid.GridView _Vista, BindingSource _Datos, DockStyle _Dock)
+        {
+            DevExpress.XtraGrid.GridControl g = new DevExpress.XtraGrid.GridControl { Dock = _Dock, Width = 260 };
+            g.MainView = _Vista;
+            g.DataSource = _Datos;
+            return g;
+        }
         #region Este formulario
         
         /// <summary>

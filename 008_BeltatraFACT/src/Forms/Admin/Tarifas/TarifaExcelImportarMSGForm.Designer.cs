@@ -180,6 +180,130 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private DevExpress.XtraBars.BarStaticItem barStaticItem20;
         private DevExpress.XtraBars.BarStaticItem barStaticItem21;
 
+        /// <summary>
+        /// Plain layout: the article links, their zones, the fixed and percentage automatic charges
+        /// and the manual charges, each grid in its panel under a bar with its "new" button, and
+        /// Aceptar at the bottom. The column order is the one the code reads (Columns[n]).
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.repositoryItemLookUpEditCargoFACT = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpEditCargoMSG = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpEditPorcentualFACT = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemLookUpEditPorcentualMSG = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemTextEditCodigoFACT = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.repositoryItemsArtsFACT = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemsZonasFACT = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+            this.repositoryItemsCargosManuales = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
+
+            this.panelArticulos = new Panel();
+            this.panelZonas = new Panel();
+            this.panelCargosFijosPorcentuales = new Panel();
+            this.panelCargosManuales = new Panel();
+            this.simpleButtonAceptar = new SimpleButton();
+
+            // Articles: MSG code, all zones linked, FACT article.
+            this.gridControlVinculoArticulo = new DevExpress.XtraGrid.GridControl();
+            this.gridViewVinculoArticulo = new GridView();
+            this.gridColumnArticuloOriginal = new GridColumn { Caption = "Artículo MSG", FieldName = "ArticuloMSG", Visible = true };
+            this.gridColumnTodoArticuloOK = new GridColumn { Caption = "Zonas vinculadas", FieldName = "TodoArticuloOK", UnboundType = DevExpress.Data.UnboundColumnType.Boolean, Visible = true };
+            this.gridColumnArticuloCorrespondencia = new GridColumn { Caption = "Artículo FACT", FieldName = "ArticuloFACT", Visible = true };
+            this.gridViewVinculoArticulo.Columns.AddRange(new GridColumn[] { this.gridColumnArticuloOriginal, this.gridColumnTodoArticuloOK, this.gridColumnArticuloCorrespondencia });
+            Rejilla(this.gridControlVinculoArticulo, this.gridViewVinculoArticulo, this.panelArticulos, DockStyle.Fill, this.repositoryItemsArtsFACT);
+
+            // Zones of the selected article: MSG zone, FACT zone.
+            this.gridControlZonas = new DevExpress.XtraGrid.GridControl();
+            this.gridViewZonas = new GridView();
+            this.gridColumnZonaMSG = new GridColumn { Caption = "Zona MSG", FieldName = "ZonaMSG", Visible = true };
+            this.gridColumnZonaFACT = new GridColumn { Caption = "Zona FACT", FieldName = "ZonaFACT", Visible = true };
+            this.gridViewZonas.Columns.AddRange(new GridColumn[] { this.gridColumnZonaMSG, this.gridColumnZonaFACT });
+            Rejilla(this.gridControlZonas, this.gridViewZonas, this.panelZonas, DockStyle.Fill, this.repositoryItemsZonasFACT);
+
+            // Fixed and percentage automatic charges: concept, FACT charge, MSG charge.
+            this.gridCargosAutFijos = new DevExpress.XtraGrid.GridControl();
+            this.gridViewCargosAutFijo = new GridView();
+            this.colCargoFijo = new GridColumn { Caption = "Cargo fijo", FieldName = "Concepto", Visible = true };
+            this.colVinculoFijoFACT = new GridColumn { Caption = "Cargo FACT", FieldName = "CargoFACT", Visible = true };
+            this.colVinculoFijoMSG = new GridColumn { Caption = "Cargo MSG", FieldName = "CargoMSG", Visible = true };
+            this.gridViewCargosAutFijo.Columns.AddRange(new GridColumn[] { this.colCargoFijo, this.colVinculoFijoFACT, this.colVinculoFijoMSG });
+            Rejilla(this.gridCargosAutFijos, this.gridViewCargosAutFijo, this.panelCargosFijosPorcentuales, DockStyle.Left, this.repositoryItemLookUpEditCargoFACT, this.repositoryItemLookUpEditCargoMSG, this.repositoryItemTextEditCodigoFACT);
+            this.gridCargosAutFijos.Width = 450;
+
+            this.gridCargosAutPorc = new DevExpress.XtraGrid.GridControl();
+            this.gridViewCargosAutPorc = new GridView();
+            this.colCargoPorcentual = new GridColumn { Caption = "Cargo porcentual", FieldName = "Concepto", Visible = true };
+            this.colVinculoPorcentualFACT = new GridColumn { Caption = "Cargo FACT", FieldName = "CargoFACT", Visible = true };
+            this.colVinculoPorcentualMSG = new GridColumn { Caption = "Cargo MSG", FieldName = "CargoMSG", Visible = true };
+            this.gridViewCargosAutPorc.Columns.AddRange(new GridColumn[] { this.colCargoPorcentual, this.colVinculoPorcentualFACT, this.colVinculoPorcentualMSG });
+            Rejilla(this.gridCargosAutPorc, this.gridViewCargosAutPorc, this.panelCargosFijosPorcentuales, DockStyle.Fill, this.repositoryItemLookUpEditPorcentualFACT, this.repositoryItemLookUpEditPorcentualMSG);
+
+            // Manual charges: MSG charge, FACT charge.
+            this.gridCargosManuales = new DevExpress.XtraGrid.GridControl();
+            this.gridViewCargosManuales = new GridView();
+            this.gridColumnCargoManualMSG = new GridColumn { Caption = "Cargo manual MSG", FieldName = "CargoManualMSG", Visible = true };
+            this.gridColumnCargoManualFACT = new GridColumn { Caption = "Cargo manual FACT", FieldName = "CargoManualFACT", Visible = true };
+            this.gridViewCargosManuales.Columns.AddRange(new GridColumn[] { this.gridColumnCargoManualMSG, this.gridColumnCargoManualFACT });
+            Rejilla(this.gridCargosManuales, this.gridViewCargosManuales, this.panelCargosManuales, DockStyle.Fill, this.repositoryItemsCargosManuales);
+
+            // A bar with its "new" button over each panel.
+            this.barManagerArticulos = new BarManager(this.components);
+            this.barButtonItemNuevoArticulo = Barra(this.barManagerArticulos, this.panelArticulos, "Nuevo artículo", this.barButtonItemNuevoArticulo_ItemClick);
+            this.barManagerZona = new BarManager(this.components);
+            this.barButtonItemNuevoZona = Barra(this.barManagerZona, this.panelZonas, "Nueva zona", this.barButtonItemNuevoZona_ItemClick);
+            this.barManagerCargosFijosPorcentuales = new BarManager(this.components);
+            this.barButtonItemNuevoCargoFijoPorc = Barra(this.barManagerCargosFijosPorcentuales, this.panelCargosFijosPorcentuales, "Nuevo cargo", this.barButtonItemNuevoCargoFijoPorc_ItemClick);
+            this.barManagerCargosManuales = new BarManager(this.components);
+            this.barButtonItemNuevoCargoManual = Barra(this.barManagerCargosManuales, this.panelCargosManuales, "Nuevo cargo manual", this.barButtonItemNuevoCargoManual_ItemClick);
+
+            this.panelArticulos.Dock = DockStyle.Top;
+            this.panelArticulos.Height = 220;
+            this.panelZonas.Dock = DockStyle.Top;
+            this.panelZonas.Height = 160;
+            this.panelCargosFijosPorcentuales.Dock = DockStyle.Top;
+            this.panelCargosFijosPorcentuales.Height = 200;
+            this.panelCargosManuales.Dock = DockStyle.Fill;
+            this.simpleButtonAceptar.Text = "Aceptar";
+            this.simpleButtonAceptar.Dock = DockStyle.Bottom;
+            this.simpleButtonAceptar.Click += new System.EventHandler(this.simpleButtonAceptar_Click);
+
+            this.ClientSize = new System.Drawing.Size(1000, 760);
+            this.Controls.Add(this.panelCargosManuales);
+            this.Controls.Add(this.panelCargosFijosPorcentuales);
+            this.Controls.Add(this.panelZonas);
+            this.Controls.Add(this.panelArticulos);
+            this.Controls.Add(this.simpleButtonAceptar);
+            this.Name = "TarifaExcelImportarMSGForm";
+            this.Text = "Importar tarifas MSG";
+            this.Load += new System.EventHandler(this.TarifaExcelImportarForm_Load);
+            this.FormClosing += new FormClosingEventHandler(this.TarifaExcelImportarMSGForm_FormClosing);
+        }
+
+        /// <summary>
+        /// A grid with its view, docked in its panel, with the editors its columns use.
+        /// </summary>
+        private static void Rejilla(DevExpress.XtraGrid.GridControl _Grid, GridView _Vista, Control _Panel, DockStyle _Dock, params DevExpress.XtraEditors.Repository.RepositoryItem[] _Editores)
+        {
+            _Grid.MainView = _Vista;
+            _Grid.RepositoryItems.AddRange(_Editores);
+            _Grid.Dock = _Dock;
+            _Panel.Controls.Add(_Grid);
+        }
+
+        /// <summary>
+        /// A bar at the top of the panel with one button; returns the button.
+        /// </summary>
+        private static BarButtonItem Barra(BarManager _Manager, Control _Panel, string _Caption, ItemClickEventHandler _Click)
+        {
+            BarButtonItem boton = new BarButtonItem(_Manager, _Caption);
+            boton.ItemClick += _Click;
+            Bar barra = new Bar(_Manager, _Caption);
+            _Manager.Bars.Add(barra);
+            barra.AddItem(boton);
+            _Manager.Form = _Panel;
+            return boton;
+        }
+
         public TarifaExcelImportarMSGForm(System.Collections.Generic.List<Beltatra.FACT.BLL.TarifaVinculo> tarifaVinculos, System.Collections.Generic.List<Beltatra.FACT.BLL.TarifaArticuloZona> lineasExcel) : base(Commons.Dvx.DvxFormTipoEn.Complejo)
         {
             this.datosExcel = lineasExcel;

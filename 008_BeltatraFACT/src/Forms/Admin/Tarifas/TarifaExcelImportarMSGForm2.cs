@@ -175,6 +175,92 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         #endregion Constructor
 
         /// <summary>
+        /// Plain layout: the article/zone links in two grids (the concepts of the first and of the
+        /// second sheet part), the "new" bar and the concepts menu over them, Aceptar at the
+        /// bottom. Each lookup editor of a column is set by Load.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.barManagerArticulos = new BarManager(this.components);
+            this.panelArticulos = new System.Windows.Forms.Panel();
+            this.simpleButtonAceptar = new SimpleButton();
+            this.repositoryItemCalcEditCubicaje = new RepositoryItemCalcEdit();
+
+            this.gridControlVinculoArticulo = new DevExpress.XtraGrid.GridControl();
+            this.gridViewVinculoArticulo = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnArticuloZonaNombre = new GridColumn { Caption = "Artículo / zona", FieldName = "ArticuloZonaNombre", Visible = true };
+            this.gridColumnConceptoExcSobreTramosFACT = new GridColumn { Caption = "Exceso sobre tramos", FieldName = "ExcesoSobreTramosCod", Visible = true };
+            this.gridColumnConceptoKilometros = new GridColumn { Caption = "Kilómetros", FieldName = "KilometrosCod", Visible = true };
+            this.gridColumnConceptoKilometrosMSG = new GridColumn { Caption = "Kilómetros MSG", FieldName = "KilometrosMSG", Visible = true };
+            this.gridColumnConceptoSabado = new GridColumn { Caption = "Sábado", FieldName = "SabadoCod", Visible = true };
+            this.gridColumnConceptoSabadoMSG = new GridColumn { Caption = "Sábado MSG", FieldName = "SabadoMSG", Visible = true };
+            this.gridColumnConceptoRecogFueraPlaza = new GridColumn { Caption = "Recogida fuera de plaza", FieldName = "RecogFueraPlazaCod", Visible = true };
+            this.gridColumnConceptoRecogFueraPlazaMSG = new GridColumn { Caption = "Recogida fuera de plaza MSG", FieldName = "RecogFueraPlazaMSG", Visible = true };
+            this.gridColumnConceptoExcRecFueraPlaza = new GridColumn { Caption = "Exceso recogida fuera de plaza", FieldName = "ExcRecogFueraPlazaCod", Visible = true };
+            this.gridColumnConceptoExcRecFueraPlazaMSG = new GridColumn { Caption = "Exceso recogida fuera de plaza MSG", FieldName = "ExcRecogFueraPlazaMSG", Visible = true };
+            this.gridColumnConceptoRecCombustible = new GridColumn { Caption = "Recargo combustible", FieldName = "RecCombustibleCod", Visible = true };
+            this.gridColumnConceptoRecCombustibleMSG = new GridColumn { Caption = "Recargo combustible MSG", FieldName = "RecCombustibleMSG", Visible = true };
+            this.gridViewVinculoArticulo.Columns.AddRange(new GridColumn[] { this.gridColumnArticuloZonaNombre, this.gridColumnConceptoExcSobreTramosFACT, this.gridColumnConceptoKilometros, this.gridColumnConceptoKilometrosMSG, this.gridColumnConceptoSabado, this.gridColumnConceptoSabadoMSG, this.gridColumnConceptoRecogFueraPlaza, this.gridColumnConceptoRecogFueraPlazaMSG, this.gridColumnConceptoExcRecFueraPlaza, this.gridColumnConceptoExcRecFueraPlazaMSG, this.gridColumnConceptoRecCombustible, this.gridColumnConceptoRecCombustibleMSG });
+            this.gridControlVinculoArticulo.MainView = this.gridViewVinculoArticulo;
+            this.gridControlVinculoArticulo.Dock = DockStyle.Top;
+            this.gridControlVinculoArticulo.Height = 300;
+            this.gridViewVinculoArticulo.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridViewVinculoArticulo_PopupMenuShowing);
+
+            this.gridControlVinculoArticulo2 = new DevExpress.XtraGrid.GridControl();
+            this.gridViewVinculoArticulo2 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridColumnArticuloZonaNombre2 = new GridColumn { Caption = "Artículo / zona", FieldName = "ArticuloZonaNombre", Visible = true };
+            this.gridColumnConceptoCargoLibre = new GridColumn { Caption = "Cargo libre 1", FieldName = "CargoLibre1Cod", Visible = true };
+            this.gridColumnConceptoCargoLibreMSG = new GridColumn { Caption = "Cargo libre 1 MSG", FieldName = "CargoLibre1MSG", Visible = true };
+            this.gridColumnConceptoCargoLibre2 = new GridColumn { Caption = "Cargo libre 2", FieldName = "CargoLibre2Cod", Visible = true };
+            this.gridColumnConceptoCargoLibre2MSG = new GridColumn { Caption = "Cargo libre 2 MSG", FieldName = "CargoLibre2MSG", Visible = true };
+            this.gridColumnConceptoExcCargoLibre2 = new GridColumn { Caption = "Exceso cargo libre 2", FieldName = "ExcCargoLibre2Cod", Visible = true };
+            this.gridColumnConceptoExcCargoLibre2MSG = new GridColumn { Caption = "Exceso cargo libre 2 MSG", FieldName = "ExcCargoLibre2MSG", Visible = true };
+            this.gridColumnConceptoInterciudad = new GridColumn { Caption = "Interciudad", FieldName = "InterciudadCod", Visible = true };
+            this.gridColumnConceptoInterciudadMSG = new GridColumn { Caption = "Interciudad MSG", FieldName = "InterciudadMSG", Visible = true };
+            this.gridColumnConceptoExcInterciudad = new GridColumn { Caption = "Exceso interciudad", FieldName = "ExcInterciudadCod", Visible = true };
+            this.gridColumnConceptoExcInterciudadMSG = new GridColumn { Caption = "Exceso interciudad MSG", FieldName = "ExcInterciudadMSG", Visible = true };
+            this.gridColumnConceptoCubicaje = new GridColumn { Caption = "Cubicaje", FieldName = "Cubicaje", Visible = true };
+            this.gridColumnConceptoCombustible = new GridColumn { Caption = "Combustible", FieldName = "Combustible", Visible = true };
+            this.gridViewVinculoArticulo2.Columns.AddRange(new GridColumn[] { this.gridColumnArticuloZonaNombre2, this.gridColumnConceptoCargoLibre, this.gridColumnConceptoCargoLibreMSG, this.gridColumnConceptoCargoLibre2, this.gridColumnConceptoCargoLibre2MSG, this.gridColumnConceptoExcCargoLibre2, this.gridColumnConceptoExcCargoLibre2MSG, this.gridColumnConceptoInterciudad, this.gridColumnConceptoInterciudadMSG, this.gridColumnConceptoExcInterciudad, this.gridColumnConceptoExcInterciudadMSG, this.gridColumnConceptoCubicaje, this.gridColumnConceptoCombustible });
+            this.gridColumnConceptoCubicaje.ColumnEdit = this.repositoryItemCalcEditCubicaje;
+            this.gridControlVinculoArticulo2.RepositoryItems.Add(this.repositoryItemCalcEditCubicaje);
+            this.gridControlVinculoArticulo2.MainView = this.gridViewVinculoArticulo2;
+            this.gridControlVinculoArticulo2.Dock = DockStyle.Fill;
+            this.gridViewVinculoArticulo2.PopupMenuShowing += new DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventHandler(this.gridViewVinculoArticulo2_PopupMenuShowing);
+
+            // The "new" bar and the concepts menu (apply to the zones / to the articles).
+            this.barButtonItemNuevo = new BarButtonItem(this.barManagerArticulos, "Nuevo");
+            this.barButtonItemNuevo.ItemClick += new ItemClickEventHandler(this.barButtonItemNuevo_ItemClick);
+            this.bar6 = new Bar(this.barManagerArticulos, "Artículos");
+            this.barManagerArticulos.Bars.Add(this.bar6);
+            this.bar6.AddItem(this.barButtonItemNuevo);
+            this.barButtonItemAplicarZonas = new BarButtonItem(this.barManagerArticulos, "Aplicar a las zonas");
+            this.barButtonItemAplicarZonas.ItemClick += new ItemClickEventHandler(this.barButtonItemAplicarZonas_ItemClick);
+            this.barButtonItemAplicarArtículos = new BarButtonItem(this.barManagerArticulos, "Aplicar a los artículos");
+            this.barButtonItemAplicarArtículos.ItemClick += new ItemClickEventHandler(this.barButtonItemAplicarArtículos_ItemClick);
+            this.popupMenuConceptos = new PopupMenu(this.barManagerArticulos);
+            this.popupMenuConceptos.AddItem(this.barButtonItemAplicarZonas);
+            this.popupMenuConceptos.AddItem(this.barButtonItemAplicarArtículos);
+
+            this.panelArticulos.Dock = DockStyle.Fill;
+            this.panelArticulos.Controls.Add(this.gridControlVinculoArticulo2);
+            this.panelArticulos.Controls.Add(this.gridControlVinculoArticulo);
+            this.barManagerArticulos.Form = this.panelArticulos;
+            this.simpleButtonAceptar.Text = "Aceptar";
+            this.simpleButtonAceptar.Dock = DockStyle.Bottom;
+            this.simpleButtonAceptar.Click += new System.EventHandler(this.simpleButtonAceptar_Click);
+
+            this.ClientSize = new System.Drawing.Size(1200, 760);
+            this.Controls.Add(this.panelArticulos);
+            this.Controls.Add(this.simpleButtonAceptar);
+            this.Name = "TarifaExcelImportarMSGForm2";
+            this.Text = "Importar tarifas MSG: conceptos";
+            this.Load += new System.EventHandler(this.TarifaExcelImportarForm_Load);
+            this.FormClosing += new FormClosingEventHandler(this.TarifaExcelImportarMSGForm2_FormClosing);
+        }
+
+        /// <summary>
         /// Everything that reads vinculaciones or the grids' data sources must run after this
         /// handler, because the list only exists once it has run.
         /// </summary>
