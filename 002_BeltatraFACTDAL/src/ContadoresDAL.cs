@@ -27,6 +27,11 @@ namespace Beltatra.FACT.DAL
 		UBT.AddField("IdConfigEmpresa", TipoCampo.NonEditable, SqlDbType.BigInt,  0, CrudOperation.All);
 		UBT.AddField("IdConfigEmita", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
 		UBT.AddField("IdConfigNumero", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
+		// The counters that the Obtener methods below draw
+		UBT.AddField("IdConfigNumeroAlbaran", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
+		UBT.AddField("IdConfigNumeroLlamada", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
+		UBT.AddField("IdConfigUrbanoRecogida", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
+		UBT.AddField("IdConfigUrbanoServicio", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
 		UBT.AddField("IdConfigRemesa", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
 		UBT.AddField("IdConfigCliente", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);
 		UBT.AddField("IdConfigPersonaAlbaran", TipoCampo.Editable, SqlDbType.BigInt,  0, CrudOperation.All);

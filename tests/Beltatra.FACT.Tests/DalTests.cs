@@ -46,11 +46,10 @@ namespace Beltatra.FACT.Tests
         public void ElContadorDeAlbaranesSaltaLosMultiplosDeMil()
         {
             var cfg = BaseNueva();
-            Ejecutar(cfg, cfg.NombreBD, "CREATE TABLE Contadores (Id BIGINT IDENTITY(1,1) PRIMARY KEY, IdConfigNumeroAlbaran BIGINT)");
-            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Contadores (IdConfigNumeroAlbaran) VALUES (998)");
             var dal = new ContadoresDAL();
             var init = dal.Init();
             Assert.True(init.Ok, init.Message);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Contadores (IdConfigNumeroAlbaran) VALUES (998)");
 
             var primero = dal.AlbaranNumeroObtener();
             Assert.True(primero.Ok, primero.Message);
