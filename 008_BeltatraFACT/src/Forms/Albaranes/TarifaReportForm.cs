@@ -19,7 +19,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             this.Tag = PesonaVentanaEn.Tarifas_Clientes;
         }
 
-        public TarifaReportForm(TarifaVO _Alb, string _DocumentoNombre, Commons.Reportes.ReportViewerModoEn _Modo)
+        public TarifaReportForm(TarifaVO _Alb, string _DocumentoNombre, ReportViewerModoEn _Modo)
         {
             InitializeComponent();
             this.Text = _DocumentoNombre;
@@ -33,7 +33,7 @@ namespace Beltatra.FACT.Forms.Albaranes
         /// Prints one report per price list in order; _Ps is optional and carries the count,
         /// cancellation flag and collected errors.
         /// </summary>
-        internal static void GenerarReporte(Commons.Reportes.ReportViewerModoEn _Modo, BindingList<TarifaVO> _DgColeccion, ProgresoVO _Ps = null)
+        internal static void GenerarReporte(ReportViewerModoEn _Modo, BindingList<TarifaVO> _DgColeccion, ProgresoVO _Ps = null)
         {
             if (_Ps != null)
                 _Ps.Maximo = _DgColeccion.Count;
