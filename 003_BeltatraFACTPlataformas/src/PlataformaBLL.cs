@@ -577,7 +577,7 @@ namespace Beltatra.FACT.Plataformas
         /// every note and saves it. A route whose platform or fetch fails is skipped, so its notes
         /// are not recalculated.
         /// </summary>
-        public void ObtenerVolpes(BindingList<AlbaranVO> _Albs, ProgresoVO _Ps, Action<BindingList<AlbaranVO>> _Termino)
+        public void ObtenerVolpes(BindingList<AlbaranVO> _Albs, ProgresoVO _Ps, Action<BindingList<AlbaranVO>> _Termino = null)
         {
             Dictionary<int, BindingList<AlbaranVO>> Rutas = DividirPorRutas(_Albs, _Ps);
             foreach (int _ruta in Rutas.Keys)

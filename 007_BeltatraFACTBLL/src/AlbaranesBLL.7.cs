@@ -87,25 +87,25 @@ namespace Beltatra.FACT.BLL
             return ((AlbaranesDAL)_dal).ListadoAlbaranesSegunValorAlbaranesLinea(_FechaI, _FechaO,_Clientes, _Operador, _Valor, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesSinLineasYTotalACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesSinLineasYTotalACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
             return ((AlbaranesDAL)_dal).ListadoAlbaranesSinLineasYTotalACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesConLineasYTotalesACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesConLineasYTotalesACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
             return ((AlbaranesDAL)_dal).ListadoAlbaranesConLineasYTotalesACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesConLineasACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesConLineasACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
             return ((AlbaranesDAL)_dal).ListadoAlbaranesConLineasACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesTodos(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesTodos(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
             return ((AlbaranesDAL)_dal).ListadoAlbaranesTodos(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);

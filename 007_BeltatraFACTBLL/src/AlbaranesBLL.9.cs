@@ -266,7 +266,7 @@ namespace Beltatra.FACT.BLL
 
 
         //12_11 TieneSiNo Albaranes 04/07/2010 17:39:32 8
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaraneLineasTienenSiNo(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, bool _Tienen, string _ArticuloCodigo, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaraneLineasTienenSiNo(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, bool _Tienen, string _ArticuloCodigo, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("");
 
@@ -289,7 +289,7 @@ namespace Beltatra.FACT.BLL
             return rt;
         }
 
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaraneLineasTienenCargosSiNo(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, EstadoEn _Tienen, string _ArticuloCodigo, CargosAdicionalesEn _Cargos, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaraneLineasTienenCargosSiNo(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, EstadoEn _Tienen, string _ArticuloCodigo, CargosAdicionalesEn _Cargos, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("");
 

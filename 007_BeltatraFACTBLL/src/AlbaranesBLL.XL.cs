@@ -339,7 +339,7 @@ namespace Beltatra.FACT.BLL{
 		/// <summary>
 		/// Albaranes que tienen impuestos mal calculados
 		/// </summary>
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesImpuestosMalCalculados(DateTime _FechaI, DateTime _FechaO, String[] _Clientes, ALbsConsultFacturadosEn _Facturados, Boolean _ExcluirAnulados, TransaccionVO _tx = null)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesImpuestosMalCalculados(DateTime _FechaI, DateTime _FechaO, String[] _Clientes, ALbsConsultFacturadosEn _Facturados, Boolean _ExcluirAnulados = false, TransaccionVO _tx = null)
         {
             //Guardando log
             TelmedorLog.Trace();
@@ -350,7 +350,7 @@ namespace Beltatra.FACT.BLL{
 		/// Albaranes de los clientes pasados y con pesos y medidas total = 0,
 		/// también con norden = 0 (lso que se excluyen habitualmente)
 		/// </summary>
-        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesPuentesNoValoradosTotalSuperiorACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, Boolean _ExcluirAnulados, TransaccionVO _tx = null)
+        public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesPuentesNoValoradosTotalSuperiorACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, Boolean _ExcluirAnulados = false, TransaccionVO _tx = null)
         {
             //Guardando log
             TelmedorLog.Trace();

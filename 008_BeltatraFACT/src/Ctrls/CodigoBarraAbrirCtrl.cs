@@ -59,6 +59,16 @@ namespace Beltatra.FACT.Ctrls
                 }
             };
         }
+        /// <summary>
+        /// Tras grabar el registro _Id desde una ficha abierta aquí, deja la caja enfocada y con
+        /// lo escrito seleccionado, lista para leer el siguiente código.
+        /// </summary>
+        public void SeleccionarRegistro(long _Id)
+        {
+            if (_Id < 1) return;
+            textEditAlbaran.Focus();
+            textEditAlbaran.SelectAll();
+        }
         private void Abrir(Int64 _Albaran)
         {
             // Numbers below 1 never reach the lookup.

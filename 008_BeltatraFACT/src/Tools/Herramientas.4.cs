@@ -310,7 +310,7 @@ namespace Beltatra.FACT.Tools
         /// Groups notes by RutaCodigo and refreshes one group after another. SEUR routes run with 2
         /// tasks and all others with 20. The result gathers only the failed notes of every group.
         /// </summary>
-        public static ResultVO<BindingList<AlbaranVO>> AlbaranesActualizarEstadosMasivamente(BindingList<AlbaranVO> _Albs, ProgresoVO _Ps, Action<BindingList<AlbaranVO>> _Termino)
+        public static ResultVO<BindingList<AlbaranVO>> AlbaranesActualizarEstadosMasivamente(BindingList<AlbaranVO> _Albs, ProgresoVO _Ps, Action<BindingList<AlbaranVO>> _Termino = null)
         {
             Dictionary<int, BindingList<AlbaranVO>> gruposPlataforma = new Dictionary<int, BindingList<AlbaranVO>>();
             foreach (AlbaranVO al in _Albs)

@@ -316,6 +316,16 @@ namespace Beltatra.FACT.Forms.Albaranes
             Datos();
         }
 
+        /// <summary>
+        /// Runs once, when the pricing started by barButtonItemValorar_ItemClick ends: stops its
+        /// clock and logs how long it took.
+        /// </summary>
+        private void UnaSolaVezPulsarValorarLimpiarRequiered()
+        {
+            sw.Stop();
+            FACT.BLL.Metricas.Log("AlbaranesConsultaForm / Valorar", sw.Elapsed.TotalSeconds.ToString());
+        }
+
         private void barButtonItemValoresManualCambiar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             var Val = false;

@@ -14,7 +14,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             DevExpress.XtraSplashScreen.SplashScreenManager splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(Beltatra.FACT.DvxBase.SplashScreen0), true, true, true);
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             this.gruposCtrlClientes = new Beltatra.FACT.Ctrls.GruposClientesCtrl();
-            this.albaranAbrirCtrl1 = new Beltatra.FACT.Ctrls.AlbaranAbrirCtrl();
+            this.albaranAbrirCtrl1 = new Beltatra.FACT.Ctrls.CodigoBarraAbrirCtrl();
             this.TextBoxZonasCodigos = new Beltatra.Commons.Dvx.TextEditCodigos();
             this.label3 = new DevExpress.XtraEditors.LabelControl();
             this.label4 = new DevExpress.XtraEditors.LabelControl();

@@ -70,7 +70,7 @@ namespace Beltatra.FACT.Forms.Albaranes
         private LabelControl label3;
         private TextEditCodigos TextBoxZonasCodigos;
         private TextEditCodigos TextBoxArticulosCodigos;
-        private AlbaranAbrirCtrl albaranAbrirCtrl1;
+        private CodigoBarraAbrirCtrl albaranAbrirCtrl1;
         private CheckEdit checkBoxClientesDelFormulario;
         private FlowLayoutPanel flowLayoutPanel1;
         private GridControl DataGridListado;

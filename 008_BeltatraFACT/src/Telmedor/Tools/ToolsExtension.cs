@@ -1,0 +1,17 @@
+namespace Telmedor.Tools
+{
+    /// <summary>
+    /// Conversiones de Tools llamadas sobre la propia cadena.
+    /// </summary>
+    public static class ToolsExtension
+    {
+        /// <summary>
+        /// Decimal de la cadena, como Tools.ADecimal: 0 si no es un número, y el error queda en
+        /// Tools.ErrorConversionListado.
+        /// </summary>
+        public static decimal ADecimal(this string _Decimal)
+        {
+            return Tools.ADecimal(_Decimal);
+        }
+    }
+}
