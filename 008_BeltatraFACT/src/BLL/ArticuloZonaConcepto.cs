@@ -78,5 +78,30 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public decimal Cubicaje { get; set; }
         public decimal Combustible { get; set; }
+
+        // Sheet row of each concept, read by TarifasExcelBLL.ReprocesarExcelMSG; nothing sets them.
+        public string LineaCargoLibre1Excel { get; set; }
+        public string LineaCargoLibre2Excel { get; set; }
+        public string LineaExcCargoLibre2Excel { get; set; }
+        public string LineaExceso_Fila { get; set; }
+        public string LineaInterciudad_Fila { get; set; }
+        public string LineaExcInterciudad_Fila { get; set; }
+        public string LineaKms_Fila { get; set; }
+        public string LineaRecCombustible_Fila { get; set; }
+        public string LineaRecogFueraPlaza_Fila { get; set; }
+        public string LineaExcRecogFueraPlaza_Fila { get; set; }
+    }
+
+    /// <summary>
+    /// A sheet row number written as text; text that is no number reads as 0.
+    /// </summary>
+    public static class Numeric
+    {
+        public static uint Uint(string _Valor)
+        {
+            uint Valor = 0;
+            uint.TryParse(_Valor, out Valor);
+            return Valor;
+        }
     }
 }

@@ -24,6 +24,19 @@ namespace Beltatra.FACT.BLL
         public string CodigoCargoManualFACT { get; set; }
         public string CodigoZonaFACT { get; set; }
         public string CodigoArticuloFACT { get; set; }
+
+        // Sheet row of each tariff line, read by TarifasExcelBLL.ReprocesarExcelMSG. Nothing
+        // sets them, so they stay null and match no row.
+        public uint? TarifasLineaCargoLibre1_Fila { get; set; }
+        public uint? TarifasLineaCargoLibre2_Fila { get; set; }
+        public uint? TarifasLineaCargoLibreExcesoTramos_Fila { get; set; }
+        public uint? TarifasLineaExcesoTramos_Fila { get; set; }
+        public uint? TarifasLineaInterciudad_Fila { get; set; }
+        public uint? TarifasLineaInterciudadExcesoTramos_Fila { get; set; }
+        public uint? TarifasLineaKms_Fila { get; set; }
+        public uint? TarifasLineaRecargoCombustible_Fila { get; set; }
+        public uint? TarifasLineaRecogidaFueraPlaza_Fila { get; set; }
+        public uint? TarifasLineaRecogidaFueraPlazaExcesoTramos_Fila { get; set; }
     }
 
     /// <summary>

@@ -513,7 +513,9 @@ namespace Beltatra.FACT.Tools
                         foreach (var item in lista)
                         {
 
-                            var rAlb = new RecogidasBLL().ActualizarEstado(item);
+                            // As for delivery notes: the pickup's carrier platform fetches its states.
+                            var rPla = Plataformas.PlataformaServicios.Crear(item.RutaCodigo);
+                            ResultVO rAlb = rPla.Ok ? rPla.Value.ActualizarEstados(item, _Ps) : new ResultVO(false, rPla.Message);
                             if (!rAlb.Ok)
                             {
                                 _Ps.ErrorAdd(rAlb.Message);

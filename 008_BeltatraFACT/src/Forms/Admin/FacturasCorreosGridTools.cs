@@ -13,6 +13,23 @@ namespace Beltatra.FACT.Forms.Admin
             UbC = new UbConvert();
         }
 
+        /// <summary>
+        /// Names of the columns Colores checks. FacturaVO has no property of these names and the
+        /// grid no such column, so nothing is painted.
+        /// </summary>
+        private static class Cfg
+        {
+            internal const string TPV = "TPV";
+            internal const string TelefonoMovil = "TelefonoMovil";
+            internal static class Id { internal const string Factura = "Factura"; internal const string Presentador = "Presentador"; }
+            internal static class Num { internal const string TotalAporte = "TotalAporte"; internal const string Pendiente = "Pendiente"; }
+            internal static class Form
+            {
+                internal static class Accion { internal const string descripcion = "descripcion"; }
+                internal static class Cliente { internal const string Titular = "Titular"; }
+            }
+        }
+
         public override void Colores()
         {
             GV.RowCellStyle += (sender, e) =>

@@ -58,7 +58,7 @@ namespace Beltatra.FACT.Forms.Configuracion {
     }
 
     private void simpleButtonGrabar_Click(object sender, EventArgs e) {
-      u.SettingsGrabar();
+      Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
       this.Close();
       this.DialogResult=System.Windows.Forms.DialogResult.OK;
     }

@@ -63,7 +63,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             var medidasPesoDondePonerEn = Seleccion();
 
             u.s.MedidasPesoDondePoner = (Byte)medidasPesoDondePonerEn;
-            u.SettingsGrabar();
+            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
 
             // despues veso para quien
 

@@ -178,7 +178,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             // minimize and maximize disabled, these are the normal window bounds.
             u.s.VenCliMini.Tamano = Size;
             u.s.VenCliMini.Ubicacion = Location;
-            u.SettingsGrabar();
+            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
         }
 
         /// <summary>
