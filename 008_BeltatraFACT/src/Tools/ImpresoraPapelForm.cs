@@ -4,7 +4,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.DvxBase;
 
 namespace Beltatra.FACT.Tools
 {
@@ -12,7 +11,7 @@ namespace Beltatra.FACT.Tools
     /// Asks which installed printer a paper report goes to, when the settings name none.
     /// Aceptar hands the chosen printer's name to AlAceptar and closes.
     /// </summary>
-    public class ImpresoraPapelForm : BaseForm
+    public class ImpresoraPapelForm : DvxBaseForm
     {
         public event Action<string> AlAceptar;
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Beltatra.Commons.Dvx;
-using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.GestorDocumental.Forms
@@ -13,7 +12,7 @@ namespace Beltatra.FACT.GestorDocumental.Forms
     /// Asks for the file to attach to the document that _ai describes. Closes with OK only when
     /// Archivo names a file that exists; GestorDocumentalTools.SubirAdjuntoConForm then uploads it.
     /// </summary>
-    public class SubirAdjuntoForm : BaseForm
+    public class SubirAdjuntoForm : DvxBaseForm
     {
         public string Archivo { get; private set; }
 
