@@ -23,6 +23,7 @@ namespace Beltatra.FACT.VO
         #region Atributos Provincia
         private long _provId;
         private string _provincia;
+        private string _zona;
         private string _capital;
         private string _comunidadAutonoma;
         #endregion        
@@ -50,6 +51,7 @@ namespace Beltatra.FACT.VO
             _poblacion = String.Empty;
             _provId = 0;
             _provincia = String.Empty;
+            _zona = String.Empty;
             _capital = String.Empty;
             _comunidadAutonoma = String.Empty;
             _paisiso3 = String.Empty;
@@ -177,6 +179,18 @@ namespace Beltatra.FACT.VO
                 {
                     _provincia = value;
                     OnPropertyChanged("Provincia");
+                }
+            }
+        }
+        public string Zona
+        {
+            get { return _zona; }
+            set
+            {
+                if (value != _zona)
+                {
+                    _zona = value;
+                    OnPropertyChanged("Zona");
                 }
             }
         }

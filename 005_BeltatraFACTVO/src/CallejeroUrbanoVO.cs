@@ -20,6 +20,7 @@ namespace Beltatra.FACT.VO
         private int _paresSuperior;
         private string _codigoPostal;
         private string _entidad;
+        private string _provincia;
         #endregion
 
         #region Constructores
@@ -36,6 +37,7 @@ namespace Beltatra.FACT.VO
             _paresSuperior = 0;
             _codigoPostal = String.Empty;
             _entidad = String.Empty;
+            _provincia = String.Empty;
         }
         /// <summary>
         /// Assigns fields directly, with no notifications and no check that lower bounds are at
@@ -148,6 +150,18 @@ namespace Beltatra.FACT.VO
                 {
                     _entidad = value;
                     OnPropertyChanged("Entidad");
+                }
+            }
+        }
+        public string Provincia
+        {
+            get { return _provincia; }
+            set
+            {
+                if (value != _provincia)
+                {
+                    _provincia = value;
+                    OnPropertyChanged("Provincia");
                 }
             }
         }

@@ -8,6 +8,15 @@ namespace Beltatra.FACT.Forms.Trafico
 {
     class ControlDeLecturasFormGridTools : GridToolsBase2<LecturaControlVO>
     {
+        /// <summary>
+        /// Columns the colouring compares: the bultos read against the bultos of the notes.
+        /// </summary>
+        private static class _
+        {
+            internal const string diferencia = nameof(LecturaControlVO.Leidos);
+            internal const string anterior = nameof(LecturaControlVO.Bultos);
+        }
+
         UbConvert UbC;
         public ControlDeLecturasFormGridTools()
         {

@@ -10,6 +10,36 @@ namespace Beltatra.FACT.Forms.Trafico
     public partial class LLamadaDireccionForm : Beltatra.FACT.DvxBase.BaseForm
     {
         /// <summary>
+        /// Campos que controla Ct, en el orden de tabulación del formulario.
+        /// </summary>
+        private enum CampoEn
+        {
+            DirTipo,
+            Hora,
+            HoraLimite,
+            Nombre,
+            Contacto,
+            Via,
+            Direccion,
+            Numero,
+            Piso,
+            Poblacion,
+            CodigoPostal,
+            CanalizarCodigoPostal,
+            Provincia,
+            Zona,
+            Telefono,
+            Movil,
+            Observaciones,
+            Kilometros,
+            TiempoEspera,
+            ExtraRadio,
+            Lluvia,
+            ExcesoPeso,
+            ExcesoVolumen
+        }
+
+        /// <summary>
         /// Control a necesitar por la clase Comun
         /// </summary>
         public override void Cntrls()
@@ -324,7 +354,7 @@ namespace Beltatra.FACT.Forms.Trafico
                 return;
 
             Leer();
-            var c = Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon, "IdObjeto");
+            var c = Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon, new[] { "IdObjeto" });
             if (!c.Ok)
             {
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("Datos modificados.\n¿Desea guardar los cambios?"

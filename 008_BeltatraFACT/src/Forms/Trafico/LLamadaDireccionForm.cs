@@ -1,4 +1,3 @@
-using Recursos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout.Utils;
 using Beltatra.Commons.DvxExtensiones;

@@ -533,6 +533,15 @@ namespace Beltatra.FACT.Forms.Trafico
         }
 
 
+        /// <summary>
+        /// Once an address is saved, the call is saved too, so its time window and totals, just
+        /// recomputed from its addresses, are kept; the form stays open.
+        /// </summary>
+        private void Garabias(LLamadaDireccionVO _o)
+        {
+            GrabarYCerrar(false);
+        }
+
         private void ActualizarRegistros(LLamadaDireccionVO _o)
         {
             for (int i = 0; i < Listado.Count; i++)

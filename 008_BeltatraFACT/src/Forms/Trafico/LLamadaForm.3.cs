@@ -139,20 +139,21 @@ namespace Beltatra.FACT.Forms.Trafico
         }
         protected override void OnClosing(CancelEventArgs e)
         {
-            if (!this.u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
 
             // Leer copies the controls into p first, so the comparison against Clon sees what is
             // on screen.
             Leer();
 
             var _entidadesPropiedadesNoValidasSoloCuandoGrabar = new string[] { 
-                nameof(LLamadaVO.Tiempoins)  
-                ,nameof(LLamadaVO.KilometrosTotales) 
+                nameof(LLamadaVO.TiempoEsperaCantidad)  
+                ,nameof(LLamadaVO.KilometrosCantidad) 
 
             };
 
-            // Tiempoins and KilometrosTotales are left out of the comparison, so differences in
-            // them alone never raise the unsaved-changes prompt.
+            // The waiting-time and kilometre totals, which Sumatoria recomputes from the addresses,
+            // are left out of the comparison, so differences in them alone never raise the
+            // unsaved-changes prompt.
             var r = Util.ComparacionBaseVO(p, Clon, _entidadesPropiedadesNoValidasSoloCuandoGrabar);
 
             if (!r.Ok)
@@ -252,6 +253,19 @@ namespace Beltatra.FACT.Forms.Trafico
             if (!_r2.Ok)
             {
                 XtraMessageBox.Show(this, _r2.Message, u.s.Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// Each delivery note saved in AlbaranFormV2 shows at once in the call's list and totals,
+        /// also while that form stays open to continue with the next one.
+        /// </summary>
+        private void AlbaranFormV2_AlAceptar(AlbaranVO _Albaran, bool _Continuar, bool _ContinuarCliDep)
+        {
+            var _r = MostrarAlbaranesYRecalcularTotales();
+            if (!_r.Ok)
+            {
+                XtraMessageBox.Show(this, _r.Message, u.s.Nombre, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -422,13 +436,13 @@ namespace Beltatra.FACT.Forms.Trafico
             switch (_v.Tipo)
             {
                 case UrbanoDireccionTiempoEn.Global:
-                    llBl.TiempoAsignarGlobalSybetec(Listado, _v.Minutos, _Pro);
+                    llBl.TiempoAsignarGlobalMarivo(Listado, _v.Minutos, _Pro);
                     break;
                 case UrbanoDireccionTiempoEn.Individual:
-                    llBl.TiempoAsignarMinutoCadaDireccionSybetec(Listado, _v.Minutos, _Pro);
+                    llBl.TiempoAsignarMinutoCadaDireccionMarivo(Listado, _v.Minutos, _Pro);
                     break;
                 case UrbanoDireccionTiempoEn.InicioFin:
-                    llBl.TiempoAsignarIniFinSybetec(Listado, _v.Inicio, _v.Fin, _Pro);
+                    llBl.TiempoAsignarIniFinMarivo(Listado, _v.Inicio, _v.Fin, _Pro);
                     break;
                 // An unknown type changes no address, even after the user confirmed.
                 default:

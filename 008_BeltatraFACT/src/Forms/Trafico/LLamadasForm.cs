@@ -84,7 +84,7 @@ namespace Beltatra.FACT.Forms.Trafico
             this.fechasCtrl1.AlSeleccionar += (DateTime a, DateTime b) => DatosX();
 
             this.BtnsBll = new BotonesAutomaticosCodDesc3Bll();
-            var perB = this.perBl.ListadoMensajerosReducido();
+            var perB = this.perBl.ListadoMensajerosReducido(true);
             if (perB.Ok)
             {
                 // Courier buttons are created only if the courier list loads; otherwise the panel
@@ -444,7 +444,7 @@ namespace Beltatra.FACT.Forms.Trafico
             if (MensajerosLst == null || MensajerosLst.Count < 1)
             {
                 if (perBl == null) perBl = new PersonalBLL();
-                ResultVO<BindingList<CodDescVO>> c = perBl.ListadoMensajerosReducido();
+                ResultVO<BindingList<CodDescVO>> c = perBl.ListadoMensajerosReducido(true);
                 if (c.Ok)
                 {
                     MensajerosLst = c.Value.ToDictionary(m => m.Codigo);

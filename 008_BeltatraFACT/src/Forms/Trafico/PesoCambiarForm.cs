@@ -284,7 +284,7 @@ namespace Beltatra.FACT.Forms.Trafico
                 ResultVO<BindingList<BultoVO>> ResBultos = bulBll.ListadoPorAlbaran(AlbCodigo_N);
                 if (!ResBultos.Ok)
                 {
-                    XtraMessageBox.Show(ResBultos.Message, ArchivoTools.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(ResBultos.Message, Beltatra.Commons.Tools.Util.TextoMarca, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     u.c.tts.Leer("No se han encontrado bultos para el albaran" + AlbCodigo_N);
                 }
                 else
@@ -302,7 +302,7 @@ namespace Beltatra.FACT.Forms.Trafico
                     if (!ResAlbaran.Ok)
                     {
                         u.c.tts.Leer("No se ha encontrado el albaran" + AlbCodigo_N);
-                        XtraMessageBox.Show(ResAlbaran.Message, ArchivoTools.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(ResAlbaran.Message, Beltatra.Commons.Tools.Util.TextoMarca, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else
                     {
@@ -311,7 +311,7 @@ namespace Beltatra.FACT.Forms.Trafico
                         if (!resNoEsNo.Ok)
                         {
                             u.c.tts.Leer("Ha habido un error !");
-                            XtraMessageBox.Show("Ha habido un error en el recuento de albaranes", ArchivoTools.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            XtraMessageBox.Show("Ha habido un error en el recuento de albaranes", Beltatra.Commons.Tools.Util.TextoMarca, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                         else
                         {
@@ -421,14 +421,14 @@ namespace Beltatra.FACT.Forms.Trafico
             }
 
 
-            ResultVO BulRes = bulBll.RecalcularBultos(_Alb);
+            var BulRes = bulBll.RecalcularBultos(_Alb);
 
             var gra = AlBll.Grabar(_Alb, false);
             // A failed save is only reported. The caller still shows the totals and may print the
             // label.
             if (!gra.Ok)
             {
-                XtraMessageBox.Show(gra.Message, ArchivoTools.ApplicationTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(gra.Message, Beltatra.Commons.Tools.Util.TextoMarca, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }

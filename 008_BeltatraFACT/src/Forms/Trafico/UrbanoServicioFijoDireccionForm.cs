@@ -37,6 +37,22 @@ namespace Beltatra.FACT.Forms.Trafico
         private DepartamentosBLL DepBll;
         PoblacionKmDistanciasBLL PobKmBll;
 
+        /// <summary>
+        /// The form's numbered texts, as the designer code reads them.
+        /// </summary>
+        private static string Texto(int _Numero)
+        {
+            return Cadenas.Texto(_Numero);
+        }
+
+        /// <summary>
+        /// The form's message texts: the placeholder of each key is its own name.
+        /// </summary>
+        private static string Texto(MsgEn _Clave)
+        {
+            return _Clave.ToString();
+        }
+
         public UrbanoServicioFijoDireccionForm() : base(DvxFormTipoEn.Complejo)
         {
             InitializeComponent();
@@ -157,8 +173,8 @@ namespace Beltatra.FACT.Forms.Trafico
             spinEditKilometros.EditValue = p.Km;
             barStaticItemId.Caption = p.Id.ToString();
             barCheckItemActivo.Checked = p.Activo;
-            barStaticItemCreado.Caption = p.Creado.ToString($"{u.c.Usuario.Login} {p.Creado.ToShortDateString()} {p.Creado.ToShortTimeString()}");
-            barStaticItemModificado.Caption = p.Modificado.ToString($"{u.c.Usuario.Login} {p.Modificado.ToShortDateString()} {p.Modificado.ToShortTimeString()}");
+            barStaticItemCreado.Caption = p.Creado.ToString($"{u.c.Usuario.Usuario} {p.Creado.ToShortDateString()} {p.Creado.ToShortTimeString()}");
+            barStaticItemModificado.Caption = p.Modificado.ToString($"{u.c.Usuario.Usuario} {p.Modificado.ToShortDateString()} {p.Modificado.ToShortTimeString()}");
             labelControlOrden.Text = p.Orden.ToString();
             textEditObservaciones.Text = p.Observaciones;
             timeEditServicioHora.Time = p.ServicioHora;
@@ -583,7 +599,7 @@ namespace Beltatra.FACT.Forms.Trafico
             // Reads the controls into p so the comparison sees what is on screen.
             Leer();
             // Orden is excluded because the form only displays it and Leer never writes it.
-            var r = Util.Comparacion(p, Clon,(nameof(UrbanoServicioFijoDireccionVO.Orden)));
+            var r = Util.Comparacion(p, Clon, new[] { nameof(UrbanoServicioFijoDireccionVO.Orden) });
             if (!r.Ok)  
             {
 
@@ -604,7 +620,7 @@ namespace Beltatra.FACT.Forms.Trafico
 
         void Clonar(UrbanoServicioFijoDireccionVO _p)
         {
-            Clon = _p.Clone();
+            Clon = (UrbanoServicioFijoDireccionVO)_p.Clone();
         }
     }
 }

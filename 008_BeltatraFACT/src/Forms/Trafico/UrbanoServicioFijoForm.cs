@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
+using Beltatra.Commons.a01b17;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
@@ -742,7 +743,7 @@ namespace Beltatra.FACT.Forms.Trafico
 
             RecogidaForm frm = new RecogidaForm();
             frm.Owner = this;
-            frm.Ini();
+            frm.Ini(0);
             frm.Show();
 
             frm.codigosCtrlClientes.Valor = Cli.Codigo;
