@@ -13,5 +13,21 @@ namespace Beltatra.Commons.Convertidores
         {
             return new UbConvert().AEntero(_Entero, _CampoNombre);
         }
+
+        /// <summary>
+        /// Decimal de la cadena, como UbConvert.ADecimal.
+        /// </summary>
+        public static decimal ADecimal(this string _Decimal, string _CampoNombre = "")
+        {
+            return new UbConvert().ADecimal(_Decimal, _CampoNombre);
+        }
+
+        /// <summary>
+        /// Fecha de la cadena, como UbConvert.AFecha.
+        /// </summary>
+        public static System.DateTime AFecha(this string _Fecha, string _CampoNombre = "")
+        {
+            return new UbConvert().AFecha(_Fecha, _CampoNombre);
+        }
     }
 }

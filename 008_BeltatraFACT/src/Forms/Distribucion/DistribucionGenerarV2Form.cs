@@ -18,6 +18,14 @@ namespace Beltatra.FACT.Forms.Distribucion
 {
     public partial class DistribucionGenerarV2Form : BaseForm
     {
+        /// <summary>
+        /// Stand-in for the text resource that this form takes its message title from; its table
+        /// is not part of the sources. It decodes nothing: the member gives its key as placeholder.
+        /// </summary>
+        private static class Id
+        {
+            internal const string InformacionTxt = "InformacionTxt";
+        }
 
         /// <summary>
         /// Called on Aceptar with the summary result and the settings, before the dialog closes

@@ -132,7 +132,7 @@ namespace Beltatra.FACT.Forms.Distribucion
 
             this.FormClosing += (object a, FormClosingEventArgs b) => {
                 u.s.DistibucionTraficoIntervaloReloj = RelojActualizar.Intervalo;
-                Commons.Aplicacion.BeltatraApp.SettingsGrabar();
+                Commons.a01b17.BeltatraApp.SettingsGrabar();
             };
         }
 
@@ -713,7 +713,7 @@ namespace Beltatra.FACT.Forms.Distribucion
 
         private void checkEditAsignacionMensajeroAuto_CheckedChanged(object sender, EventArgs e)
         {
-            Commons.Aplicacion.BeltatraApp.SettingsGrabar();
+            Commons.a01b17.BeltatraApp.SettingsGrabar();
         }
     }
 }

@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
+using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Ctrls;

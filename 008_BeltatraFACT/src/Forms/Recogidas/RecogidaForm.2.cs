@@ -75,8 +75,8 @@ namespace Beltatra.FACT.Forms.Recogidas
             textEditReferencia.Text = _Rec.Referencia;
             checkEditAnulado.Checked = _Rec.Anulado;
             dateEditAnuladoFecha.Value(_Rec.AnuladoFecha);
-            barStaticItemCreado.Caption = _Rec.Creado.ToString(u.SimpleDateTime);
-            barStaticItemModificado.Caption = _Rec.Modificado.ToString(u.SimpleDateTime);
+            barStaticItemCreado.Caption = _Rec.Creado.ToString(u.s.FormatoFechaHora);
+            barStaticItemModificado.Caption = _Rec.Modificado.ToString(u.s.FormatoFechaHora);
             barCheckItemActivo.Checked = _Rec.Activo;
             direccionCtrlOrigen.Valor(_Rec.Origen);
             direccionCtrlDestino.Valor(_Rec.Destino);
@@ -136,7 +136,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             textEditEnvioAsociado.Text = _Rec.EnvioAsociado.ToString();
             textEditAlbaranPreasignado.Text = _Rec.AlbaranPreasignadoRuta.ToString();
             textEditIrisBaseImponible.Text = _Rec.IrisBaseImponible.ToString("N2");
-            textEditIrisFechaTransaccion.Text = _Rec.IrisFechaTransaccion.ToString(u.SimpleDateTime);
+            textEditIrisFechaTransaccion.Text = _Rec.IrisFechaTransaccion.ToString(u.s.FormatoFechaHora);
             textEditIrisImpuestos.Text = _Rec.IrisImpuestos.ToString("N2");
             textEditIrisPlataforma.Text = _Rec.IrisPlataformaDePago;
             textEditIrisTotal.Text = _Rec.IrisTotal.ToString("N2");
@@ -245,7 +245,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             {
                 // The value of the failed result is logged before the error is shown.
                 u.c.RegistroGrabar(GR.Value);
-                XtraMessageBox.Show(GR.Message, Caption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(GR.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return GR;
             }
 
@@ -259,14 +259,14 @@ namespace Beltatra.FACT.Forms.Recogidas
                 ResultVO<RutaVO> X = rBll.BuscarPorCodigo(_Rec.RutaCodigo);
                 if (!X.Ok)
                 {
-                    XtraMessageBox.Show(X.Message, @"ERROR".Traducir(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show(X.Message, Traduccion.GetString(@"ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else if (X.Value.TransmitirRecogidasAlGrabar)
                 {
                     ResultVO<IPlataformaServicios> P = PlataformaServicios.Crear(_Rec.RutaCodigo);
                     if (!P.Ok)
                     {
-                        XtraMessageBox.Show(P.Message, @"ERROR".Traducir(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        XtraMessageBox.Show(P.Message, Traduccion.GetString(@"ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                     else
                     {
@@ -274,7 +274,7 @@ namespace Beltatra.FACT.Forms.Recogidas
                         // value.
                         ResultVO zz = P.Value.RecogidaTransmitir(_Rec, new ProgresoVO());
                         if (!zz.Ok)
-                            { XtraMessageBox.Show(zz.Message, @"ERROR".Traducir(), MessageBoxButtons.OK, MessageBoxIcon.Error); }
+                            { XtraMessageBox.Show(zz.Message, Traduccion.GetString(@"ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                     }
                 }
             }

@@ -157,7 +157,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             // handler only runs while it is open.
             void Dc_AlSeleccionar(DireccionVO _oDirTmp)
             {
-                direccionCtrlOrigen.Valor = _oDirTmp;
+                direccionCtrlOrigen.Valor(_oDirTmp);
             }
             d.AlSeleccionar += Dc_AlSeleccionar;
             d.ShowDialog();
@@ -176,7 +176,7 @@ namespace Beltatra.FACT.Forms.Recogidas
 
             void Dc_AlSeleccionar(DireccionVO _oDirTmp)
             {
-                direccionCtrlDestino.Valor = _oDirTmp;
+                direccionCtrlDestino.Valor(_oDirTmp);
             }
             d.AlSeleccionar += Dc_AlSeleccionar;
             d.ShowDialog();
@@ -431,7 +431,7 @@ namespace Beltatra.FACT.Forms.Recogidas
 
                 // The state row and the pickup update share one transaction; a failure in either
                 // step rolls back both, so a state never appears in the history without the pickup
-                // being updated, unless that state is 255.
+                // being updated, unless that state is INFO (255).
                 using (ResultVO<Commons.Data.TransaccionVO> Tr = EstBll.TransaccionIniciar(System.Data.IsolationLevel.ReadUncommitted))
                 {
                     ResultVO x = EstBll.Grabar(o, Tr.Value);
@@ -442,9 +442,9 @@ namespace Beltatra.FACT.Forms.Recogidas
                         return;
                     }
 
-                    // A state of 255 is stored in the history but never copied to the pickup's
+                    // An INFO state (255) is stored in the history but never copied to the pickup's
                     // current state, date or detail.
-                    if (o.Estado != 255)
+                    if (o.Estado != EstadoPropioEn.INFO)
                     {
                         _Rec.Estado = o.Estado;
                         _Rec.EstadoDetalle = o.EstadoDetalle;

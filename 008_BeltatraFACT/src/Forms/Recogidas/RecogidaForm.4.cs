@@ -380,9 +380,9 @@ namespace Beltatra.FACT.Forms.Recogidas
 					estadosBLL.TransaccionFinalizar(false, resultVO2.Value);
 					return;
 				}
-				// NuevoEstado entries are only recorded and leave the request's current state
+				// INFO entries are only recorded and leave the request's current state
 				// unchanged.
-				if (estadoVO.Estado != EstadoEn.NuevoEstado)
+				if (estadoVO.Estado != EstadoPropioEn.INFO)
 				{
 					this._Rec.Estado = estadoVO.Estado;
 					this._Rec.EstadoDetalle = estadoVO.EstadoDetalle;

@@ -6,10 +6,14 @@ namespace Beltatra.FACT.Forms.Recogidas
 {
     public partial class RecogidaForm : BaseForm
     {
+        private bool ActualizarAltaBD;
+        private int idArea;
+        private string areaStr;
+
         private void direccionCtrlDestino_AfterCambiarDireccion(DireccionVO direccion)
         {
             var f = new Albaranes.ClienteDireccionesHabitualesForm();
-            f.RecogidaVO = currentRecogidaVO;
+            f.RecogidaVO = _Rec;
             f.ActualizarAltaBD = ActualizarAltaBD;
             f.BuscarEmpresa = true;
             f.Destino = true;
@@ -35,7 +39,7 @@ namespace Beltatra.FACT.Forms.Recogidas
         private void direccionCtrlOrigen_AfterCambiarDireccion(DireccionVO direccion)
         {
             var f = new Albaranes.ClienteDireccionesHabitualesForm();
-            f.RecogidaVO = currentRecogidaVO;
+            f.RecogidaVO = _Rec;
             f.ActualizarAltaBD = ActualizarAltaBD;
             f.BuscarEmpresa = true;
             // Destino is the only setting that differs from the destination handler.

@@ -180,16 +180,16 @@ namespace Beltatra.FACT.Forms.Recogidas
             switch (_Metodo)
             {
                 case CanalizarMetodoEn.Default:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorCodigoPostalYPoblacion(_a.Destino.CodigoPostal, _a.Destino.Poblacion, Ruta.RutaCodigo, _a.Destino.Poblacion);
+                    resultado = u.c.CanBLL.CanalizarPorCodigoPostalYPoblacion(_a.Destino.CodigoPostal, _a.Destino.Poblacion, Ruta.RutaCodigo, _a.Destino.Poblacion);
                     break;
                 case CanalizarMetodoEn.Poblacion:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorPoblacion2(_a.Destino.Poblacion, Ruta.RutaCodigo, _a.Destino.Poblacion);
+                    resultado = u.c.CanBLL.CanalizarPorPoblacion2(_a.Destino.Poblacion, Ruta.RutaCodigo, _a.Destino.Poblacion);
                     break;
                 case CanalizarMetodoEn.CodigoPostal:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorCP(_a.Destino.CodigoPostal, Ruta.RutaCodigo, _a.Destino.Poblacion, true, "");
+                    resultado = u.c.CanBLL.CanalizarPorCP(_a.Destino.CodigoPostal, Ruta.RutaCodigo, _a.Destino.Poblacion, true, "");
                     break;
                 default:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorCP(_a.Destino.CodigoPostal, Ruta.RutaCodigo, _a.Destino.Poblacion, true, "");
+                    resultado = u.c.CanBLL.CanalizarPorCP(_a.Destino.CodigoPostal, Ruta.RutaCodigo, _a.Destino.Poblacion, true, "");
                     break;
             }
             // A failed or empty lookup returns silently and leaves the current agency, with no
@@ -243,16 +243,16 @@ namespace Beltatra.FACT.Forms.Recogidas
             switch (_Metodo)
             {
                 case CanalizarMetodoEn.Default:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorCodigoPostalYPoblacion(_a.Origen.CodigoPostal, _a.Origen.Poblacion, Ruta.RutaCodigo, _a.Origen.Poblacion);
+                    resultado = u.c.CanBLL.CanalizarPorCodigoPostalYPoblacion(_a.Origen.CodigoPostal, _a.Origen.Poblacion, Ruta.RutaCodigo, _a.Origen.Poblacion);
                     break;
                 case CanalizarMetodoEn.Poblacion:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorPoblacion2(_a.Origen.Poblacion, Ruta.RutaCodigo, _a.Origen.Poblacion);
+                    resultado = u.c.CanBLL.CanalizarPorPoblacion2(_a.Origen.Poblacion, Ruta.RutaCodigo, _a.Origen.Poblacion);
                     break;
                 case CanalizarMetodoEn.CodigoPostal:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorCP(_a.Origen.CodigoPostal, Ruta.RutaCodigo, _a.Origen.Poblacion, true, "");
+                    resultado = u.c.CanBLL.CanalizarPorCP(_a.Origen.CodigoPostal, Ruta.RutaCodigo, _a.Origen.Poblacion, true, "");
                     break;
                 default:
-                    resultado = Cfg.Datos.CanBLL.CanalizarPorCP(_a.Origen.CodigoPostal, Ruta.RutaCodigo, _a.Origen.Poblacion, true, "");
+                    resultado = u.c.CanBLL.CanalizarPorCP(_a.Origen.CodigoPostal, Ruta.RutaCodigo, _a.Origen.Poblacion, true, "");
                     break;
             }
 

@@ -715,7 +715,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             {
                 n1 = Lista.Count;
 
-                var r = Beltatra.FACT.Tools.Herramientas.RecogidasActualizarEstadosMasivamente(Lista, p);
+                var r = Beltatra.FACT.Tools.Herramientas.RecogidasActualizarEstadosMasivamente(Lista, p, null);
                 if (!r.Ok)
                 {
                     XtraMessageBox.Show(r.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Dvx;
 using Beltatra.FACT.VO;
 
