@@ -157,7 +157,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             // handler only runs while it is open.
             void Dc_AlSeleccionar(DireccionVO _oDirTmp)
             {
-                direccionCtrlOrigen.Valor(_oDirTmp);
+                direccionCtrlOrigen.Dir(_oDirTmp);
             }
             d.AlSeleccionar += Dc_AlSeleccionar;
             d.ShowDialog();
@@ -176,7 +176,7 @@ namespace Beltatra.FACT.Forms.Recogidas
 
             void Dc_AlSeleccionar(DireccionVO _oDirTmp)
             {
-                direccionCtrlDestino.Valor(_oDirTmp);
+                direccionCtrlDestino.Dir(_oDirTmp);
             }
             d.AlSeleccionar += Dc_AlSeleccionar;
             d.ShowDialog();
