@@ -1,7 +1,7 @@
 using Beltatra.Commons.VO;
 using Beltatra.FACT.VO;
 using Beltatra.FACT.BLL;
-using SYVETOR.Commons.Tools;
+using Beltatra.Commons.Tools;
 using SkiaSharp.Views.Desktop;
 using System;
 using System.Globalization;
