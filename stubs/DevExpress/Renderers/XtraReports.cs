@@ -46,6 +46,7 @@ namespace DevExpress.XtraReports.UI
     public class XRBinding
     {
         public XRBinding(string propertyName, object dataSource, string dataMember) : this(propertyName, dataSource, dataMember, null) { }
+        public XRBinding(Parameter parameter, string propertyName, string formatString) : this(propertyName, parameter, "", formatString) { }
         public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
             PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString;
@@ -149,6 +150,7 @@ namespace DevExpress.XtraReports.UI
         internal virtual string TextoImpreso(object fila)
         {
             var b = DataBindings["Text"];
+            if (b?.DataSource is Parameter p) return Formatear(p.Value, string.IsNullOrEmpty(b.FormatString) ? TextFormatString : b.FormatString);
             if (b != null && fila != null)
             {
                 var v = XtraReportBase.Valor(fila, b.DataMember);
