@@ -251,7 +251,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             UInt32 z = Commons.Tools.CodeBarI2of5Gen.CheckSum(s, false);
             UInt32 c = Commons.Tools.CodeBarI2of5Gen.CheckSum(s, true);
             UInt32 cc = Commons.Tools.CodeBarI2of5Gen.CheckSumMod10(s, false);
-            UInt32 ccc = Commons.Tools.CodeBarI2of5Gen.CheckSumMod10(s, true);
+            char ccc = Commons.Tools.CodeBarI2of5Gen.CheckSumMod10(s, true);
 
             return new ResultVO<string>(s + ccc.ToString(), true, Keys.OK, 1);
         }

@@ -226,11 +226,11 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
 
                     if (result_rut.Value.UsarFormatoCsvEnDinamyc)
                     {
-                        rsVO = expBLL.Exportacion2DynamicExpress_csv_Linea(a, result_rut.Value, ".csv");
+                        rsVO = expBLL.Exportacion2DynamicExpress_csv_Linea(a, result_rut.Value);
                     }
                     else
                     {
-                        rsVO = expBLL.Exportacion2DynamicExpress_Txt_Linea(a, result_rut.Value, ".txt");
+                        rsVO = expBLL.Exportacion2DynamicExpress_Txt_Linea(a, result_rut.Value);
                     }
 
                     if (!rsVO.Ok)
