@@ -4,7 +4,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-export SQLSTUB_PORT=${SQLSTUB_PORT:-14330}
+# A free port unless one is given: other runs on this machine may hold 14330.
+export SQLSTUB_PORT=${SQLSTUB_PORT:-$(python3 -c "import socket; s=socket.socket(); s.bind(('127.0.0.1', 0)); print(s.getsockname()[1])")}
 export SQLSTUB_PASSWORD=${SQLSTUB_PASSWORD:-Beltatra.Test1}
 
 dotnet build Beltatra.FACT.csproj -nologo -v q
