@@ -5,6 +5,7 @@ using System.Linq;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
+using Beltatra.FACT.BLL.Core;
 using Beltatra.FACT.VO;
 using Xunit;
 
@@ -86,6 +87,57 @@ namespace Beltatra.FACT.Tests
             Assert.True(bll.Grabar(new CrmActividadVO { Codigo = "A2", Nombre = "Dos", Activo = true, Fecha = DateTime.Today, FechaBaja = DateTime.Today }, tx2.Value).Ok);
             Assert.True(bll.TransaccionFinalizar(true, tx2.Value).Ok);
             Assert.Equal("A2", Assert.Single(bll.Listado().Value).Codigo);
+        }
+
+        [Fact]
+        public void UnNumeroDeFacturaDeMensajeroSacadoEnUnaTransaccionQueFallaSeVuelveADar()
+        {
+            var cfg = BaseNueva();
+            var bll = new ContadoresBLL();
+            Assert.True(bll.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Contadores (IdConfigPersonaFactura) VALUES (9)");
+
+            // PersonaFacturasBLL draws the number inside the transaction that saves the invoice.
+            var tx = bll.TransaccionIniciar(IsolationLevel.ReadCommitted, null, false);
+            Assert.True(tx.Ok, tx.Message);
+            var numero = bll.PersonaFacturaNumeroObtener(tx.Value);
+            Assert.True(numero.Ok, numero.Message);
+            Assert.Equal(10, numero.Value);
+            Assert.True(bll.TransaccionFinalizar(false, tx.Value).Ok);
+
+            var otra = bll.PersonaFacturaNumeroObtener();
+            Assert.True(otra.Ok, otra.Message);
+            Assert.Equal(10, otra.Value);
+            Assert.Equal(11, bll.PersonaFacturaNumeroObtener().Value);
+        }
+
+        [Fact]
+        public void ElPesoAFacturarEsElMayorDelDeclaradoYElVolumetricoSiLasMedidasLleganAlMinimo()
+        {
+            // As the valuation calls it: the tariff line's 250 kg/m3 from 100 cm of measures, the
+            // declared weight and measures first (priority "1023").
+            var prioridad = new AlbaranPrioridadMedidasPesosBLL();
+            var grande = new AlbaranVO { Peso = 8, Alto = 50, Ancho = 40, Largo = 60 };
+            var pmk = prioridad.Go(grande, 250, 100, "1023");
+            Assert.Equal(PesoTipoEn.Declarado, pmk.Prioridad);
+            Assert.Equal(30m, grande.PesoVolumetrico);
+            Assert.Equal(30m, prioridad.Myr(pmk.Peso, pmk.PesoVolumetrico));
+
+            // 40 + 30 + 20 cm stay under the 100 cm from which a parcel is cubed.
+            var pequeno = new AlbaranVO { Peso = 8, Alto = 40, Ancho = 30, Largo = 20 };
+            pmk = prioridad.Go(pequeno, 250, 100, "1023");
+            Assert.Equal(0m, pequeno.PesoVolumetrico);
+            Assert.Equal(8m, prioridad.Myr(pmk.Peso, pmk.PesoVolumetrico));
+        }
+
+        [Fact]
+        public void LosRecibosDeUnaFacturaAplazadaVencenEnElDiaDeCobroTrasCadaPlazo()
+        {
+            var cliente = new ClienteVO { CobroAplazado = true, CobroPlazos = 2, CobroFrecuencia = 30, CobroDias = "10" };
+            var vencimientos = new FacturaRecibosCalculoBLL().Calcular(cliente, new DateTime(2024, 1, 15));
+
+            // 30 and 60 days after the invoice (14 February, 15 March), each moved on to the next 10th.
+            Assert.Equal(new[] { new DateTime(2024, 3, 10), new DateTime(2024, 4, 10) }, vencimientos);
         }
     }
 }
