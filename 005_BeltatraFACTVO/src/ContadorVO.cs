@@ -203,6 +203,11 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("PruebaAbonoContador");
             }
         }
+        // The counters that ContadoresDAL's Obtener methods draw
+        public long IdConfigNumeroAlbaran { get; set; }
+        public long IdConfigNumeroLlamada { get; set; }
+        public long IdConfigUrbanoRecogida { get; set; }
+        public long IdConfigUrbanoServicio { get; set; }
         public DateTime Fecha
         {
             get { return _fecha; }
