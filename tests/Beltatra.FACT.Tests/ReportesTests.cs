@@ -11,8 +11,8 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// 004's reports filled by their own Ini with the pickup, proof of delivery or
-    /// tariff they print: what they are given ends up in the exported document.
+    /// 004's reports filled by their own Ini with the delivery note, pickup, proof of delivery
+    /// or tariff they print: what they are given ends up in the exported document.
     /// </summary>
     public class ReportesTests
     {
@@ -42,6 +42,26 @@ namespace Beltatra.FACT.Tests
 
             var texto = Pdf(rpt);
             Assert.Contains("4321", texto);
+        }
+
+        [Fact]
+        public void LosAlbaranesDobleYTripleLlevanLoQueSusCamposEnlazan()
+        {
+            // Of AlbaranVO's members the double delivery note binds only Bultos and Observaciones,
+            // the triple one only Observaciones (as DocumentoAFinancieroCabeceraRecord.Observaciones).
+            var albaran = Albaran();
+            albaran.Bultos = 9876;
+            albaran.Observaciones = "Entregar por la puerta trasera";
+
+            var doble = new AlbaranDobleReport();
+            Assert.True(doble.Ini(albaran).Ok);
+            var texto = Pdf(doble);
+            Assert.Contains("9876", texto);
+            Assert.Contains("Entregar por la puerta trasera", texto);
+
+            var triple = new AlbaranTripleReport();
+            Assert.True(triple.Ini(albaran).Ok);
+            Assert.Contains("Entregar por la puerta trasera", Pdf(triple));
         }
 
         [Fact]
