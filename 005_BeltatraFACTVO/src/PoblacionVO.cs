@@ -16,7 +16,6 @@ namespace Beltatra.FACT.VO
         private decimal _kilometros;
         private bool _noEncontrada;
         private string _poblacionNombre;
-        private string _tipoDocIdentidadCC;
         #endregion
 
         #region Constructores
@@ -28,7 +27,6 @@ namespace Beltatra.FACT.VO
             _kilometros = 0M;
             _noEncontrada = false;
             _poblacionNombre = string.Empty;
-            _tipoDocIdentidadCC = string.Empty;
         }
         #endregion
 
@@ -105,18 +103,10 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("PoblacionNombre");
             }
         }
-        public string TipoDocIdentidadCC
-        {
-            get { return _tipoDocIdentidadCC; }
-            set
-            {
-                if (value == _tipoDocIdentidadCC)
-                    return;
-
-                _tipoDocIdentidadCC = value;
-                OnPropertyChanged("TipoDocIdentidadCC");
-            }
-        }
+        /// <summary>
+        /// Tipo de documento de identidad CC (cédula de ciudadanía).
+        /// </summary>
+        public const string TipoDocIdentidadCC = "CC";
         #endregion
 
         #region Métodos Públicos

@@ -19,7 +19,7 @@ namespace Beltatra.FACT.Ensayo
         /// in one list; errors and progress are reported through _Prgs. After a cancel it returns
         /// whatever notes were built before it.
         /// </summary>
-        public static ResultVO<BindingList<AlbaranVO>> AlbaranesEnsayo(ProgresoVO _Prgs )
+        public ResultVO<BindingList<AlbaranVO>> AlbaranesTestVersion02(ProgresoVO _Prgs )
         {
            
             ResultVO<System.ComponentModel.BindingList<Beltatra.FACT.VO.AlbaranVO>> Re;
@@ -49,7 +49,7 @@ namespace Beltatra.FACT.Ensayo
                         clist.Add(cli);
 
                         // At least 50 entries are needed, because PoblaSalto runs from 0 to 49.
-                        pobst = PoblacionTest0Al.Poblaciones(_Prgs.C);
+                        pobst = PoblacionesTestGenList();
                                       
                         // This matches the loop total of 200 chunks of 100 notes.
                         _Prgs.Maximo = 20000;
@@ -85,19 +85,19 @@ namespace Beltatra.FACT.Ensayo
                                     // 16000-19999 go to the five clients in the order they were
                                     // loaded.
                                     if (fin >= 0 && fin < 4000)
-                                        albaran.ClienteCodigo = 620173;
+                                        albaran.ClienteCodigo = "620173";
 
                                     if (fin >= 4000 && fin < 8000)
-                                        albaran.ClienteCodigo = 620182;                                    
+                                        albaran.ClienteCodigo = "620182";                                    
 
                                     if (fin >= 8000 && fin < 12000)
-                                        albaran.ClienteCodigo = 620191;
+                                        albaran.ClienteCodigo = "620191";
 
                                     if (fin >= 12000 && fin < 16000)
-                                        albaran.ClienteCodigo = 620200;
+                                        albaran.ClienteCodigo = "620200";
 
                                     if (fin >= 16000)
-                                        albaran.ClienteCodigo = 631485;
+                                        albaran.ClienteCodigo = "631485";
 
                                     albaran.DepartamentoCodigo = string.Empty;
 
@@ -115,19 +115,19 @@ namespace Beltatra.FACT.Ensayo
                                     albaran.Referencia1 = "EnsayoRef1" + i.ToString();
                                     albaran.Referencia2 = "EnsayoRef2" + i.ToString();
 
-                                    if (albaran.ClienteCodigo == 620173)
+                                    if (albaran.ClienteCodigo == "620173")
                                         albaran.Remitente = (DireccionVO)clist[0].Direccion;
 
-                                    if (albaran.ClienteCodigo == 620182)
+                                    if (albaran.ClienteCodigo == "620182")
                                         albaran.Remitente = (DireccionVO)clist[1].Direccion;
 
-                                    if (albaran.ClienteCodigo == 620191)
+                                    if (albaran.ClienteCodigo == "620191")
                                         albaran.Remitente = (DireccionVO)clist[2].Direccion;
 
-                                    if (albaran.ClienteCodigo == 620200)
+                                    if (albaran.ClienteCodigo == "620200")
                                         albaran.Remitente = (DireccionVO)clist[3].Direccion;
 
-                                    if (albaran.ClienteCodigo == 631485)
+                                    if (albaran.ClienteCodigo == "631485")
                                         albaran.Remitente = (DireccionVO)clist[4].Direccion;
 
 
@@ -151,19 +151,19 @@ namespace Beltatra.FACT.Ensayo
                                     // shifted by 4000 per client, travel to the Balearics (69
                                     // notes). Note x502 is the first of them, so it is also the
                                     // advance case.
-                                    if (fin > 3502 && fin < 3572 && albaran.ClienteCodigo == 620173)
+                                    if (fin > 3502 && fin < 3572 && albaran.ClienteCodigo == "620173")
                                     {
                                         albaran.Transito = TransitoTipoEn.TransitoBaleares;
                                         albaran.Destinatario.Zona = "28000";
                                     }
 
-                                    if (fin > 7502 && fin < 7572 && albaran.ClienteCodigo == 620182)
+                                    if (fin > 7502 && fin < 7572 && albaran.ClienteCodigo == "620182")
                                     {
                                         albaran.Transito = TransitoTipoEn.TransitoBaleares;
                                         albaran.Destinatario.Zona = "28000";                                        
                                     }
 
-                                    if (fin > 11502 && fin < 11572 && albaran.ClienteCodigo == 620191)
+                                    if (fin > 11502 && fin < 11572 && albaran.ClienteCodigo == "620191")
                                     {
                                         albaran.Transito = TransitoTipoEn.TransitoBaleares;
                                         albaran.Destinatario.Zona = "28000";                                       
@@ -171,13 +171,13 @@ namespace Beltatra.FACT.Ensayo
 
                                     // Notes x573 to x591 (19 notes) travel to the Canaries. Note
                                     // x572 stays national because both bounds are exclusive.
-                                    if (fin > 3572 && fin < 3592 && albaran.ClienteCodigo == 620173)
+                                    if (fin > 3572 && fin < 3592 && albaran.ClienteCodigo == "620173")
                                         albaran.Transito = TransitoTipoEn.TransitoCanarias;
 
-                                    if (fin > 7572 && fin < 7592 && albaran.ClienteCodigo == 620182)
+                                    if (fin > 7572 && fin < 7592 && albaran.ClienteCodigo == "620182")
                                         albaran.Transito = TransitoTipoEn.TransitoCanarias;
 
-                                    if (fin > 11572 && fin < 11592 && albaran.ClienteCodigo == 620191)
+                                    if (fin > 11572 && fin < 11592 && albaran.ClienteCodigo == "620191")
                                         albaran.Transito = TransitoTipoEn.TransitoCanarias;
 
                                     albaran.Alto = 10;
@@ -221,49 +221,49 @@ namespace Beltatra.FACT.Ensayo
                                     // For each of the first three clients, x500 is cash on
                                     // delivery, x501 is carriage forward and x502 is a billed
                                     // advance.
-                                    if (fin == 3500 && albaran.ClienteCodigo == 620173)
+                                    if (fin == 3500 && albaran.ClienteCodigo == "620173")
                                     {
                                         albaran.Reembolso = 357.00m;
                                     }
 
-                                    if (fin == 7500 && albaran.ClienteCodigo == 620182)
+                                    if (fin == 7500 && albaran.ClienteCodigo == "620182")
                                     {
                                         albaran.Reembolso = 753.00m;
                                     }
 
-                                    if (fin == 11500 && albaran.ClienteCodigo == 620191)
+                                    if (fin == 11500 && albaran.ClienteCodigo == "620191")
                                     {
                                         albaran.Reembolso = 159.00m;
                                     }
 
-                                    if (fin == 3501 && albaran.ClienteCodigo == 620173)
+                                    if (fin == 3501 && albaran.ClienteCodigo == "620173")
                                     {
                                         albaran.PortesDebido = true;
                                     }
 
-                                    if (fin == 7501 && albaran.ClienteCodigo == 620182)
+                                    if (fin == 7501 && albaran.ClienteCodigo == "620182")
                                     {
                                         albaran.PortesDebido = true;
                                     }
 
-                                    if (fin == 11501 && albaran.ClienteCodigo == 620191)
+                                    if (fin == 11501 && albaran.ClienteCodigo == "620191")
                                     {
                                         albaran.PortesDebido = true;
                                     }
 
-                                    if (fin == 3502 && albaran.ClienteCodigo == 620173)
+                                    if (fin == 3502 && albaran.ClienteCodigo == "620173")
                                     {
                                         albaran.Anticipo = 756;
                                         albaran.AnticipoFacturar = true;
                                     }
 
-                                    if (fin == 7502 && albaran.ClienteCodigo == 620182)
+                                    if (fin == 7502 && albaran.ClienteCodigo == "620182")
                                     {
                                         albaran.Anticipo = 657;
                                         albaran.AnticipoFacturar = true;
                                     }
 
-                                    if (fin == 11502 && albaran.ClienteCodigo == 620191)
+                                    if (fin == 11502 && albaran.ClienteCodigo == "620191")
                                     {
                                         albaran.Anticipo = 756;
                                         albaran.AnticipoFacturar = true;
@@ -272,21 +272,21 @@ namespace Beltatra.FACT.Ensayo
                                     // This runs after the advance block on purpose. Note x502 then
                                     // also carries cash on delivery and carriage forward, and its
                                     // Referencia1 is replaced by a label.
-                                    if (fin == 3502 && albaran.ClienteCodigo == 620173)
+                                    if (fin == 3502 && albaran.ClienteCodigo == "620173")
                                     {
                                         albaran.Reembolso = 100;
                                         albaran.PortesDebido = true;
                                         albaran.Referencia1 = "Anticipo Y Reembolso";
                                     }
 
-                                    if (fin == 7502 && albaran.ClienteCodigo == 620182)
+                                    if (fin == 7502 && albaran.ClienteCodigo == "620182")
                                     {
                                         albaran.Reembolso = 200;
                                         albaran.PortesDebido = true;
                                         albaran.Referencia1 = "Anticipo Y Reembolso";
                                     }
 
-                                    if (fin == 11502 && albaran.ClienteCodigo == 620191)
+                                    if (fin == 11502 && albaran.ClienteCodigo == "620191")
                                     {
                                         albaran.Reembolso = 300;
                                         albaran.PortesDebido = true;

@@ -103,7 +103,7 @@ namespace Beltatra.FACT.Ensayo
                 {
                     // The placeholder route uses id 1, colour #000000 and no platform, so route
                     // lists are never empty before real routes are created.
-                    var rutVo = new VO.RutaVO(1, "No hay rutas definidas. CrearlAS en Mantenimientos.", @"#000000", VO.PlataformaEn.Ninguno);
+                    var rutVo = new VO.RutaVO(1, "No hay rutas definidas. CrearlAS en Mantenimientos.", @"#000000", VO.PlataformaEn.Ninguno, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty, false, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty);
                     res = bll.Grabar(rutVo);
                 }
             }

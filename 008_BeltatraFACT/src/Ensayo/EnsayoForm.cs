@@ -36,6 +36,11 @@ namespace Beltatra.FACT.Ensayo
         private LLamadaDireccionesBLL LLamDirBLL;
         private ProgresoVO Pzz;
 
+        /// <summary>
+        /// Variables de la sesión (u.c), leídas aquí como CApp.
+        /// </summary>
+        private static Beltatra.FACT.Tools.Memoria.VariablesVO CApp => u.c;
+
         public EnsayoForm()
           : base(DvxFormTipoEn.Nada)
         {
@@ -884,105 +889,105 @@ namespace Beltatra.FACT.Ensayo
             // The wait cursor is restored when the using block ends, even if a query throws.
             using (var _Wait = new Beltatra.Commons.Dvx.WaitCursor(this))
             {
-                var _v = this.AlbBLL.ListadocPorFechasClientes(v1, v2, t1, ALbsConsultFacturadosEn.NoFacturados);
+                var _v = this.AlbBLL.ListadocPorFechasClientes(v1, v2, t1, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v.Ok)
                 {
                     // this.msg is used as the separator between messages. It is empty in this
                     // file, so the messages are joined with nothing between them.
                     smsg = smsg + this.msg + _v.Message;
                 }
-                var _v2 = this.AlbBLL.ListadocPorFechasClientes(v1, v2, t2, ALbsConsultFacturadosEn.NoFacturados);
+                var _v2 = this.AlbBLL.ListadocPorFechasClientes(v1, v2, t2, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v2.Ok)
                 {
                     smsg = smsg + this.msg + _v2.Message;
                 }
 
-                var _v4 = this.AlbBLL.ListadoPorFechasGrupoFacturados(v1, v2, t1, ALbsConsultFacturadosEn.NoFacturados);
+                var _v4 = this.AlbBLL.ListadoPorFechasGrupoFacturados(v1, v2, t1, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v4.Ok)
                 {
                     smsg = smsg + this.msg + _v4.Message;
                 }
 
-                var _v5 = this.AlbBLL.ListadoPorFechasAlbaranesFacturados(v1, v2, v3,v4, ALbsConsultFacturadosEn.NoFacturados);
+                var _v5 = this.AlbBLL.ListadoPorFechasAlbaranesFacturados(v1, v2, v3,v4, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v5.Ok)
                 {
                     smsg = smsg + this.msg + _v5.Message;
                 }
 
-                var _v6 = this.AlbBLL.ListadoPorFechasAlbaranesGrupoFacturados(v1, v2, v3,v4, t1, ALbsConsultFacturadosEn.NoFacturados);
+                var _v6 = this.AlbBLL.ListadoPorFechasAlbaranesGrupoFacturados(v1, v2, v3,v4, t1, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v6.Ok)
                 {
                     smsg = smsg + this.msg + _v6.Message;
                 }
 
-                var _v7 = this.AlbBLL.ListadoPorFechasClientesAlbaranesGrupoFacturados(v1, v2, t2, v3,v4, t1, ALbsConsultFacturadosEn.NoFacturados);
+                var _v7 = this.AlbBLL.ListadoPorFechasClientesAlbaranesGrupoFacturados(v1, v2, t2, v3,v4, t1, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v7.Ok)
                 {
                     smsg = smsg + this.msg + _v7.Message;
                 }
 
-                var _v8 = this.AlbBLL.ListadoPorFechasClientesGrupoFacturados(v1, v2, t2, t1,ALbsConsultFacturadosEn.NoFacturados);
+                var _v8 = this.AlbBLL.ListadoPorFechasClientesGrupoFacturados(v1, v2, t2, t1,ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v8.Ok)
                 {
                     smsg = smsg + this.msg + _v8.Message;
                 }
 
-                var _v9 = this.AlbBLL.ListadoPorFechasClientesFacturados(v1, v2, t1, tx[0], ALbsConsultFacturadosEn.NoFacturados);
+                var _v9 = this.AlbBLL.ListadoPorFechasClientesFacturados(v1, v2, t1, tx[0], ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v9.Ok)
                 {
                     smsg = smsg + this.msg + _v9.Message;
                 }
 
-                var _v10 = this.AlbBLL.ListadoPorFechasClientesGrupoFacturados(v1, v2, t1, tx[0], t1, ALbsConsultFacturadosEn.NoFacturados);
+                var _v10 = this.AlbBLL.ListadoPorFechasClientesGrupoFacturados(v1, v2, t1, tx[0], t1, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v10.Ok)
                 {
                     smsg = smsg + this.msg + _v10.Message;
                 }
 
-                var _v11 = this.AlbBLL.ListadoPorFechaIOClienteIOAlbaranIOGrupoFacturados(v1, v2, t1, tx[0], v3,v4, t1, ALbsConsultFacturadosEn.NoFacturados);
+                var _v11 = this.AlbBLL.ListadoPorFechaIOClienteIOAlbaranIOGrupoFacturados(v1, v2, t1, tx[0], v3,v4, t1, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v11.Ok)
                 {
                     smsg = smsg + this.msg + _v11.Message;
                 }
 
-                var _v12 = this.AlbBLL.ListadoPorFechaIOArticulosFacturados(v1, v2, tx, ALbsConsultFacturadosEn.NoFacturados);
+                var _v12 = this.AlbBLL.ListadoPorFechaIOArticulosFacturados(v1, v2, tx, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v12.Ok)
                 {
                     smsg = smsg + this.msg + _v12.Message;
                 }
 
-                var _v13 = this.AlbBLL.ListadoPorFechaIOClientesArticulosFacturados(v1, v2, t2, tx, ALbsConsultFacturadosEn.NoFacturados);
+                var _v13 = this.AlbBLL.ListadoPorFechaIOClientesArticulosFacturados(v1, v2, t2, tx, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v13.Ok)
                 {
                     smsg = smsg + this.msg + _v13.Message;
                 }
 
-                var _v14 = this.AlbBLL.ListadoPorFechaIOAlbaranIOArticulosFacturados(v1, v2, v3, v4, tx, ALbsConsultFacturadosEn.NoFacturados);
+                var _v14 = this.AlbBLL.ListadoPorFechaIOAlbaranIOArticulosFacturados(v1, v2, v3, v4, tx, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v14.Ok)
                 {
                     smsg = smsg + this.msg + _v14.Message;
                 }
 
-                var _v15 = this.AlbBLL.ListadoPorFechaIOClientesAlbaranIOArticulosFacturados(v1, v2, t2, v3, v4, tx, ALbsConsultFacturadosEn.NoFacturados);
+                var _v15 = this.AlbBLL.ListadoPorFechaIOClientesAlbaranIOArticulosFacturados(v1, v2, t2, v3, v4, tx, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v15.Ok)
                 {
                     smsg = smsg + this.msg + _v15.Message;
                 }
 
                 // This query filters lines on the TOTALBASECALCULADO column with the value 50.
-                var _v16 = this.AlbBLL.ListadoAlbaranesSegunValorAlbaranesLinea(v1, v2, t2, "TOTALBASECALCULADO", 50, ALbsConsultFacturadosEn.NoFacturados);
+                var _v16 = this.AlbBLL.ListadoAlbaranesSegunValorAlbaranesLinea(v1, v2, t2, "TOTALBASECALCULADO", 50, ALbsConsultFacturadosEn.NoFacturados, false, false);
                 if (!_v16.Ok)
                 {
                     smsg = smsg + this.msg + _v16.Message;
                 }
 
-                var _v17 = this.AlbBLL.ListadoAlbaranesSinLineasYTotalACero(v1, v2, t2,  ALbsConsultFacturadosEn.NoFacturados);
+                var _v17 = this.AlbBLL.ListadoAlbaranesSinLineasYTotalACero(v1, v2, t2,  ALbsConsultFacturadosEn.NoFacturados, false);
                 if (!_v17.Ok)
                 {
                     smsg = smsg + this.msg + _v17.Message;
                 }
 
-                var _v18 = this.AlbBLL.ListadoAlbaranesConLineasYTotalesACero(v1, v2, t2, ALbsConsultFacturadosEn.NoFacturados);
+                var _v18 = this.AlbBLL.ListadoAlbaranesConLineasYTotalesACero(v1, v2, t2, ALbsConsultFacturadosEn.NoFacturados, false);
                 if (!_v18.Ok)
                 {
                     smsg = smsg + this.msg + _v18.Message;
