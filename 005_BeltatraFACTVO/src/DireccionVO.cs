@@ -331,6 +331,12 @@ namespace Beltatra.FACT.VO
             }
         }
 
+        // Columnas de la importación de direcciones habituales (DireccionesHabitualesImportarGridTools).
+        public string DescripcionUrbana { get; set; }
+        public string Habitante { get; set; }
+        public string Localidad { get; set; }
+        public string Safekat { get; set; }
+
         public decimal Km
         {
             get { return _km; }

@@ -125,6 +125,12 @@ namespace Beltatra.FACT.VO
         /// A Distancia2VO clones as a Distancia2VO with its Pnsl values copied, because
         /// MemberwiseClone keeps the runtime type.
         /// </summary>
+        // Columnas de la importación de distancias (DistanciasImportarGridTools).
+        public string FChuployMadrid { get; set; }
+        public string FChuployBarcelona { get; set; }
+        public string FChuploySevilla { get; set; }
+        public string FChuployValencia { get; set; }
+
         public object Clone()
         {
             return (DistanciaVO)this.MemberwiseClone();

@@ -170,6 +170,11 @@ namespace Beltatra.FACT.VO
         /// they start null (Albaran starts at 0).
         /// </summary>
         public string MensajeroCodigo { get; set; }
+        // Columnas de la importación de direcciones urbanas (UrbanoDireccionesImportarGridTools).
+        public string DescripcionUrbana { get; set; }
+        public string Habitante { get; set; }
+        public string Localidad { get; set; }
+        public string Safekat { get; set; }
         public string VehiculoCodigo { get; set; }
         public string ClienteNombre { get; set; }
         public string MensajeroNombre { get; set; }

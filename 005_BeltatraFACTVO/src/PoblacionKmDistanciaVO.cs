@@ -116,6 +116,11 @@ namespace Beltatra.FACT.VO
         }
 
         //implement IClonable
+        // Columnas de la importación de distancias por población (PoblacionKmDistanciasImportarGridTools).
+        public string Habitante { get; set; }
+        public string Localidad { get; set; }
+        public decimal KMs { get; set; }
+
         public object Clone()
         {
 
