@@ -120,7 +120,7 @@ namespace Beltatra.FACT.Forms.Reglas
             Reglas = new BindingList<ReglaVO>();
 
             Gt1 = new ReglasGridTools();
-            Gt1.Ini(gridView1, Reglas, Beltatra.Commons.Dvx.u.c.AdminGrdiCopiar, false, "");
+            Gt1.Ini(gridView1, Reglas, Beltatra.FACT.u.c.AdminGrdiCopiar, false, "");
             Gt1.AlEntrar += _o =>
             {
                  Entrar(_o.Id, _o.Codigo);
