@@ -118,7 +118,7 @@ namespace Beltatra.FACT.Forms
                 return;
             }
 
-            VenCliServsFrm = new ClientesServiciosForm();
+            VenCliServsFrm = new ClienteServiciosForm();
 
             this.VenCliServsFrm.MdiParent = this;
             this.VenCliServsFrm.WindowState = FormWindowState.Maximized;

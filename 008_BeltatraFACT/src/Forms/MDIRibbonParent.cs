@@ -117,7 +117,7 @@ namespace Beltatra.FACT.Forms
         private VehiculosForm Vehilos_Frm;
         private TarifasCargosForm TariCargsFrm;
         private RutasForm RutasFrm;
-        private ClientesServiciosForm VenCliServsFrm;
+        private ClienteServiciosForm VenCliServsFrm;
         private VentasGenerarOfertaForm VenOfertaGenerarFrm;
         /// <summary>
         /// This field has the same type as VenOfertaGenerarFrm. Keeping separate fields lets each
