@@ -29,5 +29,13 @@ namespace Beltatra.Commons.Convertidores
         {
             return new UbConvert().ALong(_Numero, _CampoNombre);
         }
+
+        /// <summary>
+        /// Fecha de la cadena, como UbConvert.AFecha.
+        /// </summary>
+        public static System.DateTime AFecha(this string _Fecha, string _CampoNombre = "")
+        {
+            return new UbConvert().AFecha(_Fecha, _CampoNombre);
+        }
     }
 }

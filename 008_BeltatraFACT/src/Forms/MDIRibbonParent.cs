@@ -116,7 +116,7 @@ namespace Beltatra.FACT.Forms
         private Trafico.VehiculosForm Vehilos_Frm;
         private TarifasCargosForm TariCargsFrm;
         private RutasForm RutasFrm;
-        private ClientesServiciosForm VenCliServsFrm;
+        private ClienteServiciosForm VenCliServsFrm;
         private VentasGenerarOfertaForm VenOfertaGenerarFrm;
         /// <summary>
         /// This field has the same type as VenOfertaGenerarFrm. Keeping separate fields lets each
