@@ -24,7 +24,7 @@ namespace Beltatra.FACT.DAL
             // The fourth argument is the NVarChar length, and fixed-size types pass 0.
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt, 0, 5, null);
             UBT.AddField("Codigo", TipoCampo.Normal, SqlDbType.NVarChar, 5, 5, null);
-            UBT.AddField("Descripcion", TipoCampo.Emision, SqlDbType.NVarChar, 128, 5, null);
+            UBT.AddField("Nombre", TipoCampo.Emision, SqlDbType.NVarChar, 128, 5, null);
             UBT.AddField("FechaCreacion", TipoCampo.Emision, SqlDbType.DateTime, 0, 5, null);
             UBT.AddField("UltimoCambio", TipoCampo.Emision, SqlDbType.DateTime, 0, 5, null);
             UBT.AddField("Activo", TipoCampo.Emision, SqlDbType.Bit, 0, 5, null);
@@ -40,7 +40,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Descripcion", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("Codigo", "Nombre", _Activo, _tx);
         }
         /// <summary>
         /// Code and Id are passed to WHERE_Existe in this order, so they must match the order of

@@ -28,8 +28,8 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("ArticuloLocalCodigo", TipoCampo.NoEditable, SqlDbType.NVarChar, 5,5, null);
             UBT.AddField("RutaCodigo", TipoCampo.NoEditable, SqlDbType.Int, 0,5, null);
             UBT.AddField("ArticuloRutaCodigo", TipoCampo.NoEditable, SqlDbType.NVarChar, 8,5, null);
-            UBT.AddField("SoloImportar", TipoCampo.DefectoEditable, SqlDbType.Bit, 0,5, null);
-            UBT.AddField("PredeterminadoTransmision", TipoCampo.DefectoEditable, SqlDbType.Bit, 0,5, 1);
+            UBT.AddField("EquivalenciaEnImportacion", TipoCampo.DefectoEditable, SqlDbType.Bit, 0,5, null);
+            UBT.AddField("PredeterminadoParaTransmision", TipoCampo.DefectoEditable, SqlDbType.Bit, 0,5, 1);
             UBT.AddField("FechaCreacion", TipoCampo.DefectoEditable, SqlDbType.DateTime, 0,5, null);
             UBT.AddField("FechaUpdate", TipoCampo.DefectoEditable, SqlDbType.DateTime, 0,5, null);
             UBT.AddField("Activo", TipoCampo.DefectoEditable, SqlDbType.Bit, 0,5, null);
@@ -76,12 +76,12 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<ArticuloRutaEquivalenciaVO>> ListadoPorRutaCodigoImportacion(Int32 _RutaCodigo)
         {
-            return ListadoPor2Campos("RutaCodigo", _RutaCodigo, "PredeterminadoTransmision", true);
+            return ListadoPor2Campos("RutaCodigo", _RutaCodigo, "EquivalenciaEnImportacion", true);
         }
 
         public ResultVO<BindingList<ArticuloRutaEquivalenciaVO>> ListadoPorRutaPrededterminadosTransmision(Int32 _RutaCodigo)
         {
-            return ListadoPor2Campos("RutaCodigo", _RutaCodigo, "SoloImportar", true);
+            return ListadoPor2Campos("RutaCodigo", _RutaCodigo, "PredeterminadoParaTransmision", true);
         }
 
         public ResultVO<BindingList<ArticuloRutaEquivalenciaVO>> ListadoPorRutaCodigo2(Int32 _RutaCodigo)

@@ -22,7 +22,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt);
             // Codigo is the required text key, at most 5 characters.
             UBT.AddField("Codigo", TipoCampo.TextoASCIIClaveObligatorio, SqlDbType.NVarChar, 5);
-            UBT.AddField("Descripcion", TipoCampo.Existe, SqlDbType.NVarChar, 30);
+            UBT.AddField("Nombre", TipoCampo.Existe, SqlDbType.NVarChar, 30);
             UBT.AddField("ParaRemesas", TipoCampo.Existe, SqlDbType.Bit);
             UBT.AddField("CodigoExterno", TipoCampo.Existe, SqlDbType.NVarChar, 8);
             UBT.AddField("NombreExterno", TipoCampo.Existe, SqlDbType.NVarChar, 30);
@@ -51,7 +51,7 @@ namespace Beltatra.FACT.DAL
         {
             // An empty extra condition is passed, so the reduced list is filtered only by the
             // active flag.
-            return this.ListadoReducidoPor2CamposActivoConWhere("Codigo", "Descripcion", _Activo, "", _tx);
+            return this.ListadoReducidoPor2CamposActivoConWhere("Codigo", "Nombre", _Activo, "", _tx);
         }
         #endregion
 

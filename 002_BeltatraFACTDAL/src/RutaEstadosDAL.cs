@@ -41,6 +41,9 @@ namespace Beltatra.FACT.DAL
             UBT.AddField(nameof(RutaEstadoVO.FEdita), TipoCampo.Campo, SqlDbType.DateTime, 0, Conexiones.BDUB2, null);
             UBT.AddField(nameof(RutaEstadoVO.Datos), TipoCampo.Campo, SqlDbType.Bit, 0, Conexiones.BDUB2, null);
             UBT.AddField(nameof(RutaEstadoVO.Usuario), TipoCampo.Campo, SqlDbType.NVarChar, 32, Conexiones.BDUB2, null);
+            UBT.AddField(nameof(RutaEstadoVO.EstadoPropioCodigo), TipoCampo.Campo, SqlDbType.BigInt, 0, Conexiones.BDUB2, null);
+            UBT.AddField(nameof(RutaEstadoVO.EstadoFinal), TipoCampo.Campo, SqlDbType.Bit, 0, Conexiones.BDUB2, null);
+            UBT.AddField(nameof(RutaEstadoVO.EstadoOcultoCF), TipoCampo.Campo, SqlDbType.Bit, 0, Conexiones.BDUB2, null);
 
             return InitBase(Conexiones.UbDcCrear(UBT));
         }

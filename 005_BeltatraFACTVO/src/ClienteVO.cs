@@ -308,6 +308,14 @@ namespace Beltatra.FACT.VO
                 }
             }
         }
+        /// <summary>
+        /// Columna Sociedad de la tabla Clientes: es SociedadCodigo.
+        /// </summary>
+        public string Sociedad
+        {
+            get => SociedadCodigo;
+            set => SociedadCodigo = value;
+        }
         public string Codigo
         {
             get { return _codigo; }

@@ -353,6 +353,16 @@ public class SociedadVO : BaseVO, ICloneable
 	}
 
 	/// <summary>
+	/// Columnas de la tabla Sociedades (SociedadesDAL) con el nombre de las propiedades que las
+	/// guardan: Sociedad_codigo es Codigo, Sociedad_nombre RazonSocial, Sociedad_cif CIF y
+	/// Sociedad_facturaNumeroSiguiente FacturaContador.
+	/// </summary>
+	public string Sociedad_codigo { get => Codigo; set => Codigo = value; }
+	public string Sociedad_nombre { get => RazonSocial; set => RazonSocial = value; }
+	public string Sociedad_cif { get => CIF; set => CIF = value; }
+	public long Sociedad_facturaNumeroSiguiente { get => FacturaContador; set => FacturaContador = value; }
+
+	/// <summary>
 	/// The copy is shallow. The clone shares the same Direccion and SKImage instances as the
 	/// original, so changes made through either object show in both.
 	/// </summary>

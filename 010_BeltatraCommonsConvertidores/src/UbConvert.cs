@@ -265,6 +265,13 @@ namespace Beltatra.Commons.Convertidores
                 if (entrada.ToLowerInvariant() == "null")
                     return false;
 
+                // A bit written into a text column reads back as "0" or "1".
+                if (entrada == "0")
+                    return false;
+
+                if (entrada == "1")
+                    return true;
+
                 if (entrada.Length == 0)
                     return false;
 

@@ -35,20 +35,16 @@ namespace Beltatra.Commons.DAL
 			try
 			{
 				string SelectSQl = SQLQuery(CualEn.Seleccion);
-				SelectSQl += " WHERE " + _Campo1 + "=@Parametro0";
+				SelectSQl += " WHERE " + _Campo1 + "=@Parametro0 AND (";
 				//Los parámetros para los datos
 				for (int i = 0; i < _Datos.Length; i++)
 				{
-					SelectSQl += " OR " + _Campo + "=@Parametro" + i.ToString() + " ";
+					SelectSQl += " OR " + _Campo + "=@Parametro" + (i + 1).ToString() + " ";
 				}
-				// The closing parenthesis and the alias ZZ end a derived table, so the text from
-				// SQLQuery(CualEn.Seleccion) has to leave a subquery open that exposes
-				// PosicionRefinada. Only rows with PosicionRefinada above zero come back, in
-				// ascending order, so the row kept in Value is the one with the highest
-				// PosicionRefinada.
-				SelectSQl += ") AS ZZ WHERE PosicionRefinada > 0 ORDER BY PosicionRefinada";
-				SelectSQl = SelectSQl.Replace("WHERE  OR", "WHERE (");
-				SelectSQl = SelectSQl.Replace("WHERE  OR", "");
+				// The values of the last field go in parentheses after the fixed fields: "a=@Parametro0
+				// AND (b=@Parametro1 OR b=@Parametro2)".
+				SelectSQl += ")";
+				SelectSQl = SelectSQl.Replace("( OR", "(");
 
 				//Obtenemos la transacción
 				using (ResultVO<TransaccionVO> RTx = DataController.TransaccionIniciar2(_tx))
@@ -67,7 +63,7 @@ namespace Beltatra.Commons.DAL
 					ComandoSQL.Parameters.Add(new SqlParameter("@Parametro0", _Dato1));
 					for (int i = 0; i < _Datos.Length; i++)
 					{
-						ComandoSQL.Parameters.Add(new SqlParameter("@Parametro" + i.ToString(), _Datos[i]));
+						ComandoSQL.Parameters.Add(new SqlParameter("@Parametro" + (i + 1).ToString(), _Datos[i]));
 					}
 					// Traced before ExecuteReader, so the command is logged even when execution
 					// throws.
@@ -202,12 +198,10 @@ namespace Beltatra.Commons.DAL
 				//Los parámetros para los datos
 				for (int i = 0; i < _Datos.Length; i++)
 				{
-					SelectSQl += " OR " + _Campo + "=@Parametro" + i.ToString() + " ";
+					SelectSQl += " OR " + _Campo + "=@Parametro" + (i + 2).ToString() + " ";
 				}
-				// Rows come back only with PosicionRefinada above zero, in ascending order of it.
-				SelectSQl += ") AS ZZ WHERE PosicionRefinada > 0 ORDER BY PosicionRefinada";
-				SelectSQl = SelectSQl.Replace("WHERE  OR", "WHERE (");
-				SelectSQl = SelectSQl.Replace("WHERE  OR", "");
+				SelectSQl += ")";
+				SelectSQl = SelectSQl.Replace("( OR", "(");
 
 				//Obtenemos la transacción
 				using (ResultVO<TransaccionVO> RTx = DataController.TransaccionIniciar2(_tx))
@@ -224,7 +218,7 @@ namespace Beltatra.Commons.DAL
 					ComandoSQL.Parameters.Add(new SqlParameter("@Parametro1", _Dato2));
 					for (int i = 0; i < _Datos.Length; i++)
 					{
-						ComandoSQL.Parameters.Add(new SqlParameter("@Parametro" + i.ToString(), _Datos[i]));
+						ComandoSQL.Parameters.Add(new SqlParameter("@Parametro" + (i + 2).ToString(), _Datos[i]));
 					}
 					TelmedorLog.TraceDB("", ComandoSQL);
 					using (SqlDataReader rdrResultados = ComandoSQL.ExecuteReader())
@@ -350,12 +344,10 @@ namespace Beltatra.Commons.DAL
 				//Los parámetros para los datos
 				for (int i = 0; i < _Datos.Length; i++)
 				{
-					SelectSQl += " OR " + _Campo + "=@Parametro" + i.ToString() + " ";
+					SelectSQl += " OR " + _Campo + "=@Parametro" + (i + 3).ToString() + " ";
 				}
-				// Rows come back only with PosicionRefinada above zero, in ascending order of it.
-				SelectSQl += ") AS ZZ WHERE PosicionRefinada > 0 ORDER BY PosicionRefinada";
-				SelectSQl = SelectSQl.Replace("WHERE  OR", "WHERE (");
-				SelectSQl = SelectSQl.Replace("WHERE  OR", "");
+				SelectSQl += ")";
+				SelectSQl = SelectSQl.Replace("( OR", "(");
 
 				//Obtenemos la transacción
 				using (ResultVO<TransaccionVO> RTx = DataController.TransaccionIniciar2(_tx))
@@ -373,7 +365,7 @@ namespace Beltatra.Commons.DAL
 					ComandoSQL.Parameters.Add(new SqlParameter("@Parametro2", _Dato3));
 					for (int i = 0; i < _Datos.Length; i++)
 					{
-						ComandoSQL.Parameters.Add(new SqlParameter("@Parametro" + i.ToString(), _Datos[i]));
+						ComandoSQL.Parameters.Add(new SqlParameter("@Parametro" + (i + 3).ToString(), _Datos[i]));
 					}
 					TelmedorLog.TraceDB("", ComandoSQL);
 					using (SqlDataReader rdrResultados = ComandoSQL.ExecuteReader())
@@ -457,12 +449,10 @@ namespace Beltatra.Commons.DAL
 
 			try
 			{
-				// WHERE is added here, so _Where carries only the condition, as in "Nombre=@P1".
-				// An empty or blank _Where selects with no filter.
+				// WHERE is added here when _Where carries only the condition, as in "Nombre=@P1".
 				string SelectSQl = SQLQuery(CualEn.Seleccion);
 				//Si hay WHERE lo colocamos
-				if (!string.IsNullOrEmpty(_Where.Trim()))
-					SelectSQl += " WHERE " + _Where;
+				SelectSQl += ClausulaWhere(_Where);
 				//Obtenemos la transacción
 				using (ResultVO<TransaccionVO> RTx = DataController.TransaccionIniciar2(_tx))
 				{

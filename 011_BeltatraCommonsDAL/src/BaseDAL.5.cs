@@ -391,17 +391,14 @@ namespace Beltatra.Commons.DAL
                     sql += " " + _Join;
                 }
 
-                if (!String.IsNullOrEmpty(_Where.Trim()))
-                {
-                    sql += " " + _Where;
-                }
+                sql += ClausulaWhere(_Where);
                 if (!string.IsNullOrEmpty(OrderBy))
                 {
-                    sql += " ORDERBY" + OrderBy;
+                    sql += " ORDER BY " + OrderBy;
                 }
                 else if (!string.IsNullOrEmpty(DefaultOrderBy))
                 {
-                    sql += " ORDERBY" + DefaultOrderBy;
+                    sql += " ORDER BY " + DefaultOrderBy;
                 }
 
                 using (ResultVO<TransaccionVO> txresult = DataController.TransaccionIniciar2(_tx, IsolationLevel.Unspecified, true, 20))

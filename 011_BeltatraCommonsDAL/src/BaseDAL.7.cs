@@ -546,7 +546,7 @@ namespace Beltatra.Commons.DAL
         /// <param name="_Parametros">Ej: IdChofer , estado, ect...</param>
         public virtual ResultVO<T> PrimeroPorWhere(String _Where, params Object[] _Parametros)
         {
-            return Top1PorWhere(_Where, "ASC", _Parametros);
+            return Top1PorWhere(_Where, " ORDER BY ID ASC", _Parametros);
         }
 
         /// <summary>
@@ -557,7 +557,7 @@ namespace Beltatra.Commons.DAL
         /// <param name="_Parametros">Ej: IdChofer , estado, ect...</param>
         public virtual ResultVO<T> PrimeroPorWhere(TransaccionVO _tx, String _Where, params Object[] _Parametros)
         {
-            return Top1PorWhere(_tx, _Where, "ASC", _Parametros);
+            return Top1PorWhere(_tx, _Where, " ORDER BY ID ASC", _Parametros);
         }
 
         /// <summary>

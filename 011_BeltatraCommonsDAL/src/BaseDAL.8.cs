@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.ComponentModel;
+using System.Linq;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Log;
@@ -41,7 +42,7 @@ namespace Beltatra.Commons.DAL
             {
                 string sql = SQLQuery(CualEn.Seleccion, false, 1);
 
-                sql += " " + _Where;
+                sql += ClausulaWhere(_Where);
 
                 sql += " " + _OrdenPorID;
 
@@ -130,18 +131,9 @@ namespace Beltatra.Commons.DAL
             ResultVO<BindingList<string>> return_value = new ResultVO<BindingList<string>>();
             return_value.Ok = false;
 
-            _Where = _Where.Trim().ToUpperInvariant();
-
-
             if (String.IsNullOrWhiteSpace(_Where))
             {
 				return_value.Message = "Método ParametrosWhere no puede ejecutarse con el parámetro de consulta _Where vacío.";
-                return return_value;
-            }
-
-            if (_Where.StartsWith("WHERE") == false && _Where.StartsWith("ORDER") == false)
-            {
-				return_value.Message = "Método ParametrosWhere parámetro de consulta _Where mal iniciado con WHERE o ORDER";
                 return return_value;
             }
 
@@ -150,34 +142,14 @@ namespace Beltatra.Commons.DAL
                 _Parametros = new object[] { };
             }
 
-
-            _Where = _Where.Replace("<>", "{!=}")  //   Substituimos primero los <>
-                           .Replace("<", "{DIF}")  //   Substituimos los <
-                           .Replace(">", "{MAY}")  //   Substituimos los >
-                           .Replace("=", "{IGU}")  //   Substituimos el =
-                           .Replace("!", "{NOT}");  //   Substituimos los !
-
-            // Dividimos la cadena en pedazos de a un espacio
-            string[] WherePartes = _Where.Split(' ');
-
-            // Extraemos los parámetros dentro del WHERE
-            // dejando la lista limpia en Parametros
+            // Los parámetros son las palabras que empiezan por @, en el orden en que aparecen por
+            // primera vez y tal como están escritas: "Codigo=@pa AND Id<>@pb" da @pa y @pb.
             BindingList<string> Parametros = new BindingList<string>();
-            for (int i = 0; i < WherePartes.Length; i++)
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(_Where, @"@\w+"))
             {
-                if (WherePartes[i].StartsWith("{IGU}") ||
-                    WherePartes[i].StartsWith("?")
-                    )
-                {
-                    //   Añadimos Sustituimos el {IGU} por el ?
-                    Parametros.Add(WherePartes[i].Replace("{IGU}", "?")
-                                               .Replace("{NOT}", "@"));
-                }
-            } //   for(var i=0; i< WherePartes.Length; i++)
-
-            // Reemplazamos {IGU} por ? y {NOT} por @
-            _Where = _Where.Replace("{IGU}", "?")
-                            .Replace("{NOT}", "@");
+                if (!Parametros.Any(p => string.Equals(p, m.Value, StringComparison.OrdinalIgnoreCase)))
+                    Parametros.Add(m.Value);
+            }
 
             if (Parametros.Count != _Parametros.Length)
             {
@@ -193,6 +165,18 @@ namespace Beltatra.Commons.DAL
             return return_value;
         }
 
+
+        /// <summary>
+        /// La condición de los métodos PorWhere detrás de la consulta: los que la escriben sin
+        /// WHERE ("Codigo=@pa") lo reciben aquí; la que ya empieza por WHERE u ORDER va tal cual.
+        /// </summary>
+        private static string ClausulaWhere(string _Where)
+        {
+            string w = (_Where ?? "").Trim();
+            if (w == "" || w.StartsWith("WHERE ", StringComparison.OrdinalIgnoreCase) || w.StartsWith("ORDER ", StringComparison.OrdinalIgnoreCase))
+                return " " + w;
+            return " WHERE " + w;
+        }
 
         /// <summary>
         /// Metodo que hace de capa anti-SQLInject al consolidar los filtros del WHERE y los parametros
@@ -543,8 +527,7 @@ namespace Beltatra.Commons.DAL
 			{
                 string sql = "DELETE FROM " + TablaNombre() + " ";
 
-                if (!String.IsNullOrEmpty(_Where.Trim()))
-                    sql += " " + _Where;
+                sql += ClausulaWhere(_Where);
 
                 // Llamada de transaccion 
                 using (var result = DataController.TransaccionIniciar2(_tx))

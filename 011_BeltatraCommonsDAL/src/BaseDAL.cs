@@ -157,7 +157,7 @@ namespace Beltatra.Commons.DAL
             StringBuilder sb = new StringBuilder();
             foreach (var item in UBT.Campos)
             {
-                if (item.Nombre != "Id" && item.TipoD != SqlDbType.Image)
+                if (item.Nombre != "Id" && item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))
                 {
                     sb.Append("@" + item.Nombre + ", ");
                 }
@@ -182,7 +182,7 @@ namespace Beltatra.Commons.DAL
             foreach (var item in UBT.Campos)
             {
                 if (item.Nombre != "Id" && item.Nombre != "IdBase" && item.Nombre != "Ubicacion"
-                    && item.TipoD != SqlDbType.Image)
+                    && item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))
                 {
                     sb.Append(item.Nombre + "=@" + item.Nombre + ", ");
                 }
@@ -279,7 +279,7 @@ namespace Beltatra.Commons.DAL
             {
                 // Columns typed as Image are never read here, and they are also left out of every
                 // column list and parameter set.
-                if (item.TipoD != SqlDbType.Image)   // Por problemas con las imágenes
+                if (item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))   // Por problemas con las imágenes
                 {
                     object parentObj = obj;
                     var val = r[item.Nombre];
@@ -433,7 +433,7 @@ namespace Beltatra.Commons.DAL
                 var name = item.Nombre;
                 object parentObj = (object)_obj;
 
-                if (item.TipoD != SqlDbType.Image)
+                if (item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))
                 {
                     var pi = parentObj.GetType().GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance);
                     // Si no existe el campo lo busco buscar dentro de cada variable por el '_'.---
@@ -462,6 +462,9 @@ namespace Beltatra.Commons.DAL
                     }
 
                     var parm = pi.GetValue(parentObj, null);
+                    // Una fecha sin poner (DateTime.MinValue) no cabe en DATETIME: va como NULL.
+                    if (parm is DateTime && (DateTime)parm < System.Data.SqlTypes.SqlDateTime.MinValue.Value)
+                        parm = null;
 
                     // Strings longer than item.Longitud are rejected before they reach the
                     // database. A Longitud of 0 means no limit is checked. A null string is sent
@@ -552,7 +555,7 @@ namespace Beltatra.Commons.DAL
                     var name = item.Nombre;
                     if (name != "Id" || ConId)
                     {
-                        if (item.TipoD != SqlDbType.Image)
+                        if (item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))
                         {
                             object obj = _obj;
                             if (val.Length > 0)
@@ -609,7 +612,8 @@ namespace Beltatra.Commons.DAL
                             {
                                 // Dates go into the literal as 'yyyy-MM-dd HH:mm:ss.fff', e.g.
                                 // '2020-01-31 14:05:09.123', with milliseconds kept.
-                                parm = "'" + ((DateTime)parm).ToString("yyyy-MM-dd HH:mm:ss.fff") + "'";
+                                // A date left unset (DateTime.MinValue) doesn't fit DATETIME: NULL.
+                                parm = (DateTime)parm < System.Data.SqlTypes.SqlDateTime.MinValue.Value ? null : "'" + ((DateTime)parm).ToString("yyyy-MM-dd HH:mm:ss.fff") + "'";
                             }
                             if (pi.PropertyType.IsEnum)
                             {
@@ -674,7 +678,7 @@ namespace Beltatra.Commons.DAL
                 // below throws.
                 if (item.Nombre != "Id" || ConId)
                 {
-                    if (item.TipoD != SqlDbType.Image)   // Validar si tiene imágenes.
+                    if (item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))   // Validar si tiene imágenes.
                     {
                         sb.Append("[" + UBT.TablaNombre + "].[" + item.Nombre + "], ");
                     }
@@ -686,6 +690,30 @@ namespace Beltatra.Commons.DAL
             sResult = sResult.Substring(0, sResult.Length - 2);
 
             return sResult;
+        }
+
+        /// <summary>
+        /// Si T tiene dónde guardar la columna: una propiedad con su nombre o, para "A_B", la
+        /// propiedad B de la propiedad A. Las columnas declaradas que T no tiene quedan fuera de
+        /// las consultas, de los parámetros y de la lectura: la tabla las guarda como estén.
+        /// </summary>
+        protected static bool CampoEnVO(string _Nombre)
+        {
+            const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance;
+            Type tipo = typeof(T).GetProperty(_Nombre, flags)?.PropertyType;
+            if (tipo == null)
+            {
+                tipo = typeof(T);
+                foreach (string parte in _Nombre.Split('_'))
+                {
+                    var pi = tipo.GetProperty(parte, flags);
+                    if (pi == null)
+                        return false;
+                    tipo = pi.PropertyType;
+                }
+            }
+            // Una columna guarda un valor simple, no otro VO (ClienteVO.Direccion es una dirección).
+            return tipo.IsValueType || tipo == typeof(string) || tipo == typeof(byte[]) || tipo == typeof(SkiaSharp.SKImage);
         }
 
         /// <summary>

@@ -334,6 +334,7 @@ CREATE TEMP VIEW ""sys.CHECK_CONSTRAINTS"" AS SELECT NULL AS name, NULL AS objec
             if (v is string s)
             {
                 s = s.Trim();
+                if (s == "") return 0;   // SQL Server turns an empty string into 0 (CAST('' AS int)).
                 if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out l)) return l;
                 if (s.Equals("true", StringComparison.OrdinalIgnoreCase)) return 1;
                 if (s.Equals("false", StringComparison.OrdinalIgnoreCase)) return 0;

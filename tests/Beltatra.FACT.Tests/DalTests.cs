@@ -3,7 +3,9 @@ using System.Data.SqlClient;
 using System.Linq;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
+using Beltatra.FACT.BLL;
 using Beltatra.FACT.DAL;
+using Beltatra.FACT.VO;
 using Xunit;
 
 namespace Beltatra.FACT.Tests
@@ -98,6 +100,62 @@ namespace Beltatra.FACT.Tests
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal(new long[] { 10, 11 }, lista.Value.Select(f => f.Numero).OrderBy(n => n).ToArray());
             Assert.All(lista.Value, f => Assert.Equal("Banco Uno", f.BancoNombre));
+        }
+
+        [Fact]
+        public void UnaRutaSeGuardaConSusEstadosYSusEquivalenciasYSeEncuentranPorSusCampos()
+        {
+            BaseNueva();
+            var rutas = new RutasDAL();
+            var estados = new RutaEstadosDAL();
+            var equivalencias = new ArticuloRutaEquivalenciasDAL();
+            Assert.True(rutas.Init().Ok);
+            Assert.True(estados.Init().Ok);
+            Assert.True(equivalencias.Init().Ok);
+
+            var ruta = rutas.Insertar(new RutaVO { RutaCodigo = 7, Nombre = "Siete", Activo = true }, null);
+            Assert.True(ruta.Ok, ruta.Message);
+            Assert.Equal("Siete", rutas.BuscarPorCodigo(7).Value.Nombre);
+            // The state's dates are left unset.
+            var alta = estados.Insertar(new RutaEstadoVO(7, EstadoTransitoEn.ENVIO, default(EstadoTipoEn), "E1", "Entregado", true, 3, true), null);
+            Assert.True(alta.Ok, alta.Message);
+            Assert.True(estados.Insertar(new RutaEstadoVO(8, EstadoTransitoEn.ENVIO, default(EstadoTipoEn), "E1", "Otra ruta", false, 4), null).Ok);
+
+            var estado = estados.BuscarPorTransitoTipoCodigoYRuta(EstadoTransitoEn.ENVIO, default(EstadoTipoEn), "E1", 7);
+            Assert.True(estado.Ok, estado.Message);
+            Assert.Equal(1, estado.Procesados);
+            Assert.Equal(3, estado.Value.EstadoPropioCodigo);
+            Assert.True(estado.Value.EstadoFinal && estado.Value.EstadoOcultoCF);
+            Assert.Equal(alta.Value.Id, estados.Existe("E1", EstadoTransitoEn.ENVIO, default(EstadoTipoEn), 7, 0).Value.Id);
+            Assert.Equal(0, estados.Existe("E1", EstadoTransitoEn.ENVIO, default(EstadoTipoEn), 7, alta.Value.Id).Procesados);
+
+            Assert.True(equivalencias.Insertar(new ArticuloRutaEquivalenciaVO("A1", 7, "X1", false) { EquivalenciaEnImportacion = true }, null).Ok);
+            var equivalencia = equivalencias.BuscarPorRutaCodigoyArticuloLocalCodigo(7, "A1");
+            Assert.True(equivalencia.Ok, equivalencia.Message);
+            Assert.Equal("X1", equivalencia.Value.ArticuloRutaCodigo);
+            Assert.True(equivalencia.Value.EquivalenciaEnImportacion);
+        }
+
+        [Fact]
+        public void UnClienteYSuSociedadSeGuardanYSeLeen()
+        {
+            var cfg = BaseNueva();
+            SistemaBLL.BaseDatosConfigurar(cfg);
+            var sociedades = new SociedadesBLL();
+            var clientes = new ClientesBLL();
+            Assert.True(sociedades.Init().Ok);
+            Assert.True(clientes.Init().Ok);
+
+            var sociedad = sociedades.Grabar(new SociedadVO { Codigo = "S1", RazonSocial = "Sociedad Uno" });
+            Assert.True(sociedad.Ok, sociedad.Message);
+            var cliente = clientes.Grabar(new ClienteVO { Codigo = "C1", SociedadCodigo = "S1", RazonSocial = "Cliente Uno", AvisosEmailDestinatario = true });
+            Assert.True(cliente.Ok, cliente.Message);
+
+            var leido = clientes.BuscarPorCodigo("C1");
+            Assert.True(leido.Ok, leido.Message);
+            Assert.Equal("S1", leido.Value.SociedadCodigo);
+            Assert.True(leido.Value.AvisosEmailDestinatario);
+            Assert.Equal("Sociedad Uno", sociedades.BuscarPorCodigo(leido.Value.SociedadCodigo).Value.RazonSocial);
         }
     }
 }
