@@ -27,7 +27,7 @@ namespace Beltatra.Commons.VO
             Creado = DateTime.Now;
             Modificado = DateTime.Now;
             Activo = true;
-            GUID = Guid.NewGuid().ToString();
+            GUID = Guid.NewGuid().ToString("N"); // 32 characters: the GUID columns the DALs declare
         }
 
         /// <summary>
