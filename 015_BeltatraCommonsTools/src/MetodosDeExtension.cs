@@ -26,6 +26,8 @@ namespace Beltatra.Commons.Tools
             return value;
         }
 
+        public static string LimpiarNivel2(this string value) => Util.LimpiarNivel2(value);
+
         public static string LimpiarParaSQL(this string value)
         {
             if (string.IsNullOrEmpty(value)) return value;

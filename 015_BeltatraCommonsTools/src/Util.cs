@@ -18,6 +18,7 @@ namespace Beltatra.Commons.Tools {
         public static string FiltrarAcentos(string s) => Telmedor.Util.EliminarAcentos(s);
         public static string LimpiarCodigoAlfaNumerico(string s) => Telmedor.Util.LimpiarCodigoAlfaNumerico(s);
         public static string LimpiarNivel0(string s) => Telmedor.Util.LimpiarNivel0(s);
+        public static string LimpiarNivel1(string s) => Telmedor.Util.LimpiarNivel1(s);
         public static string LimpiarNivel2(string s) => Telmedor.Util.LimpiarNivel2(s);
         public static DateTime[] FechasInicioFinMes(DateTime _Fecha) => Telmedor.Util.FechasInicioFinMes(_Fecha);
         public static DateTime[] FechasInicioFinMes() => Telmedor.Util.FechasInicioFinMes();

@@ -251,6 +251,38 @@ namespace Beltatra.FACT.Ensayo
             }
             return res;
         }
+
+        /// <summary>
+        /// El usuario automático del sistema (PersonalBLL.UsuAutoCodigo / UsuAuto) se graba siempre
+        /// que falte, aunque ya haya personal. Se copia de UsuarioAutomatico, inactivo, y solo
+        /// AUTOMATICO_Incrustar puede grabarlo.
+        /// </summary>
+        internal static ResultVO UsuarioAutomaticoSiempre()
+        {
+            ResultVO res = new ResultVO();
+            res.Ok = true;
+            try
+            {
+                PersonalBLL bll = new PersonalBLL();
+                ResultVO<PersonaVO> resAuto = bll.BuscarPorCodigo(PersonalBLL.UsuAutoCodigo);
+                if (!resAuto.Ok) return resAuto;
+                if (resAuto.Value == null || string.IsNullOrWhiteSpace(resAuto.Value.Codigo))
+                {
+                    PersonaVO auto = (PersonaVO)UsuarioAutomatico().Clone();
+                    auto.Id = 0;
+                    auto.Codigo = PersonalBLL.UsuAutoCodigo;
+                    auto.Usuario = PersonalBLL.UsuAuto;
+                    auto.Nombre = PersonalBLL.UsuAuto;
+                    res = bll.AUTOMATICO_Incrustar(auto);
+                }
+            }
+            catch (Exception ex)
+            {
+                res.Ok = false;
+                res.Message = "UsuarioAutomaticoSiempre:: " + ex.Message;
+            }
+            return res;
+        }
         #endregion
 
         #region AlbaranEnsayo

@@ -206,6 +206,32 @@ namespace Beltatra.FACT.Ensayo
             }
             return res;
         }
+        internal static ResultVO ContadoresPrimeraVez()
+        {
+            ResultVO res = new ResultVO();
+            BLL.ContadoresBLL bll = new BLL.ContadoresBLL();
+            ResultVO<System.ComponentModel.BindingList<VO.ContadorVO>> resConts = bll.Listado();
+            res.Ok = true;
+            if (!resConts.Ok) return resConts;
+            try
+            {
+                // La fila de contadores se crea una vez, a cero, con la tabla vacía. Es la fila de la
+                // empresa 1, la que los Actualizar de ContadoresDAL buscan por IdConfigEmpresa.
+                if (resConts.Value.Count < 1)
+                {
+                    var cont = new VO.ContadorVO();
+                    cont.IdConfigEmpresa = 1;
+                    cont.Fecha = System.DateTime.Now;
+                    res = bll.Grabar(cont);
+                }
+            }
+            catch (System.Exception e)
+            {
+                res.Ok = false;
+                res.Message = @"ContadoresPrimeraVez: " + e.Message;
+            }
+            return res;
+        }
         internal static ResultVO ArticulosPuentesPrimeraVez()
         {
             ResultVO res = new ResultVO();

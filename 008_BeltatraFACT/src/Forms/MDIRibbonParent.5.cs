@@ -117,7 +117,7 @@ namespace Beltatra.FACT.Forms
                 return;
             }
 
-            VenCliServsFrm = new ClienteServiciosForm();
+            VenCliServsFrm = new Trafico.ClienteServiciosForm();
 
             this.VenCliServsFrm.MdiParent = this;
             this.VenCliServsFrm.WindowState = FormWindowState.Maximized;

@@ -6,7 +6,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
-using u = Beltatra.Commons.Tools;
+using u = Beltatra.FACT.u;
 
 
 namespace Beltatra.FACT.Forms.Rutas
@@ -95,7 +95,7 @@ namespace Beltatra.FACT.Forms.Rutas
             labelControlEnvNo.Text = vo.Value.TransmitidosNo.ToString();
             labelControlEnvSi.Text = vo.Value.TransmitidosSi.ToString();
 
-            u.tts.Leer($"Transmitido envíos {vo.Value.TransmitidosSi} de {vo.Value.Total}.");
+            u.c.tts.Leer($"Transmitido envíos {vo.Value.TransmitidosSi} de {vo.Value.Total}.");
             // Each pending event is raised after its summary is spoken, and only when the pending
             // count is above zero. A count of 0 raises nothing.
             if (vo.Value.TransmitidosNo > 0)
@@ -105,7 +105,7 @@ namespace Beltatra.FACT.Forms.Rutas
             labelControlRecNo.Text = voRec.Value.TransmitidosNo.ToString();
             labelControlRecSi.Text = voRec.Value.TransmitidosSi.ToString();
 
-            u.tts.Leer($"Transmitido recogidas {voRec.Value.TransmitidosSi} de {voRec.Value.Total}.");
+            u.c.tts.Leer($"Transmitido recogidas {voRec.Value.TransmitidosSi} de {voRec.Value.Total}.");
             if (voRec.Value.TransmitidosNo > 0)
                 AlRecogidasNOTransmitidos?.Invoke();
 
@@ -116,7 +116,7 @@ namespace Beltatra.FACT.Forms.Rutas
             labelControlUrbaFinNo.Text = voUrba.Value.TransmitidosNo.ToString();
             labelControlUrbaFin.Text = voUrba.Value.TransmitidosSi.ToString();
 
-            u.tts.Leer($"Terminados urbanos {voUrba.Value.TransmitidosSi} de {voUrba.Value.Total}.");
+            u.c.tts.Leer($"Terminados urbanos {voUrba.Value.TransmitidosSi} de {voUrba.Value.Total}.");
             if (voUrba.Value.TransmitidosNo > 0)
                 AlUrbanosNOTerminados?.Invoke();
 
@@ -131,7 +131,7 @@ namespace Beltatra.FACT.Forms.Rutas
             labelControlDistribucionResto.Text = voDist.Value.TransmitidosNo.ToString();
             labelControlDistribucionRecogidoEntregado.Text = voDist.Value.TransmitidosSi.ToString();
 
-            u.tts.Leer($"Resto de paquetes {voDist.Value.TransmitidosSi} de {voDist.Value.Total}.");
+            u.c.tts.Leer($"Resto de paquetes {voDist.Value.TransmitidosSi} de {voDist.Value.Total}.");
             if (voDist.Value.TransmitidosNo > 0)
                 AlDistribucionNOTerminados?.Invoke();
         }

@@ -17,6 +17,17 @@ namespace Telmedor.Controles
             TextAlign = HorizontalAlignment.Right;
         }
 
+        /// <summary>
+        /// Al salir del control, si el texto no es un número entero (vacío, o solo el signo) pasa a "0".
+        /// </summary>
+        public bool CeroAlSalir { get; set; }
+
+        protected override void OnLeave(System.EventArgs e)
+        {
+            if (CeroAlSalir && !long.TryParse(Text, out _)) Text = "0";
+            base.OnLeave(e);
+        }
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);

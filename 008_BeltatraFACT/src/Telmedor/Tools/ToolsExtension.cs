@@ -13,5 +13,13 @@ namespace Telmedor.Tools
         {
             return Tools.ADecimal(_Decimal);
         }
+
+        /// <summary>
+        /// La cadena sin acentos, como Tools.LimpiarAcentos.
+        /// </summary>
+        public static string LimpiarAcentos(this string s)
+        {
+            return Tools.LimpiarAcentos(s);
+        }
     }
 }
