@@ -1,12 +1,23 @@
 #!/usr/bin/env bash
-# Builds the program, its stand-ins and the tests, starts the SQL Server stand-in the tests
-# use, then runs the tests under Mono on a virtual display and stops the stand-in.
+# Builds the program, its stand-ins and the tests, starts the SQL Server stand-in and the
+# document-management FTP server (stubs/ftp) the tests use, then runs the tests under Mono on a
+# virtual display and stops both.
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
 # A free port unless one is given: other runs on this machine may hold 14330.
 export SQLSTUB_PORT=${SQLSTUB_PORT:-$(python3 -c "import socket; s=socket.socket(); s.bind(('127.0.0.1', 0)); print(s.getsockname()[1])")}
 export SQLSTUB_PASSWORD=${SQLSTUB_PASSWORD:-Beltatra.Test1}
+# The program's FTP client only reaches port 21: a free loopback address unless one is given.
+export FTPGD_DIRECCION=${FTPGD_DIRECCION:-$(python3 -c "
+import random, socket
+while True:
+    d = '127.%d.%d.%d' % (random.randint(1, 254), random.randint(1, 254), random.randint(1, 254))
+    s = socket.socket()
+    try: s.bind((d, 21)); print(d); break
+    except OSError: pass
+    finally: s.close()")}
+export FTPGD_USUARIO=gestordocumental FTPGD_CLAVE=${FTPGD_CLAVE:-GestorDocumental.Test1}
 
 dotnet build Beltatra.FACT.csproj -nologo -v q
 dotnet build stubs/AppServer/AppServer.csproj -nologo -v q
@@ -17,8 +28,14 @@ log=$(mktemp)
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll --port "$SQLSTUB_PORT" --data "$datos" \
   --user sa --password "$SQLSTUB_PASSWORD" > "$datos/sqlserver.log" 2>&1 &
 sql=$!
-trap 'kill $sql 2>/dev/null || true; rm -rf "$datos" "$log"' EXIT
+bash stubs/ftp/start-ftp.sh "$FTPGD_DIRECCION" "$datos/ftp" "$FTPGD_USUARIO" "$FTPGD_CLAVE" > "$datos/ftp.log" 2>&1 &
+ftp=$!
+trap 'kill $sql $ftp 2>/dev/null || true; rm -rf "$datos" "$log"' EXIT
 for _ in $(seq 100); do grep -q listening "$datos/sqlserver.log" && break; sleep 0.1; done
+for _ in $(seq 300); do python3 -c "import socket; socket.create_connection(('$FTPGD_DIRECCION', 21), 1)" 2>/dev/null && break; sleep 0.1; done
+# Mono trusts the FTP server's self-signed certificate in a user store of this run only.
+export XDG_CONFIG_HOME="$datos/config"
+cert-sync --quiet --user "$datos/ftp/servidor.crt"
 
 status=0
 xvfb-run -a dotnet test tests/Beltatra.FACT.Tests -nologo 2>&1 | tee "$log" || status=$?

@@ -13,8 +13,6 @@ namespace Beltatra.Commons.Tools
         }
         public static ResultVO ProbarFTPSGD(string _GestorDocumentalFTPURL, string _GestorDocumentalFTPUser, string _GestorDocumentalFTPPass, bool _Implicit990 = false)
         {
-            _GestorDocumentalFTPPass += "Ponietelefonohijoponietelehijo2notieneiphonsoportaaguaquepenacowboifeelingniñosingalapterapuedeencendervelascimtusueñoshansidopesadillashoybrilamimundoasfixiado";
-
             //Sacar el host y el working directory
             var tmp = _GestorDocumentalFTPURL.Split('/');
             var _GestorDocumentalFTPWD = "/";

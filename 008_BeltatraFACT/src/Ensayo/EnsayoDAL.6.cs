@@ -196,6 +196,9 @@ namespace Beltatra.FACT.Ensayo
                     // The general tax code points at IM21, one of the codes seeded by
                     // ImpuestosPrimeraVez.
                     conf.ImpuestoGeneralCodigo = "IM21";
+                    conf.GestorDocumentalFTPURL = Properties.Settings.Default.GestorDocumentalFTPURL;
+                    conf.GestorDocumentalFTPUser = Properties.Settings.Default.GestorDocumentalFTPUser;
+                    conf.GestorDocumentalFTPPass = Properties.Settings.Default.GestorDocumentalFTPPass;
                     res = bll.GrabarPriemeraVezCuandoSeInstalaElProgramaYCreaLasBasesDeDatos(conf);
                 }
             }

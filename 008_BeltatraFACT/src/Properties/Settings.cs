@@ -33,5 +33,40 @@ namespace Beltatra.FACT.Properties
                 this["INEFDirectorio"] = value;
             }
         }
+
+        /// <summary>
+        /// Document-management FTP server (host/folder, as GestorDocumentalBLL reads it) that the
+        /// first run writes as connection 1 and the configuration window's defaults button as
+        /// connections 1 and 2: by default the one start.sh runs on this machine (stubs/ftp).
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("127.0.0.1/docs/app")]
+        public string GestorDocumentalFTPURL
+        {
+            get
+            {
+                return ((string)(this["GestorDocumentalFTPURL"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("gestordocumental")]
+        public string GestorDocumentalFTPUser
+        {
+            get
+            {
+                return ((string)(this["GestorDocumentalFTPUser"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("GestorDocumental.1")]
+        public string GestorDocumentalFTPPass
+        {
+            get
+            {
+                return ((string)(this["GestorDocumentalFTPPass"]));
+            }
+        }
     }
 }

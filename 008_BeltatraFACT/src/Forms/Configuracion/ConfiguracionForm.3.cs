@@ -317,14 +317,14 @@ namespace Beltatra.FACT.Forms.Configuracion
         {
             // This overwrites all three connections without asking, including any values already
             // typed in. The third connection is the only one set to use FTPS.
-            this.textEditFTPGD1URL.Text = "ftp://ftp.gestordocumental.example:4883/docs/app";
-            this.textEditFTPGD1User.Text = "usuario_ftp";
-            this.textEditFTPGD1Pass.Text = "<FTP_PASSWORD>";
+            this.textEditFTPGD1URL.Text = Properties.Settings.Default.GestorDocumentalFTPURL;
+            this.textEditFTPGD1User.Text = Properties.Settings.Default.GestorDocumentalFTPUser;
+            this.textEditFTPGD1Pass.Text = Properties.Settings.Default.GestorDocumentalFTPPass;
             this.checkEditFTPGD1FTPS.Checked = false;
 
-            this.textEditFTPGD2URL.Text = "ftp://ftp.gestordocumental.example:4883/docs/app";
-            this.textEditFTPGD2User.Text = "usuario_ftp";
-            this.textEditFTPGD2Pass.Text = "<FTP_PASSWORD>";
+            this.textEditFTPGD2URL.Text = Properties.Settings.Default.GestorDocumentalFTPURL;
+            this.textEditFTPGD2User.Text = Properties.Settings.Default.GestorDocumentalFTPUser;
+            this.textEditFTPGD2Pass.Text = Properties.Settings.Default.GestorDocumentalFTPPass;
             this.checkEditFTPGD2FTPS.Checked = false;
 
             this.textEditFTPGD3URL.Text = "ftp://ftp3.gestordocumental.example/ficheros";
