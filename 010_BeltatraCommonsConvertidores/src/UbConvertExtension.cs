@@ -29,5 +29,29 @@ namespace Beltatra.Commons.Convertidores
         {
             return new UbConvert().AFecha(_Fecha, _CampoNombre);
         }
+
+        /// <summary>
+        /// Entero largo de la cadena, como UbConvert.ALong.
+        /// </summary>
+        public static long ALong(this string _Numero, string _CampoNombre = "")
+        {
+            return new UbConvert().ALong(_Numero, _CampoNombre);
+        }
+
+        /// <summary>
+        /// Valor lógico de la cadena, como UbConvert.ABoolRadical.
+        /// </summary>
+        public static bool ABoolRadical(this string _Valor, string _CampoNombre = "")
+        {
+            return new UbConvert().ABoolRadical(_Valor, _CampoNombre);
+        }
+
+        /// <summary>
+        /// La cadena sin caracteres de control ni 'Ç'/'ç', como Util.LimpiarNivel0.
+        /// </summary>
+        public static string LimpiarNivel0(this string _Texto)
+        {
+            return Telmedor.Util.LimpiarNivel0(_Texto);
+        }
     }
 }

@@ -329,7 +329,7 @@ namespace DevExpress.XtraEditors.Repository
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OwnerEdit?.OnPropertiesChanged(); } }
         PictureSizeMode sizeMode;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public float ZoomAccelerationFactor { get; set; }
+        public double ZoomAccelerationFactor { get; set; }
         public bool ShowMenu { get; set; } = true;
         public ContentAlignment PictureAlignment { get; set; }
         public DefaultBoolean ShowZoomSubMenu { get; set; }

@@ -1,6 +1,6 @@
 // Stand-in for DevExpress (DevExpress.XtraRichEdit): a WinForms RichTextBox. RtfText is its
 // RTF, HtmlText shows the HTML's text, the Document API works on the box's text and selection;
-// the layout is one page.
+// the layout is one page with a row per line.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -80,9 +80,19 @@ namespace DevExpress.XtraRichEdit
 
     public class DocumentLayout
     {
+        readonly RichTextBox caja;
+        internal DocumentLayout(RichTextBox c) { caja = c; }
         public bool IsDocumentFormattingCompleted => true;
         public int GetPageCount() => 1;
-        public LayoutPage GetPage(int pageIndex) => new LayoutPage(pageIndex);
+
+        /// <summary>The one page holds a row for each line of the box, with its character range.</summary>
+        public LayoutPage GetPage(int pageIndex)
+        {
+            var pagina = new LayoutPage(pageIndex);
+            for (int i = 0; i < caja.Lines.Length; i++)
+                pagina.Rows.Add(new LayoutRow(new FixedRange(caja.GetFirstCharIndexFromLine(i), caja.Lines[i].Length)));
+            return pagina;
+        }
         public event EventHandler DocumentFormatted;
         internal void AlFormatear() => DocumentFormatted?.Invoke(this, EventArgs.Empty);
     }
@@ -101,6 +111,7 @@ namespace DevExpress.XtraRichEdit
         public RichEditControl()
         {
             Document = new Document(this);
+            DocumentLayout = new DocumentLayout(this);
             TextChanged += (s, e) => { RtfTextChanged?.Invoke(this, EventArgs.Empty); DocumentLayout.AlFormatear(); };
             MouseUp += (s, e) =>
             {
@@ -126,7 +137,7 @@ namespace DevExpress.XtraRichEdit
         public RichEditViewRepository Views { get; } = new RichEditViewRepository();
         public RichEditView ActiveView => ActiveViewType == RichEditViewType.PrintLayout ? Views.PrintLayoutView : (RichEditView)Views.SimpleView;
         public Document Document { get; }
-        public DocumentLayout DocumentLayout { get; } = new DocumentLayout();
+        public DocumentLayout DocumentLayout { get; }
         public event EventHandler RtfTextChanged;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
 
@@ -164,10 +175,38 @@ namespace DevExpress.XtraRichEdit.Services
 
 namespace DevExpress.XtraRichEdit.API.Layout
 {
-    public class LayoutPage
+    public class FixedRange
+    {
+        public FixedRange(int start, int length) { Start = start; Length = length; }
+        public int Start { get; }
+        public int Length { get; }
+    }
+
+    public abstract class LayoutElement { }
+
+    public class LayoutPage : LayoutElement
     {
         public LayoutPage(int index) { Index = index; }
         public int Index { get; }
+        public System.Collections.Generic.List<LayoutRow> Rows { get; } = new System.Collections.Generic.List<LayoutRow>();
+    }
+
+    public class LayoutRow : LayoutElement
+    {
+        public LayoutRow(FixedRange range) { Range = range; }
+        public FixedRange Range { get; }
+    }
+
+    /// <summary>Visits a page and then each of its rows, in order.</summary>
+    public abstract class LayoutVisitor
+    {
+        public void Visit(LayoutElement element)
+        {
+            if (element is LayoutPage p) VisitPage(p);
+            else if (element is LayoutRow r) VisitRow(r);
+        }
+        protected virtual void VisitPage(LayoutPage page) { foreach (var r in page.Rows) Visit(r); }
+        protected virtual void VisitRow(LayoutRow row) { }
     }
 }
 

@@ -213,7 +213,7 @@ namespace Beltatra.FACT.Forms.Configuracion
             // The chosen file goes into the shared settings and is saved immediately, separately
             // from the rest of this form. The text box shows only the province, not the file.
             form.AlAceptar += (x => {
-                Beltatra.Commons.Properties.Settings.Default.CallejeroArchivoXML = x.Archivo;
+                u.s.CallejeroArchivoXML = x.Archivo;
                 Commons.a01b17.BeltatraApp.SettingsGrabar();
                 textEditCallejeroProvincia.Text = x.Provincia;
             });
@@ -223,7 +223,7 @@ namespace Beltatra.FACT.Forms.Configuracion
 
         private void simpleButtonCaracteresPermitidospredeterminados_Click(object sender, EventArgs e)
         {
-            string valor = Beltatra.Commons.Constantes.Constantes.CaracteresPermitidosPrefijado;
+            string valor = Beltatra.Commons.Tools.Constantes.CaracteresPermitidosPrefijado;
             var texto = "Se va desestablecer la lista actual, y se recuperará la de por defecto.\n\nCódigos de la lista por defecto:\n" + valor;
             if (XtraMessageBox.Show(this, texto, "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != System.Windows.Forms.DialogResult.Yes)
                 return;

@@ -260,12 +260,12 @@ namespace Beltatra.FACT.Forms.Exportar
                 Datos();
             };
 
-            this.directorioCtrlExportaciones.Valor = s.DirectorioExportacion;
+            this.directorioCtrlExportaciones.Valor = u.s.DirectorioExportacion;
             // Any change to the folder is written to the settings straight away, so the export
             // button reads the new folder.
             this.directorioCtrlExportaciones.AlCambiar += (string a) =>
             {
-                s.DirectorioExportacion = this.directorioCtrlExportaciones.Valor;
+                u.s.DirectorioExportacion = this.directorioCtrlExportaciones.Valor;
                 BeltatraApp.SettingsGrabar();
             };
         }
@@ -334,12 +334,12 @@ namespace Beltatra.FACT.Forms.Exportar
 
             // Paths shorter than three characters are rejected. "C:" fails this check, while "C:\"
             // passes.
-            if (s.DirectorioExportacion == "" || s.DirectorioExportacion.Length < 3)
+            if (u.s.DirectorioExportacion == "" || u.s.DirectorioExportacion.Length < 3)
             {
                 XtraMessageBox.Show(this, "El directorio de exportación no es válido. es necesario mapear una ruta valida en los Ajustes de impresión.", "Atención", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
             }
-            if (!Directory.Exists(s.DirectorioExportacion))
+            if (!Directory.Exists(u.s.DirectorioExportacion))
             {
                 XtraMessageBox.Show(this, "El directorio de exportación no es válido. es necesario mapear una ruta valida en los Ajustes de impresión.", "Atención", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
                 return;
@@ -358,20 +358,20 @@ namespace Beltatra.FACT.Forms.Exportar
                 case ExportacionFormatosEn.BelteTraPc04:
                     // The file name carries a timestamp to the minute, so two exports in the same
                     // minute get the same name.
-                    this.Exportar(s.DirectorioExportacion, "exportacion_beltetra_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".csv");
+                    this.Exportar(u.s.DirectorioExportacion, "exportacion_beltetra_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".csv");
                     break;
                 case ExportacionFormatosEn.BelteTraPc04s:
-                    this.Exportar(s.DirectorioExportacion, "exportacion_beltetra_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".csv");
+                    this.Exportar(u.s.DirectorioExportacion, "exportacion_beltetra_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".csv");
                     break;
                 case ExportacionFormatosEn.BelteTraPc09:
                 case ExportacionFormatosEn.BelteTraPc09s:
-                    this.Exportar(s.DirectorioExportacion, "exportacion_beltetra_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".csv");
+                    this.Exportar(u.s.DirectorioExportacion, "exportacion_beltetra_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".csv");
                     break;
                 case ExportacionFormatosEn.BelteTra_Albaranes_Informe01:
-                    this.Exportar(s.DirectorioExportacion, "exportacion_beltetra_informe01_albaranes_recogidos_entregados_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".xlsx");
+                    this.Exportar(u.s.DirectorioExportacion, "exportacion_beltetra_informe01_albaranes_recogidos_entregados_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".xlsx");
                     break;
                 case ExportacionFormatosEn.BelteTra_Albaranes_Diario:
-                    this.Exportar(s.DirectorioExportacion, "exportacion_beltetra_diario_albaranes_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".xlsx");
+                    this.Exportar(u.s.DirectorioExportacion, "exportacion_beltetra_diario_albaranes_" + DateTime.Now.ToString("yyyy_MM_dd_HH_mm") + ".xlsx");
                     break;
             }
         }
@@ -428,7 +428,7 @@ namespace Beltatra.FACT.Forms.Exportar
                         SaveFileDialog saveFileDialog = new SaveFileDialog();
                         saveFileDialog.Filter = "Archivos de Excel (*.xlsx)|*.xlsx";
                         saveFileDialog.Title = "Guardar Archivo";
-                        saveFileDialog.InitialDirectory = s.DirectorioExportacion; 
+                        saveFileDialog.InitialDirectory = u.s.DirectorioExportacion; 
                         saveFileDialog.FileName = _Ar; 
 
                         // The user may pick another name or folder here. If the dialog is
@@ -450,7 +450,7 @@ namespace Beltatra.FACT.Forms.Exportar
                         SaveFileDialog saveFileDialog2 = new SaveFileDialog();
                         saveFileDialog2.Filter = "Archivos de Excel (*.xlsx)|*.xlsx";
                         saveFileDialog2.Title = "Guardar Archivo";
-                        saveFileDialog2.InitialDirectory = s.DirectorioExportacion;
+                        saveFileDialog2.InitialDirectory = u.s.DirectorioExportacion;
                         saveFileDialog2.FileName = _Ar;
 
                         if (saveFileDialog2.ShowDialog() == DialogResult.OK && saveFileDialog2.FileName != "")

@@ -10,7 +10,7 @@ using Beltatra.Commons.a01b17;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
-using u = global::Beltatra.Commons.Data.DatosCompartidos;
+using u = Beltatra.FACT.u;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {

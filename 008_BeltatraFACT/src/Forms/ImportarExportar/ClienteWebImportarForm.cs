@@ -23,6 +23,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
+using Telmedor.Tools;
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {

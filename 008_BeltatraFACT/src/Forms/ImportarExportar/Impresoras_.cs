@@ -66,8 +66,8 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
 	public enum TlxPeso
 	{
-		Peso,
-		PesoCliente,
+		PESO,
+		PESO_CLIENTE,
 		NO_ES_TOURLINE
 	}
 }

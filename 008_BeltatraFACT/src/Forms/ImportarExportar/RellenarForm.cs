@@ -67,7 +67,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
     {
       // Upper-cases and cleans the text before Resumen, so Re.Valor gets the normalized text
       // rather than what was typed.
-      textBoxInformacion.Text=Tools.LimpiarNivel0(textBoxInformacion.Text.ToUpper());
+      textBoxInformacion.Text=Beltatra.Commons.Tools.Util.LimpiarNivel0(textBoxInformacion.Text.ToUpper());
       Resumen();
     }
 

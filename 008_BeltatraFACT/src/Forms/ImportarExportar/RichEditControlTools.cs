@@ -329,7 +329,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             // detectar encoding del archivo
             using (FileStream fs = File.OpenRead(file))
             {
-                Beltatra.Ude.CharsetDetector cdet = new Beltatra.Ude.CharsetDetector();
+                Ude.CharsetDetector cdet = new Ude.CharsetDetector();
                 cdet.Feed(fs);
                 cdet.DataEnd();
                 if (cdet.Charset != null)

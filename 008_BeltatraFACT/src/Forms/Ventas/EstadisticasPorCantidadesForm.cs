@@ -15,10 +15,11 @@ using Beltatra.Commons.Log;
 using Beltatra.Commons.VO;
 using DevExpress.XtraGrid;
 using Exts = Beltatra.Commons.DvxExtensiones.Exts;
-using Tools = Beltatra.Commons.Tools.Util;
 
 namespace Beltatra.FACT.Forms.Ventas
 {
+    using Tools = Beltatra.Commons.Tools.Util;
+
     public partial class EstadisticasPorCantidadesForm : BaseForm
     {
         AlbaranesBLL bl;

@@ -13,5 +13,37 @@ namespace Telmedor.Tools
         {
             return Tools.ADecimal(_Decimal);
         }
+
+        /// <summary>
+        /// Entero de la cadena, como Tools.AEntero.
+        /// </summary>
+        public static int AEntero(this string _Entero)
+        {
+            return Tools.AEntero(_Entero);
+        }
+
+        /// <summary>
+        /// Entero largo de la cadena, como Tools.ALong.
+        /// </summary>
+        public static long ALong(this string _Entero)
+        {
+            return Tools.ALong(_Entero);
+        }
+
+        /// <summary>
+        /// Fecha de la cadena, como Tools.AFecha.
+        /// </summary>
+        public static System.DateTime AFecha(this string _Fecha)
+        {
+            return Tools.AFecha(_Fecha);
+        }
+
+        /// <summary>
+        /// Valor lógico de la cadena, como Tools.ABool.
+        /// </summary>
+        public static bool ABool(this string _Valor)
+        {
+            return Tools.ABool(_Valor);
+        }
     }
 }
