@@ -11,6 +11,20 @@ namespace Beltatra.FACT.VO
         private BindingList<DireccionVO> _remitente;
         private BindingList<DireccionVO> _destinatario;
 
+        #region Nombres de columnas
+        /// <summary>
+        /// Columnas de la cuadrícula de importación de albaranes de plataforma que se colorean:
+        /// cliente, tránsito, zonas de origen y de destino (reparto) y código postal del destinatario.
+        /// La cuadrícula no tiene columna de color de zona.
+        /// </summary>
+        public const string CNP_CodigoCliente = nameof(ClienteCodigo);
+        public const string CNP2_CodTransito = nameof(Transito);
+        public const string CNP2_Origen = "ZonaOrigen";
+        public const string CNP2_xCodigoZonaReparto = "ZonaDestino";
+        public const string CNP2_xCodigoColorZonaReparto = "ZonaDestinoColor";
+        public const string CNP_CNP_DomiCodPostal = "DCodigoPostal";
+        #endregion
+
         /// <summary>
         /// The base constructor has already run, so Remitente and Destinatario hold whatever
         /// AlbaranVO set. Each list starts with exactly one entry, that value as it stands now.

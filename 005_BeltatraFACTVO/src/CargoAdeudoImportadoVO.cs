@@ -25,6 +25,19 @@ namespace Beltatra.FACT.VO
         private Articulo2VO _articulo;
         #endregion
 
+        #region Nombres de columnas
+        /// <summary>
+        /// Columnas de la cuadrícula de importación de cargos que se colorean. El importe de la
+        /// plataforma (Importe2) se compara con el interno (Importe); la fecha de vencimiento no es
+        /// columna de esta línea.
+        /// </summary>
+        public const string CNP_CodigoCliente = nameof(ClienteCodigo);
+        public const string CNP_FechaEmision = nameof(Fecha);
+        public const string CNP_FechaVencimiento = "FechaVencimiento";
+        public const string CNP_Importe = nameof(PrecioInterno);
+        public const string CNP_Importe2 = nameof(Precio);
+        #endregion
+
         #region Constructores
         public CargoAdeudoImportadoVO()
         {

@@ -9,6 +9,7 @@ using Beltatra.Commons;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
+using Beltatra.Commons.a01b17;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Albaranes;
@@ -462,7 +463,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             using (new WaitCursor(this))
             {
                 // The first row of the sheet is taken as the column header.
-                r = NPOI_DVX_Excel.ExcelLeerToDataTable(this.Archivo, _hoja, TieneEncabezado: true);
+                r = NPOI_DVX_Excel.ExcelLeerToDataTable(this.Archivo, _hoja);
 
             }
             if (!r.Ok)

@@ -435,7 +435,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 }
 
 
-                ResultVO<AlbaranVO> r = AlbBll.Grabar(_Albs[i]);
+                ResultVO<AlbaranVO> r = AlbBll.Grabar(_Albs[i], false);
                 if (r.Ok)
                 {
                     _GrabadosOk.Add(_Albs[i].Albaran);

@@ -168,7 +168,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     vo.BaseImponible = 0;
                     vo.Total = 0;
 
-                    vo.UsuarioCodigo = Beltatra.SAAS.WinForm.SysSecurity.Sesion.Usuario.Codigo;
+                    vo.UsuarioCodigo = u.c.Usuario.Codigo;
 
                     vo.Beneficio = 0;
 

@@ -103,7 +103,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     _o.BaseImponible = 0;
                     _o.Total = 0;
                     // This needs a logged-in user. Every imported row is stamped with that user.
-                    _o.UsuarioCodigo = Login.c.Usuario.Codigo;
+                    _o.UsuarioCodigo = u.c.Usuario.Codigo;
                     _o.Beneficio = 0;
                     _o.Anulado = false;
 

@@ -82,7 +82,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             // Cleared on every toggle, so a tariff code shows only after both lookups succeed.
             labelControlTarifaCodigo.Text = "";
             if (!checkEditTarifaIncluir.Checked) return;
-            var resCt= TarfBll.ClienteTarifaReducidoBuscar(v.ClienteCodigo);
+            var resCt= TarfBll.ClienteTarifaReducidoBuscar(v.ClienteCodigo, false);
             if (!resCt.Ok)
             {
                 XtraMessageBox.Show(resCt.Message, Commons.Core.Msg.UPS, MessageBoxButtons.OK, MessageBoxIcon.Error);

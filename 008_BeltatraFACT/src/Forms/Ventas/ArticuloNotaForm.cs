@@ -180,10 +180,10 @@ namespace Beltatra.FACT.Forms.Ventas
             base.Cntrls();
 
             Ct.Mayuscula = false;
-            Ct.Add(textEditArticulos, 0, "Artículos", mostrarMensaje: true, descripcion: "Grupo artículos", maxCantidad: 1, tipo: TipoEn.Texto);
-            Ct.Add(textEditZonas, 1, "Zonas", mostrarMensaje: true, descripcion: "Zonas", maxCantidad: 1, tipo: TipoEn.Texto);
-            Ct.Add(memoEditNota1, 2, "Nota1 (*)", mostrarMensaje: true, descripcion: "Nota1", maxCantidad: 1, tipo: TipoEn.Texto);
-            Ct.Add(memoEditNota2, 3, "Nota2 (*)", mostrarMensaje: true, descripcion: "Nota2", maxCantidad: 1, tipo: TipoEn.Texto);
+            Ct.Add(textEditArticulos, 0, "Artículos", true, "Grupo artículos", 1, TipoEn.Texto);
+            Ct.Add(textEditZonas, 1, "Zonas", true, "Zonas", 1, TipoEn.Texto);
+            Ct.Add(memoEditNota1, 2, "Nota1 (*)", true, "Nota1", 1, TipoEn.Texto);
+            Ct.Add(memoEditNota2, 3, "Nota2 (*)", true, "Nota2", 1, TipoEn.Texto);
 
             Ct.AlDescribirCampo += _Descripcion =>
             {

@@ -14,6 +14,7 @@ using Beltatra.Commons.Dvx;
 using SkiaSharp;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
+using Beltatra.Commons.a01b17;
 
 namespace Beltatra.FACT.Forms.Ventas
 {

@@ -38,7 +38,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar.Equivalencias
         if (view.IsFilterRow(e.RowHandle))
           return;
         // Columns are matched by field name only; the short name column gets the same check below.
-        if (e.Column.FieldName == nameof(ProveedorVO.cod_ext))
+        if (e.Column.FieldName == nameof(CargoEquivalenciaVO.RutaArticuloCodigo))
         {
           // Checks the displayed text rather than the stored value, so a value shown blank or as
           // only spaces counts as missing.
@@ -52,7 +52,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar.Equivalencias
           }
         }
 
-        if (e.Column.FieldName == nameof(ProveedorVO.den_abreviada))
+        if (e.Column.FieldName == nameof(CargoEquivalenciaVO.RutaArticuloNombre))
         {
           var valor = view.GetRowCellDisplayText(
               e.RowHandle,

@@ -40,12 +40,12 @@ namespace Beltatra.FACT.Forms.Ventas.CRM {
                     // A missing owner yields null, which compares unequal to any non-null user
                     // code, so such rows are treated as another user's. The comparison is ordinal
                     // and case-sensitive.
-                    string Propietario = view.GetRowCellValue(e.RowHandle, view.Columns[Ct<CrypT>(()=> CrmEmpVO.__.CRME_Propietario)])?.ToString();
+                    string Propietario = view.GetRowCellValue(e.RowHandle, view.Columns[nameof(CrmEmpVO.PersonaCodigo)])?.ToString();
                     if (Propietario != Globales.Sesion.Usuario.Codigo) {
                         // Grey background with black text marks the name of a company owned by
                         // another user.
-                        view.Columns[Ct<CrypT>(() => CrmEmpVO.__.Nombre)].AppearanceCell.BackColor = Color.Gray;
-                        view.Columns[Ct <CrypT>(() => CrmEmpVO.__.Nombre)].AppearanceCell.ForeColor = Color.Black;
+                        view.Columns[nameof(CrmEmpVO.RazonSocial)].AppearanceCell.BackColor = Color.Gray;
+                        view.Columns[nameof(CrmEmpVO.RazonSocial)].AppearanceCell.ForeColor = Color.Black;
                     }
                 }
             };
@@ -57,8 +57,8 @@ namespace Beltatra.FACT.Forms.Ventas.CRM {
 
                 // Only the name and postal-code cells are checked, and each is highlighted when it
                 // is empty.
-                ColVacia(View, e, Ct<CrypT>(() => CrmEmpVO.__.Nombre));
-                ColVacia(View, e, Ct<CrypT>(() => CrmEmpVO.__.CP));
+                ColVacia(View, e, nameof(CrmEmpVO.RazonSocial));
+                ColVacia(View, e, "CP");
             };
         }
     }
