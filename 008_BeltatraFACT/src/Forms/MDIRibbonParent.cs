@@ -49,6 +49,7 @@ using Beltatra.FACT.Forms.Trafico;
 using Beltatra.FACT.Forms.Trafico.Accesos;
 using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.Ventas.CRM;
+using Beltatra.FACT.Forms.Ventas.Estadisticas;
 using Beltatra.FACT.Forms.WebManager;
 using Telmedor.Common.Constantes;
 using Telmedor.Common.Helpers;
