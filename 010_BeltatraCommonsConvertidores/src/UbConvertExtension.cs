@@ -23,6 +23,14 @@ namespace Beltatra.Commons.Convertidores
         }
 
         /// <summary>
+        /// Long de la cadena, como UbConvert.ALong.
+        /// </summary>
+        public static long ALong(this string _Numero, string _CampoNombre = "")
+        {
+            return new UbConvert().ALong(_Numero, _CampoNombre);
+        }
+
+        /// <summary>
         /// Fecha de la cadena, como UbConvert.AFecha.
         /// </summary>
         public static System.DateTime AFecha(this string _Fecha, string _CampoNombre = "")

@@ -45,5 +45,13 @@ namespace Telmedor.Tools
         {
             return Tools.ABool(_Valor);
         }
+
+        /// <summary>
+        /// La cadena sin acentos, como Tools.LimpiarAcentos.
+        /// </summary>
+        public static string LimpiarAcentos(this string s)
+        {
+            return Tools.LimpiarAcentos(s);
+        }
     }
 }
