@@ -39,14 +39,6 @@ namespace Beltatra.Commons.Convertidores
         }
 
         /// <summary>
-        /// Entero largo de la cadena, como UbConvert.ALong.
-        /// </summary>
-        public static long ALong(this string _Numero, string _CampoNombre = "")
-        {
-            return new UbConvert().ALong(_Numero, _CampoNombre);
-        }
-
-        /// <summary>
         /// Valor lógico de la cadena, como UbConvert.ABoolRadical.
         /// </summary>
         public static bool ABoolRadical(this string _Valor, string _CampoNombre = "")

@@ -22,7 +22,6 @@ using Beltatra.FACT.Forms.Exportar;
 using Beltatra.FACT.Forms.ImportarExportar.Equivalencias;
 using Beltatra.FACT.Forms.Rutas;
 using Beltatra.FACT.Forms.Ventas;
-using Beltatra.FACT.Forms.Trafico;
 using Beltatra.FACT.Forms.WebManager;
 using Beltatra.FACT.Tools;
 using ClientesWebForm = Beltatra.FACT.Forms.WebManager.ClientesWebForm;
