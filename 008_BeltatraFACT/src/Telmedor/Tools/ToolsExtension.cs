@@ -15,6 +15,38 @@ namespace Telmedor.Tools
         }
 
         /// <summary>
+        /// Entero de la cadena, como Tools.AEntero.
+        /// </summary>
+        public static int AEntero(this string _Entero)
+        {
+            return Tools.AEntero(_Entero);
+        }
+
+        /// <summary>
+        /// Entero largo de la cadena, como Tools.ALong.
+        /// </summary>
+        public static long ALong(this string _Entero)
+        {
+            return Tools.ALong(_Entero);
+        }
+
+        /// <summary>
+        /// Fecha de la cadena, como Tools.AFecha.
+        /// </summary>
+        public static System.DateTime AFecha(this string _Fecha)
+        {
+            return Tools.AFecha(_Fecha);
+        }
+
+        /// <summary>
+        /// Valor lógico de la cadena, como Tools.ABool.
+        /// </summary>
+        public static bool ABool(this string _Valor)
+        {
+            return Tools.ABool(_Valor);
+        }
+
+        /// <summary>
         /// La cadena sin acentos, como Tools.LimpiarAcentos.
         /// </summary>
         public static string LimpiarAcentos(this string s)
