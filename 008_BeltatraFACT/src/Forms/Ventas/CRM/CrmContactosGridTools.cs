@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.Logging;
 using Newtonsoft.Json.Linq;
 using System.Security.AccessControl;
 using System.Security.Cryptography.X509Certificates;
