@@ -139,5 +139,20 @@ namespace Beltatra.FACT.Tests
             // 30 and 60 days after the invoice (14 February, 15 March), each moved on to the next 10th.
             Assert.Equal(new[] { new DateTime(2024, 3, 10), new DateTime(2024, 4, 10) }, vencimientos);
         }
+
+        [Fact]
+        public void AlImportarDePlataformaLosCodigosDeClienteQuedanSinCerosALaIzquierda()
+        {
+            var filas = new System.ComponentModel.BindingList<AlbaranTmpVO>
+            {
+                new AlbaranTmpVO { ClienteCodigo = "000123" },
+                new AlbaranTmpVO { ClienteCodigo = "A0012" },
+                new AlbaranTmpVO { ClienteCodigo = "000" },
+            };
+            var r = new AlbaranesTmpBLL().EliminarCerosIzquierdaCodCli(filas, new RutaVO { RutaCodigo = 12 }, new ProgresoVO());
+
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal(new[] { "123", "A0012", "000" }, filas.Select(f => f.ClienteCodigo));
+        }
     }
 }
