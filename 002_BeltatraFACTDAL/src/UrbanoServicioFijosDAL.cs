@@ -521,7 +521,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Usuario", TipoCampo.C, SqlDbType.NVarChar, 32);
 
             // Consulta sql por orden por defecto
-            DefaultOrderBy = " ORDER BY UrbanoServicioFijos.ID ";
+            DefaultOrderBy = "UrbanoServicioFijos.ID";
 
             // The base initialisation runs with a connection built for this table definition.
             return InitBase(Conexiones.UbDcCrear(UBT));

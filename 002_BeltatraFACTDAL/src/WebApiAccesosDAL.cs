@@ -73,9 +73,9 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<BindingList<WebApiAccesoVO>> ListadoReducidoPorAccesoFecha(DateTime _AccesoFecha, TransaccionVO _tx = null)
         {
-            // Only the date part is passed, so any time of day is dropped. For example, 14:35 on a
-            // given day becomes midnight of that day.
-            return ListadoPorWhere(_tx, "(AccesoFecha = @0)", _AccesoFecha.Date);
+            // The access's date is that of AccesoInicio: any time of that day, from its midnight to
+            // the next one.
+            return ListadoPorWhere(_tx, "(AccesoInicio >= @0) AND (AccesoInicio < @1)", _AccesoFecha.Date, _AccesoFecha.Date.AddDays(1));
         }
     }
 }

@@ -34,5 +34,14 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("Nombre");
             }
         }
+
+        /// <summary>
+        /// The Nombre under the name of its column (Descripcion) in URBANOINCIDENCIATIPOS.
+        /// </summary>
+        public string Descripcion
+        {
+            get { return Nombre; }
+            set { Nombre = value; }
+        }
     }
 }

@@ -146,7 +146,7 @@ namespace Beltatra.FACT.Forms.Distribucion
             {
                 // The find box is looked up by the control name DevExpress gives it, so its text
                 // box gets the focus on opening.
-                DevExpress.XtraGrid.Controls.FindControl findControl = gridViewDirecciones.GridControl.Controls.Find("FindControlForm_FindControl", true)[0] as DevExpress.XtraGrid.Controls.FindControl;
+                DevExpress.XtraGrid.Controls.FindControl findControl = gridViewDirecciones.GridControl.Controls.Find("FindControl", true)[0] as DevExpress.XtraGrid.Controls.FindControl;
                 findControl.FindEdit.Focus();
             }
 

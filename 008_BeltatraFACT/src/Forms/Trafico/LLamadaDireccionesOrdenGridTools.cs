@@ -105,7 +105,7 @@ namespace Beltatra.FACT.Forms.Trafico
             try
             {
                 GV.ClearSorting();
-                GV.Columns[""].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
+                GV.Columns["Orden"].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
             }
             finally
             {
