@@ -227,7 +227,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO<PersonaVO> BuscarPorCodigo(string _Codigo, TransaccionVO _tx = null) { return BuscarPor1Campo(_tx, PersonaVO.colCodigo, _Codigo); }
         public ResultVO<BindingList<PersonaVO>> Login(string _Usuario, string _Clave) { return ListadoPor2Campos(PersonaVO.colUsuario, _Usuario, PersonaVO.colClave, _Clave); }
 
-        public override ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null) { return ListadoReducidoPor2CamposActivoConWhere(PersonaVO.colCodigo, PersonaVO.colDescripcion, _Activo, "", _tx); }
+        public override ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null) { return ListadoReducidoPor2CamposActivoConWhere(PersonaVO.colCodigo, PersonaVO.colDescripcion + " AS Descripcion", _Activo, "", _tx); }
         public ResultVO<PersonaVO> PersonaExiste(long _Id, string _Codigo, TransaccionVO _tx = null) { return BuscarPor2Campos(PersonaVO.colVallaraId, _Id, PersonaVO.colCodigo, _Codigo); }
         public ResultVO<PersonaVO> Existe(string _Codigo, long _Id, TransaccionVO _tx = null) { return BuscarPorWhere(BuPorCodigoId, _Codigo, _Id); }
         public ResultVO<PersonaVO> EmailExiste(string _Email, long _Id, TransaccionVO _tx = null) { return BuscarPorWhere(BuPorEmailId, _Email, _Id); }
@@ -240,8 +240,8 @@ namespace Beltatra.FACT.DAL
         public ResultVO<BindingList<PersonaVO>> ListadoDesdeHastaPorAlta(DateTime _AltaI, DateTime _AltaO, TransaccionVO _tx = null) { return ListadoPorWhere(_tx, LiDesdeHastaPorAlta, _AltaI, _AltaO); }
         public ResultVO<BindingList<PersonaVO>> ListadoDesdeHastaPorBaja(DateTime _BajaI, DateTime _BajaO, TransaccionVO _tx = null) { return ListadoPorWhere(_tx, LiDesdeHastaPorBaja, _BajaI, _BajaO); }
 
-        public ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoMensajerosReducido(bool _Activos, TransaccionVO _tx = null) { OrderBy = "Descripcion"; return ListadoReducidoPor2CamposActivoConWhere(PersonaVO.colCodigo, PersonaVO.colDescripcion, _Activos, LiSlReducidoMensajeros, _tx); }
-        public ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoFenlarexlesReducido(bool _Activos, TransaccionVO _tx = null) { return ListadoReducidoPor2CamposActivoConWhere(PersonaVO.colCodigo, PersonaVO.colDescripcion, _Activos, LiSlReducidoFenlarexles, _tx); }
+        public ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoMensajerosReducido(bool _Activos, TransaccionVO _tx = null) { OrderBy = "Descripcion"; return ListadoReducidoPor2CamposActivoConWhere(PersonaVO.colCodigo, PersonaVO.colDescripcion + " AS Descripcion", _Activos, LiSlReducidoMensajeros, _tx); }
+        public ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoFenlarexlesReducido(bool _Activos, TransaccionVO _tx = null) { return ListadoReducidoPor2CamposActivoConWhere(PersonaVO.colCodigo, PersonaVO.colDescripcion + " AS Descripcion", _Activos, LiSlReducidoFenlarexles, _tx); }
 
 
     }

@@ -46,7 +46,19 @@ namespace DevExpress.XtraGrid
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public string DataMember { get; set; }
         public object ToolTipController { get; set; }
-        public object DataSource { get { return dataSource; } set { dataSource = value; mainView?.Bind(); DataSourceChanged?.Invoke(this, EventArgs.Empty); } }
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                if (dataSource is BindingSource anterior) anterior.DataSourceChanged -= FuenteCambiada;
+                dataSource = value;
+                // A binding source given its list later (a form's Load) shows it as DevExpress does.
+                if (value is BindingSource bs) bs.DataSourceChanged += FuenteCambiada;
+                mainView?.Bind(); DataSourceChanged?.Invoke(this, EventArgs.Empty);
+            }
+        }
+        void FuenteCambiada(object sender, EventArgs e) { mainView?.Bind(); }
         public new event EventHandler DataSourceChanged;
         public BaseView MainView
         {
@@ -503,6 +515,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null) return;
             ListSourceHelper.SetValue(row, fieldName, value);
             dgv?.InvalidateRow(rowHandle);
+            // An open editor of that row shows the new value (and does not post its old one).
+            if (dgv != null && dgv.IsCurrentCellInEditMode && dgv.CurrentCell.RowIndex == rowHandle) dgv.RefreshEdit();
             var c = Columns.ColumnByFieldName(fieldName);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, c, value));
         }

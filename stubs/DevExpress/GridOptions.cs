@@ -224,7 +224,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public bool Editable { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public DefaultBoolean AllowAddRows { get; set; }
+        public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowDeleteRows { get; set; }
         public bool AutoPopulateColumns { get; set; } = true;
         public DefaultBoolean AllowPixelScrolling { get; set; }
