@@ -450,7 +450,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public static ResultVO ConversionExpress19GLS(TransaccionVO _tx = null)
         {
-            return ExecutarQuery("UPDATE ArticuloRutaEquivalencias SET Equivalencia = 'EXPRESS14' WHERE Equivalencia = 'EXPRESS19'", _tx);
+            return ExecutarQuery("UPDATE ArticuloRutaEquivalencias SET ArticuloRutaCodigo = 'EXPRESS14' WHERE ArticuloRutaCodigo = 'EXPRESS19'", _tx);
         }
 
         /// <summary>

@@ -44,8 +44,10 @@ namespace Beltatra.FACT.VO
         }
 
         /// <summary>
-        /// Zona is not a parameter and stays null until it is set through its property. Fields are
-        /// written directly, so this constructor raises no notifications.
+        /// In the form its only caller uses (the first-run seed of countries): names, zone, a
+        /// number kept as text that PaisVO has no field for, and the ISO2 code; ISO3 and the
+        /// phone code start empty. Fields are written directly, so this constructor raises no
+        /// notifications.
         /// </summary>
         public PaisVO(
             int _Codigo,
@@ -54,9 +56,9 @@ namespace Beltatra.FACT.VO
             string _Frances,
             string _Aleman,
             string _Italiano,
-            string _ISO2,
-            string _ISO3,
-            string _TelefonoCodigo)
+            string _Zona,
+            string _Numero,
+            string _ISO2)
         {
             _codigo = _Codigo;
             _nombre = _Nombre;
@@ -64,9 +66,10 @@ namespace Beltatra.FACT.VO
             _frances = _Frances;
             _aleman = _Aleman;
             _italiano = _Italiano;
+            _zona = _Zona;
             _iSO2 = _ISO2;
-            _iSO3 = _ISO3;
-            _telefonoCodigo = _TelefonoCodigo;
+            _iSO3 = string.Empty;
+            _telefonoCodigo = string.Empty;
         }
 
         public int Codigo

@@ -16,7 +16,6 @@ namespace Beltatra.FACT.VO
         private DateTime _timeStampAlta;
         private DateTime _timeStampModificacion;
         private string _idMD5;
-        private System.Version _version;
         #endregion
 
         #region Constructores
@@ -104,15 +103,16 @@ namespace Beltatra.FACT.VO
                 OnPropertyChanged("IdMD5");
             }
         }
+        /// <summary>
+        /// La versión se guarda como texto en DescripcionDetallada ( ft_versiones no tiene otra
+        /// columna para ella ) ; sin texto es la 0.0 , la de una base de datos nueva .
+        /// </summary>
         public System.Version Version
         {
-            get { return _version; }
+            get { return System.Version.TryParse(_descripcionDetallada, out System.Version v) ? v : new System.Version(0, 0); }
             set
             {
-                if (Equals(value, _version))
-                    return;
-
-                _version = value;
+                DescripcionDetallada = value == null ? string.Empty : value.ToString();
                 OnPropertyChanged("Version");
             }
         }
@@ -124,7 +124,7 @@ namespace Beltatra.FACT.VO
         /// </summary>
         public string VersionStr
         {
-            get { return _version == null ? string.Empty : _version.ToString(); }
+            get { return string.IsNullOrEmpty(_descripcionDetallada) ? string.Empty : Version.ToString(); }
         }
         public object Clone()
         {

@@ -13,6 +13,9 @@ using Beltatra.Commons.a01b17;
 using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.Forms;
 
+// The tests use the program's session (u, Program, BeltatraApp) as the program does.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Beltatra.FACT.Tests")]
+
 
 namespace Beltatra.FACT
 {

@@ -92,6 +92,10 @@ CREATE TEMP VIEW ""sys.CHECK_CONSTRAINTS"" AS SELECT NULL AS name, NULL AS objec
             c.CreateFunction("GETDATE", () => Valores.TextoFecha(DateTime.Now), false);
             c.CreateFunction("GETUTCDATE", () => Valores.TextoFecha(DateTime.UtcNow), false);
             c.CreateFunction("NEWID", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
+            // The server's version, as its login acknowledgement tells it (15.0.2000: SQL Server 2019).
+            c.CreateFunction<object, object>("SERVERPROPERTY", p =>
+                (Convert.ToString(p, CultureInfo.InvariantCulture) ?? "").ToUpperInvariant() switch
+                { "PRODUCTVERSION" => "15.0.2000.5", "PRODUCTLEVEL" => "RTM", "EDITION" => "Developer Edition (64-bit)", _ => null }, true);
             c.CreateFunction<object, object, object, object>("DATEADD", (parte, n, f) =>
                 Nulo(n) || Nulo(f) ? null : Valores.TextoFecha(SumarFecha((string)parte, Convert.ToInt32(n, CultureInfo.InvariantCulture), Valores.AFecha(f))), true);
             c.CreateFunction<object, object, object, object>("DATEDIFF", (parte, a, b) =>

@@ -314,11 +314,10 @@ namespace Beltatra.FACT.Ensayo
             listaPaises.Add(new PaisVO(882, "Samoa", "Samoa", "Samoa", "", "", "Oceanía", "27", "WS"));
             listaPaises.Add(new PaisVO(887, "Yemen", "Yemen", "Yemen", "", "", "Asia", "17", "YE"));
             listaPaises.Add(new PaisVO(894, "Zambia", "Zambia", "Zambia", "", "", "Africa", "63", "ZM"));
-            // The catch-all entry uses 0 as its integer, "Desconocido" as its region and "N/A" as
-            // its code. "N/A" is the only code in the list that is not two characters long. It is
-            // added last, so it is saved after every other entry unless an exception ends the loop
-            // first.
-            listaPaises.Add(new PaisVO(0, "Unknown", "Unknown", "Unknown", "", "", "Desconocido", "0", "N/A"));
+            // The catch-all entry uses 0 as its integer, "Desconocido" as its region and no code
+            // (ISO2 holds two characters). It is added last, so it is saved after every other entry
+            // unless an exception ends the loop first.
+            listaPaises.Add(new PaisVO(0, "Unknown", "Unknown", "Unknown", "", "", "Desconocido", "0", ""));
 
             // Only the save loop is inside the try. An exception from Listado or from building the
             // list reaches the caller without being caught here.

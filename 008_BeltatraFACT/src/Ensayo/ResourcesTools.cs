@@ -5,11 +5,14 @@ namespace Beltatra.FACT.Ensayo
     internal static class ResourcesTools
     {
         /// <summary>
-        /// Placeholder del texto de recurso: la propia clave.
+        /// Placeholder del texto de recurso: "r" y un número sacado de la clave ( la clave entera no
+        /// cabe en las columnas que rellena , p.ej. el DNI del personal , de 8 ) .
         /// </summary>
         internal static string ObtenerString(string _Clave)
         {
-            return _Clave;
+            int n = 0;
+            foreach (char c in _Clave) n = (n * 31 + c) % 1000000;
+            return "r" + n.ToString();
         }
     }
 }
