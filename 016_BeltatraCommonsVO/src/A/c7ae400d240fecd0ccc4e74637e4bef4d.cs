@@ -10,7 +10,7 @@ namespace A
     {
         internal static string c94489100c05bdb603aa34fa429768ac0(int _Clave)
         {
-            if (_Clave == 90567) return "00000000-0000-0000-0000-" + _Clave.ToString("D12");
+            if (_Clave == 90567 || _Clave == 128072) return "00000000-0000-0000-0000-" + _Clave.ToString("D12");
             return "s" + _Clave;
         }
     }
