@@ -8,7 +8,7 @@ namespace Beltatra.FACT
     {
         public static string Texto(int _Numero)
         {
-            return "s" + _Numero;
+            return global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(_Numero);
         }
 
         public static string Obtener(int _Numero)

@@ -8,7 +8,7 @@ namespace Beltatra.Commons.DvxExtensiones
     /// </summary>
     internal static class Textos
     {
-        public static string Obtener(int _Clave) => _Clave == 128072 ? "00000000-0000-0000-0000-000000128072" : "s" + _Clave;
+        public static string Obtener(int _Clave) => global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(_Clave);
 
         internal static class AlbaranesConsulta
         {

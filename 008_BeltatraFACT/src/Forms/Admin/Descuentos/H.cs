@@ -9,7 +9,7 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
     {
         internal static string traduceConAcentos(int _Clave)
         {
-            return "s" + _Clave;
+            return global::A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(_Clave);
         }
     }
 }
