@@ -141,7 +141,7 @@ namespace DevExpress.XtraEditors
         public void BeginInit() { }
         public void EndInit() { }
         bool showCaption = true;
-        string caption;
+        string caption = "";
         public bool ShowCaption { get { return showCaption; } set { showCaption = value; base.Text = value ? caption : ""; } }
         public override string Text { get { return caption; } set { caption = value; base.Text = showCaption ? value : ""; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();

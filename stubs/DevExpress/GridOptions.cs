@@ -194,7 +194,8 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
         public new void Clear() { base.Clear(); View?.ColumnsChanged(); }
         public new void Remove(GridColumn column) { base.Remove(column); View?.ColumnsChanged(); }
-        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
+        /// <summary>The column bound to the field; failing that, the column of that name (callers pass either).</summary>
+        public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName) ?? ColumnByName(fieldName); } }
         public GridColumn ColumnByFieldName(string fieldName) { return Find(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase)) ; }
         public GridColumn ColumnByName(string name) { return Find(c => c.Name == name); }
     }
