@@ -1386,7 +1386,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<BindingList<RutaVO>> ListadoRutasConPlataformayActivos()
         {
-            return this.ListadoPorWhere("AND Rut.PlataformaCodigo>=0 AND Rut.Activo>0", Array.Empty<object>());
+            return this.ListadoPorWhere("PlataformaCodigo>=0 AND Activo>0", Array.Empty<object>());
         }
 
         public ResultVO<BindingList<RutaVO>> ListadoPorPlataformaCodigo(PlataformaEn _plataformaCodigo, TransaccionVO _tx)
