@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Beltatra.FACT.BLL;
+using Beltatra.FACT.Forms.Albaranes;
+using Beltatra.FACT.VO;
+using Xunit;
+
+namespace Beltatra.FACT.Tests
+{
+    /// <summary>
+    /// The shipments' jobs (Envíos; transmission and fixed monthly invoicing), each form built and
+    /// shown as MDIRibbonParent's handler does it, under the session of Sesion. The main window
+    /// itself stands as a plain MDI container: its designer code can't be built yet.
+    /// </summary>
+    public class AlbaranesJobsTests
+    {
+        /// <summary>
+        /// Runs _Job on a UI thread with an MDI container shown; dialogs the forms open are
+        /// closed and their captions kept; exceptions on the UI thread fail the test.
+        /// </summary>
+        static List<string> EnVentana(Action<Form> _Job)
+        {
+            var dialogos = new List<string>();
+            Exception fallo = null;
+            var hilo = new Thread(() =>
+            {
+                Application.ThreadException += (a, b) => { fallo = fallo ?? b.Exception; };
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                var cerrar = new System.Windows.Forms.Timer { Interval = 300 };
+                cerrar.Tick += (a, b) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        dialogos.Add(f.Text);
+                        f.Close();
+                    }
+                };
+                cerrar.Start();
+                using (var padre = new Form { IsMdiContainer = true, Width = 1200, Height = 800 })
+                {
+                    padre.Show();
+                    try { _Job(padre); } catch (Exception e) { fallo = fallo ?? e; }
+                    Procesar(500);
+                    cerrar.Stop();
+                }
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            hilo.Join();
+            if (fallo != null) throw new Exception("En la ventana: " + fallo, fallo);
+            return dialogos;
+        }
+
+        static void Procesar(int _Ms)
+        {
+            var fin = DateTime.Now.AddMilliseconds(_Ms);
+            while (DateTime.Now < fin) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        static T Campo<T>(object _Form, string _Nombre)
+        {
+            return (T)_Form.GetType().GetField(_Nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(_Form);
+        }
+
+        [Fact]
+        public void LaConsultaDeEnviosSeAbreEnLaVentanaPrincipalConElTotalDePesoCentral()
+        {
+            Sesion.Iniciar();
+            EnVentana(padre =>
+            {
+                // MDIRibbonParent.AlbConsulFrm_FormOpen
+                var f = new AlbaranesConsultaForm { MdiParent = padre };
+                f.Show();
+                Procesar(500);
+                Assert.True(f.Visible);
+                var pesos = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewAlbs").Columns["colCentralPeso"];
+                Assert.Equal(DevExpress.Data.SummaryItemType.Sum, Assert.Single(pesos.Summary).SummaryType);
+            });
+        }
+
+        [Fact]
+        public void UnEnvioNuevoSeAbreVacioParaElUsuario()
+        {
+            Sesion.Iniciar();
+            EnVentana(padre =>
+            {
+                // MDIRibbonParent.AlbFrm_FormOpenV2(0)
+                var f = new AlbaranFormV2();
+                f.Ini(FormularioModoEn.Nuevo, 0, 0, "", "", "", null, false, false, false, false);
+                f.Owner = padre;
+                f.Show();
+                Procesar(500);
+                Assert.True(f.Visible);
+                Assert.Equal("0000000000", Campo<Control>(f, "textEditAlbaran").Text);
+                Assert.True(Campo<Control>(f, "buttonGrabar").Enabled);
+            });
+        }
+
+        [Fact]
+        public void UnEnvioUrbanoNuevoSeAbreVacioParaElUsuario()
+        {
+            Sesion.Iniciar();
+            EnVentana(padre =>
+            {
+                // MDIRibbonParent.AlbLocFrm_FormOpenV2(0)
+                var f = new AlbaranLocalFormV2();
+                f.Ini(FormularioModoEn.Nuevo, 0, false, false, "", "", "", false, false);
+                f.Owner = padre;
+                f.Show();
+                Procesar(500);
+                Assert.True(f.Visible);
+            });
+        }
+
+        [Fact]
+        public void LaCalculadoraDaElPesoVolumetricoDelCuboEquivalente()
+        {
+            Sesion.Iniciar();
+            EnVentana(padre =>
+            {
+                // MDIRibbonParent.CalBultMed_FormOpen (ShowDialog there; shown here to drive it)
+                var f = new CalculadoraBultosMedidasVolumenForm { Owner = padre };
+                f.Ini(9999999);
+                f.Show();
+                Procesar(300);
+                // The weight comes from the equivalent cube's side, not from the summed volume:
+                // a 39 cm cube at 250 kg/m3 gives 0.39^3 x 250 = 14.83 kg (0.06 m3 would give 15).
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditLadoCuboEquivalente").Value = 39;
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditFactorCubico").Value = 250;
+                f.GetType().GetMethod("CalcularPesoVolumetrico", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null);
+                Assert.Equal(14.83m, Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPesoVolumetricoResultado").Value);
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void LaImpresionMasivaYLaVerificacionDeImportacionesSeAbrenEnLaVentanaPrincipal()
+        {
+            Sesion.Iniciar();
+            var dialogos = EnVentana(padre =>
+            {
+                // MDIRibbonParent.ImpreMasivEnviosFrm_FormOpen and AlbsVerificacionFrm_FormOpen
+                var impresion = new AlbaranesImpresionMasivaForm { MdiParent = padre };
+                impresion.Show();
+                var verificacion = new AlbaranesVerificacionForm2 { MdiParent = padre };
+                verificacion.Show();
+                Procesar(500);
+                Assert.True(impresion.Visible);
+                Assert.True(verificacion.Visible);
+            });
+            Assert.Empty(dialogos);
+        }
+
+        [Fact]
+        public void LaTransmisionTomaLaUnicaRutaActivaConPlataforma()
+        {
+            Sesion.Iniciar();
+            var rutas = new RutasBLL();
+            var ruta = new RutaVO { RutaCodigo = 7101, Nombre = "Transmision", AgenciaCodigo = "A71", PlataformaCodigo = PlataformaEn.GLS, Activo = true };
+            foreach (var otra in rutas.Listado().Value) { otra.Activo = false; Assert.True(rutas.Grabar(otra).Ok); }
+            var r = rutas.Grabar(ruta);
+            Assert.True(r.Ok, r.Message);
+            EnVentana(padre =>
+            {
+                // MDIRibbonParent.RutTransmitirFrm_FormOpen
+                var f = new AlbaranesTransmitirForm { Owner = padre, StartPosition = FormStartPosition.CenterScreen };
+                f.Show();
+                Procesar(800);
+                Assert.StartsWith("7101-Transmision-A71", Campo<Control>(f, "labelControlAgencia").Text);
+            });
+        }
+
+        [Fact]
+        public void LaFacturacionFijaMensualListaLasFacturasFijasGrabadas()
+        {
+            Sesion.Iniciar();
+            var fija = new FacturaFijaVO { ClienteCodigo = "C71", FacturaFijaCodigo = "FF" + DateTime.Now.Ticks % 100000, FacturaFijaDescripcion = "Alquiler", Importe = 120, UsuarioCodigo = Sesion.Codigo };
+            var r = new FacturaFijasBLL().Grabar(fija);
+            Assert.True(r.Ok, r.Message);
+            var dialogos = EnVentana(padre =>
+            {
+                // MDIRibbonParent.FactFijMenFrm_FormOpen
+                var f = new FacturacionFijaMensualForm { MdiParent = padre, WindowState = FormWindowState.Maximized };
+                f.Show();
+                Procesar(500);
+                var listado = Campo<BindingList<FacturaFijaVO>>(f, "Listado");
+                Assert.Contains(listado, x => x.FacturaFijaCodigo == fija.FacturaFijaCodigo);
+            });
+            Assert.Empty(dialogos);
+        }
+    }
+}
