@@ -21,11 +21,12 @@ namespace Beltatra.FACT.DAL
       // The inner JOINs drop any mapping whose route or internal article has no matching row. The
       // LEFT JOIN keeps articles with no tax code, and ISNULL turns their missing rate into 0, so
       // ArtIva is never null. The trailing space lets callers append WHERE and ORDER BY directly.
-      var _Sql = @"SELECT FCE.*, ART.nombre AIN_NOM, ISNULL(IMP.iva, 0) ArtIva
+      var _Sql = @"SELECT FCE.*, FCE.RutaArticuloNombre RAR_NOM, ART.Nombre AIN_NOM, ART.ImpuestoCodigo, ART.Tipo ArtTipo,
+                      ART.NoAplicarSeguro, ART.NoAplicarDescuento, ART.CuentaContable, ISNULL(IMP.Valor, 0) ArtIva
                     FROM FactCargoEquivalencia AS FCE
-                      JOIN ASE_ruta AS RUT ON FCE.RutaCodigo = RUT.codigo
-                      JOIN FactArticulo As ART ON ART.codigo = FCE.ArticuloInternoCodigo
-                      LEFT JOIN FactArticuloImpuesto AS IMP ON ART.ImpuestoCodigo = IMP.Codigo ";
+                      JOIN FACT_Rutas AS RUT ON FCE.RutaCodigo = RUT.RutaCodigo
+                      JOIN AFACProductos As ART ON ART.Codigo = FCE.ArticuloInternoCodigo
+                      LEFT JOIN FACT_Impuestos AS IMP ON ART.ImpuestoCodigo = IMP.Codigo ";
       return _Sql;
     }
 

@@ -89,15 +89,15 @@ namespace Beltatra.FACT.DAL
                     CrmEmpresas.Creado, 
                     CrmEmpresas.Modificado, 
                     CrmEmpresas.GUID, 
-                    CrmEmpresasEstadosDetallesCodigos.Nombre AS EstadoNombre,
-                    CrmEmpresasPagosFormaCodigos.Nombre AS PagoFormaNombre,
+                    CrmEmpresasEstadosDetallesCodigos.Descripcion AS EstadoNombre,
+                    CrmEmpresasPagosFormaCodigos.Descripcion AS PagoFormaNombre,
                     CrmEmpresasActividadCodigos.Nombre AS ActividadNombre,
                     CrmEmpresasPersonas.Nombre AS PersonaNombre
                 FROM CrmEmpresas
-                LEFT JOIN CrmEmpresasEstadosDetallesCodigos ON CrmEmpresasEstadosDetallesCodigos.Codigo=CrmEmpresas.EstadoCodigo
-                LEFT JOIN CrmEmpresasPagosFormaCodigos ON CrmEmpresasPagosFormaCodigos.Codigo=CrmEmpresas.FormaPagoCodigo 
-                LEFT JOIN CrmEmpresasActividadCodigos ON CrmEmpresasActividadCodigos.Codigo=CrmEmpresas.ActividadCodigo 
-                LEFT JOIN CrmEmpresasPersonas ON CrmEmpresasPersonas.Codigo=CrmEmpresas.PersonaCodigo";
+                LEFT JOIN CrmEmpresaEstadosDAL AS CrmEmpresasEstadosDetallesCodigos ON CrmEmpresasEstadosDetallesCodigos.Codigo=CrmEmpresas.EstadoCodigo
+                LEFT JOIN CrmPagoFormaView AS CrmEmpresasPagosFormaCodigos ON CrmEmpresasPagosFormaCodigos.Codigo=CrmEmpresas.FormaPagoCodigo 
+                LEFT JOIN CrmActividadesCodigos AS CrmEmpresasActividadCodigos ON CrmEmpresasActividadCodigos.Codigo=CrmEmpresas.ActividadCodigo 
+                LEFT JOIN Personal AS CrmEmpresasPersonas ON CrmEmpresasPersonas.Codigo=CrmEmpresas.PersonaCodigo";
         }
 
 
@@ -118,7 +118,7 @@ namespace Beltatra.FACT.DAL
                     CrmEmpresas.Creado, 
                     CrmEmpresas.Modificado                   
                 FROM CrmEmpresas
-                LEFT JOIN CrmEmpresasPersonas ON CrmEmpresasPersonas.Codigo=CrmEmpresas.PersonaCodigo";
+                LEFT JOIN Personal AS CrmEmpresasPersonas ON CrmEmpresasPersonas.Codigo=CrmEmpresas.PersonaCodigo";
         }
         #endregion
         #region Registro

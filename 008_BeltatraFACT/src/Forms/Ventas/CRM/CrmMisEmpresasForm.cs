@@ -56,7 +56,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
 			{
 				// The find panel is located by its child control name; indexing the first match
 				// relies on the panel being visible, which the check above ensures.
-				var f = gridView1.GridControl.Controls.Find("find panel", true)[0] as DevExpress.XtraGrid.Controls.FindControl;
+				var f = gridView1.GridControl.Controls.Find("FindControl", true)[0] as DevExpress.XtraGrid.Controls.FindControl;
 				f.FindEdit.Focus();
 			}
 			
