@@ -131,7 +131,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
             // would throw.
             if (((ColumnView)gridViewRecibos).IsFindPanelVisible)
             {
-                DevExpress.XtraGrid.Controls.FindControl ceb = gridViewRecibos.GridControl.Controls.Find("FindPanel", true)[0] as DevExpress.XtraGrid.Controls.FindControl;
+                DevExpress.XtraGrid.Controls.FindControl ceb = gridViewRecibos.GridControl.Controls.Find("FindControl", true)[0] as DevExpress.XtraGrid.Controls.FindControl;
                 ceb.FindEdit.Focus();
             }
 

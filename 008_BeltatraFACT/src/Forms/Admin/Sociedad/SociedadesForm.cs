@@ -67,7 +67,7 @@ namespace Beltatra.FACT.Forms.Admin.Sociedad
 			{
 				// Move focus into the search box so the user can type a search at once. This runs
 				// before the data load.
-				DevExpress.XtraGrid.Controls.FindControl FC = (DevExpress.XtraGrid.Controls.FindControl)gridView1.GridControl.Controls.Find("xtraGridFindPanel", true)[0];
+				DevExpress.XtraGrid.Controls.FindControl FC = (DevExpress.XtraGrid.Controls.FindControl)gridView1.GridControl.Controls.Find("FindControl", true)[0];
 				FC.FindEdit.Focus();
 			}
 			Datos();
