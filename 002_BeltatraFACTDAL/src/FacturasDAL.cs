@@ -2294,7 +2294,7 @@ namespace Beltatra.FACT.DAL
             // year. A row stamped exactly at that midnight therefore also matches. For _Ano =
             // 9999, AddDays(1) overflows and throws ArgumentOutOfRangeException, because this
             // method has no try block.
-            return ListadoPorWhere("y.Fecha >= @FI AND y.Fecha <=@FO", new object[] { _fInicio.Date, _fFinal.Date.AddDays(1) });
+            return ListadoPorWhere("Fecha >= @FI AND Fecha <=@FO", new object[] { _fInicio.Date, _fFinal.Date.AddDays(1) });
         }
 
         /// <summary>
@@ -2304,7 +2304,7 @@ namespace Beltatra.FACT.DAL
         {
             DateTime _fInicio = new DateTime(_Ano, 1, 1);
             DateTime _fFinal = new DateTime(_Ano, 12, 31);
-            return ListadoPorWhere("y.Fecha >= @FI AND y.Fecha <=@FO AND y.SociedadCodigo=@SociedadCodigo", new object[] { _fInicio.Date, _fFinal.Date.AddDays(1), _SociedadCodigo });
+            return ListadoPorWhere("Fecha >= @FI AND Fecha <=@FO AND SociedadCodigo=@SociedadCodigo", new object[] { _fInicio.Date, _fFinal.Date.AddDays(1), _SociedadCodigo });
         }
 
         /// <summary>
@@ -2313,7 +2313,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<BindingList<FacturaVO>> ListadoPorFechas(DateTime _FechaI, DateTime _FechaO)
         {
-            return ListadoPorWhere("y.Fecha >= @FI AND y.Fecha <=@FO", new object[] { _FechaI.Date, _FechaO.Date.AddDays(1) });
+            return ListadoPorWhere("Fecha >= @FI AND Fecha <=@FO", new object[] { _FechaI.Date, _FechaO.Date.AddDays(1) });
         }
 
         public ResultVO<BindingList<FacturaVO>> ListadocPorFechasClientes(DateTime _FechaI, DateTime _FechaO, string[] _ClientesCodigos)
@@ -2358,7 +2358,7 @@ namespace Beltatra.FACT.DAL
                 return _Result;
             }
 
-            ResultVO<FacturaVO> _rFactura = BuscarPorWhere(_tx, "y.Tipo=@Tipo AND y.Numero=@Numero AND y.SociedadCodigo=@SociedadCodigo", new object[] { _Tipo, _FacturaNumero, _SociedadCodigo });
+            ResultVO<FacturaVO> _rFactura = BuscarPorWhere(_tx, "Tipo=@Tipo AND Numero=@Numero AND SociedadCodigo=@SociedadCodigo", new object[] { _Tipo, _FacturaNumero, _SociedadCodigo });
             if (_rFactura.Ok == false)
             {
                 _Result.Ok = false;

@@ -33,7 +33,7 @@ namespace Beltatra.FACT.DAL
         {
             // Every field must be added to UBT before the table is passed to UbDcCrear below.
             // InitBase receives the result of that call.
-            UBT = new UbTable("PersonaAlbaranLineaS", true);
+            UBT = new UbTable("PersonaAlbaranLinea", true);
 
             //<pk>
             UBT.AddField("ID", TipoCampo.AutoNum, SqlDbType.BigInt, 0, DAO_CAMPO_ORIGEN.VO, null);

@@ -152,7 +152,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas{
             // its editor lets the user type a search at once.
             if(gridView1.IsFindPanelVisible)
             {
-                var Bq = gridView1.GridControl.Controls.Find("findControl1", true)[0] as FindControl;
+                var Bq = gridView1.GridControl.Controls.Find("FindControl", true)[0] as FindControl;
                 Bq.FindEdit.Focus();
             }
             // Loading in Shown rather than Load means the window is already on screen while the
