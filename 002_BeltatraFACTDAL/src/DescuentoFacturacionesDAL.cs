@@ -118,10 +118,10 @@ namespace Beltatra.FACT.DAL
 
             // Same length as ClienteCodigo in Direcciones, so a client's code fits in both tables.
             UBT.AddField("ClienteCodigo", TipoCampo.Nombre, SqlDbType.NVarChar, 8, 5);
-            UBT.AddField("ClienteDescuento", TipoCampo.Nombre, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("Porcentaje", TipoCampo.Nombre, SqlDbType.Decimal, 0, 5);
             // Quantity from which a discount tier applies. The second Existe overload checks it
             // together with ClienteCodigo.
-            UBT.AddField("FacCantidadDesde", TipoCampo.Nombre, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("DesdeImporte", TipoCampo.Nombre, SqlDbType.Decimal, 0, 5);
             UBT.AddField("FechaAlta", TipoCampo.Nombre, SqlDbType.DateTime, 0, 5);
             UBT.AddField("FechaModif", TipoCampo.Nombre, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
@@ -155,7 +155,7 @@ namespace Beltatra.FACT.DAL
         /// <param name="_ClienteCodigo">Código de cliente</param>
         /// <returns>Listado por campo de descuento ordenado por clientedescuento"BindingList" de Descuentos</returns>
         public ResultVO<BindingList<DescuentoFacturacionVO>> ListadoDescuentoPorClienteCodigo(string _ClienteCodigo)
-        { OrderBy = "ClienteDescuento"; return ListadoPor1Campo("ClienteCodigo", _ClienteCodigo); }
+        { OrderBy = "Porcentaje"; return ListadoPor1Campo("ClienteCodigo", _ClienteCodigo); }
 
         /// <summary>
         /// Devuelve el descuento segun un codigo del cliente
@@ -177,7 +177,7 @@ namespace Beltatra.FACT.DAL
         /// FacCantidadDesde value. The current record is excluded by _Id.
         /// </summary>
         public ResultVO<DescuentoFacturacionVO> Existe(string _ClienteCodigo, long _Desde, long _Id)
-        { return BuscarPorWhere("ClienteCodigo = @0 AND FacCantidadDesde = @1 And Id <> @2", _ClienteCodigo, _Desde, _Id); }
+        { return BuscarPorWhere("ClienteCodigo = @0 AND DesdeImporte = @1 And Id <> @2", _ClienteCodigo, _Desde, _Id); }
 
         /// <summary>
         /// Devuelve listado de descuentos segun el codigo de un cliente
