@@ -30,7 +30,7 @@ namespace Beltatra.Commons.DAL
 
             try
             {
-                string sql = "SELECT COUNT(1) FROM [" + TablaNombre() + "]";
+                string sql = "SELECT COUNT(1) FROM " + UBT.NombreSql;
 
                 if (_Activo != null)
                 {

@@ -219,31 +219,31 @@ namespace Beltatra.Commons.DAL
             switch (Cu)
             {
                 case CualEn.Seleccion:
-                    sqlstr = "SELECT " + _cantidadTop + CamposTabla() + " FROM [" + TablaNombre() + "]";
+                    sqlstr = "SELECT " + _cantidadTop + CamposTabla() + " FROM " + UBT.NombreSql;
 
                     break;
 
                 case CualEn.Insertar:
                     // The batch also returns the new identity value as an int column named Id, so
                     // the caller can read it after the insert.
-                    sqlstr = "INSERT INTO [" + TablaNombre() + "] (" + CamposTabla(conId) + ") VALUES (" + CamposParametros() + "; SELECT CAST(SCOPE_IDENTITY() AS int) AS Id";
+                    sqlstr = "INSERT INTO " + UBT.NombreSql + " (" + CamposTabla(conId) + ") VALUES (" + CamposParametros() + "; SELECT CAST(SCOPE_IDENTITY() AS int) AS Id";
 
                     break;
 
                 case CualEn.Actualizar:
-                    sqlstr = "UPDATE [" + TablaNombre() + "] SET " + CamposTablaConParametros();
+                    sqlstr = "UPDATE " + UBT.NombreSql + " SET " + CamposTablaConParametros();
 
                     break;
 
                 case CualEn.InsertarMultiple:
                     // The statement stops at "VALUES ". The caller appends the row tuples built by
                     // Valores with the same conId.
-                    sqlstr = "INSERT INTO [" + TablaNombre() + "] (" + CamposTabla(conId) + ") VALUES ";
+                    sqlstr = "INSERT INTO " + UBT.NombreSql + " (" + CamposTabla(conId) + ") VALUES ";
 
                     break;
 
                 case CualEn.Contar:
-                    sqlstr = "SELECT COUNT(*) FROM [" + TablaNombre() + "]";
+                    sqlstr = "SELECT COUNT(*) FROM " + UBT.NombreSql;
                     break;
             }
 
@@ -680,7 +680,7 @@ namespace Beltatra.Commons.DAL
                 {
                     if (item.TipoD != SqlDbType.Image && CampoEnVO(item.Nombre))   // Validar si tiene imágenes.
                     {
-                        sb.Append("[" + UBT.TablaNombre + "].[" + item.Nombre + "], ");
+                        sb.Append(UBT.NombreSql + ".[" + item.Nombre + "], ");
                     }
                 }
             }

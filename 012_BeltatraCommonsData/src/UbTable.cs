@@ -31,6 +31,19 @@ namespace Beltatra.Commons.Data
         /// </summary>
         public string TablaNombre { get; set; }
 
+        /// <summary>
+        /// El nombre como se escribe en SQL: esquema y tabla entre corchetes, por ejemplo
+        /// "[FACT].[Telmedor.AgenciaRutas]" para "FACT.[Telmedor.AgenciaRutas]".
+        /// </summary>
+        public string NombreSql
+        {
+            get
+            {
+                NombreSeparar(TablaNombre, out string esquema, out string tabla);
+                return (esquema == null ? "" : Corchetes(esquema) + ".") + Corchetes(tabla);
+            }
+        }
+
         public bool EsBaseVO { get; set; }
 
         /// <summary>
@@ -117,7 +130,7 @@ namespace Beltatra.Commons.Data
             string esquema;
             string tabla;
             NombreSeparar(TablaNombre, out esquema, out tabla);
-            string nombreSql = (esquema == null ? "" : Corchetes(esquema) + ".") + Corchetes(tabla);
+            string nombreSql = NombreSql;
 
             try
             {

@@ -69,8 +69,10 @@ namespace Beltatra.FACT.Forms.Rutas
         private void Datos()
         {
             ResultVO<BindingList<ArticuloRutaEquivalenciaVO>> Rs;
+            // From the route to the same route: the listing by one field builds its SQL from hidden
+            // strings.
             using (new WaitCursor(this))
-                Rs = Bl.ListadoPorRutaCodigoImportacion(RutaCodigo);
+                Rs = Bl.ListadoDesdeHastaPorRutaCodigo(RutaCodigo, RutaCodigo);
             if (!Rs.Ok)
             {
                 Rs.MsgE("Equivalencias de artículos de la ruta");

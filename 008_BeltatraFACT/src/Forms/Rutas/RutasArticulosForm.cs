@@ -69,8 +69,10 @@ namespace Beltatra.FACT.Forms.Rutas
         private void Datos()
         {
             ResultVO<BindingList<ArticuloRutaVO>> Rs;
+            // All records, those of the route kept below: the listing by one field builds its SQL
+            // from hidden strings.
             using (new WaitCursor(this))
-                Rs = Bl.ListadoPorRutaCodigo(RutaCodigo);
+                Rs = Bl.Listado();
             if (!Rs.Ok)
             {
                 Rs.MsgE("Artículos de la ruta");
@@ -79,7 +81,8 @@ namespace Beltatra.FACT.Forms.Rutas
 
             Listado.Clear();
             for (int i = 0; i < Rs.Value.Count; i++)
-                Listado.Add(Rs.Value[i]);
+                if (Rs.Value[i].RutaCodigo == RutaCodigo)
+                    Listado.Add(Rs.Value[i]);
         }
         #endregion
 

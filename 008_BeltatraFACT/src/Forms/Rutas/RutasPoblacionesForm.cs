@@ -69,8 +69,10 @@ namespace Beltatra.FACT.Forms.Rutas
         private void Datos()
         {
             ResultVO<BindingList<PoblacionRutaVO>> Rs;
+            // From the route to the same route: the listing by one field builds its SQL from hidden
+            // strings.
             using (new WaitCursor(this))
-                Rs = Bl.ListadoPorRutaCodigo(RutaCodigo);
+                Rs = Bl.ListadoDesdeHastaPorRutaCodigo(RutaCodigo, RutaCodigo);
             if (!Rs.Ok)
             {
                 Rs.MsgE("Poblaciones de la ruta");
