@@ -108,7 +108,7 @@ namespace Beltatra.FACT.Tests
         {
             RutasForm rutas = Abrir<RutasForm>();
 
-            Assert.Equal(DialogResult.OK, RutaNueva(701, "Ruta de prueba").DialogResult);
+            Assert.True(RutaNueva(701, "Ruta de prueba").DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
             Llamar(rutas, "barButtonItemActualizar_ItemClick", null, null);
             RutaVO ruta = Lista<RutaVO>(rutas).Single(r => r.RutaCodigo == 701);
             Assert.Equal("Ruta de prueba", ruta.Nombre);
