@@ -387,7 +387,8 @@ namespace Beltatra.Commons.DAL
                             }
                             else if (pi.PropertyType == typeof(decimal))
                             {
-                                pi.SetValue(parentObj, ubConvert.ADecimal(Parms, name), null);
+                                // A number read as a number keeps its decimals (ADecimal drops the separator)
+                                pi.SetValue(parentObj, val is string ? ubConvert.ADecimal(Parms, name) : Convert.ToDecimal(val), null);
                             }
                             else if (pi.PropertyType == typeof(string))
                             {

@@ -20,6 +20,7 @@ namespace Beltatra.FACT.Tests
         {
             public string Codigo { get; set; }
             public string Nombre { get; set; }
+            public decimal Importe { get; set; }
         }
 
         /// <summary>The shape of a DAL of 002: Init declares the table, lookups by column.</summary>
@@ -32,6 +33,7 @@ namespace Beltatra.FACT.Tests
                 UBT.AddField("Codigo", TipoCampo.String, SqlDbType.NVarChar, 8, 5, null);
                 UBT.AddField("Nombre", TipoCampo.Normal, SqlDbType.NVarChar, 64);
                 UBT.AddField("Activo", TipoCampo.Normal, SqlDbType.Bit);
+                UBT.AddField("Importe", TipoCampo.Normal, SqlDbType.Decimal, 0, 5);
                 return InitBase(Conexiones.UbDcCrear(UBT));
             }
 
@@ -80,13 +82,14 @@ namespace Beltatra.FACT.Tests
             var init = dal.Init();
             Assert.True(init.Ok, init.Message);
 
-            var alta = dal.Insertar(new PruebaVO { Codigo = "A1", Nombre = "Uno", Activo = true }, null);
+            var alta = dal.Insertar(new PruebaVO { Codigo = "A1", Nombre = "Uno", Activo = true, Importe = 12.5m }, null);
             Assert.True(alta.Ok, alta.Message);
             Assert.True(alta.Value.Id > 0);
 
             var hallado = dal.BuscarPorCodigo("A1");
             Assert.True(hallado.Ok, hallado.Message);
             Assert.Equal(alta.Value.Id, hallado.Value.Id);
+            Assert.Equal(12.5m, hallado.Value.Importe);
             hallado.Value.Nombre = "Uno bis";
             Assert.Equal(1, dal.Actualizar(hallado.Value).Procesados);
 

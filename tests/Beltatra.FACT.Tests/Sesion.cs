@@ -46,7 +46,16 @@ namespace Beltatra.FACT.Tests
                 Base = new CfgConexionBaseDatosVO { ServidorBD = ServidorBD, UsuarioBD = "sa", ClaveBD = ClaveBD, NombreBD = "Sesion" + Guid.NewGuid().ToString("N").Substring(0, 12) };
                 Arranque = Negocio(Base, Usuario);
             }
-            SistemaBLL.BaseDatosConfigurar(Base);
+            if (Beltatra.Commons.Data.UbDataController.staticCnn?.Database != Base.NombreBD)
+            {
+                // The shared connection answers for any settings: one left open on another test's database goes.
+                Beltatra.Commons.Data.UbDataController.staticCnn?.Close();
+                Beltatra.Commons.Data.UbDataController.staticCnn = null;
+            }
+            // Another test pointed the program at its own database: the business classes, which keep
+            // their data access once started, start again on the session's (the seed is not repeated).
+            if (Beltatra.Commons.Data.Conexiones.Config?.NombreBD != Base.NombreBD)
+                Negocio(Base, Usuario);
             if (u.c.Usuario == null || u.c.Usuario.Codigo != Codigo)
                 Entrar(Codigo);
             return u.c.Usuario;
