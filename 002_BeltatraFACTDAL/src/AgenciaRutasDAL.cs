@@ -228,8 +228,8 @@ namespace Beltatra.FACT.DAL
         {
             // Id is the autonumber key, and RutaCodigo together with Codigo also form the declared
             // key. The lengths here bound the text fields, for example 12 for Codigo and 32 for
-            // GUID.
-            UBT = new UbTable("FACT.[Telmedor.AgenciaRutas]", true);
+            // GUID. Schema and table each in brackets, as BaseDAL writes a name that starts with one.
+            UBT = new UbTable("[FACT].[Telmedor.AgenciaRutas]", true);
             UBT.AddField("Id", TipoCampo.PrimaryKeyAutoNumerico, SqlDbType.BigInt, 0, 5);
             UBT.AddField("RutaCodigo", TipoCampo.PrimaryKey, SqlDbType.Int, 0, 5);
             UBT.AddField("Codigo", TipoCampo.PrimaryKey, SqlDbType.NVarChar, 12, 5);
