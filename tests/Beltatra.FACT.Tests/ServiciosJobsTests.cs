@@ -1,0 +1,150 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Beltatra.Commons.VO;
+using Beltatra.FACT.BLL;
+using Beltatra.FACT.Forms.Trafico;
+using Beltatra.FACT.VO;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Xunit;
+
+namespace Beltatra.FACT.Tests
+{
+    /// <summary>
+    /// The Servicios jobs through their windows, built and shown as MDIRibbonParent's handlers do
+    /// it, in the program's session (Sesion) against the SQL Server stand-in, with data each test
+    /// makes; then the rules the area computes.
+    /// </summary>
+    public class ServiciosJobsTests
+    {
+        static object Campo(object _o, string _Nombre)
+        {
+            return _o.GetType().GetField(_Nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_o);
+        }
+
+        static GridView Vista(Form _f)
+        {
+            return (GridView)_f.Controls.OfType<GridControl>().Single().MainView;
+        }
+
+        /// <summary>Runs _Accion and answers Yes to the question box it shows (from another thread, through the box's own queue).</summary>
+        static void ContestandoSi(Action _Accion)
+        {
+            using (new System.Threading.Timer(_ =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    f.BeginInvoke((Action)(() => f.DialogResult = DialogResult.Yes));
+            }, null, 300, 300))
+            {
+                _Accion();
+            }
+        }
+
+        static string Unico(string _Prefijo)
+        {
+            return _Prefijo + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpperInvariant();
+        }
+
+        [Fact]
+        public void UnTipoDeIncidenciaSeAnadeCambiaYBorraDesdeSuVentana()
+        {
+            Sesion.Iniciar();
+            string codigo = Unico("I");
+            using (var f = new UrbanoIncidenciaTiposForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                GridView gv = Vista(f);
+
+                f.Nuevo();
+                int fila = gv.RowCount - 1;
+                gv.SetRowCellValue(fila, "Codigo", codigo);
+                gv.SetRowCellValue(fila, "Nombre", "Rotura");
+                f.Grabar();
+
+                var guardado = new UrbanoIncidenciaTiposBLL().Listado().Value.Single(x => x.Codigo == codigo);
+                Assert.Equal("Rotura", guardado.Nombre);
+
+                fila = Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "Codigo") == codigo);
+                gv.SetRowCellValue(fila, "Nombre", "Retraso");
+                f.Grabar();
+                Assert.Equal("Retraso", new UrbanoIncidenciaTiposBLL().Listado().Value.Single(x => x.Codigo == codigo).Nombre);
+
+                gv.ClearSelection();
+                gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "Codigo") == codigo);
+                ContestandoSi(f.Borrar);
+                Assert.DoesNotContain(new UrbanoIncidenciaTiposBLL().Listado().Value, x => x.Codigo == codigo);
+                Assert.DoesNotContain(Enumerable.Range(0, gv.RowCount), i => (string)gv.GetRowCellValue(i, "Codigo") == codigo);
+            }
+        }
+
+        [Fact]
+        public void LaVentanaDeAccesosDeDispositivosMuestraLosDeHoy()
+        {
+            Sesion.Iniciar();
+            string hoy = Unico("H"), ayer = Unico("A");
+            var bll = new WebApiAccesosBLL();
+            Assert.True(bll.Grabar(new WebApiAccesoVO { Codigo = hoy, AccesoDispositivoAlias = hoy, AccesoInicio = DateTime.Now, Activo = true }).Ok);
+            Assert.True(bll.Grabar(new WebApiAccesoVO { Codigo = ayer, AccesoDispositivoAlias = ayer, AccesoInicio = DateTime.Today.AddSeconds(-1), Activo = true }).Ok);
+
+            using (var f = new Forms.Trafico.Accesos.WebApiAccesosForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                GridView gv = Vista(f);
+                var codigos = Enumerable.Range(0, gv.RowCount).Select(i => (string)gv.GetRowCellValue(i, "Codigo")).ToList();
+                Assert.Contains(hoy, codigos);
+                Assert.DoesNotContain(ayer, codigos);
+            }
+        }
+
+        [Fact]
+        public void LaVentanaDeVehiculosListaLosActivosConSuCodigo()
+        {
+            Sesion.Iniciar();
+            string activo = Unico("V"), baja = Unico("B");
+            var bll = new VehiculosBLL();
+            Assert.True(bll.Grabar(new VehiculoVO { Codigo = activo, Descripcion = "Furgon", Activo = true }).Ok);
+            Assert.True(bll.Grabar(new VehiculoVO { Codigo = baja, Descripcion = "Camion", Activo = false }).Ok);
+
+            using (var f = new VehiculosForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                var lista = ((BindingSource)Campo(f, "BindingSource1")).Cast<CodDescVO>().Select(x => x.Descripcion).ToList();
+                Assert.Contains(activo + " | Furgon", lista);
+                Assert.DoesNotContain(lista, x => x.StartsWith(baja));
+            }
+        }
+
+        [Fact]
+        public void UnAccesoEsDelDiaDeSuInicioHastaLaMedianoche()
+        {
+            Sesion.Iniciar();
+            var dia = new DateTime(2024, 3, 5);
+            string ultimo = Unico("U"), siguiente = Unico("S");
+            var bll = new WebApiAccesosBLL();
+            Assert.True(bll.Grabar(new WebApiAccesoVO { Codigo = ultimo, AccesoDispositivoAlias = ultimo, AccesoInicio = dia.AddHours(23).AddMinutes(59), Activo = true }).Ok);
+            Assert.True(bll.Grabar(new WebApiAccesoVO { Codigo = siguiente, AccesoDispositivoAlias = siguiente, AccesoInicio = dia.AddDays(1), Activo = true }).Ok);
+
+            var delDia = bll.ListadoReducidoPorAccesoFecha(dia.AddHours(10));
+            Assert.True(delDia.Ok, delDia.Message);
+            Assert.Contains(delDia.Value, x => x.Codigo == ultimo);
+            Assert.DoesNotContain(delDia.Value, x => x.Codigo == siguiente);
+        }
+
+        [Fact]
+        public void LosMensajerosSeListanConSuNombre()
+        {
+            Sesion.Iniciar();
+            string codigo = Unico("M");
+            Assert.True(new PersonalBLL().Grabar(new PersonaVO { Codigo = codigo, Nombre = "Zoilo Mensajero", Mensajero = true, Activo = true }).Ok);
+
+            var lista = new PersonalBLL().ListadoMensajerosReducido(true);
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal("Zoilo Mensajero", lista.Value.Single(x => x.Codigo == codigo).Descripcion);
+        }
+    }
+}
