@@ -36,7 +36,7 @@ namespace Beltatra.FACT.Tests
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                     {
-                        dialogos.Add(f.Text);
+                        dialogos.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
                         f.Close();
                     }
                 };
