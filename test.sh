@@ -38,9 +38,19 @@ export XDG_CONFIG_HOME="$datos/config"
 cert-sync --quiet --user "$datos/ftp/servidor.crt"
 
 status=0
-xvfb-run -a dotnet test tests/Beltatra.FACT.Tests -nologo 2>&1 | tee "$log" || status=$?
+passed=0; failed=0
+dotnet build tests/Beltatra.FACT.Tests -nologo -v q
+# Each test class runs in its own test process on its own virtual display: Mono's WinForms
+# keeps state per process (and can fail natively with several UI threads), and the program's
+# business classes keep their data access in statics once started.
+for clase in $(grep -l '\[Fact\]' tests/Beltatra.FACT.Tests/*.cs | xargs -n1 basename | sed 's/\.cs$//'); do
+  xvfb-run -a dotnet test tests/Beltatra.FACT.Tests --no-build -nologo \
+    --filter "FullyQualifiedName~Beltatra.FACT.Tests.$clase." 2>&1 | tee "$log" || status=$?
+  p=$(grep -oE 'Passed: +[0-9]+' "$log" | grep -oE '[0-9]+' | tail -1 || true)
+  f=$(grep -oE 'Failed: +[0-9]+' "$log" | grep -oE '[0-9]+' | tail -1 || true)
+  grep -q 'Test Run Aborted' "$log" && { status=1; f=$((${f:-0} + 1)); }
+  passed=$((passed + ${p:-0})); failed=$((failed + ${f:-0}))
+done
 # The plain closing line: 'N passed, N failed'.
-passed=$(grep -oE 'Passed: +[0-9]+' "$log" | grep -oE '[0-9]+' | tail -1)
-failed=$(grep -oE 'Failed: +[0-9]+' "$log" | grep -oE '[0-9]+' | tail -1)
-echo "${passed:-0} passed, ${failed:-0} failed"
+echo "$passed passed, $failed failed"
 exit $status
