@@ -78,6 +78,7 @@ namespace Beltatra.FACT.Tools.Memoria
             this._EtiquetaCodigo = default(VO.EtiquetaCodigoEn);
             this._puntoDeControlPorReferenciaClienteCodigo = String.Empty;
             this._consultaSQL = String.Empty;
+            Settings2VO();
         }
 
         public SettingsVO(Color _ColorHoy,
