@@ -22,9 +22,9 @@ namespace Beltatra.FACT.DAL
         {
             UBT = new UbTable("EstadoPropios", true);
             UBT.AddField("Id", TipoCampo.PrimerID, SqlDbType.BigInt, 0, 5, null);   //[bigint]
-            // Unlike Codigo in Emailes2, this Codigo is declared Normal, not as a unique key.
-            UBT.AddField("Codigo", TipoCampo.Normal, SqlDbType.BigInt, 0, 5, null); //[bigint]
-            UBT.AddField("Descripcion", TipoCampo.Normal, SqlDbType.NVarChar, 256, 5, null); //[nvarchar](256) //NULL
+            // Unlike Codigo in Emailes2, this code is declared Normal, not as a unique key.
+            UBT.AddField("EstadoPropioCodigo", TipoCampo.Normal, SqlDbType.BigInt, 0, 5, null); //[bigint]
+            UBT.AddField("EstadoPropioNombre", TipoCampo.Normal, SqlDbType.NVarChar, 256, 5, null); //[nvarchar](256) //NULL
             UBT.AddField("Borrado", TipoCampo.Normal, SqlDbType.Bit, 0, 5, null); //[bit]
             UBT.AddField("FechaInsercion", TipoCampo.Normal, SqlDbType.DateTime, 0, 5, null); //[datetime]        //NULL, //Fecha de Insercion en BD
             UBT.AddField("FechaModificacion", TipoCampo.Normal, SqlDbType.DateTime, 0, 5, null); //[datetime]        //NULL, //Fecha de modificacion en srv transmision
@@ -37,7 +37,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<EstadoPropioVO> Existe(long _EstadoCodigo, long _Id)
         {
-            return this.BuscarPorWhere("EstadoCodigo = ? and Id = ?", _EstadoCodigo, _Id);
+            return this.BuscarPorWhere("EstadoPropioCodigo = ? and Id = ?", _EstadoCodigo, _Id);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<EstadoPropioVO> BuscarPorCodigo(long _Codigo)
         {
-            return this.BuscarPor1Campo("Codigo", _Codigo);
+            return this.BuscarPor1Campo("EstadoPropioCodigo", _Codigo);
         }
 
         /// <summary>
@@ -53,9 +53,9 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            // Codigo is used as the code and Descripcion as the description, inside the caller's
-            // transaction when one is given.
-            return this.ListadoReducidoPor2CamposActivo("Codigo", "Descripcion", _Activo, _tx);
+            // The state's code is used as the code and its name as the description, inside the
+            // caller's transaction when one is given.
+            return this.ListadoReducidoPor2CamposActivo("EstadoPropioCodigo", "EstadoPropioNombre", _Activo, _tx);
         }
 
 
