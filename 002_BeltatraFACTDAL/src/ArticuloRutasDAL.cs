@@ -24,8 +24,8 @@ namespace Beltatra.FACT.DAL
         {
             UBT = new UbTable("ArticuloRutas", true);
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt, 0,5, null);
-            UBT.AddField("ArticuloRutaCodigo", TipoCampo.DefectoEditable, SqlDbType.NVarChar, 8,5, null);
-            UBT.AddField("Descripcion", TipoCampo.DefectoEditable, SqlDbType.NVarChar, 50,5, null);
+            UBT.AddField("ArticuloCodigo", TipoCampo.DefectoEditable, SqlDbType.NVarChar, 8,5, null);
+            UBT.AddField("Nombre", TipoCampo.DefectoEditable, SqlDbType.NVarChar, 50,5, null);
             UBT.AddField("RutaCodigo", TipoCampo.DefectoEditable, SqlDbType.Int, 0,5, null);
             UBT.AddField("Predeterminado", TipoCampo.DefectoEditable, SqlDbType.Bit, 0,5, null);
             UBT.AddField("FechaCreacion", TipoCampo.DefectoEditable, SqlDbType.DateTime, 0,5, null);
@@ -41,7 +41,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO<ArticuloRutaVO> BuscarPorArticuloCodigoYRutaCodigo(String _articuloCodigo, int _RutaCodigo, TransaccionVO _tx = null)
         {
             // _tx is passed through so the lookup can run inside the caller's transaction.
-            return BuscarPor2Campos(_tx, "ArticuloRutaCodigo", _articuloCodigo, "RutaCodigo", _RutaCodigo);
+            return BuscarPor2Campos(_tx, "ArticuloCodigo", _articuloCodigo, "RutaCodigo", _RutaCodigo);
         }
         /// <summary>
         /// Busco un registro de ArticuloRutasDAL
@@ -50,19 +50,19 @@ namespace Beltatra.FACT.DAL
         {
             // Matches on article code alone. Existe keeps the code unique only per route, so use
             // the route lookup above when the route is known.
-            return BuscarPor1Campo("ArticuloRutaCodigo", _Codigo);
+            return BuscarPor1Campo("ArticuloCodigo", _Codigo);
         }
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("ArticuloRutaCodigo", "Descripcion", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("ArticuloCodigo", "Nombre", _Activo, _tx);
         }
 
         public ResultVO<BindingList<CodDescVO>> ListadoReducidoActivosPorRutaCodigo(bool? _Activo = null, int _RutaCodigo = 0, TransaccionVO _tx = null)
         {
             // The route is written into the filter as text, so 12 gives RutaCodigo=12. The default
             // 0 still filters, to route 0, rather than listing all routes.
-            return ListadoReducidoPor2CamposActivoConWhere("ArticuloRutaCodigo", "Descripcion", _Activo, "RutaCodigo=" + _RutaCodigo.ToString(), _tx);
+            return ListadoReducidoPor2CamposActivoConWhere("ArticuloCodigo", "Nombre", _Activo, "RutaCodigo=" + _RutaCodigo.ToString(), _tx);
         }
 
         public ResultVO<BindingList<ArticuloRutaVO>> ListadoPorRutaCodigo(int _RutaCodigo)
@@ -78,7 +78,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO<ArticuloRutaVO> Existe(String _ArticuloCodigo, Int32 _rutaCodigo, Int64 _Id)
         {
             // Values bind to @pa, @pb and @pc in array order.
-            return BuscarPorWhere("ArticuloRutaCodigo = @pa and RutaCodigo = @pb and Id<>@pc", new dynamic[] { _ArticuloCodigo, _rutaCodigo, _Id});
+            return BuscarPorWhere("ArticuloCodigo = @pa and RutaCodigo = @pb and Id<>@pc", new dynamic[] { _ArticuloCodigo, _rutaCodigo, _Id});
         }
     }
 }

@@ -90,7 +90,7 @@ namespace Beltatra.FACT.DAL
             {
                 // Exact match on PAISISO3. A code with no provinces gives an empty list with Ok
                 // true.
-                string                          sql                         = "SELECT PROVINCIA FROM P_PROVINCIA WHERE PAISISO3 = @REGION";
+                string                          sql                         = "SELECT ProvinciaCodigo FROM P_PROVINCIA WHERE PAISISO3 = @REGION";
                 using (ResultVO<TransaccionVO>  rTx                         = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified))
                 {
                     if (!rTx.Ok) { return new ResultVO<List<string>>();     }
@@ -106,7 +106,7 @@ namespace Beltatra.FACT.DAL
                     {
                         while (dr.Read())
                         {
-                            resultado.Value.Add((dr["PROVINCIA"]).ToString());
+                            resultado.Value.Add((dr["ProvinciaCodigo"]).ToString());
                             resultado.Procesados++;
                         }
                     }
@@ -140,14 +140,16 @@ namespace Beltatra.FACT.DAL
             // when changing the list.
             UBT = new UbTable("P_PROVINCIA", true);
 
-            UBT.AddField("IDPROVINCIA",     TipoCampo.IdentityAutomatic,    SqlDbType.BigInt,   0);             // 0  - Clave única de la tabla
+            UBT.AddField("Id",              TipoCampo.IdentityAutomatic,    SqlDbType.BigInt,   0);             // 0  - Clave única de la tabla
             UBT.AddField("PAISISO3",        TipoCampo.ObligatorioYRequerido,SqlDbType.NVarChar, 3);             // 1  - Codigo codigo deL PAIS al que pertenece la PROVINCIA
-            // PROVINCIA is the province code, at most 10 characters. The code lookup, the short
+            // ProvinciaCodigo is the province code, at most 10 characters. The code lookup, the short
             // listing and the code duplicate check search on it.
-            UBT.AddField("PROVINCIA",       TipoCampo.Normal,               SqlDbType.NVarChar, 10);            // 2  - Codigo de La PROVINCIA ej: 08-Barcelona 
+            UBT.AddField("ProvinciaCodigo", TipoCampo.Normal,               SqlDbType.NVarChar, 10);            // 2  - Codigo de La PROVINCIA ej: 08-Barcelona 
             UBT.AddField("NOMBRE",          TipoCampo.Normal,               SqlDbType.NVarChar, 128);           // 3  - Nombre de la PROVINCIA
             UBT.AddField("NOMBREENMINUSC",  TipoCampo.Normal,               SqlDbType.NVarChar, 128);           // 4  -
             UBT.AddField("NOMBREENMAYUSC",  TipoCampo.Normal,               SqlDbType.NVarChar, 128);           // 5  -
+            UBT.AddField("Capital",         TipoCampo.Normal,               SqlDbType.NVarChar, 128);
+            UBT.AddField("ComunidadAutonoma", TipoCampo.Normal,             SqlDbType.NVarChar, 128);
 
             // Registros de Auditoría
             UBT.AddField("CREADOELDIA",     TipoCampo.Normal,               SqlDbType.DateTime);                // 6
@@ -166,14 +168,14 @@ namespace Beltatra.FACT.DAL
 
     public ResultVO<ProvinciaVO> BuscarPorCodigo(string _Codigo)
     {
-        return BuscarPor1Campo("PROVINCIA", _Codigo);
+        return BuscarPor1Campo("ProvinciaCodigo", _Codigo);
     }
 
     public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(
           bool?                                                 _Activo                 = null,
           TransaccionVO                                         _tx                     = null)
     {
-        return ListadoReducidoPor2CamposActivo("PROVINCIA", "NOMBRE", _Activo, _tx);
+        return ListadoReducidoPor2CamposActivo("ProvinciaCodigo", "NOMBRE", _Activo, _tx);
     }
 
 
@@ -205,13 +207,13 @@ namespace Beltatra.FACT.DAL
     {
         // Excluding the record's own id lets an edit keep its value. A found record means another
         // province already uses this code.
-        return BuscarPorWhere("PROVINCIA = @Campo1 AND IDPROVINCIA <> @Campo2", _Codigo, _Id);
+        return BuscarPorWhere("ProvinciaCodigo = @Campo1 AND Id <> @Campo2", _Codigo, _Id);
     }
 
     public ResultVO<ProvinciaVO> Existe(string _Nombre, long _Id)
     {
         // Same check on NOMBRE. A found record means another province already has this name.
-        return BuscarPorWhere("NOMBRE = @Campo1 AND IDPROVINCIA <> @Campo2", _Nombre, _Id);
+        return BuscarPorWhere("NOMBRE = @Campo1 AND Id <> @Campo2", _Nombre, _Id);
     }
   #endregion
 

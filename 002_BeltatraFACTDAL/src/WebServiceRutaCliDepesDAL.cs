@@ -33,6 +33,12 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("TimeStampModificacion", TipoCampo.Listable, System.Data.SqlDbType.DateTime, 0);
             UBT.AddField("Activo", TipoCampo.Listable, System.Data.SqlDbType.Bit, 0);
             UBT.AddField("IdMD5", TipoCampo.Listable, System.Data.SqlDbType.NVarChar, 32);
+            // The client's department and its web-service agency, client, user and password, which the mapping window edits.
+            UBT.AddField("DepartamentoCodigo", TipoCampo.Listable, System.Data.SqlDbType.NVarChar, 36);
+            UBT.AddField("AgenciaWS", TipoCampo.Listable, System.Data.SqlDbType.NVarChar, 36);
+            UBT.AddField("ClienteWS", TipoCampo.Listable, System.Data.SqlDbType.NVarChar, 36);
+            UBT.AddField("UsuarioWS", TipoCampo.Listable, System.Data.SqlDbType.NVarChar, 36);
+            UBT.AddField("ClaveWS", TipoCampo.Listable, System.Data.SqlDbType.NVarChar, 36);
             return InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
 

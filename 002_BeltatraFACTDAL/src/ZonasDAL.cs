@@ -29,6 +29,10 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("FH_Modif", TipoCampo.Normal, SqlDbType.DateTime);
             UBT.AddField("Gen_KOS", TipoCampo.Normal, SqlDbType.Bit);
             UBT.AddField("Usuario_Modif", TipoCampo.Normal, SqlDbType.NVarChar, 32);
+            // The zone's name, customs flag and map colour, which the zone window and the first-run zones set.
+            UBT.AddField("Nombre", TipoCampo.Normal, SqlDbType.NVarChar, 128);
+            UBT.AddField("Aduana", TipoCampo.Normal, SqlDbType.Bit);
+            UBT.AddField("Color", TipoCampo.Normal, SqlDbType.Int);
             return InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
         // Business Methods

@@ -82,6 +82,37 @@ namespace Beltatra.FACT.Tests
         static BindingList<T> Lista<T>(Form _F) { return (BindingList<T>)Campo(_F, "Listado"); }
 
         /// <summary>
+        /// An edit window as its list window's Entrar makes it (its Ini first), shown, its fields
+        /// typed (a code control takes its Valor, any other control its Text) and saved with Grabar.
+        /// </summary>
+        F Grabado<F>(Action<F> _Ini, params object[] _CamposValores) where F : Form, new()
+        {
+            F f = new F();
+            _Ini(f);
+            f.Show();
+            Esperar();
+            for (int i = 0; i < _CamposValores.Length; i += 2)
+            {
+                object c = Campo(f, (string)_CamposValores[i]);
+                PropertyInfo valor = c.GetType().GetProperty("Valor");
+                if (valor != null) valor.SetValue(c, _CamposValores[i + 1].ToString());
+                else ((Control)c).Text = _CamposValores[i + 1].ToString();
+            }
+            Llamar(f, "Grabar");
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            return f;
+        }
+
+        /// <summary>A list window of one route: the route's code typed in its spin editor.</summary>
+        T AbrirRuta<T>(int _RutaCodigo) where T : Form, new()
+        {
+            T f = Abrir<T>();
+            ((DevExpress.XtraEditors.SpinEdit)Campo(f, "spinEditRutaCodigo")).Value = _RutaCodigo;
+            Esperar();
+            return f;
+        }
+
+        /// <summary>
         /// A new route as RutasForm.Nuevo makes it: RutaForm for a new record, code, name,
         /// agency, shipment numbers and the local platform (OTROS), saved.
         /// </summary>
@@ -160,6 +191,79 @@ namespace Beltatra.FACT.Tests
 
             PoblacionRutaVO p = Lista<PoblacionRutaVO>(poblaciones).Single();
             Assert.Equal(new object[] { 703, "28001", "MADRID" }, new object[] { p.RutaCodigo, p.CodigoPostal, p.PoblacionNombre });
+        }
+
+        [Fact]
+        public void ProvinciasDaDeAltaUnaProvincia()
+        {
+            ProvinciasForm provincias = Abrir<ProvinciasForm>();
+            Grabado<ProvinciaForm>(f => f.Ini(0), "textEditProvinciaCodigo", "97", "textEditNombre", "PROVINCIA DE PRUEBA");
+            Llamar(provincias, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("PROVINCIA DE PRUEBA", Lista<ProvinciaVO>(provincias).Single(p => p.ProvinciaCodigo == "97").Nombre);
+        }
+
+        [Fact]
+        public void ArticulosDeLaRutaDaDeAltaUnArticulo()
+        {
+            RutasArticulosForm articulos = AbrirRuta<RutasArticulosForm>(704);
+            Grabado<RutasArticuloForm>(f => f.Ini(0, 704), "textEditArticuloCodigo", "ART704", "textEditArticuloNombre", "PAQUETERIA");
+            Llamar(articulos, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("PAQUETERIA", Lista<ArticuloRutaVO>(articulos).Single(a => a.ArticuloCodigo == "ART704").Nombre);
+        }
+
+        [Fact]
+        public void EquivalenciasDeLaRutaDaDeAltaUnaEquivalencia()
+        {
+            RutasArticulosEquivalenciasForm equivalencias = AbrirRuta<RutasArticulosEquivalenciasForm>(705);
+            Grabado<RutasArticuloEquivalenciaForm>(f => f.Ini(0, 705), "codigosCtrlArticulosRuta", "A705", "codigosCtrlArticuloLocal", "L705");
+            Llamar(equivalencias, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("L705", Lista<ArticuloRutaEquivalenciaVO>(equivalencias).Single(a => a.ArticuloRutaCodigo == "A705").ArticuloLocalCodigo);
+        }
+
+        [Fact]
+        public void EstadosDeLaRutaDaDeAltaUnEstado()
+        {
+            RutasEstadosForm estados = AbrirRuta<RutasEstadosForm>(706);
+            Grabado<RutasEstadoForm>(f => f.Ini(0, 706), "textEditCodigo", "E706", "textEditDescripcion", "ENTREGADO");
+            Llamar(estados, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("ENTREGADO", Lista<RutaEstadoVO>(estados).Single(a => a.EstadoCodigo == "E706").EstadoNombre);
+        }
+
+        [Fact]
+        public void ClientesDptosDeLaRutaDaDeAltaUnCliente()
+        {
+            RutasWSClientesDptosForm clientes = AbrirRuta<RutasWSClientesDptosForm>(707);
+            Grabado<RutasWSClienteDptoForm>(f => f.Ini(0, 707), "textEditClienteCodigo", "C707", "textEditDepartamentoCodigo", "D1", "textEditClienteWS", "WS707");
+            Llamar(clientes, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("WS707", Lista<WebServiceRutaCliDepVO>(clientes).Single(a => a.ClienteCodigo == "C707").ClienteWS);
+        }
+
+        [Fact]
+        public void ZonasDaDeAltaUnaZona()
+        {
+            ZonasForm zonas = Abrir<ZonasForm>();
+            Grabado<ZonaForm>(f => f.Ini(0), "textEditCodigo", "Z97", "textEditNombre", "ZONA DE PRUEBA");
+            Llamar(zonas, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("ZONA DE PRUEBA", Lista<ZonaVO>(zonas).Single(z => z.Codigo == "Z97").Nombre);
+        }
+
+        [Fact]
+        public void EstadosPropiosListaLosFijosYDaDeAltaUnEstado()
+        {
+            Beltatra.FACT.Forms.Admin.Estados.EstadosPropiosForm estados = Abrir<Beltatra.FACT.Forms.Admin.Estados.EstadosPropiosForm>();
+            Assert.Contains(Lista<EstadoPropioVO>(estados), e => e.EstadoPropioCodigo == (long)EstadoPropioEn.Pendiente);
+
+            ((DevExpress.XtraEditors.SpinEdit)Campo(estados, "spinEditCodigo")).Value = 970;
+            Texto(estados, "textEditNombre", "DEVUELTO AL ORIGEN");
+            Llamar(estados, "Grabar");
+
+            Assert.Equal("DEVUELTO AL ORIGEN", Lista<EstadoPropioVO>(estados).Single(e => e.EstadoPropioCodigo == 970).EstadoPropioNombre);
         }
     }
 }
