@@ -265,5 +265,54 @@ namespace Beltatra.FACT.Tests
 
             Assert.Equal("DEVUELTO AL ORIGEN", Lista<EstadoPropioVO>(estados).Single(e => e.EstadoPropioCodigo == 970).EstadoPropioNombre);
         }
+
+        [Fact]
+        public void PoblacionesMasCercanasDaDeAltaUnaPoblacion()
+        {
+            Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionKmDistanciasForm poblaciones = Abrir<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionKmDistanciasForm>();
+            Grabado<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionKmDistanciaForm>(f => f.Ini(0), "textEditPoblacion", "ALCORCON", "textEditProvinciaCodigo", "28");
+            Llamar(poblaciones, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("28", Lista<PoblacionKmDistanciaVO>(poblaciones).Single(p => p.Poblacion == "ALCORCON").ProvinciaCodigo);
+        }
+
+        [Fact]
+        public void PoblacionesOrigenMasCercanasDaDeAltaUnTrayecto()
+        {
+            Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionesKmDistanciasForm trayectos = Abrir<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionesKmDistanciasForm>();
+            Grabado<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionesKmDistanciaForm>(f => f.Ini(0), "textEditOPoblacion", "GETAFE", "textEditOProvinciaCodigo", "28", "textEditDPoblacion", "TOLEDO", "textEditDProvinciaCodigo", "45");
+            Llamar(trayectos, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("TOLEDO", Lista<PoblacionesKmDistanciaVO>(trayectos).Single(p => p.OPoblacion == "GETAFE").DPoblacion);
+        }
+
+        [Fact]
+        public void ElCodigoPostalTomaLaDivisionDeSuPrefijoMasLargo()
+        {
+            var divisiones = new BindingList<MapaDivisionVO>
+            {
+                new MapaDivisionVO { CodigoPostal = "28", Nombre = "MADRID" },
+                new MapaDivisionVO { CodigoPostal = "280", Nombre = "MADRID CAPITAL" },
+                new MapaDivisionVO { CodigoPostal = "28001", Nombre = "SALAMANCA", PaisCodigo = "PRT" },
+            };
+            var bll = new Beltatra.FACT.BLL.MapaDivisionesBLL();
+
+            Assert.Equal("MADRID CAPITAL", bll.MapaDivisionSegunCodigoPostal("28001", divisiones).Value.Nombre);
+            Assert.Equal("MADRID", bll.MapaDivisionSegunCodigoPostal("28100", divisiones).Value.Nombre);
+            Assert.False(bll.MapaDivisionSegunCodigoPostal("0800", divisiones).Ok);
+        }
+
+        [Fact]
+        public void ProcesosFTPAvisaDeUnaRutaSeurSinDatosDeFTP()
+        {
+            Assert.True(new Beltatra.FACT.BLL.RutasBLL().Grabar(new RutaVO { RutaCodigo = 709, Nombre = "SEUR SIN FTP", PlataformaCodigo = PlataformaEn.Seur, Activo = true }).Ok);
+            RutaProcesosFTPForm f = new RutaProcesosFTPForm();
+            f.Show();
+            Esperar();
+            Llamar(f, "barButtonItemProcesosFTP_ItemClick", null, null);
+
+            var lineas = ((BindingSource)Campo(f, "bindingSourceListado")).List.Cast<Beltatra.Commons.VO.ProgresoLinVO>().Select(l => l.Mensaje).ToList();
+            Assert.Contains(lineas, l => l.Contains("No hay datos de FTP para la ruta: 709"));
+        }
     }
 }
