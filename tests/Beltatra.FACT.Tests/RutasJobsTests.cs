@@ -314,5 +314,25 @@ namespace Beltatra.FACT.Tests
             var lineas = ((BindingSource)Campo(f, "bindingSourceListado")).List.Cast<Beltatra.Commons.VO.ProgresoLinVO>().Select(l => l.Mensaje).ToList();
             Assert.Contains(lineas, l => l.Contains("No hay datos de FTP para la ruta: 709"));
         }
+
+        [Fact]
+        public void CallejeroUrbanoBuscaUnaCalleEnElCallejeroDeLaProvincia()
+        {
+            var calles = new List<CallejeroUrbanoVO>
+            {
+                new CallejeroUrbanoVO { Via = "CL", Domicilio = "MAYOR", CodigoPostal = "28013", Entidad = "MADRID" },
+                new CallejeroUrbanoVO { Via = "AV", Domicilio = "AMERICA", CodigoPostal = "28028", Entidad = "MADRID" },
+            };
+            Assert.True(new Beltatra.Commons.Tools.BinarySerializador<List<CallejeroUrbanoVO>>().Grabar(calles, u.c.CallejerosCarpeta + @"\MADRID.zip").Ok);
+            u.s.CallejeroArchivoXML = "MADRID.zip";
+            Beltatra.FACT.Forms.Callejeros.CallejeroUrbanoForm f = new Beltatra.FACT.Forms.Callejeros.CallejeroUrbanoForm();
+            f.Owner = Principal;
+            f.Show();
+            Esperar();
+            Texto(f, "textEditDomicilio", "mayor");
+            Llamar(f, "simpleButtonBuscar_Click", null, null);
+
+            Assert.Equal("28013", ((BindingSource)Campo(f, "viaVOBindingSource")).List.Cast<CallejeroUrbanoVO>().Single().CodigoPostal);
+        }
     }
 }
