@@ -10,7 +10,8 @@ using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.DAL {
     /// <summary>
-    /// Data access for the [ReglasRutas] table of routing rules. Its columns are prefixed RXT_.
+    /// Data access for the [ReglasRutas] table of routing rules: the key, name, priority, active flag
+    /// and what a rule matches and assigns under ReglaRutaVO's names, its other columns prefixed RXT_.
     /// </summary>
     public class ReglasRutaDAL : BaseDAL<ReglaRutaVO> {
         public ReglasRutaDAL() : base() { }
@@ -21,8 +22,8 @@ namespace Beltatra.FACT.DAL {
         /// </summary>
         public override ResultVO Init() {
             UBT = new UbTable("[ReglasRutas]", true);
-            UBT.AddField("RXT_Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, NivelAccesoPermitido.Max); // PrimaryKey
-            UBT.AddField("RXT_Nombre", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 255, NivelAccesoPermitido.Max);
+            UBT.AddField("Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, NivelAccesoPermitido.Max); // PrimaryKey
+            UBT.AddField("Nombre", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 255, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Descripcion", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Latitud", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Longitud", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
@@ -33,31 +34,47 @@ namespace Beltatra.FACT.DAL {
             UBT.AddField("RXT_TiempoEstado2", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Occ1", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Occ2", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RXT_Prioridad", TipoCampo.FieldAndDisplay, SqlDbType.Int, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("Prioridad", TipoCampo.FieldAndDisplay, SqlDbType.Int, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Correos", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 12, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_UsarEstado", TipoCampo.FieldAndDisplay, SqlDbType.Int, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RXT_Activo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Add, 1);
+            UBT.AddField("Activo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Add, 1);
             UBT.AddField("RXT_Default", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_ObligatorioCorreo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Muestreo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_GuiaMensajero", TipoCampo.FieldAndDisplay, SqlDbType.DateTime, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_Eliminado", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
             UBT.AddField("RXT_TablaExterna", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 32, NivelAccesoPermitido.Max);
+            // What a rule matches (codes separated by '|', empty for any) and what it assigns.
+            UBT.AddField("AgenciaAsignada", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("ArticuloLocal", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("ClienteCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("DepartamentoCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("GrupoCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("ProvinciaCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("CodigoPostal", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("PaisCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("PaisCodigoDiferente", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("RestriccionDeInternacional", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("RestriccionDePuente", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("RestriccionDeRecogida", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("RutaAsignada", TipoCampo.FieldAndDisplay, SqlDbType.Int, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("PesoDesde", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("PesoHasta", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
 
             ResultVO<UbDataController> lRes = Conexiones.UbDcCrear(UBT);
             return InitBase(lRes);
         }
 
         /// <summary>
-        /// Lists active or inactive rules as code/description pairs, using RXT_Id as the code and
-        /// RXT_Nombre as the description.
+        /// Lists active or inactive rules as code/description pairs, using Id as the code and
+        /// Nombre as the description.
         /// </summary>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null) {
-            return ListadoReducidoPor2CamposActivo("RXT_Id", "RXT_Nombre", _Activo, null);
+            return ListadoReducidoPor2CamposActivo("Id", "Nombre", _Activo, null);
         }
 
         /// <summary>
-        /// Gives the largest RXT_Prioridad in the whole table, including inactive and deleted rows,
+        /// Gives the largest Prioridad in the whole table, including inactive and deleted rows,
         /// so new rules can be ranked after it. Empty table or only null priorities: 0. Example:
         /// priorities 2, 4 and 10 give 10, and the next rule would take 11.
         /// </summary>
@@ -67,7 +84,7 @@ namespace Beltatra.FACT.DAL {
             // the transaction reaches the line that sets it true.
             lResult.Ok = false;
             try {
-                string lSqlPara = @"SELECT Max(" + "RXT_Prioridad" + @") FROM " + UBT.TablaNombre;
+                string lSqlPara = @"SELECT Max(" + "Prioridad" + @") FROM " + UBT.TablaNombre;
                 // Returning from inside this using block still disposes lTxAux.
                 using (ResultVO<TransaccionVO> lTxAux = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20)) {
                     if (!lTxAux.Ok) { return new ResultVO<int>(lTxAux); }

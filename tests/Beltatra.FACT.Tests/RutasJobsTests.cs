@@ -334,5 +334,23 @@ namespace Beltatra.FACT.Tests
 
             Assert.Equal("28013", ((BindingSource)Campo(f, "viaVOBindingSource")).List.Cast<CallejeroUrbanoVO>().Single().CodigoPostal);
         }
+
+        [Fact]
+        public void RestriccionesDaDeAltaUnaRestriccion()
+        {
+            ReglasRutaForm reglas = Abrir<ReglasRutaForm>();
+            ReglaRutasForm f = new ReglaRutasForm();
+            f.Ini(0);
+            f.Show();
+            Esperar();
+            ReglaRutaVO regla = (ReglaRutaVO)Campo(f, "Registro");
+            regla.Nombre = "SOLO MADRID";
+            regla.ProvinciaCodigo = "28";
+            f.Grabar();
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            Llamar(reglas, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("28", Lista<ReglaRutaVO>(reglas).Single(r => r.Nombre == "SOLO MADRID").ProvinciaCodigo);
+        }
     }
 }
