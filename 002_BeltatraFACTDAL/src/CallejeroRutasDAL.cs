@@ -43,7 +43,7 @@ namespace Beltatra.FACT.DAL
             FROM   [dbo].[PROVINCI] INNER JOIN
                    [dbo].[POBLACIO] ON [dbo].[PROVINCI].[ID] = [dbo].[POBLACIO].[PROVID] INNER JOIN
                    [dbo].[VIAS] INNER JOIN
-                   [FACT].[CallejeroRuta] ON [dbo].[VIAS].[CALLEID] = [FACT].[CallejeroRuta].[CalleId] INNER JOIN
+                   [FACT].[CallejeroRuta] ON [dbo].[VIAS].[CALLEID] = [FACT].[CallejeroRuta].[CallejeroCodigo] INNER JOIN
                    [dbo].[CODPOST] ON [dbo].[POBLACIO].[CODPOSID] = [dbo].[CODPOST].[ID] ON [dbo].[POBLACIO].[ID] = [dbo].[VIAS].[POBLACIOID] ";
 
         }
@@ -274,13 +274,13 @@ namespace Beltatra.FACT.DAL
             Result.Ok = false;
             try
             {
-                string Sql = @"INSERT INTO[FACT].[CallejeroRuta]([CalleId],[RutaId],[CodigoPostal],[Domicilio],[ImparesInferior],[ImparesSuperior],[ParesInferior],[ParesSuperior], [Kilometros])
+                string Sql = @"INSERT INTO[FACT].[CallejeroRuta]([CallejeroCodigo],[RutaCodigo],[CodigoPostal],[Domicilio],[ImparesInferior],[ImparesSuperior],[ParesInferior],[ParesSuperior], [Kilometros])
                                       (
-                                       SELECT[CalleId],"
+                                       SELECT[CallejeroCodigo],"
                                              + string.Format(@"{0},         [CodigoPostal],
                                               [Domicilio],[ImparesInferior],[ImparesSuperior],[ParesInferior],[ParesSuperior], [Kilometros]
                                            FROM [FACT].[CallejeroRuta]
-                                           WHERE [RutaId] = {1})", _rutaCodigo, _rutaCodigo);
+                                           WHERE [RutaCodigo] = {1})", _rutaCodigo, _rutaCodigo);
                 using (ResultVO<TransaccionVO> r = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
                 {
                     if (!r.Ok)
@@ -327,11 +327,11 @@ namespace Beltatra.FACT.DAL
             Result.Ok = false;
             try
             {
-                string Sql = @"INSERT INTO [FACT].[CallejeroRuta] ([CalleId],[RutaId],[CodigoPostal],[Domicilio],[ImparesInferior],[ImparesSuperior],[ParesInferior],[ParesSuperior], [Kilometros]) "
-                        + string.Format("SELECT [CalleId],  {0},        [CodigoPostal], ", _rutaCodigoDestino) +
+                string Sql = @"INSERT INTO [FACT].[CallejeroRuta] ([CallejeroCodigo],[RutaCodigo],[CodigoPostal],[Domicilio],[ImparesInferior],[ImparesSuperior],[ParesInferior],[ParesSuperior], [Kilometros]) "
+                        + string.Format("SELECT [CallejeroCodigo],  {0},        [CodigoPostal], ", _rutaCodigoDestino) +
                     @"        [Domicilio],[ImparesInferior],[ImparesSuperior],[ParesInferior],[ParesSuperior], [Kilometros] 
                           FROM [FACT].[CallejeroRuta]" +
-                            string.Format("WHERE ([FACT].[CallejeroRuta].[RutaId] = {0}) ", _rutaCodigoOrigen) +
+                            string.Format("WHERE ([FACT].[CallejeroRuta].[RutaCodigo] = {0}) ", _rutaCodigoOrigen) +
                                     @" AND ([FACT].[CallejeroRuta].[Activo] = 1)";
                 using (ResultVO<TransaccionVO> r = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
                 {
@@ -376,8 +376,8 @@ namespace Beltatra.FACT.DAL
         {
             UBT = new UbTable("[FACT].[CallejeroRuta]", true);
             UBT.AddField("Id", TipoCampo.Long, SqlDbType.BigInt, 0, DataBaseEn.SqlServer2, null);
-            UBT.AddField("CalleId", TipoCampo.Integer, SqlDbType.Int, 0, DataBaseEn.SqlServer2, null);
-            UBT.AddField("RutaId", TipoCampo.Integer, SqlDbType.Int, 0, DataBaseEn.SqlServer2, null);
+            UBT.AddField("CallejeroCodigo", TipoCampo.Integer, SqlDbType.Int, 0, DataBaseEn.SqlServer2, null);
+            UBT.AddField("RutaCodigo", TipoCampo.Integer, SqlDbType.Int, 0, DataBaseEn.SqlServer2, null);
             UBT.AddField("CodigoPostal", TipoCampo.String, SqlDbType.NVarChar, 10, DataBaseEn.SqlServer2, null);
             UBT.AddField("Domicilio", TipoCampo.Integer, SqlDbType.NVarChar, 100, DataBaseEn.SqlServer2, null);
             UBT.AddField("ImparesInferior", TipoCampo.String, SqlDbType.Int, 0, DataBaseEn.SqlServer2, null);
@@ -426,7 +426,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO<CallejeroRutaVO> Existe(CallejeroRutaVO _c)
         {
-            return BuscarPorWhere("WHERE [RutaId] = @0 And [Via] = @1 And [Domicilio] = @2 And [ImparesInferior] = @3 And [ImparesSuperior] = @4 And [ParesInferior] = @5 And [ParesSuperior] = @6 And [CodigoPostal] = @7"
+            return BuscarPorWhere("WHERE [RutaCodigo] = @0 And [Via] = @1 And [Domicilio] = @2 And [ImparesInferior] = @3 And [ImparesSuperior] = @4 And [ParesInferior] = @5 And [ParesSuperior] = @6 And [CodigoPostal] = @7"
                                     , new object[] { _c.RutaCodigo, _c.Via, _c.Domicilio, _c.ImparesInferior, _c.ImparesSuperior, _c.ParesInferior, _c.ParesSuperior, _c.CodigoPostal });
         }
 
@@ -438,7 +438,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO<CallejeroRutaVO> ExistePorViaDomicilioCodigoPostal(CallejeroRutaVO _c)
         {
-            return BuscarPorWhere("WHERE [RutaId] = @0 And [Via] = @1 And [Domicilio] = @2 And [CodigoPostal] = @3"
+            return BuscarPorWhere("WHERE [RutaCodigo] = @0 And [Via] = @1 And [Domicilio] = @2 And [CodigoPostal] = @3"
                                     , new object[] { _c.RutaCodigo, _c.Via, _c.Domicilio, _c.CodigoPostal });
         }
 
@@ -450,7 +450,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO<CallejeroRutaVO> ExistePorDomicilioCodigoPostal(CallejeroRutaVO _c)
         {
-            return BuscarPorWhere("WHERE [RutaId] = @0 And [Domicilio] = @1 And [CodigoPostal] = @2"
+            return BuscarPorWhere("WHERE [RutaCodigo] = @0 And [Domicilio] = @1 And [CodigoPostal] = @2"
                                     , new object[] { _c.RutaCodigo, _c.Domicilio, _c.CodigoPostal });
         }
 
@@ -462,7 +462,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO BorrarCallesAutomaticas(int _RutaId, TransaccionVO tx)
         {
-            return BorrarPor2Campos("RutaId", _RutaId, "Activo", false, tx);
+            return BorrarPor2Campos("RutaCodigo", _RutaId, "Activo", false, tx);
         }
 
 
@@ -474,7 +474,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO<BindingList<CallejeroRutaVO>> ListadoPorRutaCodigo(int _RutaId, TransaccionVO _tx = null)
         {
-            return ListadoPor1Campo(_tx, "RutaId", _RutaId);
+            return ListadoPor1Campo(_tx, "RutaCodigo", _RutaId);
         }
 
 
@@ -502,7 +502,7 @@ namespace Beltatra.FACT.DAL
         {
             OrderBy = "ORDER BY [CVIAS].[NOMBRE], [CallejeroRuta].[Domicilio]";
             return ListadoPorWhere("WHERE [Activo]=@0"
-                                    + " And [RutaId] = @1"
+                                    + " And [RutaCodigo] = @1"
                                     + " And [CodigoPostal] = @2"
                                     + " And [NomVIAS] LIKE @3"
                                   , new object[] { 0, _RutaId, _CodigoPostal, "%" + _CalleNombre + "%" });
@@ -520,7 +520,7 @@ namespace Beltatra.FACT.DAL
         {
             OrderBy = "ORDER BY [CVIAS].[NOMBRE], [CallejeroRuta].[Domicilio]";
             return ListadoPorWhere("WHERE [Activo]=@0"
-                                    + " And [RutaId] = @1"
+                                    + " And [RutaCodigo] = @1"
                                     + " And [CodigoPostal] LIKE @2"
                                     + " And [NomVIAS] LIKE @3"
                                    , new object[] { 0, _RutaId
@@ -550,7 +550,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO<long> ContarRegistrosPorRutaCodigo(int _RutaId)
         {
-            return ContarRegistrosPorWhere("WHERE [RutaId] = @0"
+            return ContarRegistrosPorWhere("WHERE [RutaCodigo] = @0"
                                     , new object[] { _RutaId });
         }
 
@@ -563,7 +563,7 @@ namespace Beltatra.FACT.DAL
         /// <returns>ResultVO.</returns>
         public ResultVO<BindingList<CallejeroRutaVO>> ListadoDesdeHastaPorRutaCodigoProvinciaCodigo(int _RutaCodigo, string _ProvinciaCodigo)
         {
-            return ListadoPorWhere("WHERE [RutaId] = @0 And [ProvinciaCodigo] LIKE @1"
+            return ListadoPorWhere("WHERE [RutaCodigo] = @0 And [ProvinciaCodigo] LIKE @1"
                                     , new object[] { _RutaCodigo, _ProvinciaCodigo + "%" });
         }
         #endregion

@@ -352,5 +352,25 @@ namespace Beltatra.FACT.Tests
 
             Assert.Equal("28", Lista<ReglaRutaVO>(reglas).Single(r => r.Nombre == "SOLO MADRID").ProvinciaCodigo);
         }
+
+        [Fact]
+        public void CallejeroDeLaRutaDesactivaUnaCalle()
+        {
+            CallejeroRutaVO calle = new CallejeroRutaVO { RutaCodigo = 708, CallejeroCodigo = 1, Domicilio = "MAYOR", CodigoPostal = "28013", Activo = true };
+            Assert.True(new Beltatra.FACT.BLL.CallejeroRutasBLL().Grabar(calle).Ok);
+            RutasCallejerosForm callejero = AbrirRuta<RutasCallejerosForm>(708);
+            long id = Lista<CallejeroRutaVO>(callejero).Single(c => c.Domicilio == "MAYOR").Id;
+
+            RutasCallejeroForm f = new RutasCallejeroForm();
+            f.Ini(id);
+            f.Show();
+            Esperar();
+            ((DevExpress.XtraBars.BarCheckItem)Campo(f, "barCheckItemActivo")).Checked = false;
+            f.Grabar();
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            Llamar(callejero, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.False(Lista<CallejeroRutaVO>(callejero).Single(c => c.Id == id).Activo);
+        }
     }
 }
