@@ -14,7 +14,9 @@ namespace Beltatra.FACT.Tests
     /// <summary>
     /// Rutas y zonas through their windows, opened as MDIRibbonParent's handlers open them (a
     /// new window, MdiParent the main window, Show) in the session of Sesion, on a virtual
-    /// display: routes, agencies, towns, route articles and zones.
+    /// display: routes, agencies, towns, provinces, route articles and equivalences, route states,
+    /// restrictions, web-service clients, street maps, zones, nearest towns, own states and the
+    /// platforms' FTP processes.
     /// </summary>
     public class RutasJobsTests : IDisposable
     {
@@ -256,6 +258,8 @@ namespace Beltatra.FACT.Tests
         [Fact]
         public void EstadosPropiosListaLosFijosYDaDeAltaUnEstado()
         {
+            // The fixed states come from the first-run seed of the start.
+            Assert.True(Sesion.Arranque.Ok, Sesion.Arranque.Message);
             Beltatra.FACT.Forms.Admin.Estados.EstadosPropiosForm estados = Abrir<Beltatra.FACT.Forms.Admin.Estados.EstadosPropiosForm>();
             Assert.Contains(Lista<EstadoPropioVO>(estados), e => e.EstadoPropioCodigo == (long)EstadoPropioEn.Pendiente);
 
