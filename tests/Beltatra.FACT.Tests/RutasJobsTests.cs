@@ -14,7 +14,9 @@ namespace Beltatra.FACT.Tests
     /// <summary>
     /// Rutas y zonas through their windows, opened as MDIRibbonParent's handlers open them (a
     /// new window, MdiParent the main window, Show) in the session of Sesion, on a virtual
-    /// display: routes, agencies, towns, route articles and zones.
+    /// display: routes, agencies, towns, provinces, route articles and equivalences, route states,
+    /// restrictions, web-service clients, street maps, zones, nearest towns, own states and the
+    /// platforms' FTP processes.
     /// </summary>
     public class RutasJobsTests : IDisposable
     {
@@ -80,6 +82,37 @@ namespace Beltatra.FACT.Tests
         }
 
         static BindingList<T> Lista<T>(Form _F) { return (BindingList<T>)Campo(_F, "Listado"); }
+
+        /// <summary>
+        /// An edit window as its list window's Entrar makes it (its Ini first), shown, its fields
+        /// typed (a code control takes its Valor, any other control its Text) and saved with Grabar.
+        /// </summary>
+        F Grabado<F>(Action<F> _Ini, params object[] _CamposValores) where F : Form, new()
+        {
+            F f = new F();
+            _Ini(f);
+            f.Show();
+            Esperar();
+            for (int i = 0; i < _CamposValores.Length; i += 2)
+            {
+                object c = Campo(f, (string)_CamposValores[i]);
+                PropertyInfo valor = c.GetType().GetProperty("Valor");
+                if (valor != null) valor.SetValue(c, _CamposValores[i + 1].ToString());
+                else ((Control)c).Text = _CamposValores[i + 1].ToString();
+            }
+            Llamar(f, "Grabar");
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            return f;
+        }
+
+        /// <summary>A list window of one route: the route's code typed in its spin editor.</summary>
+        T AbrirRuta<T>(int _RutaCodigo) where T : Form, new()
+        {
+            T f = Abrir<T>();
+            ((DevExpress.XtraEditors.SpinEdit)Campo(f, "spinEditRutaCodigo")).Value = _RutaCodigo;
+            Esperar();
+            return f;
+        }
 
         /// <summary>
         /// A new route as RutasForm.Nuevo makes it: RutaForm for a new record, code, name,
@@ -160,6 +193,188 @@ namespace Beltatra.FACT.Tests
 
             PoblacionRutaVO p = Lista<PoblacionRutaVO>(poblaciones).Single();
             Assert.Equal(new object[] { 703, "28001", "MADRID" }, new object[] { p.RutaCodigo, p.CodigoPostal, p.PoblacionNombre });
+        }
+
+        [Fact]
+        public void ProvinciasDaDeAltaUnaProvincia()
+        {
+            ProvinciasForm provincias = Abrir<ProvinciasForm>();
+            Grabado<ProvinciaForm>(f => f.Ini(0), "textEditProvinciaCodigo", "97", "textEditNombre", "PROVINCIA DE PRUEBA");
+            Llamar(provincias, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("PROVINCIA DE PRUEBA", Lista<ProvinciaVO>(provincias).Single(p => p.ProvinciaCodigo == "97").Nombre);
+        }
+
+        [Fact]
+        public void ArticulosDeLaRutaDaDeAltaUnArticulo()
+        {
+            RutasArticulosForm articulos = AbrirRuta<RutasArticulosForm>(704);
+            Grabado<RutasArticuloForm>(f => f.Ini(0, 704), "textEditArticuloCodigo", "ART704", "textEditArticuloNombre", "PAQUETERIA");
+            Llamar(articulos, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("PAQUETERIA", Lista<ArticuloRutaVO>(articulos).Single(a => a.ArticuloCodigo == "ART704").Nombre);
+        }
+
+        [Fact]
+        public void EquivalenciasDeLaRutaDaDeAltaUnaEquivalencia()
+        {
+            RutasArticulosEquivalenciasForm equivalencias = AbrirRuta<RutasArticulosEquivalenciasForm>(705);
+            Grabado<RutasArticuloEquivalenciaForm>(f => f.Ini(0, 705), "codigosCtrlArticulosRuta", "A705", "codigosCtrlArticuloLocal", "L705");
+            Llamar(equivalencias, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("L705", Lista<ArticuloRutaEquivalenciaVO>(equivalencias).Single(a => a.ArticuloRutaCodigo == "A705").ArticuloLocalCodigo);
+        }
+
+        [Fact]
+        public void EstadosDeLaRutaDaDeAltaUnEstado()
+        {
+            RutasEstadosForm estados = AbrirRuta<RutasEstadosForm>(706);
+            Grabado<RutasEstadoForm>(f => f.Ini(0, 706), "textEditCodigo", "E706", "textEditDescripcion", "ENTREGADO");
+            Llamar(estados, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("ENTREGADO", Lista<RutaEstadoVO>(estados).Single(a => a.EstadoCodigo == "E706").EstadoNombre);
+        }
+
+        [Fact]
+        public void ClientesDptosDeLaRutaDaDeAltaUnCliente()
+        {
+            RutasWSClientesDptosForm clientes = AbrirRuta<RutasWSClientesDptosForm>(707);
+            Grabado<RutasWSClienteDptoForm>(f => f.Ini(0, 707), "textEditClienteCodigo", "C707", "textEditDepartamentoCodigo", "D1", "textEditClienteWS", "WS707");
+            Llamar(clientes, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("WS707", Lista<WebServiceRutaCliDepVO>(clientes).Single(a => a.ClienteCodigo == "C707").ClienteWS);
+        }
+
+        [Fact]
+        public void ZonasDaDeAltaUnaZona()
+        {
+            ZonasForm zonas = Abrir<ZonasForm>();
+            Grabado<ZonaForm>(f => f.Ini(0), "textEditCodigo", "Z97", "textEditNombre", "ZONA DE PRUEBA");
+            Llamar(zonas, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("ZONA DE PRUEBA", Lista<ZonaVO>(zonas).Single(z => z.Codigo == "Z97").Nombre);
+        }
+
+        [Fact]
+        public void EstadosPropiosListaLosFijosYDaDeAltaUnEstado()
+        {
+            // The fixed states come from the first-run seed of the start.
+            Assert.True(Sesion.Arranque.Ok, Sesion.Arranque.Message);
+            Beltatra.FACT.Forms.Admin.Estados.EstadosPropiosForm estados = Abrir<Beltatra.FACT.Forms.Admin.Estados.EstadosPropiosForm>();
+            Assert.Contains(Lista<EstadoPropioVO>(estados), e => e.EstadoPropioCodigo == (long)EstadoPropioEn.Pendiente);
+
+            ((DevExpress.XtraEditors.SpinEdit)Campo(estados, "spinEditCodigo")).Value = 970;
+            Texto(estados, "textEditNombre", "DEVUELTO AL ORIGEN");
+            Llamar(estados, "Grabar");
+
+            Assert.Equal("DEVUELTO AL ORIGEN", Lista<EstadoPropioVO>(estados).Single(e => e.EstadoPropioCodigo == 970).EstadoPropioNombre);
+        }
+
+        [Fact]
+        public void PoblacionesMasCercanasDaDeAltaUnaPoblacion()
+        {
+            Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionKmDistanciasForm poblaciones = Abrir<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionKmDistanciasForm>();
+            Grabado<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionKmDistanciaForm>(f => f.Ini(0), "textEditPoblacion", "ALCORCON", "textEditProvinciaCodigo", "28");
+            Llamar(poblaciones, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("28", Lista<PoblacionKmDistanciaVO>(poblaciones).Single(p => p.Poblacion == "ALCORCON").ProvinciaCodigo);
+        }
+
+        [Fact]
+        public void PoblacionesOrigenMasCercanasDaDeAltaUnTrayecto()
+        {
+            Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionesKmDistanciasForm trayectos = Abrir<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionesKmDistanciasForm>();
+            Grabado<Beltatra.FACT.Forms.Rutas.Urbanos.PoblacionesKmDistanciaForm>(f => f.Ini(0), "textEditOPoblacion", "GETAFE", "textEditOProvinciaCodigo", "28", "textEditDPoblacion", "TOLEDO", "textEditDProvinciaCodigo", "45");
+            Llamar(trayectos, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("TOLEDO", Lista<PoblacionesKmDistanciaVO>(trayectos).Single(p => p.OPoblacion == "GETAFE").DPoblacion);
+        }
+
+        [Fact]
+        public void ElCodigoPostalTomaLaDivisionDeSuPrefijoMasLargo()
+        {
+            var divisiones = new BindingList<MapaDivisionVO>
+            {
+                new MapaDivisionVO { CodigoPostal = "28", Nombre = "MADRID" },
+                new MapaDivisionVO { CodigoPostal = "280", Nombre = "MADRID CAPITAL" },
+                new MapaDivisionVO { CodigoPostal = "28001", Nombre = "SALAMANCA", PaisCodigo = "PRT" },
+            };
+            var bll = new Beltatra.FACT.BLL.MapaDivisionesBLL();
+
+            Assert.Equal("MADRID CAPITAL", bll.MapaDivisionSegunCodigoPostal("28001", divisiones).Value.Nombre);
+            Assert.Equal("MADRID", bll.MapaDivisionSegunCodigoPostal("28100", divisiones).Value.Nombre);
+            Assert.False(bll.MapaDivisionSegunCodigoPostal("0800", divisiones).Ok);
+        }
+
+        [Fact]
+        public void ProcesosFTPAvisaDeUnaRutaSeurSinDatosDeFTP()
+        {
+            Assert.True(new Beltatra.FACT.BLL.RutasBLL().Grabar(new RutaVO { RutaCodigo = 709, Nombre = "SEUR SIN FTP", PlataformaCodigo = PlataformaEn.Seur, Activo = true }).Ok);
+            RutaProcesosFTPForm f = new RutaProcesosFTPForm();
+            f.Show();
+            Esperar();
+            Llamar(f, "barButtonItemProcesosFTP_ItemClick", null, null);
+
+            var lineas = ((BindingSource)Campo(f, "bindingSourceListado")).List.Cast<Beltatra.Commons.VO.ProgresoLinVO>().Select(l => l.Mensaje).ToList();
+            Assert.Contains(lineas, l => l.Contains("No hay datos de FTP para la ruta: 709"));
+        }
+
+        [Fact]
+        public void CallejeroUrbanoBuscaUnaCalleEnElCallejeroDeLaProvincia()
+        {
+            var calles = new List<CallejeroUrbanoVO>
+            {
+                new CallejeroUrbanoVO { Via = "CL", Domicilio = "MAYOR", CodigoPostal = "28013", Entidad = "MADRID" },
+                new CallejeroUrbanoVO { Via = "AV", Domicilio = "AMERICA", CodigoPostal = "28028", Entidad = "MADRID" },
+            };
+            Assert.True(new Beltatra.Commons.Tools.BinarySerializador<List<CallejeroUrbanoVO>>().Grabar(calles, u.c.CallejerosCarpeta + @"\MADRID.zip").Ok);
+            u.s.CallejeroArchivoXML = "MADRID.zip";
+            Beltatra.FACT.Forms.Callejeros.CallejeroUrbanoForm f = new Beltatra.FACT.Forms.Callejeros.CallejeroUrbanoForm();
+            f.Owner = Principal;
+            f.Show();
+            Esperar();
+            Texto(f, "textEditDomicilio", "mayor");
+            Llamar(f, "simpleButtonBuscar_Click", null, null);
+
+            Assert.Equal("28013", ((BindingSource)Campo(f, "viaVOBindingSource")).List.Cast<CallejeroUrbanoVO>().Single().CodigoPostal);
+        }
+
+        [Fact]
+        public void RestriccionesDaDeAltaUnaRestriccion()
+        {
+            ReglasRutaForm reglas = Abrir<ReglasRutaForm>();
+            ReglaRutasForm f = new ReglaRutasForm();
+            f.Ini(0);
+            f.Show();
+            Esperar();
+            ReglaRutaVO regla = (ReglaRutaVO)Campo(f, "Registro");
+            regla.Nombre = "SOLO MADRID";
+            regla.ProvinciaCodigo = "28";
+            f.Grabar();
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            Llamar(reglas, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("28", Lista<ReglaRutaVO>(reglas).Single(r => r.Nombre == "SOLO MADRID").ProvinciaCodigo);
+        }
+
+        [Fact]
+        public void CallejeroDeLaRutaDesactivaUnaCalle()
+        {
+            CallejeroRutaVO calle = new CallejeroRutaVO { RutaCodigo = 708, CallejeroCodigo = 1, Domicilio = "MAYOR", CodigoPostal = "28013", Activo = true };
+            Assert.True(new Beltatra.FACT.BLL.CallejeroRutasBLL().Grabar(calle).Ok);
+            RutasCallejerosForm callejero = AbrirRuta<RutasCallejerosForm>(708);
+            long id = Lista<CallejeroRutaVO>(callejero).Single(c => c.Domicilio == "MAYOR").Id;
+
+            RutasCallejeroForm f = new RutasCallejeroForm();
+            f.Ini(id);
+            f.Show();
+            Esperar();
+            ((DevExpress.XtraBars.BarCheckItem)Campo(f, "barCheckItemActivo")).Checked = false;
+            f.Grabar();
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            Llamar(callejero, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.False(Lista<CallejeroRutaVO>(callejero).Single(c => c.Id == id).Activo);
         }
     }
 }
