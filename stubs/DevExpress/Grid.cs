@@ -667,6 +667,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (column.DisplayFormat.FormatType != FormatType.None || column.ColumnEdit != null || CustomColumnDisplayText != null)
                 { e.Value = DisplayText(e.RowIndex, column, value); e.FormattingApplied = true; }
             }
+            // An empty picture shows an empty cell (Mono's grid can't convert a null picture).
+            else if (e.Value == null && dgv.Columns[e.ColumnIndex] is DataGridViewImageColumn) e.FormattingApplied = true;
             var appearance = new AppearanceObject();
             RowStyle?.Invoke(this, new RowStyleEventArgs(e.RowIndex, appearance, DevExpress.Utils.Drawing.ObjectState.Normal));
             RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(e.RowIndex, column, appearance, DevExpress.Utils.Drawing.ObjectState.Normal) { CellValue = GetRowCellValue(e.RowIndex, column) });
