@@ -61,6 +61,25 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("FechaModificado", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0);
             UBT.AddField("Activo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
             UBT.AddField("UsuarioRegistro", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32);
+            // The columns of FacturaFijaVO that the fixed-invoice window and the monthly generation read and write.
+            UBT.AddField("ClienteCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("DepartamentoCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("ArticuloCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 10);
+            UBT.AddField("FacturaFijaDescripcion", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 128);
+            UBT.AddField("Importe", TipoCampo.Normal, System.Data.SqlDbType.Decimal, 0);
+            UBT.AddField("F01Enero", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F02Febrero", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F03Marzo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F04Abril", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F05Mayo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F06Junio", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F07Julio", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F08Agosto", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F09Septiembre", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F10Octubre", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F11Noviembre", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("F12Diciembre", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
+            UBT.AddField("MensualSoloUna", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
 
             return InitBase(Conexiones.UbDcCrear(UBT));
 		}

@@ -78,7 +78,7 @@ namespace Beltatra.FACT.BLL
         long Divisores000 = (int)CantidadPedir / 1000;
         CantidadPedir = CantidadPedir + Divisores000;
       }
-      ResultVO<long> n = new ContadoresBLL().ContadorSiguienteNumero("Numero_Albaran", _tx, CantidadPedir);
+      ResultVO<long> n = new ContadoresBLL().ContadorSiguienteNumero("IdConfigNumeroAlbaran", _tx, CantidadPedir);
       if (!n.Ok)
       {
         return new ResultVO<long[]>(n);
@@ -133,7 +133,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      ResultVO<long> n = new ContadoresBLL().ContadorSiguienteNumero("Numero_Albaran", _tx, 1);
+      ResultVO<long> n = new ContadoresBLL().ContadorSiguienteNumero("IdConfigNumeroAlbaran", _tx, 1);
       // A number already used by a note is replaced by asking again, recursively, until a free one
       // comes back.
       if (Existe(n.Value).Value)

@@ -139,11 +139,14 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void LaImpresionMasivaYLaVerificacionDeImportacionesSeAbrenEnLaVentanaPrincipal()
+        public void LaImpresionMasivaSeAbreYLaVerificacionListaLosEnviosImportados()
         {
             Sesion.Iniciar();
-            // The dialogs are not checked: what these windows list depends on what other tests
-            // left in the session's database (shipments can't be read: hidden-string table).
+            var importado = new AlbaranTmpVO { Fecha = DateTime.Today, ClienteCodigo = "C52", RutaCodigo = 1, ExpedicionNumero = "EXP52-" + DateTime.Now.Ticks % 100000, Bultos = 1, Peso = 2 };
+            var r = new AlbaranesTmpBLL().Grabar(importado);
+            Assert.True(r.Ok, r.Message);
+            // The dialogs are not checked: the bulk printing's listing reads shipments, whose
+            // table and columns are hidden strings.
             EnVentana(padre =>
             {
                 // MDIRibbonParent.ImpreMasivEnviosFrm_FormOpen and AlbsVerificacionFrm_FormOpen
@@ -153,7 +156,7 @@ namespace Beltatra.FACT.Tests
                 verificacion.Show();
                 Procesar(500);
                 Assert.True(impresion.Visible);
-                Assert.True(verificacion.Visible);
+                Assert.Contains(Campo<BindingList<AlbaranTmpVO>>(verificacion, "Listado"), x => x.ExpedicionNumero == importado.ExpedicionNumero);
             });
         }
 
@@ -177,22 +180,46 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void LaFacturacionFijaMensualListaLasFacturasFijasGrabadas()
+        public void UnaFacturaFijaNuevaSeGrabaDesdeSuVentanaConSuClienteImporteYMeses()
         {
             Sesion.Iniciar();
-            var fija = new FacturaFijaVO { ClienteCodigo = "C71", FacturaFijaCodigo = "FF" + DateTime.Now.Ticks % 100000, FacturaFijaDescripcion = "Alquiler", Importe = 120, UsuarioCodigo = Sesion.Codigo };
-            var r = new FacturaFijasBLL().Grabar(fija);
-            Assert.True(r.Ok, r.Message);
+            string codigo = "FF" + DateTime.Now.Ticks % 100000;
             var dialogos = EnVentana(padre =>
             {
-                // MDIRibbonParent.FactFijMenFrm_FormOpen
-                var f = new FacturacionFijaMensualForm { MdiParent = padre, WindowState = FormWindowState.Maximized };
+                // MDIRibbonParent.FactFijMenFrm_FormOpen, then Nuevo: Entrar(0)
+                var lista = new FacturacionFijaMensualForm { MdiParent = padre, WindowState = FormWindowState.Maximized };
+                lista.Show();
+                var f = new FacturacionFijasForm { Owner = lista, StartPosition = FormStartPosition.CenterParent };
+                f.Ini(0);
                 f.Show();
-                Procesar(500);
-                var listado = Campo<BindingList<FacturaFijaVO>>(f, "Listado");
-                Assert.Contains(listado, x => x.FacturaFijaCodigo == fija.FacturaFijaCodigo);
+                Procesar(300);
+                Campo<Control>(f, "textEditFacturaFijaCodigo").Text = codigo;
+                Campo<Control>(f, "textEditFacturaFijaDescripcion").Text = "Alquiler";
+                Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlCliente").TextBoxCodigo.Text = "C71";
+                Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlArticulo").TextBoxCodigo.Text = "ALQ";
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditImporte").Value = 120;
+                Campo<DevExpress.XtraEditors.CheckEdit>(f, "checkEditF03Marzo").Checked = true;
+                f.Grabar();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                lista.GetType().GetMethod("Datos", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, null);
+                var fija = Assert.Single(Campo<BindingList<FacturaFijaVO>>(lista, "Listado"), x => x.FacturaFijaCodigo == codigo);
+                Assert.Equal(("C71", "ALQ", 120m, true, false), (fija.ClienteCodigo, fija.ArticuloCodigo, fija.Importe, fija.F03Marzo, fija.F04Abril));
             });
             Assert.Empty(dialogos);
+        }
+
+        [Fact]
+        public void ElNumeroDeUnEnvioNuevoSaleDelContadorDeAlbaranes()
+        {
+            Sesion.Iniciar();
+            // AlbaranesBLL.Grabar takes a new shipment's number so.
+            var albaranes = new AlbaranesBLL();
+            var primero = albaranes.ContadorSiguienteNumero();
+            Assert.True(primero.Ok, primero.Message);
+            var segundo = albaranes.ContadorSiguienteNumero();
+            Assert.True(segundo.Ok, segundo.Message);
+            Assert.True(primero.Value > 0);
+            Assert.Equal(primero.Value + 1, segundo.Value);
         }
     }
 }
