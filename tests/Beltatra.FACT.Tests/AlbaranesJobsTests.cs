@@ -84,9 +84,11 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void UnEnvioNuevoSeAbreVacioParaElUsuario()
+        public void UnEnvioNuevoSeAbreVacioYTomaElClienteQueSeTeclea()
         {
             Sesion.Iniciar();
+            var r = new ClientesBLL().Grabar(new ClienteVO { Codigo = "7144", SociedadCodigo = "S1", RazonSocial = "Envios 44 SL", Activo = true });
+            Assert.True(r.Ok, r.Message);
             EnVentana(padre =>
             {
                 // MDIRibbonParent.AlbFrm_FormOpenV2(0)
@@ -98,6 +100,13 @@ namespace Beltatra.FACT.Tests
                 Assert.True(f.Visible);
                 Assert.Equal("0000000000", Campo<Control>(f, "textEditAlbaran").Text);
                 Assert.True(Campo<Control>(f, "buttonGrabar").Enabled);
+                // The user types the client's code and presses Enter.
+                var cliente = Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlCliente");
+                cliente.TextBoxCodigo.Text = "7144";
+                typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cliente, new object[] { cliente.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("Envios 44 SL", cliente.TextBoxNombre.Text);
+                Assert.Equal("Envios 44 SL", Campo<ClienteVO>(f, "Cli").RazonSocial);
+                Assert.Equal("7144", Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlDepartamentos").ClienteCodigoFiltro);
             });
         }
 
