@@ -401,6 +401,8 @@ namespace DevExpress.XtraEditors
         }
         protected override object ValueAt(int index) { return index >= 0 && index < rows.Count ? ListSourceHelper.GetValue(rows[index], Properties.ValueMember) : null; }
         protected override int IndexOfValue(object value) { var r = ListSourceHelper.FindRow(Properties.DataSource, Properties.ValueMember, value); return r == null ? -1 : rows.IndexOf(r); }
+        // A data source filled after it was set (a BindingSource) shows its rows before a value is picked.
+        protected override void ShowValue() { if (combo.Items.Count != rows.Count) OnPropertiesChanged(); base.ShowValue(); }
         public int ItemIndex { get { return combo.SelectedIndex; } set { EditValue = ValueAt(value); } }
         public object GetSelectedDataRow() { int i = combo.SelectedIndex; return i >= 0 && i < rows.Count ? (rows[i] is System.Data.DataRowView v ? (object)v : rows[i]) : null; }
         public object GetColumnValue(string fieldName) { return ListSourceHelper.GetValue(GetSelectedDataRow(), fieldName); }
