@@ -84,6 +84,28 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LosDialogosDeCambiosDeLaConsultaSeAbrenDesdeSuMenu()
+        {
+            Sesion.Iniciar();
+            // Transit, date, parcels, weight, charges, manual valuation, options, state, route,
+            // channelling, references and courier: each dialog is closed as shown (nothing is
+            // selected, so nothing changes).
+            var items = new[] { "barButtonItemTransitoCambiar_ItemClick", "barButtonItemFechaCambiar_ItemClick", "barButtonItemBultosCambiar_ItemClick", "barButtonItemPesoCambiar_ItemClick", "barButtonItemPortesCambiar_ItemClick", "barButtonItemValoresManualCambiar_ItemClick", "barButtonOpcionesDeEnvio_ItemClick", "barButtonItemCambiarEstado_ItemClick", "barButtonItemCambioDeRuta_ItemClick", "barButtonItemRecanalizar_ItemClick", "barButtonItemCambiarReferencias_ItemClick", "barButtonItemCambiarMensajero_ItemClick" };
+            var dialogos = EnVentana(padre =>
+            {
+                var f = new AlbaranesConsultaForm { MdiParent = padre };
+                f.Show();
+                Procesar(300);
+                foreach (string item in items)
+                    f.GetType().GetMethod(item, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
+            });
+            // An error the query's own start may show depends on what other tests left.
+            var cambios = dialogos.Where(d => !d.StartsWith("Error:")).ToList();
+            Assert.Equal(items.Length, cambios.Count);
+            Assert.StartsWith("Transito albaran", cambios[0]);
+        }
+
+        [Fact]
         public void UnEnvioNuevoSeAbreVacioYTomaElClienteQueSeTeclea()
         {
             Sesion.Iniciar();
