@@ -531,7 +531,9 @@ namespace DevExpress.XtraEditors
         {
             Controls.Remove(MaskBox);
             SetInner(updown);
-            updown.ValueChanged += (s, e) => { if (!syncing) { TakeValue(updown.Value); ValueChanged?.Invoke(this, EventArgs.Empty); } };
+            updown.ValueChanged += (s, e) => { if (!syncing) TakeValue(updown.Value); };
+            // Value changes typed or set in code alike.
+            EditValueChanged += (s, e) => ValueChanged?.Invoke(this, EventArgs.Empty);
             editValue = 0m;
         }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSpinEdit(); }
