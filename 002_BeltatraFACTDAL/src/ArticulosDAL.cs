@@ -25,11 +25,11 @@ namespace Beltatra.FACT.DAL
         #region "METODOS PRIVADOS"
         private static String Query()
         {
-            String sql = " SELECT Id, Codigo, Nombre, ImpuestoCodigo, TIpo, NoAplicarSeguro, NoAplicarDescuento, CuentaContable, NoCobrarCombustible, MostrarEnListaRapida, RepercutirEnCostes, Creado, Modificado, Activo, Tabla02AuxDAL.GUID, IVA.IVA ";
-            // The alias qualifies Codigo here because the joined tax table also has a Codigo
-            // column. The inner join drops any article whose ImpuestoCodigo has no matching tax
-            // row, so such articles never appear in the IVA lookups.
-            sql += " FROM AFACProductos Tabla02AuxDAL INNER JOIN FACTiposImpuestosFiscales IVA ON Tabla02AuxDAL.ImpuestoCodigo = IVA.Codigo ";
+            String sql = " SELECT Tabla02AuxDAL.Id, Tabla02AuxDAL.Codigo, Nombre, ImpuestoCodigo, TIpo, NoAplicarSeguro, NoAplicarDescuento, CuentaContable, NoCobrarCombustible, MostrarEnListaRapida, RepercutirEnCostes, Creado, Modificado, Tabla02AuxDAL.Activo, Tabla02AuxDAL.GUID, IVA.Valor AS IVA ";
+            // The alias qualifies Id, Codigo and Activo because the joined tax table (ImpuestosDAL's,
+            // whose rate is Valor) has them too. The inner join drops any article whose
+            // ImpuestoCodigo has no matching tax row, so such articles never appear in the IVA lookups.
+            sql += " FROM AFACProductos Tabla02AuxDAL INNER JOIN FACT_Impuestos IVA ON Tabla02AuxDAL.ImpuestoCodigo = IVA.Codigo ";
             return sql;
         }
         /// <summary>
