@@ -84,6 +84,38 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaLineaDelEnvioValeCantidadPorPrecioMenosElDescuentoRedondeado()
+        {
+            Sesion.Iniciar();
+            Assert.True(new ImpuestosBLL().Grabar(new ImpuestoVO("I21", "IVA general", 21)).Ok);
+            var r = new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "SRV44", Nombre = "Servicio de mano", ImpuestoCodigo = "I21", Tipo = ArticuloTipoEn.ServicioManual, Activo = true });
+            Assert.True(r.Ok, r.Message);
+            EnVentana(padre =>
+            {
+                var envio = new AlbaranVO();
+                // AlbaranFormV2.buttonNuevaLinea_Click (ShowDialog there; shown here to drive it)
+                var f = new AlbaranLineaFormV2 { Owner = padre };
+                var ini = f.Ini(new ClienteVO { Codigo = "7144" }, envio, new AlbaranLineaVO { TipoLinea = LineaAlbaranTipo.Cliente, Nivel = AlbaranLineaNivelEn.Manual }, AlbaranCoberturaEn.Nacional);
+                Assert.True(ini.Ok, ini.Message);
+                f.AlAceptar += l => envio.Lineas.Add(l);
+                f.Show();
+                Procesar(300);
+                var articulo = Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlArticulos");
+                articulo.TextBoxCodigo.Text = "SRV44";
+                typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(articulo, new object[] { articulo.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("Servicio de mano", Campo<Control>(f, "TextBoxDescripcion").Text);
+                // 3 x 12.345 = 37.04; its 15 % is 5.556, rounded to 5.56 before it is taken off.
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditCantidad").Value = 3;
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPrecioUnitario").Value = 12.345m;
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditDescuento").Value = 15;
+                Assert.Equal(31.48m, Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPrecioConDescuentos").Value);
+                f.Grabar();
+                var linea = Assert.Single(envio.Lineas);
+                Assert.Equal(("SRV44", 31.48m), (linea.ArticuloCodigo, linea.PrecioConDescuentos));
+            });
+        }
+
+        [Fact]
         public void LosDialogosDeCambiosDeLaConsultaSeAbrenDesdeSuMenu()
         {
             Sesion.Iniciar();
