@@ -84,9 +84,65 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void UnEnvioNuevoSeAbreVacioParaElUsuario()
+        public void UnaLineaDelEnvioValeCantidadPorPrecioMenosElDescuentoRedondeado()
         {
             Sesion.Iniciar();
+            Assert.True(new ImpuestosBLL().Grabar(new ImpuestoVO("I21", "IVA general", 21)).Ok);
+            var r = new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "SRV44", Nombre = "Servicio de mano", ImpuestoCodigo = "I21", Tipo = ArticuloTipoEn.ServicioManual, Activo = true });
+            Assert.True(r.Ok, r.Message);
+            EnVentana(padre =>
+            {
+                var envio = new AlbaranVO();
+                // AlbaranFormV2.buttonNuevaLinea_Click (ShowDialog there; shown here to drive it)
+                var f = new AlbaranLineaFormV2 { Owner = padre };
+                var ini = f.Ini(new ClienteVO { Codigo = "7144" }, envio, new AlbaranLineaVO { TipoLinea = LineaAlbaranTipo.Cliente, Nivel = AlbaranLineaNivelEn.Manual }, AlbaranCoberturaEn.Nacional);
+                Assert.True(ini.Ok, ini.Message);
+                f.AlAceptar += l => envio.Lineas.Add(l);
+                f.Show();
+                Procesar(300);
+                var articulo = Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlArticulos");
+                articulo.TextBoxCodigo.Text = "SRV44";
+                typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(articulo, new object[] { articulo.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("Servicio de mano", Campo<Control>(f, "TextBoxDescripcion").Text);
+                // 3 x 12.345 = 37.04; its 15 % is 5.556, rounded to 5.56 before it is taken off.
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditCantidad").Value = 3;
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPrecioUnitario").Value = 12.345m;
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditDescuento").Value = 15;
+                Assert.Equal(31.48m, Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPrecioConDescuentos").Value);
+                f.Grabar();
+                var linea = Assert.Single(envio.Lineas);
+                Assert.Equal(("SRV44", 31.48m), (linea.ArticuloCodigo, linea.PrecioConDescuentos));
+            });
+        }
+
+        [Fact]
+        public void LosDialogosDeCambiosDeLaConsultaSeAbrenDesdeSuMenu()
+        {
+            Sesion.Iniciar();
+            // Transit, date, parcels, weight, charges, manual valuation, options, state, route,
+            // channelling, references and courier: each dialog is closed as shown (nothing is
+            // selected, so nothing changes).
+            var items = new[] { "barButtonItemTransitoCambiar_ItemClick", "barButtonItemFechaCambiar_ItemClick", "barButtonItemBultosCambiar_ItemClick", "barButtonItemPesoCambiar_ItemClick", "barButtonItemPortesCambiar_ItemClick", "barButtonItemValoresManualCambiar_ItemClick", "barButtonOpcionesDeEnvio_ItemClick", "barButtonItemCambiarEstado_ItemClick", "barButtonItemCambioDeRuta_ItemClick", "barButtonItemRecanalizar_ItemClick", "barButtonItemCambiarReferencias_ItemClick", "barButtonItemCambiarMensajero_ItemClick" };
+            var dialogos = EnVentana(padre =>
+            {
+                var f = new AlbaranesConsultaForm { MdiParent = padre };
+                f.Show();
+                Procesar(300);
+                foreach (string item in items)
+                    f.GetType().GetMethod(item, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
+            });
+            // An error the query's own start may show depends on what other tests left.
+            var cambios = dialogos.Where(d => !d.StartsWith("Error:")).ToList();
+            Assert.Equal(items.Length, cambios.Count);
+            Assert.StartsWith("Transito albaran", cambios[0]);
+        }
+
+        [Fact]
+        public void UnEnvioNuevoSeAbreVacioYTomaElClienteQueSeTeclea()
+        {
+            Sesion.Iniciar();
+            var r = new ClientesBLL().Grabar(new ClienteVO { Codigo = "7144", SociedadCodigo = "S1", RazonSocial = "Envios 44 SL", Activo = true });
+            Assert.True(r.Ok, r.Message);
             EnVentana(padre =>
             {
                 // MDIRibbonParent.AlbFrm_FormOpenV2(0)
@@ -98,6 +154,13 @@ namespace Beltatra.FACT.Tests
                 Assert.True(f.Visible);
                 Assert.Equal("0000000000", Campo<Control>(f, "textEditAlbaran").Text);
                 Assert.True(Campo<Control>(f, "buttonGrabar").Enabled);
+                // The user types the client's code and presses Enter.
+                var cliente = Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlCliente");
+                cliente.TextBoxCodigo.Text = "7144";
+                typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(cliente, new object[] { cliente.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
+                Assert.Equal("Envios 44 SL", cliente.TextBoxNombre.Text);
+                Assert.Equal("Envios 44 SL", Campo<ClienteVO>(f, "Cli").RazonSocial);
+                Assert.Equal("7144", Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlDepartamentos").ClienteCodigoFiltro);
             });
         }
 
@@ -139,11 +202,14 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void LaImpresionMasivaYLaVerificacionDeImportacionesSeAbrenEnLaVentanaPrincipal()
+        public void LaImpresionMasivaSeAbreYLaVerificacionListaLosEnviosImportados()
         {
             Sesion.Iniciar();
-            // The dialogs are not checked: what these windows list depends on what other tests
-            // left in the session's database (shipments can't be read: hidden-string table).
+            var importado = new AlbaranTmpVO { Fecha = DateTime.Today, ClienteCodigo = "C52", RutaCodigo = 1, ExpedicionNumero = "EXP52-" + DateTime.Now.Ticks % 100000, Bultos = 1, Peso = 2 };
+            var r = new AlbaranesTmpBLL().Grabar(importado);
+            Assert.True(r.Ok, r.Message);
+            // The dialogs are not checked: the bulk printing's listing reads shipments, whose
+            // table and columns are hidden strings.
             EnVentana(padre =>
             {
                 // MDIRibbonParent.ImpreMasivEnviosFrm_FormOpen and AlbsVerificacionFrm_FormOpen
@@ -153,7 +219,7 @@ namespace Beltatra.FACT.Tests
                 verificacion.Show();
                 Procesar(500);
                 Assert.True(impresion.Visible);
-                Assert.True(verificacion.Visible);
+                Assert.Contains(Campo<BindingList<AlbaranTmpVO>>(verificacion, "Listado"), x => x.ExpedicionNumero == importado.ExpedicionNumero);
             });
         }
 
@@ -177,22 +243,46 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void LaFacturacionFijaMensualListaLasFacturasFijasGrabadas()
+        public void UnaFacturaFijaNuevaSeGrabaDesdeSuVentanaConSuClienteImporteYMeses()
         {
             Sesion.Iniciar();
-            var fija = new FacturaFijaVO { ClienteCodigo = "C71", FacturaFijaCodigo = "FF" + DateTime.Now.Ticks % 100000, FacturaFijaDescripcion = "Alquiler", Importe = 120, UsuarioCodigo = Sesion.Codigo };
-            var r = new FacturaFijasBLL().Grabar(fija);
-            Assert.True(r.Ok, r.Message);
+            string codigo = "FF" + DateTime.Now.Ticks % 100000;
             var dialogos = EnVentana(padre =>
             {
-                // MDIRibbonParent.FactFijMenFrm_FormOpen
-                var f = new FacturacionFijaMensualForm { MdiParent = padre, WindowState = FormWindowState.Maximized };
+                // MDIRibbonParent.FactFijMenFrm_FormOpen, then Nuevo: Entrar(0)
+                var lista = new FacturacionFijaMensualForm { MdiParent = padre, WindowState = FormWindowState.Maximized };
+                lista.Show();
+                var f = new FacturacionFijasForm { Owner = lista, StartPosition = FormStartPosition.CenterParent };
+                f.Ini(0);
                 f.Show();
-                Procesar(500);
-                var listado = Campo<BindingList<FacturaFijaVO>>(f, "Listado");
-                Assert.Contains(listado, x => x.FacturaFijaCodigo == fija.FacturaFijaCodigo);
+                Procesar(300);
+                Campo<Control>(f, "textEditFacturaFijaCodigo").Text = codigo;
+                Campo<Control>(f, "textEditFacturaFijaDescripcion").Text = "Alquiler";
+                Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlCliente").TextBoxCodigo.Text = "C71";
+                Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlArticulo").TextBoxCodigo.Text = "ALQ";
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditImporte").Value = 120;
+                Campo<DevExpress.XtraEditors.CheckEdit>(f, "checkEditF03Marzo").Checked = true;
+                f.Grabar();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                lista.GetType().GetMethod("Datos", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(lista, null);
+                var fija = Assert.Single(Campo<BindingList<FacturaFijaVO>>(lista, "Listado"), x => x.FacturaFijaCodigo == codigo);
+                Assert.Equal(("C71", "ALQ", 120m, true, false), (fija.ClienteCodigo, fija.ArticuloCodigo, fija.Importe, fija.F03Marzo, fija.F04Abril));
             });
             Assert.Empty(dialogos);
+        }
+
+        [Fact]
+        public void ElNumeroDeUnEnvioNuevoSaleDelContadorDeAlbaranes()
+        {
+            Sesion.Iniciar();
+            // AlbaranesBLL.Grabar takes a new shipment's number so.
+            var albaranes = new AlbaranesBLL();
+            var primero = albaranes.ContadorSiguienteNumero();
+            Assert.True(primero.Ok, primero.Message);
+            var segundo = albaranes.ContadorSiguienteNumero();
+            Assert.True(segundo.Ok, segundo.Message);
+            Assert.True(primero.Value > 0);
+            Assert.Equal(primero.Value + 1, segundo.Value);
         }
     }
 }
