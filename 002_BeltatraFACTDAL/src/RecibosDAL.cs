@@ -29,9 +29,9 @@ namespace Beltatra.FACT.DAL
 
         private string Query()
         {
-            // Clientes is matched on CodigoDpto against Recibos.ClienteCodigo, and PagosFormas is
+            // Clientes is matched on its Codigo against Recibos.ClienteCodigo, and PagosFormas is
             // an inner join, so a receipt without a matching customer or payment form never
-            // appears. The address comes from ClientesDirecciones when Recibos.Automata points at
+            // appears. The address comes from the client address (Direcciones) when Recibos.Automata points at
             // a row there, and from Clientes otherwise. The text has no WHERE and ends with a
             // space, so callers append their own clauses. The aliases must match the names read in
             // ReciboRegis.
@@ -39,10 +39,10 @@ namespace Beltatra.FACT.DAL
                 "Select Recibos.Id, Recibos.RemesaNumero, Recibos.FacturaNumero, Recibos.Concepto, Recibos.Importe, Recibos.Pendiente," +
                 "Recibos.Fecha, Recibos.SociedadCodigo, Recibos.Vencimiento, " +
                 "Recibos.BancoCuenta, Recibos.PagoFormaCodigo, PagosFormas.Nombre 'PagoFormaNombre', Recibos.RemesaBancaria, Clientes.Codigo 'ClienteCodigo', " +
-                "Clientes.CodigoDpto, Clientes.RazonSocial, " +
-                "(CASE WHEN (ClientesDirecciones.Id IS NULL) THEN Clientes.Direccion ELSE ClientesDirecciones.Direccion END) 'ClienteDireccion' , Recibos.Creado, Recibos.Modificado, Recibos.Activo, Recibos.GUID, Clientes.CIF 'ClienteCIF' FROM Recibos " +
-                "Inner jOIN Clientes ON Clientes.CodigoDpto = Recibos.ClienteCodigo " +
-                "LEFT JOIN ClientesDirecciones ON ClientesDirecciones.Id = Recibos.Automata " +
+                "Clientes.Codigo 'CodigoDpto', Clientes.RazonSocial, " +
+                "(CASE WHEN (ClientesDirecciones.Id IS NULL) THEN Clientes.Direccion ELSE ClientesDirecciones.Direccion END) 'ClienteDireccion' , Recibos.Creado, Recibos.Modificado, Recibos.Activo, Recibos.GUID, Clientes.NIF 'ClienteCIF' FROM Recibos " +
+                "Inner jOIN Clientes ON Clientes.Codigo = Recibos.ClienteCodigo " +
+                "LEFT JOIN Direcciones ClientesDirecciones ON ClientesDirecciones.Id = Recibos.Automata " +
                 "Inner Join PagosFormas ON PagosFormas.Codigo = Recibos.PagoFormaCodigo ";
         }
 
@@ -569,7 +569,7 @@ namespace Beltatra.FACT.DAL
             BaseDAL<ReciboVO>.UBT.AddField("BancoCuenta", TipoCampo.TextoInm, SqlDbType.NVarChar, 24, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("PagoFormaCodigo", TipoCampo.TextoInm, SqlDbType.NVarChar, 5, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("PagoFormaNombre", TipoCampo.TextoInm, SqlDbType.NVarChar, 30, (byte)TipoAcceso.Lectura, null);
-            BaseDAL<ReciboVO>.UBT.AddField("Codigo", TipoCampo.TextoInm, SqlDbType.NVarChar, 8, (byte)TipoAcceso.Lectura, null);
+            BaseDAL<ReciboVO>.UBT.AddField("ClienteCodigo", TipoCampo.TextoInm, SqlDbType.NVarChar, 8, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("CodigoDpto", TipoCampo.TextoInm, SqlDbType.NVarChar, 8, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("RazonSocial", TipoCampo.TextoInm, SqlDbType.NVarChar, 255, (byte)TipoAcceso.Lectura, null);
             BaseDAL<ReciboVO>.UBT.AddField("ClienteDireccion", TipoCampo.TextoInm, SqlDbType.NVarChar, 128, (byte)TipoAcceso.Lectura, null);
