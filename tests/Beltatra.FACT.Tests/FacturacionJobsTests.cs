@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Beltatra.FACT.BLL;
+using Beltatra.FACT.Forms.Admin.Cobros;
 using Beltatra.FACT.Forms.Admin.Descuentos;
 using Beltatra.FACT.Forms.Admin.Facturas;
 using Beltatra.FACT.Forms.Admin.PersonalFacturacion;
 using Beltatra.FACT.Forms.Admin.Remesas;
 using Beltatra.FACT.Forms.Admin.Tarifas;
+using Beltatra.FACT.Forms.Articulos;
+using Beltatra.FACT.VO;
 using Xunit;
 
 namespace Beltatra.FACT.Tests
@@ -54,7 +57,37 @@ namespace Beltatra.FACT.Tests
         /// <summary>An editor of the window, by its designer name.</summary>
         static Control Editor(Form _f, string _Nombre)
         {
-            return (Control)_f.GetType().GetField(_Nombre, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(_f);
+            return (Control)Campo(_f, _Nombre);
+        }
+
+        /// <summary>A private field of the window or of the window it is built on.</summary>
+        static object Campo(Form _f, string _Nombre)
+        {
+            for (Type t = _f.GetType(); t != null; t = t.BaseType)
+            {
+                var campo = t.GetField(_Nombre, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (campo != null) return campo.GetValue(_f);
+            }
+            throw new MissingFieldException(_f.GetType().Name, _Nombre);
+        }
+
+        /// <summary>The list window reads its records again, as its "Actualizar" does.</summary>
+        static void Releer(Form _f)
+        {
+            for (Type t = _f.GetType(); t != null; t = t.BaseType)
+            {
+                var metodo = t.GetMethod("Datos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
+                if (metodo != null) { metodo.Invoke(_f, null); return; }
+            }
+        }
+
+        /// <summary>A dialog shown as the list window's Entrar shows it (here without waiting on it).</summary>
+        T Dialogo<T>(Form _Lista, T _f) where T : Form
+        {
+            _f.Owner = _Lista;
+            _f.Show();
+            Esperar();
+            return _f;
         }
 
         T Abrir<T>(T _f) where T : Form
@@ -122,6 +155,84 @@ namespace Beltatra.FACT.Tests
         {
             // Its start counts the staff note lines (PersonaAlbaranesDAL.PersonaAlbaranLineasCantidad).
             using (var f = Abrir(new PersonalAlbaranesConsultasForm()))
+                Assert.Empty(mensajes);
+        }
+
+        [Fact]
+        public void UnArticuloNuevoSeGrabaYSaleEnTodosLosArticulos()
+        {
+            using (var lista = Abrir(new ArticulosForm()))
+            using (var f = Dialogo(lista, new ArticuloForm()))
+            {
+                // As ArticulosForm.Dialogo(0) starts it for "Nuevo", before it is shown.
+                f.Ini(0);
+                Editor(f, "textEditCodigo").Text = "AJ71";
+                Editor(f, "textEditNombre").Text = "Artículo del trabajo 71";
+                f.Grabar();
+                Releer(lista);
+
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Contains(((System.ComponentModel.BindingList<ArticuloVO>)Campo(lista, "Listado")), a => a.Codigo == "AJ71" && a.Nombre == "Artículo del trabajo 71");
+            }
+        }
+
+        [Fact]
+        public void UnReciboDelMesSaleEnCobros()
+        {
+            Assert.True(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = "PJ111", Nombre = "Pago 111", Activo = true }).Ok);
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ111", SociedadCodigo = "S1", RazonSocial = "Cliente 111", Activo = true }).Ok);
+            var recibo = new RecibosBLL().Grabar(new ReciboVO { ClienteCodigo = "CJ111", PagoFormaCodigo = "PJ111", Concepto = "Recibo 111", Importe = 111, Pendiente = 111, Fecha = DateTime.Today, Vencimiento = DateTime.Today, SociedadCodigo = "S1", Activo = true });
+            Assert.True(recibo.Ok, recibo.Message);
+
+            using (var f = Abrir(new RecibosCobrosForm()))
+            {
+                // The period of the list: today, chosen in its dates control.
+                var fechas = Campo(f, "fechasCtrl1");
+                fechas.GetType().GetMethod("Valor", new[] { typeof(DateTime), typeof(DateTime) }).Invoke(fechas, new object[] { DateTime.Today, DateTime.Today });
+                Releer(f);
+                Assert.Empty(mensajes);
+                var r = Assert.Single(((System.ComponentModel.BindingList<ReciboVO>)Campo(f, "Listado")), x => x.Concepto == "Recibo 111");
+                Assert.Equal("Cliente 111", r.RazonSocial);
+                Assert.Equal("Pago 111", r.PagoFormaNombre);
+            }
+        }
+
+        [Fact]
+        public void FacturarSeAbreSinErrores()
+        {
+            // FacturacFrm_FormOpen: a window of its own, owned by the main window.
+            using (var f = new FacturacionForm { Owner = padre })
+            {
+                f.Show();
+                Esperar();
+                Assert.Empty(mensajes);
+            }
+        }
+
+        [Fact]
+        public void UnDescuentoDeFacturacionSeGrabaYSaleEnLaLista()
+        {
+            using (var lista = Abrir(new DescuentosFacturacionForm()))
+            using (var f = new DescuentoFacturacionForm())
+            {
+                // As DescuentosFacturacionForm.Entrar(0, null) opens it for "Nuevo".
+                f.Ini(0, null);
+                Dialogo(lista, f);
+                Editor(f, "textEditCliente").Text = "CJ119";
+                ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditDesdeImporte")).Value = 500;
+                ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditPorcentaje")).Value = 5;
+                f.Grabar();
+                Releer(lista);
+
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Contains(((System.ComponentModel.BindingList<DescuentoFacturacionVO>)Campo(lista, "Listado")), d => d.ClienteCodigo == "CJ119" && d.Porcentaje == 5 && d.DesdeImporte == 500);
+            }
+        }
+
+        [Fact]
+        public void DistribucionDeFacturasPorCorreoSeAbreSinErrores()
+        {
+            using (var f = Abrir(new FacturasCorreosForm2()))
                 Assert.Empty(mensajes);
         }
     }
