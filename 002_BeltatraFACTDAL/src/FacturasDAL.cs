@@ -2173,6 +2173,7 @@ namespace Beltatra.FACT.DAL
 			BaseDAL<FacturaVO>.UBT.AddField("Id", TipoCampo.PkAi, SqlDbType.BigInt, 0, (int)EscrituraModo.Mantener);
 			BaseDAL<FacturaVO>.UBT.AddField("SociedadCodigo", TipoCampo.Normal, SqlDbType.NVarChar, 5, (int)EscrituraModo.Mantener);
 			BaseDAL<FacturaVO>.UBT.AddField("Numero", TipoCampo.Normal, SqlDbType.BigInt, 0, (int)EscrituraModo.Mantener);
+			BaseDAL<FacturaVO>.UBT.AddField("Tipo", TipoCampo.Normal, SqlDbType.Int, 0, (int)EscrituraModo.Mantener);
 			BaseDAL<FacturaVO>.UBT.AddField("Fecha", TipoCampo.Normal, SqlDbType.DateTime, 0, (int)EscrituraModo.Mantener);
 
             BaseDAL<FacturaVO>.UBT.AddField("CopiaA3GIGUTxt", TipoCampo.Normal, SqlDbType.NVarChar, 255, (int)EscrituraModo.Mantener);

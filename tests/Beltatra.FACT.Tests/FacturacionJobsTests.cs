@@ -65,7 +65,7 @@ namespace Beltatra.FACT.Tests
         {
             for (Type t = _f.GetType(); t != null; t = t.BaseType)
             {
-                var campo = t.GetField(_Nombre, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                var campo = t.GetField(_Nombre, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 if (campo != null) return campo.GetValue(_f);
             }
             throw new MissingFieldException(_f.GetType().Name, _Nombre);
@@ -79,6 +79,14 @@ namespace Beltatra.FACT.Tests
                 var metodo = t.GetMethod("Datos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
                 if (metodo != null) { metodo.Invoke(_f, null); return; }
             }
+        }
+
+        /// <summary>The list window's period, chosen in its dates control: today; the list is read again.</summary>
+        static void Hoy(Form _f)
+        {
+            var fechas = Campo(_f, "fechasCtrl1");
+            fechas.GetType().GetMethod("Valor", new[] { typeof(DateTime), typeof(DateTime) }).Invoke(fechas, new object[] { DateTime.Today, DateTime.Today });
+            Releer(_f);
         }
 
         /// <summary>A dialog shown as the list window's Entrar shows it (here without waiting on it).</summary>
@@ -99,11 +107,18 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void ConsultarFacturasListaLasDelPeriodoSinErrores()
+        public void UnaFacturaDelDiaSaleEnConsultarFacturas()
         {
-            // Its Shown reads the period's invoices (FacturasDAL.ListadoPorFechas).
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ102", SociedadCodigo = "S1", RazonSocial = "Cliente 102", Activo = true }).Ok);
+            var factura = new FacturasBLL().Grabar(new FacturaVO { Tipo = FacturaTipoEn.VENTA, Numero = 102, SociedadCodigo = "S1", ClienteCodigo = "CJ102", ClienteNombre = "Cliente 102", Fecha = DateTime.Today, Total = 102 });
+            Assert.True(factura.Ok, factura.Message);
+
             using (var f = Abrir(new FacturasForm()))
-                Assert.Empty(mensajes);
+            {
+                Hoy(f);
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<FacturaVO>)Campo(f, "Listado")), x => x.Numero == 102 && x.ClienteCodigo == "CJ102" && x.Total == 102);
+            }
         }
 
         [Fact]
@@ -186,14 +201,12 @@ namespace Beltatra.FACT.Tests
 
             using (var f = Abrir(new RecibosCobrosForm()))
             {
-                // The period of the list: today, chosen in its dates control.
-                var fechas = Campo(f, "fechasCtrl1");
-                fechas.GetType().GetMethod("Valor", new[] { typeof(DateTime), typeof(DateTime) }).Invoke(fechas, new object[] { DateTime.Today, DateTime.Today });
-                Releer(f);
+                Hoy(f);
                 Assert.Empty(mensajes);
                 var r = Assert.Single(((System.ComponentModel.BindingList<ReciboVO>)Campo(f, "Listado")), x => x.Concepto == "Recibo 111");
                 Assert.Equal("Cliente 111", r.RazonSocial);
                 Assert.Equal("Pago 111", r.PagoFormaNombre);
+
             }
         }
 
