@@ -239,7 +239,7 @@ namespace Beltatra.FACT.DAL
         /// <param name="_Activo">Bool </param>
         public override ResultVO<BindingList<Commons.VO.CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivoConWhere("Codigo", "Nombre", _Activo, "", _tx);
+            return ListadoReducidoPor2CamposActivoConWhere("Codigo", "Nombre AS Descripcion", _Activo, "", _tx);
         }
         /// <summary>
         /// Devuelve el listado reducido de códigos y descripciones

@@ -142,18 +142,18 @@ namespace Beltatra.FACT.DAL
     public static class DbSql
     {
         public const string IDX = "Id";
-        public const string DESC = "Articulo";
-        public const string CLIENTE = "Cliente";
-        public const string ARTICULO = "Articulo";
-        public const string ZONA_ORIGEN = "ZonaOrigen";
-        public const string ZONA_DESTINO = "ZonaDestino";
+        public const string DESC = "ArticuloCodigo";
+        public const string CLIENTE = "ClienteCodigo";
+        public const string ARTICULO = "ArticuloCodigo";
+        public const string ZONA_ORIGEN = "ZonaOrigenCodigo";
+        public const string ZONA_DESTINO = "ZonaDestinoCodigo";
 
-        public const string WHERE_NOT_ID = "Cliente = @Cliente AND Articulo = @Articulo AND ZonaOrigen = @ZonaOrigen AND ZonaDestino = @ZonaDestino AND Id <> @Id";
-        public const string WHERE_2_ZONAS = "ZonaOrigen = @ZonaOrigen AND ZonaDestino = @ZonaDestino";
-        public const string DESDE_HASTA_CLIENTE = "Cliente >= @ClienteI AND Cliente <= @ClienteO";
-        public const string DESDE_HASTA_ARTICULO = "Articulo >= @ArticuloI AND Articulo <= @ArticuloO";
-        public const string DESDE_HASTA_ZONA_ORIGEN = "ZonaOrigen >= @ZonaI AND ZonaOrigen <= @ZonaO";
-        public const string DESDE_HASTA_ZONA_DESTINO = "ZonaDestino >= @ZonaI AND ZonaDestino <= @ZonaO";
+        public const string WHERE_NOT_ID = "ClienteCodigo = @Cliente AND ArticuloCodigo = @Articulo AND ZonaOrigenCodigo = @ZonaOrigen AND ZonaDestinoCodigo = @ZonaDestino AND Id <> @Id";
+        public const string WHERE_2_ZONAS = "ZonaOrigenCodigo = @ZonaOrigen AND ZonaDestinoCodigo = @ZonaDestino";
+        public const string DESDE_HASTA_CLIENTE = "ClienteCodigo >= @ClienteI AND ClienteCodigo <= @ClienteO";
+        public const string DESDE_HASTA_ARTICULO = "ArticuloCodigo >= @ArticuloI AND ArticuloCodigo <= @ArticuloO";
+        public const string DESDE_HASTA_ZONA_ORIGEN = "ZonaOrigenCodigo >= @ZonaI AND ZonaOrigenCodigo <= @ZonaO";
+        public const string DESDE_HASTA_ZONA_DESTINO = "ZonaDestinoCodigo >= @ZonaI AND ZonaDestinoCodigo <= @ZonaO";
 
         /// <summary>
         /// Descuentos activos que quedan por cliente y artículo: columnas Cliente, DescArticulo
@@ -161,11 +161,11 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public static string DescuentoArticuloZonaListadoDetalle()
         {
-            return "SELECT d.Cliente, ISNULL(p.Nombre, d.Articulo) AS DescArticulo, COUNT(*) AS Restantes" +
-                   " FROM tbDescuentosZona d LEFT JOIN AFACProductos p ON p.Codigo = d.Articulo" +
+            return "SELECT d.ClienteCodigo AS Cliente, ISNULL(p.Nombre, d.ArticuloCodigo) AS DescArticulo, COUNT(*) AS Restantes" +
+                   " FROM tbDescuentosZona d LEFT JOIN AFACProductos p ON p.Codigo = d.ArticuloCodigo" +
                    " WHERE d.Activo = 1" +
-                   " GROUP BY d.Cliente, d.Articulo, p.Nombre" +
-                   " ORDER BY d.Cliente, d.Articulo";
+                   " GROUP BY d.ClienteCodigo, d.ArticuloCodigo, p.Nombre" +
+                   " ORDER BY d.ClienteCodigo, d.ArticuloCodigo";
         }
     }
 

@@ -82,14 +82,14 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO Init()
         {
-            // Cliente, Articulo and both zone codes are limited to 8 characters, and Usuario to
+            // ClienteCodigo, ArticuloCodigo and both zone codes are limited to 8 characters, and Usuario to
             // 32.
             UBT = new UbTable("tbDescuentosZona", true);
             UBT.AddField("Id", TipoCampo.Auto, System.Data.SqlDbType.BigInt);
-            UBT.AddField("Cliente", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
-            UBT.AddField("Articulo", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
-            UBT.AddField("ZonaOrigen", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
-            UBT.AddField("ZonaDestino", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("ClienteCodigo", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("ArticuloCodigo", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("ZonaOrigenCodigo", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("ZonaDestinoCodigo", TipoCampo.String, System.Data.SqlDbType.NVarChar, 8);
             UBT.AddField("Porcentaje", TipoCampo.Normal, System.Data.SqlDbType.Decimal);
             UBT.AddField("Martes", TipoCampo.Normal, System.Data.SqlDbType.Bit);
             UBT.AddField("Domingo", TipoCampo.Normal, System.Data.SqlDbType.Bit);
@@ -114,12 +114,12 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoDescuentoPorClienteCodigo(string _ClienteCodigo)
         {
-            return ListadoPor1Campo("Cliente", _ClienteCodigo);
+            return ListadoPor1Campo("ClienteCodigo", _ClienteCodigo);
         }
 
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoDescuentosPorClientesCodigos(string[] _Codigos)
         { 
-            return ListadoPor1Campo("Cliente", _Codigos); 
+            return ListadoPor1Campo("ClienteCodigo", _Codigos); 
         }
 
         public ResultVO<DescuentoArticuloZonaVO> BuscarPorClienteCodigoyArticuloCodigoyZonaOriDestCodigo(string _ClienteCodigo, string _ArticuloCodigo, string _ZonaOrigenCodigo, string _ZonaDestinoCodigo)
@@ -143,12 +143,12 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoPorClienteCodigo(string _ClienteCodigo)
         {
-            return ListadoPor1Campo("Cliente", _ClienteCodigo);
+            return ListadoPor1Campo("ClienteCodigo", _ClienteCodigo);
         }
 
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoPorArticuloCodigo(string _ArticuloCodigo)
         {
-            return ListadoPor1Campo("Articulo", _ArticuloCodigo);
+            return ListadoPor1Campo("ArticuloCodigo", _ArticuloCodigo);
         }
 
         /// <summary>
@@ -188,12 +188,12 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoPorClienteCodigoYValores(string[] _ClienteCodigo)
         {
-            return ListadoPor1Campo("Cliente", _ClienteCodigo);
+            return ListadoPor1Campo("ClienteCodigo", _ClienteCodigo);
         }
 
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoPorArticuloCodigoYValores(string[] _ArticuloCodigo)
         {
-            return ListadoPor1Campo("Articulo", _ArticuloCodigo);
+            return ListadoPor1Campo("ArticuloCodigo", _ArticuloCodigo);
         }
 
         public ResultVO<BindingList<DescuentoArticuloZonaVO>> ListadoPorZonaOrigenCodigoYValores(string[] _ZonaOriCodigo)

@@ -72,11 +72,11 @@ namespace Beltatra.FACT.Tests
         }
 
         /// <summary>The list window reads its records again, as its "Actualizar" does.</summary>
-        static void Releer(Form _f)
+        static void Releer(Form _f, string _Metodo = "Datos")
         {
             for (Type t = _f.GetType(); t != null; t = t.BaseType)
             {
-                var metodo = t.GetMethod("Datos", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
+                var metodo = t.GetMethod(_Metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
                 if (metodo != null) { metodo.Invoke(_f, null); return; }
             }
         }
@@ -145,17 +145,38 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void TarifasDeCargosSeAbreConElBuscadorDeLaRejilla()
+        public void UnaTarifaSaleEnTarifasDeCargos()
         {
+            var tarifa = new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ115", Nombre = "Tarifa del trabajo 115", Activo = true });
+            Assert.True(tarifa.Ok, tarifa.Message);
             using (var f = Abrir(new TarifasCargosForm()))
-                Assert.True(f.Visible);
+            {
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<TarifaVO>)Campo(f, "Listado")), t => t.Codigo == "TJ115");
+            }
         }
 
         [Fact]
-        public void DescuentosPorArticuloYZonaSeAbre()
+        public void UnDescuentoPorArticuloYZonaSeGrabaYSuClienteSaleEnLaLista()
         {
-            using (var f = Abrir(new DescuentosArticulosZonasForm()))
-                Assert.True(f.Visible);
+            Assert.True(new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "AJ118", Nombre = "Artículo 118", Tipo = ArticuloTipoEn.NORMAL, Activo = true }).Ok);
+            using (var lista = Abrir(new DescuentosArticulosZonasForm()))
+            using (var f = new DescuentoArticuloZonaForm())
+            {
+                // As Entrar opens it for a client, here a new discount of client CJ118 for every zone.
+                f.Ini(0, "CJ118");
+                Dialogo(lista, f);
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlArticulo")).Valor = "AJ118";
+                ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditZonaOrigenTodas")).Checked = true;
+                ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditZonaDestinoTodas")).Checked = true;
+                ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditPorcentaje")).Value = 10;
+                f.Grabar();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                // The list of clients with discounts (the client's own list, InfoB, reads through
+                // BaseDAL.ListadoPor1Campo, whose SQL is made of hidden strings).
+                Releer(lista, "InfoA");
+                Assert.Contains(((System.ComponentModel.BindingList<Beltatra.Commons.VO.CodDescCantVO>)Campo(lista, "ListadoA")), c => c.Codigo == "CJ118");
+            }
         }
 
         [Fact]
