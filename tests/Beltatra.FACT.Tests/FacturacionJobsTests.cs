@@ -9,6 +9,7 @@ using Beltatra.FACT.Forms.Admin.Facturas;
 using Beltatra.FACT.Forms.Admin.PersonalFacturacion;
 using Beltatra.FACT.Forms.Admin.Remesas;
 using Beltatra.FACT.Forms.Admin.Tarifas;
+using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Articulos;
 using Beltatra.FACT.VO;
 using Xunit;
@@ -268,6 +269,84 @@ namespace Beltatra.FACT.Tests
         {
             using (var f = Abrir(new FacturasCorreosForm2()))
                 Assert.Empty(mensajes);
+        }
+
+        /// <summary>
+        /// A new article of the list window's kind, made in the dialog the window opens for "Nuevo"
+        /// (its code, name and a tax that exists) and read back. The window's own list of its kind
+        /// reads through ArticulosDAL.ListadoPorTipo, that is BaseDAL.ListadoPor1Campo, whose SQL is
+        /// made of hidden strings: it is not checked.
+        /// </summary>
+        void ArticuloNuevo(Form _Lista, Form _Dialogo, string _Codigo)
+        {
+            mensajes.Clear(); // the list's reading error, shown when the window opened
+            Assert.True(new ImpuestosBLL().Grabar(new ImpuestoVO { Codigo = "I" + _Codigo, Nombre = "IVA " + _Codigo, Activo = true }).Ok);
+            using (var f = Dialogo(_Lista, _Dialogo))
+            {
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "CodigosGestorImpuestos")).Valor = "I" + _Codigo;
+                Editor(f, "textEditCodigo").Text = _Codigo;
+                Editor(f, "textEditNombre").Text = "Artículo " + _Codigo;
+                ((BaseForm)f).Grabar();
+
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            var leido = new ArticulosBLL().BuscarPorCodigo(_Codigo);
+            Assert.True(leido.Ok, leido.Message);
+            Assert.Equal("Artículo " + _Codigo, leido.Value.Nombre);
+        }
+
+        /// <summary>The dialog an ArticulosListadoForm opens for an Id (0: "Nuevo").</summary>
+        static Form DialogoDeLaLista(Form _Lista)
+        {
+            return (Form)typeof(ArticulosListadoForm).GetMethod("Dialogo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(_Lista, new object[] { 0L });
+        }
+
+        [Fact]
+        public void UnArticuloUrbanoSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Urbanos.ArticulosUrbanosForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ75");
+        }
+
+        [Fact]
+        public void UnArticuloUrbanoAutomaticoSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos.ArticulosUrbanosAutomaticoForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ76");
+        }
+
+        [Fact]
+        public void UnArticuloPuenteSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Puentes.ArticulosPuentesForm2()))
+            {
+                // As ArticulosPuentesForm2.Entrar(0) opens it.
+                var dialogo = new Beltatra.FACT.Forms.Articulos.Puentes.ArticuloPuenteForm();
+                dialogo.Ini(0);
+                ArticuloNuevo(lista, dialogo, "AJ77");
+            }
+        }
+
+        [Fact]
+        public void UnArticuloDeCargoManualSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.CargosManuales.ArticulosCargoManualForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ78");
+        }
+
+        [Fact]
+        public void UnArticuloDeCargoAutomaticoSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.CargosAutomaticos.ArticulosCargoAutomaticoForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ79");
+        }
+
+        [Fact]
+        public void UnArticuloDeMensajerosSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Mensajeros.ArticulosMensajerosForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ80");
         }
     }
 }
