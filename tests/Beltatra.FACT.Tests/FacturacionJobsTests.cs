@@ -265,10 +265,18 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void DistribucionDeFacturasPorCorreoSeAbreSinErrores()
+        public void UnaFacturaDelDiaSaleEnLaDistribucionPorCorreo()
         {
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ124", SociedadCodigo = "S1", RazonSocial = "Cliente 124", Activo = true }).Ok);
+            Assert.True(new FacturasBLL().Grabar(new FacturaVO { Tipo = FacturaTipoEn.VENTA, Numero = 124, SociedadCodigo = "S1", ClienteCodigo = "CJ124", Fecha = DateTime.Today, Total = 124 }).Ok);
             using (var f = Abrir(new FacturasCorreosForm2()))
-                Assert.Empty(mensajes);
+            {
+                ((DevExpress.XtraEditors.DateEdit)Editor(f, "dateEditDesde")).DateTime = DateTime.Today;
+                ((DevExpress.XtraEditors.DateEdit)Editor(f, "dateEditHasta")).DateTime = DateTime.Today;
+                Releer(f);
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<FacturaVO>)Campo(f, "Listado")), x => x.Numero == 124 && x.ClienteCodigo == "CJ124");
+            }
         }
 
         /// <summary>
