@@ -214,7 +214,7 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void UnReciboDelMesSaleEnCobros()
+        public void UnReciboDelDiaSaleEnCobros()
         {
             Assert.True(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = "PJ111", Nombre = "Pago 111", Activo = true }).Ok);
             Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ111", SociedadCodigo = "S1", RazonSocial = "Cliente 111", Activo = true }).Ok);
