@@ -3,11 +3,15 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Beltatra.FACT.BLL;
+using Beltatra.FACT.Forms.Admin.Cobros;
 using Beltatra.FACT.Forms.Admin.Descuentos;
 using Beltatra.FACT.Forms.Admin.Facturas;
 using Beltatra.FACT.Forms.Admin.PersonalFacturacion;
 using Beltatra.FACT.Forms.Admin.Remesas;
 using Beltatra.FACT.Forms.Admin.Tarifas;
+using Beltatra.FACT.DvxBase;
+using Beltatra.FACT.Forms.Articulos;
+using Beltatra.FACT.VO;
 using Xunit;
 
 namespace Beltatra.FACT.Tests
@@ -54,7 +58,45 @@ namespace Beltatra.FACT.Tests
         /// <summary>An editor of the window, by its designer name.</summary>
         static Control Editor(Form _f, string _Nombre)
         {
-            return (Control)_f.GetType().GetField(_Nombre, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(_f);
+            return (Control)Campo(_f, _Nombre);
+        }
+
+        /// <summary>A private field of the window or of the window it is built on.</summary>
+        static object Campo(Form _f, string _Nombre)
+        {
+            for (Type t = _f.GetType(); t != null; t = t.BaseType)
+            {
+                var campo = t.GetField(_Nombre, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                if (campo != null) return campo.GetValue(_f);
+            }
+            throw new MissingFieldException(_f.GetType().Name, _Nombre);
+        }
+
+        /// <summary>The list window reads its records again, as its "Actualizar" does.</summary>
+        static void Releer(Form _f, string _Metodo = "Datos")
+        {
+            for (Type t = _f.GetType(); t != null; t = t.BaseType)
+            {
+                var metodo = t.GetMethod(_Metodo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
+                if (metodo != null) { metodo.Invoke(_f, null); return; }
+            }
+        }
+
+        /// <summary>The list window's period, chosen in its dates control: today; the list is read again.</summary>
+        static void Hoy(Form _f)
+        {
+            var fechas = Campo(_f, "fechasCtrl1");
+            fechas.GetType().GetMethod("Valor", new[] { typeof(DateTime), typeof(DateTime) }).Invoke(fechas, new object[] { DateTime.Today, DateTime.Today });
+            Releer(_f);
+        }
+
+        /// <summary>A dialog shown as the list window's Entrar shows it (here without waiting on it).</summary>
+        T Dialogo<T>(Form _Lista, T _f) where T : Form
+        {
+            _f.Owner = _Lista;
+            _f.Show();
+            Esperar();
+            return _f;
         }
 
         T Abrir<T>(T _f) where T : Form
@@ -66,11 +108,18 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void ConsultarFacturasListaLasDelPeriodoSinErrores()
+        public void UnaFacturaDelDiaSaleEnConsultarFacturas()
         {
-            // Its Shown reads the period's invoices (FacturasDAL.ListadoPorFechas).
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ102", SociedadCodigo = "S1", RazonSocial = "Cliente 102", Activo = true }).Ok);
+            var factura = new FacturasBLL().Grabar(new FacturaVO { Tipo = FacturaTipoEn.VENTA, Numero = 102, SociedadCodigo = "S1", ClienteCodigo = "CJ102", ClienteNombre = "Cliente 102", Fecha = DateTime.Today, Total = 102 });
+            Assert.True(factura.Ok, factura.Message);
+
             using (var f = Abrir(new FacturasForm()))
-                Assert.Empty(mensajes);
+            {
+                Hoy(f);
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<FacturaVO>)Campo(f, "Listado")), x => x.Numero == 102 && x.ClienteCodigo == "CJ102" && x.Total == 102);
+            }
         }
 
         [Fact]
@@ -97,17 +146,38 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void TarifasDeCargosSeAbreConElBuscadorDeLaRejilla()
+        public void UnaTarifaSaleEnTarifasDeCargos()
         {
+            var tarifa = new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ115", Nombre = "Tarifa del trabajo 115", Activo = true });
+            Assert.True(tarifa.Ok, tarifa.Message);
             using (var f = Abrir(new TarifasCargosForm()))
-                Assert.True(f.Visible);
+            {
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<TarifaVO>)Campo(f, "Listado")), t => t.Codigo == "TJ115");
+            }
         }
 
         [Fact]
-        public void DescuentosPorArticuloYZonaSeAbre()
+        public void UnDescuentoPorArticuloYZonaSeGrabaYSuClienteSaleEnLaLista()
         {
-            using (var f = Abrir(new DescuentosArticulosZonasForm()))
-                Assert.True(f.Visible);
+            Assert.True(new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "AJ118", Nombre = "Artículo 118", Tipo = ArticuloTipoEn.NORMAL, Activo = true }).Ok);
+            using (var lista = Abrir(new DescuentosArticulosZonasForm()))
+            using (var f = new DescuentoArticuloZonaForm())
+            {
+                // As Entrar opens it for a client, here a new discount of client CJ118 for every zone.
+                f.Ini(0, "CJ118");
+                Dialogo(lista, f);
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlArticulo")).Valor = "AJ118";
+                ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditZonaOrigenTodas")).Checked = true;
+                ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditZonaDestinoTodas")).Checked = true;
+                ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditPorcentaje")).Value = 10;
+                f.Grabar();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                // The list of clients with discounts (the client's own list, InfoB, reads through
+                // BaseDAL.ListadoPor1Campo, whose SQL is made of hidden strings).
+                Releer(lista, "InfoA");
+                Assert.Contains(((System.ComponentModel.BindingList<Beltatra.Commons.VO.CodDescCantVO>)Campo(lista, "ListadoA")), c => c.Codigo == "CJ118");
+            }
         }
 
         [Fact]
@@ -123,6 +193,168 @@ namespace Beltatra.FACT.Tests
             // Its start counts the staff note lines (PersonaAlbaranesDAL.PersonaAlbaranLineasCantidad).
             using (var f = Abrir(new PersonalAlbaranesConsultasForm()))
                 Assert.Empty(mensajes);
+        }
+
+        [Fact]
+        public void UnArticuloNuevoSeGrabaYSaleEnTodosLosArticulos()
+        {
+            using (var lista = Abrir(new ArticulosForm()))
+            using (var f = Dialogo(lista, new ArticuloForm()))
+            {
+                // As ArticulosForm.Dialogo(0) starts it for "Nuevo", before it is shown.
+                f.Ini(0);
+                Editor(f, "textEditCodigo").Text = "AJ71";
+                Editor(f, "textEditNombre").Text = "Artículo del trabajo 71";
+                f.Grabar();
+                Releer(lista);
+
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Contains(((System.ComponentModel.BindingList<ArticuloVO>)Campo(lista, "Listado")), a => a.Codigo == "AJ71" && a.Nombre == "Artículo del trabajo 71");
+            }
+        }
+
+        [Fact]
+        public void UnReciboDelDiaSaleEnCobros()
+        {
+            Assert.True(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = "PJ111", Nombre = "Pago 111", Activo = true }).Ok);
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ111", SociedadCodigo = "S1", RazonSocial = "Cliente 111", Activo = true }).Ok);
+            var recibo = new RecibosBLL().Grabar(new ReciboVO { ClienteCodigo = "CJ111", PagoFormaCodigo = "PJ111", Concepto = "Recibo 111", Importe = 111, Pendiente = 111, Fecha = DateTime.Today, Vencimiento = DateTime.Today, SociedadCodigo = "S1", Activo = true });
+            Assert.True(recibo.Ok, recibo.Message);
+
+            using (var f = Abrir(new RecibosCobrosForm()))
+            {
+                Hoy(f);
+                Assert.Empty(mensajes);
+                var r = Assert.Single(((System.ComponentModel.BindingList<ReciboVO>)Campo(f, "Listado")), x => x.Concepto == "Recibo 111");
+                Assert.Equal("Cliente 111", r.RazonSocial);
+                Assert.Equal("Pago 111", r.PagoFormaNombre);
+
+            }
+        }
+
+        [Fact]
+        public void FacturarSeAbreSinErrores()
+        {
+            // FacturacFrm_FormOpen: a window of its own, owned by the main window.
+            using (var f = new FacturacionForm { Owner = padre })
+            {
+                f.Show();
+                Esperar();
+                Assert.Empty(mensajes);
+            }
+        }
+
+        [Fact]
+        public void UnDescuentoDeFacturacionSeGrabaYSaleEnLaLista()
+        {
+            using (var lista = Abrir(new DescuentosFacturacionForm()))
+            using (var f = new DescuentoFacturacionForm())
+            {
+                // As DescuentosFacturacionForm.Entrar(0, null) opens it for "Nuevo".
+                f.Ini(0, null);
+                Dialogo(lista, f);
+                Editor(f, "textEditCliente").Text = "CJ119";
+                ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditDesdeImporte")).Value = 500;
+                ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditPorcentaje")).Value = 5;
+                f.Grabar();
+                Releer(lista);
+
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Contains(((System.ComponentModel.BindingList<DescuentoFacturacionVO>)Campo(lista, "Listado")), d => d.ClienteCodigo == "CJ119" && d.Porcentaje == 5 && d.DesdeImporte == 500);
+            }
+        }
+
+        [Fact]
+        public void UnaFacturaDelDiaSaleEnLaDistribucionPorCorreo()
+        {
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ124", SociedadCodigo = "S1", RazonSocial = "Cliente 124", Activo = true }).Ok);
+            Assert.True(new FacturasBLL().Grabar(new FacturaVO { Tipo = FacturaTipoEn.VENTA, Numero = 124, SociedadCodigo = "S1", ClienteCodigo = "CJ124", Fecha = DateTime.Today, Total = 124 }).Ok);
+            using (var f = Abrir(new FacturasCorreosForm2()))
+            {
+                ((DevExpress.XtraEditors.DateEdit)Editor(f, "dateEditDesde")).DateTime = DateTime.Today;
+                ((DevExpress.XtraEditors.DateEdit)Editor(f, "dateEditHasta")).DateTime = DateTime.Today;
+                Releer(f);
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<FacturaVO>)Campo(f, "Listado")), x => x.Numero == 124 && x.ClienteCodigo == "CJ124");
+            }
+        }
+
+        /// <summary>
+        /// A new article of the list window's kind, made in the dialog the window opens for "Nuevo"
+        /// (its code, name and a tax that exists) and read back. The window's own list of its kind
+        /// reads through ArticulosDAL.ListadoPorTipo, that is BaseDAL.ListadoPor1Campo, whose SQL is
+        /// made of hidden strings: it is not checked.
+        /// </summary>
+        void ArticuloNuevo(Form _Lista, Form _Dialogo, string _Codigo)
+        {
+            mensajes.Clear(); // the list's reading error, shown when the window opened
+            Assert.True(new ImpuestosBLL().Grabar(new ImpuestoVO { Codigo = "I" + _Codigo, Nombre = "IVA " + _Codigo, Activo = true }).Ok);
+            using (var f = Dialogo(_Lista, _Dialogo))
+            {
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "CodigosGestorImpuestos")).Valor = "I" + _Codigo;
+                Editor(f, "textEditCodigo").Text = _Codigo;
+                Editor(f, "textEditNombre").Text = "Artículo " + _Codigo;
+                ((BaseForm)f).Grabar();
+
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            var leido = new ArticulosBLL().BuscarPorCodigo(_Codigo);
+            Assert.True(leido.Ok, leido.Message);
+            Assert.Equal("Artículo " + _Codigo, leido.Value.Nombre);
+        }
+
+        /// <summary>The dialog an ArticulosListadoForm opens for an Id (0: "Nuevo").</summary>
+        static Form DialogoDeLaLista(Form _Lista)
+        {
+            return (Form)typeof(ArticulosListadoForm).GetMethod("Dialogo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(_Lista, new object[] { 0L });
+        }
+
+        [Fact]
+        public void UnArticuloUrbanoSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Urbanos.ArticulosUrbanosForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ75");
+        }
+
+        [Fact]
+        public void UnArticuloUrbanoAutomaticoSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos.ArticulosUrbanosAutomaticoForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ76");
+        }
+
+        [Fact]
+        public void UnArticuloPuenteSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Puentes.ArticulosPuentesForm2()))
+            {
+                // As ArticulosPuentesForm2.Entrar(0) opens it.
+                var dialogo = new Beltatra.FACT.Forms.Articulos.Puentes.ArticuloPuenteForm();
+                dialogo.Ini(0);
+                ArticuloNuevo(lista, dialogo, "AJ77");
+            }
+        }
+
+        [Fact]
+        public void UnArticuloDeCargoManualSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.CargosManuales.ArticulosCargoManualForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ78");
+        }
+
+        [Fact]
+        public void UnArticuloDeCargoAutomaticoSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.CargosAutomaticos.ArticulosCargoAutomaticoForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ79");
+        }
+
+        [Fact]
+        public void UnArticuloDeMensajerosSeGrabaDesdeSuVentana()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Mensajeros.ArticulosMensajerosForm()))
+                ArticuloNuevo(lista, DialogoDeLaLista(lista), "AJ80");
         }
     }
 }
