@@ -921,6 +921,8 @@ namespace Beltatra.FACT.DAL
 			UBT.AddField("ModifiedOn", TipoCampo.Normal, SqlDbType.DateTime);
 			UBT.AddField("Activo", TipoCampo.Normal, SqlDbType.Bit);
 			UBT.AddField("Codigo", TipoCampo.Normal, SqlDbType.NVarChar, 32);
+			UBT.AddField("EsAutomatica", TipoCampo.Normal, SqlDbType.Bit);
+			UBT.AddField("xEsAutomatica", TipoCampo.Normal, SqlDbType.Bit);
 
 			// This is used when no OrderBy has been set on the instance.
 			DefaultOrderBy = "LLamadaNumero";

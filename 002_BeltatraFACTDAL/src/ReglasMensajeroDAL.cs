@@ -10,8 +10,8 @@ using Beltatra.FACT.VO;
 
 namespace Beltatra.FACT.DAL {
     /// <summary>
-    /// Data access for the [ReglasRutas] table of courier-assignment rules. Its columns are
-    /// prefixed RNG_.
+    /// Data access for the [ReglasMensajeros] table of courier-assignment rules. Its columns are
+    /// the rule fields of ReglaMensajeroVO.
     /// </summary>
     public class ReglasMensajeroDAL : BaseDAL<ReglaMensajeroVO> {
         public ReglasMensajeroDAL() : base() { }
@@ -22,42 +22,40 @@ namespace Beltatra.FACT.DAL {
         /// </summary>
         public override ResultVO Init() {
             UBT = new UbTable("[ReglasMensajeros]", true);
-            UBT.AddField("RNG_Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, NivelAccesoPermitido.Max); // PrimaryKey
-            UBT.AddField("RNG_Nombre", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 255, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Descripcion", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Latitud", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Longitud", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Ciudad", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Tipo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Estilo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_TiempoEstado1", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_TiempoEstado2", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Occ1", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Occ2", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Xmin", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 8, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Prioridad", TipoCampo.FieldAndDisplay, SqlDbType.Int, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Activo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Add, 1);
-            UBT.AddField("RNG_Default", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_ObligatorioCorreo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Eliminado", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_GuiaMensajero", TipoCampo.FieldAndDisplay, SqlDbType.DateTime, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_Funcionando", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
-            UBT.AddField("RNG_TablaExterna", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 32, NivelAccesoPermitido.Max);
+            UBT.AddField("Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, NivelAccesoPermitido.Max); // PrimaryKey
+            UBT.AddField("Nombre", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 255, NivelAccesoPermitido.Max);
+            UBT.AddField("GrupoCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("ClienteCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("DepartamentoCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("ArticuloLocal", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("CodigoPostal", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("ProvinciaCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("PaisCodigo", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("PaisCodigoDiferente", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 1024, NivelAccesoPermitido.Max);
+            UBT.AddField("PesoDesde", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("PesoHasta", TipoCampo.FieldAndDisplay, SqlDbType.Decimal, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("MensajeroAsignado", TipoCampo.FieldAndDisplay, SqlDbType.NVarChar, 8, NivelAccesoPermitido.Max);
+            UBT.AddField("Prioridad", TipoCampo.FieldAndDisplay, SqlDbType.Int, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("ReglaDePuente", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("ReglaDeRecogida", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("ReglaDeInterciudad", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("ReglaDeInternacional", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Max);
+            UBT.AddField("Activo", TipoCampo.FieldAndDisplay, SqlDbType.Bit, 0, NivelAccesoPermitido.Add, 1);
 
             ResultVO<UbDataController> lRes = Conexiones.UbDcCrear(UBT);
             return InitBase(lRes);
         }
 
         /// <summary>
-        /// Builds code/description pairs from RNG_Id as the code and RNG_Nombre as the description,
+        /// Builds code/description pairs from Id as the code and Nombre as the description,
         /// filtered by the active flag.
         /// </summary>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null) {
-            return ListadoReducidoPor2CamposActivo("RNG_Id", "RNG_Nombre", _Activo, null);
+            return ListadoReducidoPor2CamposActivo("Id", "Nombre", _Activo, null);
         }
 
         /// <summary>
-        /// Returns the highest RNG_Prioridad over every row, with no filter on active or deleted
+        /// Returns the highest Prioridad over every row, with no filter on active or deleted
         /// rows. An empty table, or one with only null priorities, gives 0. Example: stored
         /// priorities 3, 7 and 5 give 7, so a rule ranked after them would take 8.
         /// </summary>
@@ -67,7 +65,7 @@ namespace Beltatra.FACT.DAL {
             // and the transaction is finalized.
             lResult.Ok = false;
             try {
-                string lSqlPara = @"SELECT Max(" + "RNG_Prioridad" + @") FROM " + UBT.TablaNombre;
+                string lSqlPara = @"SELECT Max(" + "Prioridad" + @") FROM " + UBT.TablaNombre;
                 // The using block disposes lTxAux on every early return below, as well as on
                 // normal exit.
                 using (ResultVO<TransaccionVO> lTxAux = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20)) {

@@ -11,7 +11,7 @@ namespace Beltatra.FACT.DAL
 {
     /// <summary>
     /// Data access for np_Temperaturas. Each row is a temperature reading for a courier code
-    /// (cMensajero), with its value dValor and a position text dPosicion.
+    /// (CodigoMensajero), with its value Temperatura and a position text dPosicion.
     /// </summary>
     public class TemperaturasDAL : BaseDAL<TemperaturaVO>
     {
@@ -24,9 +24,9 @@ namespace Beltatra.FACT.DAL
             UBT = new UbTable("np_Temperaturas", true);
 
             UBT.AddField("cTemperatura", TipoCampo.Autogenerado, SqlDbType.BigInt, 0, 5); // PK
-            UBT.AddField("cMensajero", TipoCampo.ReadonlyFixed, SqlDbType.NVarChar, 8, 5);
-            UBT.AddField("dtTemperatura", TipoCampo.ReadonlyFixed, SqlDbType.DateTime);
-            UBT.AddField("dValor", TipoCampo.ReadonlyFixed, SqlDbType.Decimal);
+            UBT.AddField("CodigoMensajero", TipoCampo.ReadonlyFixed, SqlDbType.NVarChar, 8, 5);
+            UBT.AddField("FechaLectura", TipoCampo.ReadonlyFixed, SqlDbType.DateTime);
+            UBT.AddField("Temperatura", TipoCampo.ReadonlyFixed, SqlDbType.Decimal);
             UBT.AddField("dPosicion", TipoCampo.ReadonlyFixed, SqlDbType.NVarChar, 32);
             UBT.AddField("offline", TipoCampo.ReadonlyFixed, SqlDbType.DateTime);
             UBT.AddField("online", TipoCampo.ReadonlyFixed, SqlDbType.DateTime);
@@ -56,9 +56,9 @@ namespace Beltatra.FACT.DAL
         /// <returns>Listado de objetos reducidos (CodDescVO)</returns>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null)
         {
-            // The description shown in the code/description list is the reading value dValor, not
+            // The description shown in the code/description list is the reading value Temperatura, not
             // dDescri.
-            return base.ListadoReducidoPor2CamposActivo("cTemperatura", "dValor"
+            return base.ListadoReducidoPor2CamposActivo("cTemperatura", "Temperatura"
                 , _Activo, _tx);
         }
 
@@ -76,8 +76,8 @@ namespace Beltatra.FACT.DAL
             // Both dates lose their time of day, and the end moves to midnight at the start of the
             // following day, so the whole final day is covered. For example, a start of day 3 at
             // 09:15 and an end of day 5 at 18:00 become bounds of day 3 00:00 and day 6 00:00. The
-            // range applies to the online column, not dtTemperatura.
-            return ListadoPor3Campos(_tx, "online", _FechaI.Date, "online", _FechaO.Date.AddDays(1), "cMensajero", _CodMensajero);
+            // range applies to the online column, not FechaLectura.
+            return ListadoPor3Campos(_tx, "online", _FechaI.Date, "online", _FechaO.Date.AddDays(1), "CodigoMensajero", _CodMensajero);
         }
         //_!LPER
     }

@@ -1186,16 +1186,16 @@ namespace Beltatra.FACT.VO
     public enum LLamadaConsultFinalizadasEn
     {
         Sin_Finalizar = 0, Finalizadas = 1, Todas = 2,
-        No = 3,
-        Si = 4,
-        Con = 5,
-        LasFinalizadas = 6,
-        LasPendientes = 7,
-        NoPreparadas = 8,
-        Preparadas = 9,
+        No = Sin_Finalizar,
+        Si = Finalizadas,
+        Con = Finalizadas,
+        LasFinalizadas = Finalizadas,
+        LasPendientes = Sin_Finalizar,
+        NoPreparadas = Sin_Finalizar,
+        Preparadas = Finalizadas,
         SiNo = 10,
-        Sin = 11,
-        Todos = 12
+        Sin = Sin_Finalizar,
+        Todos = Todas
     }
     public enum LLamadaTipoEn
     {

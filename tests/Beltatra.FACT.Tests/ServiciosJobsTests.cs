@@ -42,6 +42,19 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>Runs a statement on the session's database (the test's own data) and gives its first value.</summary>
+        static object Sql(string _Sql, params object[] _Valores)
+        {
+            var cfg = Beltatra.Commons.Data.Conexiones.Config;
+            using (var cnn = new System.Data.SqlClient.SqlConnection("Data Source=" + cfg.ServidorBD + ";Initial Catalog=" + cfg.NombreBD + ";User ID=" + cfg.UsuarioBD + ";Password=" + cfg.ClaveBD))
+            using (var cmd = new System.Data.SqlClient.SqlCommand(_Sql, cnn))
+            {
+                for (int i = 0; i < _Valores.Length; i++) cmd.Parameters.AddWithValue("@p" + (i + 1), _Valores[i]);
+                cnn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
         static string Unico(string _Prefijo)
         {
             return _Prefijo + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpperInvariant();
@@ -145,6 +158,73 @@ namespace Beltatra.FACT.Tests
             var lista = new PersonalBLL().ListadoMensajerosReducido(true);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal("Zoilo Mensajero", lista.Value.Single(x => x.Codigo == codigo).Descripcion);
+        }
+    
+        [Fact]
+        public void LosPuntosDeControlMuestranLosBultosDelDia()
+        {
+            Sesion.Iniciar();
+            string hoy = Unico("C"), ayer = Unico("Y");
+            new PuntoControlesBLL();
+            Sql("INSERT INTO Bulto (Codigo, ClienteCodigo, Fecha) VALUES (@p1, @p2, @p3)", DateTime.Now.Ticks % 1000000, hoy, DateTime.Today);
+            Sql("INSERT INTO Bulto (Codigo, ClienteCodigo, Fecha) VALUES (@p1, @p2, @p3)", DateTime.Now.Ticks % 1000000 + 1, ayer, DateTime.Today.AddDays(-1));
+
+            using (var f = new PuntosDeControlesForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                var clientes = ((System.ComponentModel.BindingList<PuntoControlVO>)Campo(f, "Listado")).Select(x => x.ClienteCodigo).ToList();
+                Assert.Contains(hoy, clientes);
+                Assert.DoesNotContain(ayer, clientes);
+            }
+        }
+    
+        [Fact]
+        public void UnaReglaDeMensajeroSeAnadeCambiaYBorraDesdeSuVentana()
+        {
+            Sesion.Iniciar();
+            string nombre = Unico("R");
+            using (var f = new ReglasMensajeroForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                GridView gv = Vista(f);
+                int maxima = new ReglasMensajeroBLL().PrioridadMaxima().Value;
+
+                f.Nuevo();
+                int fila = gv.RowCount - 1;
+                gv.SetRowCellValue(fila, "Nombre", nombre);
+                gv.SetRowCellValue(fila, "MensajeroAsignado", "M1");
+                f.Grabar();
+
+                var guardada = new ReglasMensajeroBLL().Listado().Value.Single(x => x.Nombre == nombre);
+                Assert.Equal("M1", guardada.MensajeroAsignado);
+                Assert.Equal(maxima + 1, guardada.Prioridad);
+                Assert.True(guardada.Activo);
+
+                fila = Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "Nombre") == nombre);
+                gv.SetRowCellValue(fila, "MensajeroAsignado", "M2");
+                f.Grabar();
+                Assert.Equal("M2", new ReglasMensajeroBLL().Listado().Value.Single(x => x.Nombre == nombre).MensajeroAsignado);
+
+                gv.ClearSelection();
+                gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "Nombre") == nombre);
+                ContestandoSi(f.Borrar);
+                Assert.DoesNotContain(new ReglasMensajeroBLL().Listado().Value, x => x.Nombre == nombre);
+            }
+        }
+
+        [Fact]
+        public void LasLecturasDeTemperaturaSeGuardanParaSuMensajero()
+        {
+            Sesion.Iniciar();
+            string mensajero = Unico("T");
+            var lineas = new System.Collections.Generic.List<string> { "2024-03-05 10:00^4", "2024-03-05 10:15^5" };
+
+            var r = new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO());
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
+            Assert.Equal(9m, Convert.ToDecimal(Sql("SELECT SUM(Temperatura) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
         }
     }
 }

@@ -69,7 +69,7 @@ namespace Beltatra.FACT.Forms.Trafico.Temperaturas
                 }
                 else
                 {
-                    string Separador = ";";
+                    string Separador = "^";
                     string linea = "";
                     List<string> arrayLineas = new List<string>();
 
@@ -81,14 +81,14 @@ namespace Beltatra.FACT.Forms.Trafico.Temperaturas
                         for (int i = 0; i < v.Value.Columns.Count; i++)
                         {
 
-                            // Separators inside a cell are removed so that ";" only marks column
-                            // boundaries. For example, cells "A;1" and "5" become "A1;5".
+                            // Separators inside a cell are removed so that "^" only marks column
+                            // boundaries. For example, cells "A^1" and "5" become "A1^5".
                             linea = linea + Separador + row[i].ToString().Replace(Separador, "");
 
                         }
 
                         // Every line begins with a separator because one is added before each
-                        // cell, so dropping the first character leaves "a;b;c". With zero columns
+                        // cell, so dropping the first character leaves "a^b^c". With zero columns
                         // the line is empty and Substring(1) throws.
                         linea = linea.Substring(1);
                         arrayLineas.Add(linea);
