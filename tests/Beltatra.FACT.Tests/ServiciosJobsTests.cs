@@ -226,5 +226,27 @@ namespace Beltatra.FACT.Tests
             Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
             Assert.Equal(9m, Convert.ToDecimal(Sql("SELECT SUM(Temperatura) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
         }
+    
+        [Fact]
+        public void ElFormatoDeSeisColumnasSeLeeDesdeSuCabecera()
+        {
+            Sesion.Iniciar();
+            string mensajero = Unico("S");
+            var lineas = new System.Collections.Generic.List<string> { "Equipo^7^x^x^x^x", "ID^EVENT_TIME^VALUE^A^B^C", "1^2024-03-05 10:00^6^a^b^c" };
+
+            Assert.True(new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO()).Ok);
+            Assert.Equal(6m, Convert.ToDecimal(Sql("SELECT SUM(Temperatura) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
+        }
+
+        [Fact]
+        public void UnArchivoConLineasDeOtroNumeroDeColumnasNoGuardaNada()
+        {
+            Sesion.Iniciar();
+            string mensajero = Unico("N");
+            var lineas = new System.Collections.Generic.List<string> { "2024-03-05 10:00^4", "2024-03-05 10:15^5^1" };
+
+            Assert.False(new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO()).Ok);
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
+        }
     }
 }
