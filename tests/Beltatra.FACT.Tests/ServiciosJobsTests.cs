@@ -215,18 +215,43 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void LasLecturasDeTemperaturaSeGuardanParaSuMensajero()
+        public void LasTemperaturasSeImportanDesdeSuVentana()
         {
             Sesion.Iniciar();
-            string mensajero = Unico("T");
-            var lineas = new System.Collections.Generic.List<string> { "2024-03-05 10:00^4", "2024-03-05 10:15^5" };
-
-            var r = new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO());
-            Assert.True(r.Ok, r.Message);
-            Assert.Equal(2L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
+            string mensajero = Unico("J");
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), mensajero + ".csv");
+            System.IO.File.WriteAllLines(archivo, new[] { "Fecha,Valor", "2024-03-05 10:00,4", "2024-03-05 10:15,5" });
+            string aviso = null;
+            // The file dialog is given the file and accepted; the box that follows is read and closed.
+            Action<Form> contestar = m =>
+            {
+                var dialogo = new[] { m.GetType(), m.GetType().BaseType }.SelectMany(t => t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    .Select(x => x.GetValue(m)).OfType<FileDialog>().FirstOrDefault();
+                if (dialogo != null)
+                {
+                    ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).Text = archivo;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).PerformClick();
+                    return;
+                }
+                aviso = (string)m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(m);
+                m.DialogResult = DialogResult.OK;
+            };
+            using (var f = new Forms.Trafico.Temperaturas.ImportarTemperaturasForm())
+            using (new System.Threading.Timer(_ =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    m.BeginInvoke(contestar, m);
+            }, null, 300, 300))
+            {
+                f.Show();
+                Application.DoEvents();
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Campo(f, "codigosCtrlMensajeros")).Valor = mensajero;
+                ((DevExpress.XtraEditors.SimpleButton)Campo(f, "simpleButtonAbrirArchivo")).PerformClick();
+            }
+            Assert.Equal("Actualizados 2 envios", aviso);
             Assert.Equal(9m, Convert.ToDecimal(Sql("SELECT SUM(Temperatura) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
         }
-    
+
         [Fact]
         public void ElFormatoDeSeisColumnasSeLeeDesdeSuCabecera()
         {
