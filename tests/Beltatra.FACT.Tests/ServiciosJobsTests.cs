@@ -42,6 +42,19 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>Runs a statement on the session's database (the test's own data) and gives its first value.</summary>
+        static object Sql(string _Sql, params object[] _Valores)
+        {
+            var cfg = Beltatra.Commons.Data.Conexiones.Config;
+            using (var cnn = new System.Data.SqlClient.SqlConnection("Data Source=" + cfg.ServidorBD + ";Initial Catalog=" + cfg.NombreBD + ";User ID=" + cfg.UsuarioBD + ";Password=" + cfg.ClaveBD))
+            using (var cmd = new System.Data.SqlClient.SqlCommand(_Sql, cnn))
+            {
+                for (int i = 0; i < _Valores.Length; i++) cmd.Parameters.AddWithValue("@p" + (i + 1), _Valores[i]);
+                cnn.Open();
+                return cmd.ExecuteScalar();
+            }
+        }
+
         static string Unico(string _Prefijo)
         {
             return _Prefijo + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpperInvariant();
@@ -145,6 +158,120 @@ namespace Beltatra.FACT.Tests
             var lista = new PersonalBLL().ListadoMensajerosReducido(true);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal("Zoilo Mensajero", lista.Value.Single(x => x.Codigo == codigo).Descripcion);
+        }
+    
+        [Fact]
+        public void LosPuntosDeControlMuestranLosBultosDelDia()
+        {
+            Sesion.Iniciar();
+            string hoy = Unico("C"), ayer = Unico("Y");
+            new PuntoControlesBLL();
+            Sql("INSERT INTO Bulto (Codigo, ClienteCodigo, Fecha) VALUES (@p1, @p2, @p3)", DateTime.Now.Ticks % 1000000, hoy, DateTime.Today);
+            Sql("INSERT INTO Bulto (Codigo, ClienteCodigo, Fecha) VALUES (@p1, @p2, @p3)", DateTime.Now.Ticks % 1000000 + 1, ayer, DateTime.Today.AddDays(-1));
+
+            using (var f = new PuntosDeControlesForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                var clientes = ((System.ComponentModel.BindingList<PuntoControlVO>)Campo(f, "Listado")).Select(x => x.ClienteCodigo).ToList();
+                Assert.Contains(hoy, clientes);
+                Assert.DoesNotContain(ayer, clientes);
+            }
+        }
+    
+        [Fact]
+        public void UnaReglaDeMensajeroSeAnadeCambiaYBorraDesdeSuVentana()
+        {
+            Sesion.Iniciar();
+            string nombre = Unico("R");
+            using (var f = new ReglasMensajeroForm())
+            {
+                f.Show();
+                Application.DoEvents();
+                GridView gv = Vista(f);
+                int maxima = new ReglasMensajeroBLL().PrioridadMaxima().Value;
+
+                f.Nuevo();
+                int fila = gv.RowCount - 1;
+                gv.SetRowCellValue(fila, "Nombre", nombre);
+                gv.SetRowCellValue(fila, "MensajeroAsignado", "M1");
+                f.Grabar();
+
+                var guardada = new ReglasMensajeroBLL().Listado().Value.Single(x => x.Nombre == nombre);
+                Assert.Equal("M1", guardada.MensajeroAsignado);
+                Assert.Equal(maxima + 1, guardada.Prioridad);
+                Assert.True(guardada.Activo);
+
+                fila = Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "Nombre") == nombre);
+                gv.SetRowCellValue(fila, "MensajeroAsignado", "M2");
+                f.Grabar();
+                Assert.Equal("M2", new ReglasMensajeroBLL().Listado().Value.Single(x => x.Nombre == nombre).MensajeroAsignado);
+
+                gv.ClearSelection();
+                gv.FocusedRowHandle = Enumerable.Range(0, gv.RowCount).Single(i => (string)gv.GetRowCellValue(i, "Nombre") == nombre);
+                ContestandoSi(f.Borrar);
+                Assert.DoesNotContain(new ReglasMensajeroBLL().Listado().Value, x => x.Nombre == nombre);
+            }
+        }
+
+        [Fact]
+        public void LasTemperaturasSeImportanDesdeSuVentana()
+        {
+            Sesion.Iniciar();
+            string mensajero = Unico("J");
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), mensajero + ".csv");
+            System.IO.File.WriteAllLines(archivo, new[] { "Fecha,Valor", "2024-03-05 10:00,4", "2024-03-05 10:15,5" });
+            string aviso = null;
+            // The file dialog is given the file and accepted; the box that follows is read and closed.
+            Action<Form> contestar = m =>
+            {
+                var dialogo = new[] { m.GetType(), m.GetType().BaseType }.SelectMany(t => t.GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+                    .Select(x => x.GetValue(m)).OfType<FileDialog>().FirstOrDefault();
+                if (dialogo != null)
+                {
+                    ((Control)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).Text = archivo;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialogo)).PerformClick();
+                    return;
+                }
+                aviso = (string)m.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(m);
+                m.DialogResult = DialogResult.OK;
+            };
+            using (var f = new Forms.Trafico.Temperaturas.ImportarTemperaturasForm())
+            using (new System.Threading.Timer(_ =>
+            {
+                foreach (Form m in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                    m.BeginInvoke(contestar, m);
+            }, null, 300, 300))
+            {
+                f.Show();
+                Application.DoEvents();
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Campo(f, "codigosCtrlMensajeros")).Valor = mensajero;
+                ((DevExpress.XtraEditors.SimpleButton)Campo(f, "simpleButtonAbrirArchivo")).PerformClick();
+            }
+            Assert.Equal("Actualizados 2 envios", aviso);
+            Assert.Equal(9m, Convert.ToDecimal(Sql("SELECT SUM(Temperatura) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
+        }
+
+        [Fact]
+        public void ElFormatoDeSeisColumnasSeLeeDesdeSuCabecera()
+        {
+            Sesion.Iniciar();
+            string mensajero = Unico("S");
+            var lineas = new System.Collections.Generic.List<string> { "Equipo^7^x^x^x^x", "ID^EVENT_TIME^VALUE^A^B^C", "1^2024-03-05 10:00^6^a^b^c" };
+
+            Assert.True(new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO()).Ok);
+            Assert.Equal(6m, Convert.ToDecimal(Sql("SELECT SUM(Temperatura) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
+        }
+
+        [Fact]
+        public void UnArchivoConLineasDeOtroNumeroDeColumnasNoGuardaNada()
+        {
+            Sesion.Iniciar();
+            string mensajero = Unico("N");
+            var lineas = new System.Collections.Generic.List<string> { "2024-03-05 10:00^4", "2024-03-05 10:15^5^1" };
+
+            Assert.False(new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO()).Ok);
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
         }
     }
 }
