@@ -12,7 +12,7 @@ using System.ComponentModel;
 namespace Beltatra.FACT.DAL
 {
     /// <summary>
-    /// Clase de acceso a la tabla Direcciones
+    /// Clase de acceso a la tabla ClientesDirecciones (las direcciones habituales de los clientes)
     /// </summary>
     public class DireccionesDAL : BaseDAL<DireccionVO>
     {
@@ -31,9 +31,9 @@ namespace Beltatra.FACT.DAL
         public override ResultVO Init()
         {
 
-            // Maps this DAL to the Direcciones table. Every field below must be declared before
+            // Maps this DAL to the ClientesDirecciones table. Every field below must be declared before
             // InitBase runs.
-            UBT = new UbTable("Direcciones", true);
+            UBT = new UbTable("ClientesDirecciones", true);
 
             // Id stays first, as the [0] note marks its position.
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt, 0, 5); // [0] //Id habitual de la BD.

@@ -30,11 +30,17 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("NombrePlantilla", TipoCampo.String, SqlDbType.NVarChar, 8);
             UBT.AddField("Codigo", TipoCampo.String, SqlDbType.NVarChar, 32);
             UBT.AddField("Impreso", TipoCampo.String, SqlDbType.Bit, 0, Propiedad.Ninguna);
-            UBT.AddField("FechaCreado", TipoCampo.Int, SqlDbType.DateTime, 0, Propiedad.Ninguna);
+            UBT.AddField("Creado", TipoCampo.Int, SqlDbType.DateTime, 0, Propiedad.Ninguna);
             UBT.AddField("FechaCrea", TipoCampo.String, SqlDbType.DateTime);
             UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
             UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
             UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            // The print record of ImpresionRegistroVO: delivery note, client, department, user, date.
+            UBT.AddField("Albaran", TipoCampo.Int, SqlDbType.BigInt, 0, Propiedad.Ninguna);
+            UBT.AddField("ClienteCodigo", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("DepartamentoCodigo", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("UsuarioNombre", TipoCampo.String, SqlDbType.NVarChar, 128);
+            UBT.AddField("Fecha", TipoCampo.String, SqlDbType.DateTime);
             return InitBase(Conexiones.UbDcCrear(UBT));
         }
 
@@ -49,16 +55,16 @@ namespace Beltatra.FACT.DAL
         }
 
         /// <summary>
-        /// Filters on FechaCreado. Both bounds are inclusive, so an end value at midnight leaves
+        /// Filters on Creado. Both bounds are inclusive, so an end value at midnight leaves
         /// out rows later that same day.
         /// </summary>
         public ResultVO<BindingList<ImpresionRegistroVO>> ListadoPorCreado(DateTime _FechaI, DateTime _FechaO)
         {
-            return ListadoPorWhere("FechaCreado >= @FecI and FechaCreado <= @FecO", _FechaI, _FechaO);
+            return ListadoPorWhere("Creado >= @FecI and Creado <= @FecO", _FechaI, _FechaO);
         }
 
         /// <summary>
-        /// Same inclusive range as ListadoPorCreado, but on FechaCrea instead of FechaCreado.
+        /// Same inclusive range as ListadoPorCreado, but on FechaCrea instead of Creado.
         /// </summary>
         public ResultVO<BindingList<ImpresionRegistroVO>> ListadoPorFecha(DateTime _FechaI, DateTime _FechaO)
         {

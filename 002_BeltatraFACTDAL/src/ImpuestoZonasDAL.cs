@@ -36,6 +36,17 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
             UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
             UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            // The rule of ImpuestoZonaVO that invoicing reads: the four fiscal zones, the article
+            // family, the tax it applies and its priority.
+            UBT.AddField("Descripcion", TipoCampo.String, SqlDbType.NVarChar, 256);
+            UBT.AddField("ZonaSociedad", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("ZonaCliente", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("ZonaOrigen", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("ZonaDestino", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("FamiliaArticulo", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("Impuesto", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("Prioridad", TipoCampo.String, SqlDbType.Int);
+            UBT.AddField("ImpuestoAcumulativo", TipoCampo.String, SqlDbType.Bit);
             return InitBase(Conexiones.UbDcCrear(UBT));
         }
 

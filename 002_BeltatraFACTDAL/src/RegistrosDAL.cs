@@ -22,9 +22,7 @@ namespace Beltatra.FACT.DAL
 
             //Campos de la tabla Registros
             UBT.AddField("Id", TipoCampo.Pk, SqlDbType.BigInt, 0, 5, null);
-            // Unlike the rule tables, PadreId is required here, so every record must be saved with
-            // a parent.
-            UBT.AddField("PadreId", TipoCampo.NotNull, SqlDbType.BigInt, 0, 5, null);
+            UBT.AddField("PadreId", TipoCampo.Null, SqlDbType.BigInt, 0, 5, null);
             UBT.AddField("Codigo", TipoCampo.Null, SqlDbType.NVarChar, 32, 5, null);
             UBT.AddField("Titulo", TipoCampo.Null, SqlDbType.NVarChar, 128, 5, null);
             UBT.AddField("Titulo2", TipoCampo.Null, SqlDbType.NVarChar, 128, 5, null);
@@ -33,10 +31,18 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Sufijo", TipoCampo.Null, SqlDbType.NVarChar, 32, 5, null);
             // 4000 is the largest fixed NVarChar length SQL Server accepts.
             UBT.AddField("ValorStr", TipoCampo.Null, SqlDbType.NVarChar, 4000, 5, null);
-            UBT.AddField("Created", TipoCampo.NotNull, SqlDbType.DateTime, 0, 5, null);
+            UBT.AddField("Creado", TipoCampo.NotNull, SqlDbType.DateTime, 0, 5, null);
             UBT.AddField("Updated", TipoCampo.Null, SqlDbType.DateTime, 0, 5, null);
             UBT.AddField("Activo", TipoCampo.Null, SqlDbType.Bit, 0, 5, null);
             UBT.AddField("Version", TipoCampo.Null, SqlDbType.NVarChar, 32, 5, null);
+            // The audit entry of RegistroVO: user, system login, machine, object and description.
+            UBT.AddField("UsuarioId", TipoCampo.Null, SqlDbType.BigInt, 0, 5, null);
+            UBT.AddField("UsuarioCodigo", TipoCampo.Null, SqlDbType.NVarChar, 32, 5, null);
+            UBT.AddField("UsuarioNombre", TipoCampo.Null, SqlDbType.NVarChar, 128, 5, null);
+            UBT.AddField("SysLogin", TipoCampo.Null, SqlDbType.NVarChar, 128, 5, null);
+            UBT.AddField("Maquina", TipoCampo.Null, SqlDbType.NVarChar, 128, 5, null);
+            UBT.AddField("OBJGUID", TipoCampo.Null, SqlDbType.NVarChar, 64, 5, null);
+            UBT.AddField("Descripcion", TipoCampo.Null, SqlDbType.NVarChar, 4000, 5, null);
 
             // The data context is built from UBT as it stands, so every field must be added before
             // this call.
@@ -57,7 +63,7 @@ namespace Beltatra.FACT.DAL
         {
             // BETWEEN includes both ends, so an end value at midnight leaves out records created
             // later that same day.
-            return ListadoPorWhere(_tx, "Created BETWEEN Convert(datetime,@p0,106) AND Convert(datetime,@p1,106)", _FechaI, _FechaO);
+            return ListadoPorWhere(_tx, "Creado BETWEEN Convert(datetime,@p0,106) AND Convert(datetime,@p1,106)", _FechaI, _FechaO);
         }
 
     }

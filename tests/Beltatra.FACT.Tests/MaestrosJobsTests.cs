@@ -69,9 +69,34 @@ namespace Beltatra.FACT.Tests
 
         static DevExpress.XtraGrid.Views.Grid.GridView Vista(Form _Ventana, string _Nombre)
         {
-            return Controles(_Ventana).OfType<DevExpress.XtraGrid.GridControl>().Select(g => g.MainView)
-                .OfType<DevExpress.XtraGrid.Views.Grid.GridView>().First(v => v.Name == _Nombre);
+            // The form's own field: some designers name their views with hidden strings.
+            return (DevExpress.XtraGrid.Views.Grid.GridView)_Ventana.GetType()
+                .GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Ventana);
         }
+
+
+        /// <summary>
+        /// The record _Grabado (saved as the window's edit form saves it) stands among the rows of
+        /// the window's grid _Vista once the window opens, and the window gave no message.
+        /// </summary>
+        static void SeVeEnLaVentana<T>(ResultVO<T> _Grabado, string _Tipo, string _Vista, Func<T, bool> _Es, FormWindowState _Estado = FormWindowState.Normal)
+        {
+            Assert.True(_Grabado.Ok, _Grabado.Message);
+            var avisos = new List<string>();
+            var ventana = Abrir((Form)Activator.CreateInstance(typeof(Beltatra.FACT.Forms.MDIRibbonParent).Assembly.GetType(_Tipo, true)), avisos, _Estado);
+            try
+            {
+                Assert.Empty(avisos);
+                var vista = Vista(ventana, _Vista);
+                Assert.Contains(Enumerable.Range(0, vista.RowCount).Select(i => vista.GetRow(i)).OfType<T>(), new Predicate<T>(_Es));
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+        }
+
+        static string Nuevo(string _Prefijo) { return _Prefijo + Guid.NewGuid().ToString("N").Substring(0, 5 - _Prefijo.Length).ToUpper(); }
 
         [Fact]
         public void LaVentanaDeClientesMuestraEnSuRejillaUnClienteGrabado()
@@ -132,6 +157,126 @@ namespace Beltatra.FACT.Tests
             {
                 Cerrar(ventana);
             }
+        }
+
+        [Fact]
+        public void DireccionesHabituales()
+        {
+            Sesion.Iniciar(); string c = Nuevo("D");
+            SeVeEnLaVentana(new DireccionesBLL().Grabar(new DireccionVO { ClienteCodigo = "C1", Codigo = c, Nombre = "Dir " + c, Direccion = "Calle 1", Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Clientes.DireccionesHabitualesForm", "gridView1", (DireccionVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void Departamentos()
+        {
+            Sesion.Iniciar(); string c = Nuevo("P");
+            SeVeEnLaVentana(new DepartamentosBLL().Grabar(new DepartamentoVO { ClienteCodigo = "C1", Codigo = c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Clientes.DptosForm", "gridView1", (DepartamentoVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void Actividades()
+        {
+            Sesion.Iniciar(); string c = Nuevo("A");
+            SeVeEnLaVentana(new ActividadesBLL().Grabar(new ActividadVO { Codigo = c, Nombre = "Act " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Actividad.ActividadesForm", "gridView1", (ActividadVO d) => d.Codigo == c, FormWindowState.Maximized);
+        }
+
+        [Fact]
+        public void Estatus()
+        {
+            Sesion.Iniciar(); int c = new Random().Next(100, 30000);
+            SeVeEnLaVentana(new ClienteEstatusesBLL().Grabar(new ClienteEstatusVO { ClienteEstatusCodigo = c, ClienteEstatusNombre = "E" + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Clientes.EstatusForm", "gridView1", (ClienteEstatusVO d) => d.ClienteEstatusCodigo == c);
+        }
+
+        [Fact]
+        public void Personal()
+        {
+            Sesion.Iniciar(); string c = Nuevo("");
+            SeVeEnLaVentana(new PersonalBLL().Grabar(new PersonaVO { Codigo = c, Nombre = "Persona " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Personal.PersonalForm", "gridView1", (PersonaVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void Registros()
+        {
+            Sesion.Iniciar(); string c = Nuevo("R");
+            SeVeEnLaVentana(new RegistrosBLL().Grabar(new RegistroVO { UsuarioCodigo = "1", Descripcion = c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.RegistrosForm", "gridView1", (RegistroVO d) => d.Descripcion == c);
+        }
+
+        [Fact]
+        public void ImpresionRegistros()
+        {
+            Sesion.Iniciar(); long c = new Random().Next(1000, 1000000);
+            SeVeEnLaVentana(new ImpresionRegistrosBLL().Grabar(new AlbaranVO { Albaran = c, ClienteCodigo = "C1", Fecha = DateTime.Today }, "yo"),
+                "Beltatra.FACT.Forms.Admin.ImpresionRegistrosForm", "gridView1", (ImpresionRegistroVO d) => d.Albaran == c, FormWindowState.Maximized);
+        }
+
+        [Fact]
+        public void Paises()
+        {
+            Sesion.Iniciar(); int c = new Random().Next(1000, 30000);
+            SeVeEnLaVentana(new PaisesBLL().Grabar(new PaisVO { Codigo = c, Nombre = "Pais " + c, Activo = true }),
+                "Beltatra.FACT.Forms.PaisesForm", "gridView1", (PaisVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void PagoFormas()
+        {
+            Sesion.Iniciar(); string c = Nuevo("F");
+            SeVeEnLaVentana(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = c, Nombre = "FP " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.PagoForma.PagoFormasForm", "gridView1", (PagoFormaVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void Sociedades()
+        {
+            Sesion.Iniciar(); string c = Nuevo("S");
+            SeVeEnLaVentana(new SociedadesBLL().Grabar(new SociedadVO { Codigo = c, RazonSocial = "Soc " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Sociedad.SociedadesForm", "gridView1", (SociedadVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void Proveedores()
+        {
+            Sesion.Iniciar(); string c = Nuevo("V");
+            SeVeEnLaVentana(new ProveedoresBLL().Grabar(new ProveedorVO { Codigo = c, RazonSocial = "Prov " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Proveedores.ProveedoresForm", "gridView1", (ProveedorVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void ArticuloFamilias()
+        {
+            Sesion.Iniciar(); string c = Nuevo("Q");
+            SeVeEnLaVentana(new ArticuloFamiliaBLL().Grabar(new ArticuloFamiliaVO { Codigo = c, Nombre = "Fam " + c, Activo = true }),
+                "Beltatra.FACT.Forms.ArticuloFamiliasForm", "gridView1", (ArticuloFamiliaVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void Impuestos()
+        {
+            Sesion.Iniciar(); string c = Nuevo("I");
+            SeVeEnLaVentana(new ImpuestosBLL().Grabar(new ImpuestoVO { Codigo = c, Nombre = "Imp " + c, Valor = 21, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Impuestos.ImpuestosForm", "gridView1", (ImpuestoVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void ImpuestoZonas()
+        {
+            Sesion.Iniciar(); string c = Nuevo("Z");
+            SeVeEnLaVentana(new ImpuestoZonaBLL().Grabar(new ImpuestoZonaVO { Descripcion = c, Impuesto = "I1", Prioridad = 1, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Impuestos.ImpuestoZonasForm", "gridView1", (ImpuestoZonaVO d) => d.Descripcion == c);
+        }
+
+        [Fact]
+        public void Grupos()
+        {
+            Sesion.Iniciar(); string c = Nuevo("G");
+            SeVeEnLaVentana(new GruposBLL().Grabar(new GrupoVO { Codigo = c, Nombre = "Grupo " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Grupos.GruposForm", "gridViewA", (GrupoVO d) => d.Codigo == c);
         }
     }
 }
