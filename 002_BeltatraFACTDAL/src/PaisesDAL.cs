@@ -44,6 +44,10 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("RowVersion", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0);
             UBT.AddField("Publicado", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
             UBT.AddField("LastBy", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32);
+            // Columns of PaisVO: the lists by Activo read it.
+            UBT.AddField("TelefonoCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("Zona", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32);
+            UBT.AddField("Activo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
 
             return InitBase(Conexiones.UbDcCrear(UBT, 1));
         }

@@ -24,21 +24,25 @@ namespace Beltatra.FACT.DAL
         #region Consultar, Consultas
 
         /// <summary>
-        /// Both queries append their WHERE to this text, so the alias vw1 must stay as it is.
+        /// Both queries append their WHERE to this text, so the alias vw1 must stay as it is. The
+        /// person's name comes from Personal; what was repaid, from the advance's repayments.
         /// </summary>
         private string Query()
         {
             string Sql = @"
-Select  vw1.Fecha             as                                  Fecha,
+Select  vw1.Id, vw1.Activo, vw1.GUID,
+        vw1.Fecha             as                                  Fecha,
         vw1.AnticipoNumero    as                                  AnticipoNumero,
         vw1.PersonaCodigo     as                                  PersonaCodigo,
         vw1.Descripcion       as                                  Descripcion,
         vw1.Anticipo          as                                  Anticipo,                                        
-        vw1.PersonaNombre     as                                  PersonaNombre,
-	    vw1.Cobrado           as                                  Cobrado,
-        vw1.Pendiente         as                                  Pendiente
+        Personal.Nombre       as                                  PersonaNombre,
+	    ISNULL(cob.Cobrado, 0) as                                 Cobrado,
+        vw1.Anticipo - ISNULL(cob.Cobrado, 0) as                  Pendiente
  
 FROM PersonaAnticipos vw1
+LEFT JOIN Personal ON Personal.Codigo = vw1.PersonaCodigo
+LEFT JOIN (SELECT AnticipoNumero, SUM(Importe) as Cobrado FROM PersonaAnticipoCobros GROUP BY AnticipoNumero) cob ON cob.AnticipoNumero = vw1.AnticipoNumero
 ";
             return Sql;
         }
@@ -210,8 +214,8 @@ WHERE vw1.AnticipoNumero =@AnticipoNumero;
             PersonaAnticipo.Fecha = r["Fecha"] is System.DBNull ? new DateTime(1900, 01, 01) : (DateTime)r["Fecha"];
             PersonaAnticipo.Anticipo = r["Anticipo"] is System.DBNull ? System.Decimal.Zero : (System.Decimal)r["Anticipo"];
             PersonaAnticipo.PersonaNombre = r["PersonaNombre"].ToString();
-            PersonaAnticipo.Cobrado = r["Cobrado"] is System.DBNull ? System.Decimal.Zero : (System.Decimal)r["Cobrado"];
-            PersonaAnticipo.Pendiente = r["Pendiente"] is System.DBNull ? System.Decimal.Zero : (System.Decimal)r["Pendiente"];
+            PersonaAnticipo.Cobrado = r["Cobrado"] is System.DBNull ? System.Decimal.Zero : System.Convert.ToDecimal(r["Cobrado"]);
+            PersonaAnticipo.Pendiente = r["Pendiente"] is System.DBNull ? System.Decimal.Zero : System.Convert.ToDecimal(r["Pendiente"]);
 
 
             //TODOS

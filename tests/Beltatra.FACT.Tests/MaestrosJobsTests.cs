@@ -25,29 +25,27 @@ namespace Beltatra.FACT.Tests
         {
             var padre = new Form { IsMdiContainer = true, Width = 1200, Height = 800 };
             padre.Show();
-            var vigia = new Timer { Interval = 300 };
-            vigia.Tick += (a, b) =>
+            // Keeps closing the message boxes until the window is closed (Cerrar).
+            Vigia?.Stop();
+            Vigia = new Timer { Interval = 300 };
+            Vigia.Tick += (a, b) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
-                    _Avisos.Add(f.Text);
+                    // Mono's message box keeps its text in a field of its own.
+                    _Avisos.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(f));
                     f.Close();
                 }
             };
-            vigia.Start();
-            try
-            {
-                _Ventana.MdiParent = padre;
-                _Ventana.WindowState = _Estado;
-                _Ventana.Show();
-                Esperar(500);
-            }
-            finally
-            {
-                vigia.Stop();
-            }
+            Vigia.Start();
+            _Ventana.MdiParent = padre;
+            _Ventana.WindowState = _Estado;
+            _Ventana.Show();
+            Esperar(500);
             return _Ventana;
         }
+
+        static Timer Vigia;
 
         static void Esperar(int _ms)
         {
@@ -57,6 +55,7 @@ namespace Beltatra.FACT.Tests
 
         static void Cerrar(Form _Ventana)
         {
+            Vigia?.Stop();
             var padre = _Ventana.MdiParent;
             _Ventana.Close();
             padre?.Close();
@@ -70,8 +69,7 @@ namespace Beltatra.FACT.Tests
         static DevExpress.XtraGrid.Views.Grid.GridView Vista(Form _Ventana, string _Nombre)
         {
             // The form's own field: some designers name their views with hidden strings.
-            return (DevExpress.XtraGrid.Views.Grid.GridView)_Ventana.GetType()
-                .GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Ventana);
+            return (DevExpress.XtraGrid.Views.Grid.GridView)Campo(_Ventana, _Nombre);
         }
 
 
@@ -79,14 +77,14 @@ namespace Beltatra.FACT.Tests
         /// The record _Grabado (saved as the window's edit form saves it) stands among the rows of
         /// the window's grid _Vista once the window opens, and the window gave no message.
         /// </summary>
-        static void SeVeEnLaVentana<T>(ResultVO<T> _Grabado, string _Tipo, string _Vista, Func<T, bool> _Es, FormWindowState _Estado = FormWindowState.Normal)
+        static void SeVeEnLaVentana<T>(ResultVO _Grabado, string _Tipo, string _Vista, Func<T, bool> _Es, FormWindowState _Estado = FormWindowState.Normal)
         {
             Assert.True(_Grabado.Ok, _Grabado.Message);
             var avisos = new List<string>();
             var ventana = Abrir((Form)Activator.CreateInstance(typeof(Beltatra.FACT.Forms.MDIRibbonParent).Assembly.GetType(_Tipo, true)), avisos, _Estado);
             try
             {
-                Assert.Empty(avisos);
+                Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
                 var vista = Vista(ventana, _Vista);
                 Assert.Contains(Enumerable.Range(0, vista.RowCount).Select(i => vista.GetRow(i)).OfType<T>(), new Predicate<T>(_Es));
             }
@@ -94,6 +92,11 @@ namespace Beltatra.FACT.Tests
             {
                 Cerrar(ventana);
             }
+        }
+
+        static object Campo(object _Objeto, string _Nombre)
+        {
+            return _Objeto.GetType().GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Objeto);
         }
 
         static string Nuevo(string _Prefijo) { return _Prefijo + Guid.NewGuid().ToString("N").Substring(0, 5 - _Prefijo.Length).ToUpper(); }
@@ -277,6 +280,87 @@ namespace Beltatra.FACT.Tests
             Sesion.Iniciar(); string c = Nuevo("G");
             SeVeEnLaVentana(new GruposBLL().Grabar(new GrupoVO { Codigo = c, Nombre = "Grupo " + c, Activo = true }),
                 "Beltatra.FACT.Forms.Admin.Grupos.GruposForm", "gridViewA", (GrupoVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void ConsultasSQL()
+        {
+            Sesion.Iniciar(); string c = Nuevo("C");
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
+            var avisos = new List<string>();
+            var ventana = Abrir(new Beltatra.FACT.Forms.Admin.SQL.SQLConsultasForm(), avisos);
+            try
+            {
+                ((Control)Campo(ventana, "memoEditSQL")).Text = "SELECT Codigo, RazonSocial FROM Clientes WHERE Codigo = '" + c + "'";
+                var r = (ResultVO<System.Data.DataTable>)ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ventana, new object[] { null, EventArgs.Empty });
+                Assert.True(r.Ok, r.Message);
+                Assert.Equal("Cliente " + c, r.Value.Rows.Cast<System.Data.DataRow>().Single()["RazonSocial"]);
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+        }
+
+        [Fact]
+        public void ConfiguracionGeneralWeb()
+        {
+            Sesion.Iniciar(); string url = "http://127.0.0.1/" + Nuevo("U");
+            var avisos = new List<string>();
+            var ventana = Abrir(new Beltatra.FACT.Forms.WebManager.ConfiguracionGeneralWebForm(), avisos);
+            try
+            {
+                Assert.Empty(avisos);
+                ((Control)Campo(ventana, "textEditURLSeguimiento")).Text = url;
+                ((Beltatra.Commons.Dvx.DvxBaseForm)ventana).Grabar();
+                Assert.Equal(url, new ConfiguracionesBLL().Buscar().Value.URLSeguimientoFACT);
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+        }
+
+        [Fact]
+        public void Nota()
+        {
+            Sesion.Iniciar(); string objeto = Guid.NewGuid().ToString("N");
+            var avisos = new List<string>();
+            var nota = new Beltatra.FACT.Forms.Admin.Notas.NotaForm();
+            nota.Ini(objeto);
+            Abrir(nota, avisos);
+            ((Control)Campo(nota, "memoEditTexto")).Text = "Nota de " + objeto;
+            nota.Grabar();
+            Cerrar(nota);
+            var otra = new Beltatra.FACT.Forms.Admin.Notas.NotaForm();
+            otra.Ini(objeto);
+            Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+            Assert.Equal("Nota de " + objeto, ((Control)Campo(otra, "memoEditTexto")).Text);
+        }
+
+        [Fact]
+        public void Anticipos()
+        {
+            Sesion.Iniciar(); string c = Nuevo("N");
+            SeVeEnLaVentana(new PersonaAnticiposBLL().Grabar(new PersonaAnticipoVO { PersonaCodigo = "1", Descripcion = c, Fecha = DateTime.Today, Anticipo = 100, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.PersonalAnticipos.AnticiposForm", "gridViewRecibos", (PersonaAnticipoVO d) => d.Descripcion == c, FormWindowState.Maximized);
+        }
+
+        [Fact]
+        public void Cecos()
+        {
+            Sesion.Iniciar(); string c = Nuevo("C");
+            SeVeEnLaVentana(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Clientes.CecosForm", "gridViewA", (CodDescVO d) => d.Codigo == c);
+        }
+
+        [Fact]
+        public void ClientesWeb()
+        {
+            Sesion.Iniciar(); string c = Nuevo("C");
+            SeVeEnLaVentana(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }),
+                "Beltatra.FACT.Forms.WebManager.ClientesWebForm", "gridViewA", (Cli1VO d) => d.Codigo == c);
         }
     }
 }

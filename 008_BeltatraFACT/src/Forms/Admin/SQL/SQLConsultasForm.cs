@@ -75,21 +75,13 @@ namespace Beltatra.FACT.Forms.Admin.SQL
             int yyyy = now.Year;
 
             sql2 = sql2.Replace("#AQUÍHOY", "'" + DateTime.Now.ToString("dd/MM/yyyy") + "'");
-            sql2 = sql2.Replace("#AQUÍAYER", "'" + DateTime.Now.AddDays(1).ToString("dd/MM/yyyy") + "'");
+            sql2 = sql2.Replace("#AQUÍAYER", "'" + DateTime.Now.AddDays(-1).ToString("dd/MM/yyyy") + "'");
             sql2 = sql2.Replace("#AQUÍPRIMERDEMES", "'" + new DateTime(yyyy, mm, 1).ToString("dd/MM/yyyy") + "'");
             sql2 = sql2.Replace("#AQUÍÚLTIMODEMES", "'" + new DateTime(yyyy, mm, 1).AddMonths(1).AddDays(-1).ToString("dd/MM/yyyy") + "'");
             sql2 = sql2.Replace("#AQUÍPRIMERDEAÑO", "'" + new DateTime(yyyy, 1, 1).ToString("dd/MM/yyyy") + "'");
             sql2 = sql2.Replace("#AQUÍÚLTIMODEAÑO", "'" + new DateTime(yyyy, 1, 1).AddYears(1).AddDays(-1).ToString("dd/MM/yyyy") + "'");
             sql2 = sql2.Replace("#AQUÍLUNES", "'" + new DateTime(yyyy, mm, dd).AddDays(-(int)now.DayOfWeek).ToString("dd/MM/yyyy") + "'");
             sql2 = sql2.Replace("#AQUÍDOMINGO", "'" + new DateTime(yyyy, mm, dd).AddDays(6 - (int)now.DayOfWeek).ToString("dd/MM/yyyy") + "'");
-
-            sql2 =
-
-                   "<style>" + nl +
-
-                sql2 + nl +
-
-                "</style>" + nl;
 
             var result = bll.SqlConsultas(sql2);
 
