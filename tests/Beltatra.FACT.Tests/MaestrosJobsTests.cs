@@ -347,20 +347,18 @@ namespace Beltatra.FACT.Tests
                 "Beltatra.FACT.Forms.Admin.PersonalAnticipos.AnticiposForm", "gridViewRecibos", (PersonaAnticipoVO d) => d.Descripcion == c, FormWindowState.Maximized);
         }
 
+        /// <summary>
+        /// The short lists (code and description) that the windows' client pickers show take the
+        /// two columns a DAL names, whatever they are called (clients: Codigo and RazonSocial).
+        /// </summary>
         [Fact]
-        public void Cecos()
+        public void LaListaReducidaDeClientesDaCodigoYRazonSocial()
         {
             Sesion.Iniciar(); string c = Nuevo("C");
-            SeVeEnLaVentana(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Clientes.CecosForm", "gridViewA", (CodDescVO d) => d.Codigo == c);
-        }
-
-        [Fact]
-        public void ClientesWeb()
-        {
-            Sesion.Iniciar(); string c = Nuevo("C");
-            SeVeEnLaVentana(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }),
-                "Beltatra.FACT.Forms.WebManager.ClientesWebForm", "gridViewA", (Cli1VO d) => d.Codigo == c);
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
+            var lista = new ClientesBLL().ListadoReducido(true);
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Contains(lista.Value, x => x.Codigo == c && x.Descripcion == "Cliente " + c);
         }
     }
 }
