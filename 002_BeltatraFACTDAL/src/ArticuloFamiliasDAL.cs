@@ -22,6 +22,8 @@ namespace Beltatra.FACT.DAL
 			UBT.AddField("FechaModificacion", TipoCampo.Text, System.Data.SqlDbType.DateTime);
 			UBT.AddField("Activo", TipoCampo.Text, System.Data.SqlDbType.Bit);
 			UBT.AddField("Deleted", TipoCampo.Text, System.Data.SqlDbType.NVarChar, 32);
+			// The name of ArticuloFamiliaVO, which the family list shows and edits.
+			UBT.AddField("Nombre", TipoCampo.Text, System.Data.SqlDbType.NVarChar, 255);
 
             return InitBase(Conexiones.UbDcCrear(UBT));
 		}

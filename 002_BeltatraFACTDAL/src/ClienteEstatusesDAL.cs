@@ -40,6 +40,8 @@ namespace Beltatra.FACT.DAL
       UBT.AddField("UserModifica", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0, 5);
       UBT.AddField("Confirmado", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0, 5);
       UBT.AddField("Usuario", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32, 5);
+      // The name of ClienteEstatusVO, which the status list shows and edits.
+      UBT.AddField("ClienteEstatusNombre", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 80, 5);
       return InitBase(Conexiones.UbDcCrear(UBT));
     }
 

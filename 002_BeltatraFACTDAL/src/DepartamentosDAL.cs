@@ -62,6 +62,15 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("F_MOD", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Campo, SqlDbType.Bit, 0, 5);
             UBT.AddField("UsuarioRed", TipoCampo.Campo, SqlDbType.NVarChar, 32, 5);
+            // Columns of DepartamentoVO: opening hours and when services are generated.
+            UBT.AddField("HorarioMananaI", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("HorarioMananaO", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("HorarioTardeI", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("HorarioTardeO", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("HorarioSabadoI", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("HorarioSabadoO", TipoCampo.Campo, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("GenerarServiciosAlGrabarWeb", TipoCampo.Campo, SqlDbType.Bit, 0, 5);
+            UBT.AddField("GenerarServiciosAlImportar", TipoCampo.Campo, SqlDbType.Bit, 0, 5);
 
             return InitBase(Conexiones.UbDcCrear(UBT)); // inicializa la conexion del tipo sql o ce segun lo indicado en web.config/app.config
         }

@@ -30,6 +30,11 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("FechaModifica", TipoCampo.String, SqlDbType.DateTime);
             UBT.AddField("Activo", TipoCampo.String, SqlDbType.Bit);
             UBT.AddField("UltUsuario", TipoCampo.String, SqlDbType.NVarChar, 32);
+            // Columns of ImpuestoVO that the tax list, its edit form and invoicing read.
+            UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 128);
+            UBT.AddField("CuentaContable", TipoCampo.String, SqlDbType.NVarChar, 32);
+            UBT.AddField("ImpuestoAcumulativo", TipoCampo.String, SqlDbType.Bit);
+            UBT.AddField("IdPrioridad", TipoCampo.String, SqlDbType.NVarChar, 32);
             return InitBase(Conexiones.UbDcCrear(UBT));
         }
 

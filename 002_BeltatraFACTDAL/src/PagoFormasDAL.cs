@@ -32,6 +32,10 @@ namespace Beltatra.FACT.DAL
             UBT.AddField(ModulosTabla.CampoFechaCreacion, TipoCampo.Existe, SqlDbType.DateTime);
             UBT.AddField(ModulosTabla.CampoEliminado, TipoCampo.Existe, SqlDbType.Bit);
             UBT.AddField(ModulosTabla.CampoInstalacion, TipoCampo.Existe, SqlDbType.NVarChar, 32);
+            // Columns of PagoFormaVO: whether it makes a receipt, and the company and account it pays into.
+            UBT.AddField("Recibo", TipoCampo.Existe, SqlDbType.Bit);
+            UBT.AddField("Sociedad", TipoCampo.Existe, SqlDbType.NVarChar, 32);
+            UBT.AddField("CuentaBancaria", TipoCampo.Existe, SqlDbType.NVarChar, 64);
 
             return this.InitBase(Beltatra.Commons.Data.Conexiones.UbDcCrear(UBT, 1));
         }

@@ -24,7 +24,7 @@ namespace Beltatra.FACT.DAL
 
             // The trailing numbers give each field's position in the order it is added. Keep them
             // in step when a field is inserted or moved.
-            UBT.AddField("IDPROVEEDOR",         TipoCampo.PrimaryAutomatic,         SqlDbType.BigInt,   0);             // 0  - Clave única de la tabla
+            UBT.AddField("Id",                  TipoCampo.PrimaryAutomatic,         SqlDbType.BigInt,   0);             // 0  - Clave única de la tabla
             // CODIGO holds up to 9 characters. The lookups, the duplicate check and the range
             // listing below all search on it.
             UBT.AddField("CODIGO",              TipoCampo.ObligatorioYRequerido,    SqlDbType.NVarChar, 9);             // 1  -
@@ -50,6 +50,9 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("MODIFICADOELDIA",     TipoCampo.Normal,                   SqlDbType.DateTime);                // 19
             UBT.AddField("HORAMODIFICACION",    TipoCampo.Normal,                   SqlDbType.Bit);                     // 20
             UBT.AddField("ACTIVO",              TipoCampo.Normal,                   SqlDbType.NVarChar, 32);            // 21
+            // Columns of ProveedorVO: its name and tax identification.
+            UBT.AddField("RazonSocial",         TipoCampo.Normal,                   SqlDbType.NVarChar, 255);           // 22
+            UBT.AddField("IdentificacionFiscal", TipoCampo.Normal,                  SqlDbType.NVarChar, 40);            // 23
 
             return InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
@@ -77,7 +80,7 @@ namespace Beltatra.FACT.DAL
             // Excluding the record's own id lets an edit keep its code. For a new record, an id
             // that no row holds turns this into a plain lookup by code. A found record means the
             // code is already taken.
-            return BuscarPorWhere("CODIGO = @Campo1 AND IDPROVEEDOR <> @Campo2", _Codigo, _Id);
+            return BuscarPorWhere("CODIGO = @Campo1 AND Id <> @Campo2", _Codigo, _Id);
         }
 
         public ResultVO<BindingList<ProveedorVO>> ListadoPorCodigo(string _Codigo)

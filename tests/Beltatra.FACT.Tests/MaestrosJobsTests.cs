@@ -94,6 +94,32 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>
+        /// A record added in the window's own grid (Nuevo, the new row filled in, Grabar), as the
+        /// windows that edit in their grid do it; no message on the way.
+        /// </summary>
+        static void AltaEnLaRejilla(string _Tipo, FormWindowState _Estado, params (string Campo, object Valor)[] _Valores)
+        {
+            var avisos = new List<string>();
+            var ventana = (Beltatra.Commons.Dvx.DvxBaseForm)Abrir((Form)Activator.CreateInstance(typeof(Beltatra.FACT.Forms.MDIRibbonParent).Assembly.GetType(_Tipo, true)), avisos, _Estado);
+            try
+            {
+                ventana.Nuevo();
+                var vista = Vista(ventana, "gridView1");
+                // The user picks the new row (the only one selected) and types its values.
+                vista.ClearSelection();
+                vista.SelectRow(vista.FocusedRowHandle);
+                foreach (var v in _Valores) vista.SetRowCellValue(vista.FocusedRowHandle, v.Campo, v.Valor);
+                ventana.Grabar();
+                Esperar(300);
+                Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+        }
+
         static object Campo(object _Objeto, string _Nombre)
         {
             return _Objeto.GetType().GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Objeto);
@@ -174,24 +200,24 @@ namespace Beltatra.FACT.Tests
         public void Departamentos()
         {
             Sesion.Iniciar(); string c = Nuevo("P");
-            SeVeEnLaVentana(new DepartamentosBLL().Grabar(new DepartamentoVO { ClienteCodigo = "C1", Codigo = c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Clientes.DptosForm", "gridView1", (DepartamentoVO d) => d.Codigo == c);
+            SeVeEnLaVentana(new DepartamentosBLL().Grabar(new DepartamentoVO { ClienteCodigo = "C1", Codigo = c, GenerarServiciosAlImportar = true, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.Clientes.DptosForm", "gridView1", (DepartamentoVO d) => d.Codigo == c && d.GenerarServiciosAlImportar);
         }
 
         [Fact]
         public void Actividades()
         {
             Sesion.Iniciar(); string c = Nuevo("A");
-            SeVeEnLaVentana(new ActividadesBLL().Grabar(new ActividadVO { Codigo = c, Nombre = "Act " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Actividad.ActividadesForm", "gridView1", (ActividadVO d) => d.Codigo == c, FormWindowState.Maximized);
+            AltaEnLaRejilla("Beltatra.FACT.Forms.Admin.Actividad.ActividadesForm", FormWindowState.Maximized, ("Codigo", c), ("Nombre", "Act " + c));
+            Assert.Contains(new ActividadesBLL().Listado().Value, a => a.Codigo == c && a.Nombre == "Act " + c);
         }
 
         [Fact]
         public void Estatus()
         {
             Sesion.Iniciar(); int c = new Random().Next(100, 30000);
-            SeVeEnLaVentana(new ClienteEstatusesBLL().Grabar(new ClienteEstatusVO { ClienteEstatusCodigo = c, ClienteEstatusNombre = "E" + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Clientes.EstatusForm", "gridView1", (ClienteEstatusVO d) => d.ClienteEstatusCodigo == c);
+            AltaEnLaRejilla("Beltatra.FACT.Forms.Admin.Clientes.EstatusForm", FormWindowState.Normal, ("ClienteEstatusCodigo", c), ("ClienteEstatusNombre", "E" + c));
+            Assert.Contains(new ClienteEstatusesBLL().Listado().Value, a => a.ClienteEstatusCodigo == c && a.ClienteEstatusNombre == "E" + c);
         }
 
         [Fact]
@@ -230,8 +256,8 @@ namespace Beltatra.FACT.Tests
         public void PagoFormas()
         {
             Sesion.Iniciar(); string c = Nuevo("F");
-            SeVeEnLaVentana(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = c, Nombre = "FP " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.PagoForma.PagoFormasForm", "gridView1", (PagoFormaVO d) => d.Codigo == c);
+            SeVeEnLaVentana(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = c, Nombre = "FP " + c, Recibo = true, Activo = true }),
+                "Beltatra.FACT.Forms.Admin.PagoForma.PagoFormasForm", "gridView1", (PagoFormaVO d) => d.Codigo == c && d.Recibo);
         }
 
         [Fact]
@@ -246,16 +272,16 @@ namespace Beltatra.FACT.Tests
         public void Proveedores()
         {
             Sesion.Iniciar(); string c = Nuevo("V");
-            SeVeEnLaVentana(new ProveedoresBLL().Grabar(new ProveedorVO { Codigo = c, RazonSocial = "Prov " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Proveedores.ProveedoresForm", "gridView1", (ProveedorVO d) => d.Codigo == c);
+            AltaEnLaRejilla("Beltatra.FACT.Forms.Admin.Proveedores.ProveedoresForm", FormWindowState.Normal, ("Codigo", c), ("RazonSocial", "Prov " + c));
+            Assert.Contains(new ProveedoresBLL().Listado().Value, a => a.Codigo == c && a.RazonSocial == "Prov " + c);
         }
 
         [Fact]
         public void ArticuloFamilias()
         {
             Sesion.Iniciar(); string c = Nuevo("Q");
-            SeVeEnLaVentana(new ArticuloFamiliaBLL().Grabar(new ArticuloFamiliaVO { Codigo = c, Nombre = "Fam " + c, Activo = true }),
-                "Beltatra.FACT.Forms.ArticuloFamiliasForm", "gridView1", (ArticuloFamiliaVO d) => d.Codigo == c);
+            AltaEnLaRejilla("Beltatra.FACT.Forms.ArticuloFamiliasForm", FormWindowState.Normal, ("Codigo", c), ("Nombre", "Fam " + c));
+            Assert.Contains(new ArticuloFamiliaBLL().Listado().Value, a => a.Codigo == c && a.Nombre == "Fam " + c);
         }
 
         [Fact]
@@ -263,7 +289,7 @@ namespace Beltatra.FACT.Tests
         {
             Sesion.Iniciar(); string c = Nuevo("I");
             SeVeEnLaVentana(new ImpuestosBLL().Grabar(new ImpuestoVO { Codigo = c, Nombre = "Imp " + c, Valor = 21, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Impuestos.ImpuestosForm", "gridView1", (ImpuestoVO d) => d.Codigo == c);
+                "Beltatra.FACT.Forms.Admin.Impuestos.ImpuestosForm", "gridView1", (ImpuestoVO d) => d.Codigo == c && d.Nombre == "Imp " + c && d.Valor == 21);
         }
 
         [Fact]
