@@ -109,7 +109,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO<PaisVO> Existe(int _Codigo, long _Id)
         {
             // Same duplicate check on the numeric Codigo, skipping the row with the given id.
-            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Codigo = @Codigo", new object[] { _Codigo, _Id });
+            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Codigo = @Codigo", new object[] { _Id, _Codigo });
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace Beltatra.FACT.DAL
             // This is a prefix match, so "Esp" finds "España". An empty name becomes '%' and
             // matches every row with a non-null Nombre, and any % or _ inside the name acts as a
             // wildcard.
-            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Nombre LIKE @Nombre+'%'", new object[] { _Nombre, _Id });
+            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Nombre LIKE @Nombre+'%'", new object[] { _Id, _Nombre });
         }
         /// <summary>
         /// Busca la lista de datos activos por su nombre

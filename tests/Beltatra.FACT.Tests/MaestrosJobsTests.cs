@@ -120,6 +120,27 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>
+        /// A record filled in and saved in its edit form (shown as its list window shows it, the
+        /// values typed into its editors), with no message on the way.
+        /// </summary>
+        static void AltaEnSuFicha(Beltatra.Commons.Dvx.DvxBaseForm _Ficha, params (string Editor, object Valor)[] _Valores)
+        {
+            var avisos = new List<string>();
+            Abrir(_Ficha, avisos);
+            try
+            {
+                foreach (var v in _Valores) ((DevExpress.XtraEditors.BaseEdit)Campo(_Ficha, v.Editor)).EditValue = v.Valor;
+                _Ficha.Grabar();
+                Esperar(300);
+                Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+            }
+            finally
+            {
+                Cerrar(_Ficha);
+            }
+        }
+
         static object Campo(object _Objeto, string _Nombre)
         {
             return _Objeto.GetType().GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Objeto);
@@ -200,8 +221,10 @@ namespace Beltatra.FACT.Tests
         public void Departamentos()
         {
             Sesion.Iniciar(); string c = Nuevo("P");
-            SeVeEnLaVentana(new DepartamentosBLL().Grabar(new DepartamentoVO { ClienteCodigo = "C1", Codigo = c, GenerarServiciosAlImportar = true, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Clientes.DptosForm", "gridView1", (DepartamentoVO d) => d.Codigo == c && d.GenerarServiciosAlImportar);
+            var ficha = new Beltatra.FACT.Forms.Admin.Clientes.DptoForm();
+            ficha.Go(0, "C1");
+            AltaEnSuFicha(ficha, ("TextBoxCodigo", c), ("TextBoxNombre", "Dpto " + c), ("checkEditGenerarServiciosAlImportar", true));
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.Clientes.DptosForm", "gridView1", (DepartamentoVO d) => d.Codigo == c && d.GenerarServiciosAlImportar);
         }
 
         [Fact]
@@ -248,16 +271,20 @@ namespace Beltatra.FACT.Tests
         public void Paises()
         {
             Sesion.Iniciar(); int c = new Random().Next(1000, 30000);
-            SeVeEnLaVentana(new PaisesBLL().Grabar(new PaisVO { Codigo = c, Nombre = "Pais " + c, Activo = true }),
-                "Beltatra.FACT.Forms.PaisesForm", "gridView1", (PaisVO d) => d.Codigo == c);
+            var ficha = new Beltatra.FACT.Forms.Rutas.PaisForm();
+            ficha.Ini(0);
+            AltaEnSuFicha(ficha, ("spinEditCodigo", (decimal)c), ("textEditNombre", "Pais " + c));
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.PaisesForm", "gridView1", (PaisVO d) => d.Codigo == c && d.Nombre == "Pais " + c);
         }
 
         [Fact]
         public void PagoFormas()
         {
             Sesion.Iniciar(); string c = Nuevo("F");
-            SeVeEnLaVentana(new PagoFormasBLL().Grabar(new PagoFormaVO { Codigo = c, Nombre = "FP " + c, Recibo = true, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.PagoForma.PagoFormasForm", "gridView1", (PagoFormaVO d) => d.Codigo == c && d.Recibo);
+            var ficha = new Beltatra.FACT.Forms.Admin.PagoFormaForm();
+            ficha.Ini(0);
+            AltaEnSuFicha(ficha, ("TextBoxCodigo", c), ("TextBoxNombre", "FP " + c), ("CheckBoxRemesaBancaria", true));
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.PagoForma.PagoFormasForm", "gridView1", (PagoFormaVO d) => d.Codigo == c && d.Nombre == "FP " + c && d.Recibo);
         }
 
         [Fact]
@@ -288,8 +315,11 @@ namespace Beltatra.FACT.Tests
         public void Impuestos()
         {
             Sesion.Iniciar(); string c = Nuevo("I");
-            SeVeEnLaVentana(new ImpuestosBLL().Grabar(new ImpuestoVO { Codigo = c, Nombre = "Imp " + c, Valor = 21, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Impuestos.ImpuestosForm", "gridView1", (ImpuestoVO d) => d.Codigo == c && d.Nombre == "Imp " + c && d.Valor == 21);
+            var ficha = new Beltatra.FACT.Forms.Admin.ImpuestoForm();
+            ficha.Ini(0);
+            AltaEnSuFicha(ficha, ("textEditCodigo", c), ("textEditNombre", "Imp " + c), ("spinEditValor", 21m));
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.Impuestos.ImpuestosForm", "gridView1",
+                (ImpuestoVO d) => d.Codigo == c && d.Nombre == "Imp " + c && d.Valor == 21);
         }
 
         [Fact]
