@@ -76,6 +76,27 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("FechaModif", TipoCampo.Nombre, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
             UBT.AddField("UsuarioCrea", TipoCampo.Nombre, SqlDbType.NVarChar, 32, 5);
+            // The address of DireccionVO as the address control and the usual address form edit it.
+            UBT.AddField("Nombre", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Via", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Numero", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Piso", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("CodigoPostal", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Telefono", TipoCampo.Nombre, SqlDbType.NVarChar, 30, 5);
+            UBT.AddField("Movil", TipoCampo.Nombre, SqlDbType.NVarChar, 30, 5);
+            UBT.AddField("Email", TipoCampo.Nombre, SqlDbType.NVarChar, 128, 5);
+            UBT.AddField("Web", TipoCampo.Nombre, SqlDbType.NVarChar, 128, 5);
+            UBT.AddField("Contacto", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Identificacion", TipoCampo.Nombre, SqlDbType.NVarChar, 30, 5);
+            UBT.AddField("Zona", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Localidad", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Referencia1", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Referencia2", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Observaciones", TipoCampo.Nombre, SqlDbType.NVarChar, 300, 5);
+            UBT.AddField("Km", TipoCampo.Nombre, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("Internacional", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
+            UBT.AddField("NotificacionesSMS", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
+            UBT.AddField("NotificacionesEmail", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
 
             // Same connection setup as the other DALs. Queries depend on it, so a failed result
             // here leaves this DAL unusable.

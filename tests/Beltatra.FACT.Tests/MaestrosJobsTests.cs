@@ -213,8 +213,18 @@ namespace Beltatra.FACT.Tests
         public void DireccionesHabituales()
         {
             Sesion.Iniciar(); string c = Nuevo("D");
-            SeVeEnLaVentana(new DireccionesBLL().Grabar(new DireccionVO { ClienteCodigo = "C1", Codigo = c, Nombre = "Dir " + c, Direccion = "Calle 1", Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Clientes.DireccionesHabitualesForm", "gridView1", (DireccionVO d) => d.Codigo == c);
+            var ficha = new Beltatra.FACT.Forms.Albaranes.ClienteDireccionHabitualForm();
+            ficha.Ini("C1", 0, Beltatra.FACT.Forms.Albaranes.DirHabOrigenEn.NuevoClienteDireccionesHabitualesForm);
+            var avisos = new List<string>();
+            Abrir(ficha, avisos);
+            ((Control)Campo(ficha, "TextBoxDirHabCodigo")).Text = c;
+            ((Control)Campo(Campo(ficha, "direccionCtrl1"), "TextBoxNombre")).Text = "Dir " + c;
+            ((Control)Campo(Campo(ficha, "direccionCtrl1"), "TextBoxCodigoPostal")).Text = "28001";
+            ficha.Grabar();
+            Cerrar(ficha);
+            Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.Clientes.DireccionesHabitualesForm", "gridView1",
+                (DireccionVO d) => d.ClienteCodigo == "C1" && d.Codigo == c && d.Nombre == "Dir " + c && d.CodigoPostal == "28001");
         }
 
         [Fact]
