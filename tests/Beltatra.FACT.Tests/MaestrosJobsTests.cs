@@ -141,6 +141,27 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>
+        /// A record typed into the property grid of its edit form and saved there, with no
+        /// message on the way.
+        /// </summary>
+        static void AltaEnSuRejillaDePropiedades<T>(Beltatra.Commons.Dvx.DvxBaseForm _Ficha, Action<T> _Rellenar)
+        {
+            var avisos = new List<string>();
+            Abrir(_Ficha, avisos);
+            try
+            {
+                _Rellenar((T)((PropertyGrid)Campo(_Ficha, "propertyGridDatos")).SelectedObject);
+                _Ficha.Grabar();
+                Esperar(300);
+                Assert.True(avisos.Count == 0, string.Join(" | ", avisos));
+            }
+            finally
+            {
+                Cerrar(_Ficha);
+            }
+        }
+
         static object Campo(object _Objeto, string _Nombre)
         {
             return _Objeto.GetType().GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Objeto);
@@ -257,8 +278,11 @@ namespace Beltatra.FACT.Tests
         public void Personal()
         {
             Sesion.Iniciar(); string c = Nuevo("");
-            SeVeEnLaVentana(new PersonalBLL().Grabar(new PersonaVO { Codigo = c, Nombre = "Persona " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Personal.PersonalForm", "gridView1", (PersonaVO d) => d.Codigo == c);
+            var ficha = new Beltatra.FACT.Forms.Admin.Personal.PersonaForm();
+            ficha.Ini(0);
+            AltaEnSuFicha(ficha, ("textEditCodigo", c), ("textEditNombre", "Persona " + c), ("textEditApellido", "Apellido " + c));
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.Personal.PersonalForm", "gridView1",
+                (PersonaVO d) => d.Codigo == c && d.Nombre == "Persona " + c && d.Apellido == "Apellido " + c);
         }
 
         [Fact]
@@ -301,8 +325,11 @@ namespace Beltatra.FACT.Tests
         public void Sociedades()
         {
             Sesion.Iniciar(); string c = Nuevo("S");
-            SeVeEnLaVentana(new SociedadesBLL().Grabar(new SociedadVO { Codigo = c, RazonSocial = "Soc " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Sociedad.SociedadesForm", "gridView1", (SociedadVO d) => d.Codigo == c);
+            var ficha = new Beltatra.FACT.Forms.Admin.Sociedad.SociedadForm();
+            ficha.Ini(0);
+            AltaEnSuRejillaDePropiedades<SociedadVO>(ficha, d => { d.Codigo = c; d.RazonSocial = "Soc " + c; d.CIF = "B" + c; });
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.Sociedad.SociedadesForm", "gridView1",
+                (SociedadVO d) => d.Codigo == c && d.RazonSocial == "Soc " + c && d.CIF == "B" + c);
         }
 
         [Fact]
@@ -344,8 +371,10 @@ namespace Beltatra.FACT.Tests
         public void Grupos()
         {
             Sesion.Iniciar(); string c = Nuevo("G");
-            SeVeEnLaVentana(new GruposBLL().Grabar(new GrupoVO { Codigo = c, Nombre = "Grupo " + c, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.Grupos.GruposForm", "gridViewA", (GrupoVO d) => d.Codigo == c);
+            var ficha = new Beltatra.FACT.Forms.Admin.Grupos.GrupoForm();
+            ficha.Ini(null);
+            AltaEnSuRejillaDePropiedades<GrupoVO>(ficha, d => { d.Codigo = c; d.Nombre = "Grupo " + c; });
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.Grupos.GruposForm", "gridViewA", (GrupoVO d) => d.Codigo == c && d.Nombre == "Grupo " + c);
         }
 
         [Fact]
