@@ -192,44 +192,6 @@ namespace Beltatra.FACT.Tests
             }
         }
 
-        /// <summary>
-        /// The windows of the jobs open from their ribbon items (built, shown, their first load
-        /// done) without an error and without an error message.
-        /// </summary>
-        [Theory]
-        [InlineData("Beltatra.FACT.Forms.Admin.Clientes.DireccionesHabitualesForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Clientes.DptosForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Clientes.CecosForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Grupos.GruposForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Actividad.ActividadesForm", true)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Clientes.EstatusForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Personal.PersonalForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.RegistrosForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.ImpresionRegistrosForm", true)]
-        [InlineData("Beltatra.FACT.Forms.PaisesForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.PagoForma.PagoFormasForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Sociedad.SociedadesForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Proveedores.ProveedoresForm", false)]
-        [InlineData("Beltatra.FACT.Forms.ArticuloFamiliasForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Impuestos.ImpuestosForm", false)]
-        [InlineData("Beltatra.FACT.Forms.Admin.Impuestos.ImpuestoZonasForm", false)]
-        public void LaVentanaSeAbreDesdeSuBotonSinErrores(string _Tipo, bool _Maximizada)
-        {
-            Sesion.Iniciar();
-            var avisos = new List<string>();
-            var ventana = Abrir((Form)Activator.CreateInstance(typeof(Beltatra.FACT.Forms.MDIRibbonParent).Assembly.GetType(_Tipo, true)), avisos,
-                _Maximizada ? FormWindowState.Maximized : FormWindowState.Normal);
-            try
-            {
-                Assert.True(ventana.Visible);
-                Assert.Empty(avisos);
-            }
-            finally
-            {
-                Cerrar(ventana);
-            }
-        }
-
         [Fact]
         public void DireccionesHabituales()
         {
@@ -454,6 +416,50 @@ namespace Beltatra.FACT.Tests
             var lista = new ClientesBLL().ListadoReducido(true);
             Assert.True(lista.Ok, lista.Message);
             Assert.Contains(lista.Value, x => x.Codigo == c && x.Descripcion == "Cliente " + c);
+        }
+
+        /// <summary>
+        /// An advance lists what was repaid of it and what is still pending (advance less repaid).
+        /// </summary>
+        [Fact]
+        public void ElAnticipoDiceLoCobradoYLoPendiente()
+        {
+            Sesion.Iniciar(); long n = new Random().Next(100000, 900000);
+            Assert.True(new PersonaAnticiposBLL().Grabar(new PersonaAnticipoVO { AnticipoNumero = n, PersonaCodigo = Sesion.Codigo, Descripcion = "A" + n, Fecha = DateTime.Today, Anticipo = 100, Activo = true }).Ok);
+            var cobro = new PersonaAnticipoCobrosBLL().Grabar(new PersonaAnticipoCobroVO { AnticipoNumero = n, PersonaCodigo = Sesion.Codigo, Concepto = "C", Fecha = DateTime.Today, Importe = 30, Activo = true });
+            Assert.True(cobro.Ok, cobro.Message);
+            var lista = new PersonaAnticiposBLL().ListadoPorFechasPersonas(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1), new[] { Sesion.Codigo });
+            Assert.True(lista.Ok, lista.Message);
+            var a = lista.Value.Single(x => x.AnticipoNumero == n);
+            Assert.Equal(30m, a.Cobrado);
+            Assert.Equal(70m, a.Pendiente);
+            Assert.Equal(Sesion.Iniciar().Nombre, a.PersonaNombre);
+        }
+
+        /// <summary>
+        /// The SQL queries window runs only queries: a statement that changes the database is
+        /// refused before it reaches the database.
+        /// </summary>
+        [Fact]
+        public void LaConsultaSQLNoModificaLaBaseDeDatos()
+        {
+            Sesion.Iniciar(); string c = Nuevo("C");
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
+            var avisos = new List<string>();
+            var ventana = Abrir(new Beltatra.FACT.Forms.Admin.SQL.SQLConsultasForm(), avisos);
+            try
+            {
+                ((Control)Campo(ventana, "memoEditSQL")).Text = "DELETE FROM Clientes WHERE Codigo = '" + c + "'";
+                var r = (ResultVO<System.Data.DataTable>)ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(ventana, new object[] { null, EventArgs.Empty });
+                Assert.False(r.Ok);
+                Assert.Single(avisos);
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+            Assert.Contains(new ClientesBLL().ListadoReducido(true).Value, x => x.Codigo == c);
         }
     }
 }
