@@ -400,8 +400,11 @@ namespace Beltatra.FACT.Tests
         public void Anticipos()
         {
             Sesion.Iniciar(); string c = Nuevo("N");
-            SeVeEnLaVentana(new PersonaAnticiposBLL().Grabar(new PersonaAnticipoVO { PersonaCodigo = "1", Descripcion = c, Fecha = DateTime.Today, Anticipo = 100, Activo = true }),
-                "Beltatra.FACT.Forms.Admin.PersonalAnticipos.AnticiposForm", "gridViewRecibos", (PersonaAnticipoVO d) => d.Descripcion == c, FormWindowState.Maximized);
+            var ficha = new Beltatra.FACT.Forms.Admin.PersonalAnticipos.AnticipoForm();
+            ficha.Ini(0);
+            AltaEnSuRejillaDePropiedades<PersonaAnticipoVO>(ficha, d => { d.AnticipoNumero = new Random().Next(100000, 900000); d.PersonaCodigo = Sesion.Codigo; d.Descripcion = c; d.Fecha = DateTime.Today; d.Anticipo = 100; });
+            SeVeEnLaVentana(new ResultVO(true, "", 1), "Beltatra.FACT.Forms.Admin.PersonalAnticipos.AnticiposForm", "gridViewRecibos",
+                (PersonaAnticipoVO d) => d.Descripcion == c && d.Anticipo == 100 && d.Pendiente == 100, FormWindowState.Maximized);
         }
 
         /// <summary>
