@@ -44,6 +44,10 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("RowVersion", TipoCampo.Normal, System.Data.SqlDbType.DateTime, 0);
             UBT.AddField("Publicado", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
             UBT.AddField("LastBy", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32);
+            // Columns of PaisVO: the lists by Activo read it.
+            UBT.AddField("TelefonoCodigo", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 8);
+            UBT.AddField("Zona", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 32);
+            UBT.AddField("Activo", TipoCampo.Normal, System.Data.SqlDbType.Bit, 0);
 
             return InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
@@ -105,7 +109,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO<PaisVO> Existe(int _Codigo, long _Id)
         {
             // Same duplicate check on the numeric Codigo, skipping the row with the given id.
-            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Codigo = @Codigo", new object[] { _Codigo, _Id });
+            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Codigo = @Codigo", new object[] { _Id, _Codigo });
         }
 
         /// <summary>
@@ -119,7 +123,7 @@ namespace Beltatra.FACT.DAL
             // This is a prefix match, so "Esp" finds "España". An empty name becomes '%' and
             // matches every row with a non-null Nombre, and any % or _ inside the name acts as a
             // wildcard.
-            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Nombre LIKE @Nombre+'%'", new object[] { _Nombre, _Id });
+            return BuscarPorWhere("Id > 0 AND Id <> @Id AND Nombre LIKE @Nombre+'%'", new object[] { _Id, _Nombre });
         }
         /// <summary>
         /// Busca la lista de datos activos por su nombre
