@@ -25,9 +25,9 @@ namespace Beltatra.FACT.DAL
         #region "METODOS PRIVADOS"
         private static String Query()
         {
-            String sql = " SELECT Tabla02AuxDAL.Id, Tabla02AuxDAL.Codigo, Nombre, ImpuestoCodigo, TIpo, NoAplicarSeguro, NoAplicarDescuento, CuentaContable, NoCobrarCombustible, MostrarEnListaRapida, RepercutirEnCostes, Creado, Modificado, Tabla02AuxDAL.Activo, Tabla02AuxDAL.GUID, IVA.Valor AS IVA ";
-            // The alias qualifies Id, Codigo and Activo because the joined tax table (ImpuestosDAL's,
-            // whose rate is Valor) has them too. The inner join drops any article whose
+            String sql = " SELECT Tabla02AuxDAL.Id, Tabla02AuxDAL.Codigo, Tabla02AuxDAL.Nombre, ImpuestoCodigo, TIpo, NoAplicarSeguro, NoAplicarDescuento, Tabla02AuxDAL.CuentaContable, NoCobrarCombustible, MostrarEnListaRapida, RepercutirEnCostes, Creado, Modificado, Tabla02AuxDAL.Activo, Tabla02AuxDAL.GUID, IVA.Valor AS IVA ";
+            // The alias qualifies the columns the joined tax table (ImpuestosDAL's,
+            // whose rate is Valor) has too. The inner join drops any article whose
             // ImpuestoCodigo has no matching tax row, so such articles never appear in the IVA lookups.
             sql += " FROM AFACProductos Tabla02AuxDAL INNER JOIN FACT_Impuestos IVA ON Tabla02AuxDAL.ImpuestoCodigo = IVA.Codigo ";
             return sql;

@@ -31,7 +31,7 @@ namespace Beltatra.FACT.DAL
         {
             // Clientes is matched on its Codigo against Recibos.ClienteCodigo, and PagosFormas is
             // an inner join, so a receipt without a matching customer or payment form never
-            // appears. The address comes from the client address (Direcciones) when Recibos.Automata points at
+            // appears. The address comes from ClientesDirecciones when Recibos.Automata points at
             // a row there, and from Clientes otherwise. The text has no WHERE and ends with a
             // space, so callers append their own clauses. The aliases must match the names read in
             // ReciboRegis.
@@ -42,7 +42,7 @@ namespace Beltatra.FACT.DAL
                 "Clientes.Codigo 'CodigoDpto', Clientes.RazonSocial, " +
                 "(CASE WHEN (ClientesDirecciones.Id IS NULL) THEN Clientes.Direccion ELSE ClientesDirecciones.Direccion END) 'ClienteDireccion' , Recibos.Creado, Recibos.Modificado, Recibos.Activo, Recibos.GUID, Clientes.NIF 'ClienteCIF' FROM Recibos " +
                 "Inner jOIN Clientes ON Clientes.Codigo = Recibos.ClienteCodigo " +
-                "LEFT JOIN Direcciones ClientesDirecciones ON ClientesDirecciones.Id = Recibos.Automata " +
+                "LEFT JOIN ClientesDirecciones ON ClientesDirecciones.Id = Recibos.Automata " +
                 "Inner Join PagosFormas ON PagosFormas.Codigo = Recibos.PagoFormaCodigo ";
         }
 

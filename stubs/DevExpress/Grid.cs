@@ -440,7 +440,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     var col = dgv.CurrentCell != null ? dgv.CurrentCell.ColumnIndex : FirstVisibleColumnIndex();
                     if (col >= 0) { try { dgv.CurrentCell = dgv.Rows[value].Cells[col]; } catch (InvalidOperationException) { } }
-                    if (!OptionsSelection.MultiSelect) { dgv.ClearSelection(); dgv.Rows[value].Selected = true; }
+                    // Focusing a row in code selects it alone, in multi-select mode too.
+                    dgv.ClearSelection(); dgv.Rows[value].Selected = true;
                 }
                 SetFocusedHandle(value);
             }
