@@ -349,11 +349,10 @@ namespace Beltatra.Commons.DAL
                         while (rs2.Read())
                         {
                             CodDescVO cd = new CodDescVO();
-                            // Columns are read by the names Codigo and Descripcion, so _Campo1 and
-                            // _Campo2 must produce those names, for example "Id AS Codigo", or the
-                            // reader throws.
-                            cd.Codigo = rs2["Codigo"].ToString();
-                            cd.Descripcion = rs2["Descripcion"].ToString();
+                            // Columns are read by position: _Campo1 gives the code and _Campo2
+                            // the description, whatever their names (RutaCodigo, Nombre...).
+                            cd.Codigo = rs2[0].ToString();
+                            cd.Descripcion = rs2[1].ToString();
                             result.Value.Add(cd); ;
                             result.Procesados++;
                         }
