@@ -6,7 +6,7 @@ using Beltatra.FACT.VO;
 namespace Beltatra.FACT.DAL
 {
     /// <summary>
-    /// Data access for the Auto table.
+    /// Data access for the Auto table: the scheduled automatic tasks (AutoVO).
     /// </summary>
     public class AutosDAL : BaseDAL<AutoVO>
     {
@@ -28,22 +28,13 @@ namespace Beltatra.FACT.DAL
 
             // Unlike the other tables here, Id is declared ClaveNoIdentidad rather than Clave.
             UBT.AddField("Id", TipoCampo.ClaveNoIdentidad, System.Data.SqlDbType.BigInt);
-            
-            UBT.AddField("MarcaId", TipoCampo.Asiento, System.Data.SqlDbType.Int);
 
-            UBT.AddField("ModeloId", TipoCampo.Asiento, System.Data.SqlDbType.Int);
-            
-            // The model is stored both as the numeric ModeloId and as text of up to 128
-            // characters.
-            UBT.AddField("Modelo", TipoCampo.Asiento, System.Data.SqlDbType.NVarChar, 128);
-            
-            // The field name contains "ñ" and must match the column name character for character.
-            UBT.AddField("Año", TipoCampo.Asiento, System.Data.SqlDbType.Int);
-
-            UBT.AddField("FechaAlta", TipoCampo.Asiento, System.Data.SqlDbType.DateTime);
-            UBT.AddField("UltimaEdicion", TipoCampo.Asiento, System.Data.SqlDbType.DateTime);
-            UBT.AddField("Borrado", TipoCampo.Asiento, System.Data.SqlDbType.Bit);
-            UBT.AddField("AuxiliarEliminado", TipoCampo.Asiento, System.Data.SqlDbType.NVarChar, 32);
+            // A scheduled task: at Hora:Minuto the Aviso is read out (Tipo says what else runs).
+            UBT.AddField("Hora", TipoCampo.Normal, System.Data.SqlDbType.Int);
+            UBT.AddField("Minuto", TipoCampo.Normal, System.Data.SqlDbType.Int);
+            UBT.AddField("Aviso", TipoCampo.Normal, System.Data.SqlDbType.NVarChar, 255);
+            UBT.AddField("Tipo", TipoCampo.Normal, System.Data.SqlDbType.Int);
+            UBT.AddField("Activo", TipoCampo.Normal, System.Data.SqlDbType.Bit);
             return InitBase(Conexiones.UbDcCrear(UBT));
         }
 

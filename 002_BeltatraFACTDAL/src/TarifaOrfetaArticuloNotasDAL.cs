@@ -29,12 +29,12 @@ namespace Beltatra.FACT.DAL
             // Creación
             UBT = new UbTable("P_TarifasOfertasArticulosNotas", true);
             UBT.AddField("Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, 5);
-            UBT.AddField("Nombre", TipoCampo.Field, SqlDbType.NVarChar, 128, 5);
-            UBT.AddField("Clase", TipoCampo.Field, SqlDbType.NVarChar, 128, 5);
-            // Articulos and Texto each hold at most 512 characters, and Existe compares against
+            UBT.AddField("Zonas", TipoCampo.Field, SqlDbType.NVarChar, 128, 5);
+            UBT.AddField("Nota2", TipoCampo.Field, SqlDbType.NVarChar, 512, 5);
+            // Articulos and the notes each hold at most 512 characters, and Existe compares against
             // the full Articulos text.
             UBT.AddField("Articulos", TipoCampo.Field, SqlDbType.NVarChar, 512, 5);
-            UBT.AddField("Texto", TipoCampo.Field, SqlDbType.NVarChar, 512, 5);
+            UBT.AddField("Nota1", TipoCampo.Field, SqlDbType.NVarChar, 512, 5);
             UBT.AddField("Anno", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Field, SqlDbType.Bit, 0, 5);

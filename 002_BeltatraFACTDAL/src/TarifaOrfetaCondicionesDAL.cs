@@ -29,10 +29,10 @@ namespace Beltatra.FACT.DAL
             // Creación
             UBT = new UbTable("P_TarifasOfertasCondiciones", true);
             UBT.AddField("Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, 5);
-            // Numero is the value Existe uses to detect a duplicate condition.
-            UBT.AddField("Numero", TipoCampo.Field, SqlDbType.Int, 0, 5);
+            // CondicionNumero is the value Existe uses to detect a duplicate condition.
+            UBT.AddField("CondicionNumero", TipoCampo.Field, SqlDbType.Int, 0, 5);
             // A condition's text holds up to 1024 characters.
-            UBT.AddField("Textos", TipoCampo.Field, SqlDbType.NVarChar, 1024, 5);
+            UBT.AddField("CondicionInformacion", TipoCampo.Field, SqlDbType.NVarChar, 1024, 5);
             UBT.AddField("Anno", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Field, SqlDbType.Bit, 0, 5);
@@ -71,7 +71,7 @@ namespace Beltatra.FACT.DAL
         {
             // Numero must be unique among conditions. The Id of the condition being saved is
             // excluded so that the condition does not match its own number.
-            return BuscarPorWhere("Numero = @{0} AND not Id = @{1}",
+            return BuscarPorWhere("CondicionNumero = @{0} AND not Id = @{1}",
                                         new object[] { _Numero, _Id });
         }
 
