@@ -1,10 +1,15 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
+using Beltatra.FACT.Forms.Auto;
+using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.Ventas.CRM;
+using Beltatra.FACT.VO;
 using Xunit;
 
 namespace Beltatra.FACT.Tests
@@ -20,16 +25,39 @@ namespace Beltatra.FACT.Tests
         const BindingFlags Miembros = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         static Form Padre;
+        static readonly List<string> Mensajes = new List<string>();
+        static Timer Cerrador;
 
         /// <summary>Opens the list window the way the handler does and lets its Shown load the rows.</summary>
         static BaseForm Abrir(BaseForm _Lista)
         {
-            Sesion.Iniciar();
-            if (Padre == null) { Padre = new Form { IsMdiContainer = true }; Padre.Show(); }
+            Preparar();
             _Lista.MdiParent = Padre;
             _Lista.Show();
             Procesar();
             return _Lista;
+        }
+
+        /// <summary>The session, the main window and the catcher of message boxes.</summary>
+        static void Preparar()
+        {
+            Sesion.Iniciar();
+            if (Padre == null || Padre.IsDisposed) { Padre = new Form { IsMdiContainer = true }; Padre.Show(); }
+            if (Cerrador == null)
+            {
+                // Mono's MessageBox is a form of its own: its text is taken down and it is answered No.
+                Cerrador = new Timer { Interval = 100 };
+                Cerrador.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Mensajes.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", Miembros)?.GetValue(f));
+                        f.DialogResult = DialogResult.No;
+                    }
+                };
+                Cerrador.Start();
+            }
+            Mensajes.Clear();
         }
 
         static void Procesar()
@@ -55,7 +83,7 @@ namespace Beltatra.FACT.Tests
             _Ficha.Dispose();
         }
 
-        static void Runner(object _o, string _Metodo, params object[] _Args) { _o.GetType().GetMethod(_Metodo, Miembros).Invoke(_o, _Args); }
+        static void Runner(object _o, string _Metodo, params object[] _Args) { _o.GetType().GetMethods(Miembros).First(m => m.Name == _Metodo && m.GetParameters().Length == _Args.Length).Invoke(_o, _Args); }
 
         /// <summary>Add through the list's editor and find it in the list.</summary>
         static void AltaBusqueda(BaseForm _Lista, Func<BaseForm> _Ficha, string _Codigo)
@@ -72,6 +100,101 @@ namespace Beltatra.FACT.Tests
 
             }
             finally { _Lista.Close(); }
+        }
+
+        /// <summary>
+        /// An editor opened as its list's Entrar does (Ini, then shown): its controls get the
+        /// values (control name, then its text, or its EditValue when not a text), Grabar saves the record.
+        /// </summary>
+        static void Ficha(BaseForm _Ficha, object _Ini, params object[] _Valores)
+        {
+            Runner(_Ficha, "Ini", _Ini);
+            _Ficha.Show();
+            Procesar();
+            for (int i = 0; i < _Valores.Length; i += 2)
+            {
+                var c = (Control)_Ficha.GetType().GetField((string)_Valores[i], Miembros).GetValue(_Ficha);
+                if (_Valores[i + 1] is string t) c.Text = t;
+                else c.GetType().GetProperty("EditValue").SetValue(c, _Valores[i + 1]);
+            }
+            _Ficha.Grabar();
+            Assert.Equal(DialogResult.OK, _Ficha.DialogResult);
+            _Ficha.Dispose();
+        }
+
+        /// <summary>The list's row whose property holds the value, after the list reloads.</summary>
+        static object Hallar(BaseForm _Lista, string _Propiedad, object _Valor)
+        {
+            Runner(_Lista, "Datos");
+            return Listado(_Lista).Cast<object>().FirstOrDefault(o => Equals(o.GetType().GetProperty(_Propiedad).GetValue(o), _Valor));
+        }
+
+        /// <summary>A window opened as its handler does, with no error shown while it loads.</summary>
+        static void SinErrores(Func<Form> _Nueva, Action<Form> _Antes = null, bool _Mdi = true)
+        {
+            Preparar();
+            Form _Ventana = _Nueva();
+            if (_Mdi) _Ventana.MdiParent = Padre;
+            _Antes?.Invoke(_Ventana);
+            _Ventana.Show();
+            Procesar();
+            _Ventana.Close();
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void TareasAutomaticas()
+        {
+            BaseForm lista = Abrir(new AutosForm());
+            try
+            {
+                var ficha = new AutoForm();
+                Runner(ficha, "Ini", 0L);
+                var vo = (AutoVO)((PropertyGrid)ficha.GetType().GetField("propertyGridDatos", Miembros).GetValue(ficha)).SelectedObject;
+                vo.Hora = 8; vo.Minuto = 30; vo.Aviso = "Revisar envíos";
+                ficha.Grabar();
+                Assert.Equal(DialogResult.OK, ficha.DialogResult);
+                var hallado = (AutoVO)Hallar(lista, "Aviso", "Revisar envíos");
+                Assert.Equal(30, hallado.Minuto);
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void TiposDeGestionCrm()
+        {
+            BaseForm lista = Abrir(new CrmGestionTiposForm());
+            try
+            {
+                Ficha(new CrmGestionTipoForm(), 0L, "textEditCodigo", "T1", "textEditNombre", "Llamada");
+                Assert.NotNull(Hallar(lista, "Codigo", "T1"));
+            }
+            finally { lista.Close(); }
+        }
+
+        [Fact]
+        public void NotasDeArticulosDeOfertas()
+        {
+            BaseForm lista = Abrir(new ArticuloNotasForm());
+            try
+            {
+                Ficha(new ArticuloNotaForm(), new TarifaOrfetaArticuloNotaVO(), "textEditArticulos", "A1", "textEditZonas", "Z1", "memoEditNota1", "Nota");
+                Assert.Equal("Nota", ((TarifaOrfetaArticuloNotaVO)Hallar(lista, "Articulos", "A1")).Nota1);
+            }
+            finally { lista.Close(); }
+        }
+
+        [Fact]
+        public void CondicionesGenerales()
+        {
+            BaseForm lista = Abrir(new CondicionesForm());
+            try
+            {
+                Ficha(new CondicionForm(), new TarifaOrfetaCondicionVO(), "spinEditNumero", 7m, "memoEditInformacion", "Pago a 30 días");
+                Assert.Equal("Pago a 30 días", ((TarifaOrfetaCondicionVO)Hallar(lista, "CondicionNumero", 7)).CondicionInformacion);
+            }
+            finally { lista.Close(); }
         }
 
         [Fact]
@@ -91,6 +214,60 @@ namespace Beltatra.FACT.Tests
 
         [Fact]
         public void CompetidoresCrm() { AltaBusqueda(new CrmCompetidorTiposForm(), () => new CrmCompetidorTipoForm(), "C1"); }
+
+        [Fact]
+        public void MenuDeImportaciones() { SinErrores(() => new Forms.ImportarExportar.ImportacionMenuForm(), f => ((Forms.ImportarExportar.ImportacionMenuForm)f).Ini(Padre), false); }
+
+        [Fact]
+        public void Exportaciones() { SinErrores(() => new Forms.Exportar.ExportacionesForm(), f => ((Forms.Exportar.ExportacionesForm)f).Ini()); }
+
+        [Fact]
+        public void ImportarDepartamentos() { SinErrores(() => new Forms.ImportarExportar.DptoImportarForm(), null, false); }
+
+        [Fact]
+        public void ConfiguracionGeneral() { SinErrores(() => new Forms.Configuracion.ConfiguracionForm(), null, false); }
+
+        [Fact]
+        public void ArreglarBaseDeDatos() { SinErrores(() => new Forms.Configuracion.BaseDatosFixForm(), null, false); }
+
+        [Fact]
+        public void ConfiguracionDeImpresoras() { SinErrores(() => new Forms.Configuracion.ImpresorasConfiguracionForm(), null, false); }
+
+        [Fact]
+        public void ServiciosDeClientes() { SinErrores(() => new Forms.Trafico.ClienteServiciosForm()); }
+
+        [Fact]
+        public void GenerarOferta() { SinErrores(() => new VentasGenerarOfertaForm(), f => ((VentasGenerarOfertaForm)f).Ini()); }
+
+        [Fact]
+        public void ConsultarOfertas() { SinErrores(() => new OfertasConsultarForm()); }
+
+        [Fact]
+        public void OfertaDeTarifaUrbana() { SinErrores(() => new VentasGenerarOfertaUrbanosForm(), f => ((VentasGenerarOfertaUrbanosForm)f).Ini()); }
+
+        [Fact]
+        public void ConfiguracionDeOfertas() { SinErrores(() => new TarifaOfertaConfigForm(), null, false); }
+
+        [Fact]
+        public void EstadisticasPorMeses() { SinErrores(() => new EstadisticasPorMesesForm()); }
+
+        [Fact]
+        public void EstadisticasPorCantidades() { SinErrores(() => new EstadisticasPorCantidadesForm()); }
+
+        [Fact]
+        public void OtrasEstadisticas() { SinErrores(() => new Forms.Ventas.Estadisticas.EstadisticasAKForm()); }
+
+        [Fact]
+        public void EmpresasCrm() { SinErrores(() => new CrmEmpresasForm()); }
+
+        [Fact]
+        public void MisEmpresasCrm() { SinErrores(() => new CrmMisEmpresasForm()); }
+
+        [Fact]
+        public void VentanaDeEnsayo() { SinErrores(() => new Ensayo.EnsayoForm(), null, false); }
+
+        [Fact]
+        public void VentanaDePrueba() { SinErrores(() => new Ensayo.Test1Form(), null, false); }
 
         [Fact]
         public void LaConfiguracionGeneralSeGrabaYSeLee()
