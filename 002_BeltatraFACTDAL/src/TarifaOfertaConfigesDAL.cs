@@ -28,105 +28,53 @@ namespace Beltatra.FACT.DAL
             //Inicializo estructura de campos de la clase
             UBT = new UbTable("TarFactConfig", true);
 
-            // Tarfactco is the only field registered as TipoCampo.Id, typed as BigInt.
-            UBT.AddField("Tarfactco", TipoCampo.Id, SqlDbType.BigInt);
-
-            UBT.AddField("ConfigX", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("ContenidoCof", TipoCampo.Normal, SqlDbType.NVarChar);
-
-            UBT.AddField("PrecioUserinig", TipoCampo.Normal, SqlDbType.NVarChar);
-
-            UBT.AddField("PrecioUserobl", TipoCampo.Normal, SqlDbType.NVarChar);
-
-            UBT.AddField("PrecioCliing", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Preciocliobl", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Preciouscoing", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Precioscobito", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Precioscoobl", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Precioscocioing", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Precioscocioobl", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("Precioscoserving", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("bonopack1", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack2", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack3", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack4", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack5", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack6", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack7", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("bonopack8", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
-            UBT.AddField("Reciserving", TipoCampo.Normal, SqlDbType.Int);
-
-            UBT.AddField("DuraSerESP", TipoCampo.Normal, SqlDbType.Int);
-
-            UBT.AddField("descuIngreso", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuCoche", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBici", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuCuota", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop1", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop2", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop3", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop4", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop5", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop6", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop7", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop8", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuBonop9", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("descuServ", TipoCampo.Normal, SqlDbType.Decimal);
-
-            UBT.AddField("Aplic_desc", TipoCampo.Normal, SqlDbType.Bit);
-
-            UBT.AddField("Aplic_servpersEmpl", TipoCampo.Normal, SqlDbType.Bit);
-
-            UBT.AddField("imgPortada", TipoCampo.Normal, SqlDbType.Image);
-
-            UBT.AddField("nuia", TipoCampo.Normal, SqlDbType.Int);
-
-            UBT.AddField("nuib", TipoCampo.Normal, SqlDbType.Int);
-
-            UBT.AddField("nuic", TipoCampo.Normal, SqlDbType.Int);
-
-            UBT.AddField("TarFactca", TipoCampo.Normal, SqlDbType.Int);
-
-            UBT.AddField("Comentari3", TipoCampo.Normal, SqlDbType.NVarChar, 128);
-
-            UBT.AddField("ModificFH", TipoCampo.Normal, SqlDbType.DateTime);
-
-            UBT.AddField("CreacionFH", TipoCampo.Normal, SqlDbType.DateTime);
-
+            // The one settings record (Id 1) of the printed offer, a column per TarifaOfertaConfigVO property.
+            UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt);
+            UBT.AddField("Titulo", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("ArticulosIncluir", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("CargosIncluir", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("ZonasIncluir", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo1Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo2Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo3Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo4Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo5Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo6Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo7Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo8Articulos", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo1Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo2Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo3Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo4Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo5Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo6Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo7Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("Grupo8Nombre", TipoCampo.Normal, SqlDbType.NVarChar);
+            UBT.AddField("MargenSuperior", TipoCampo.Normal, SqlDbType.Int);
+            UBT.AddField("MargenInferior", TipoCampo.Normal, SqlDbType.Int);
+            UBT.AddField("SeguroPorcentaje", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("SeguroMaximoValorExpedicion", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("ValorDeclaradoPorcentaje", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("ValorMercanciaHastaMaximo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("CoberturaRDkg", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("ReembolsoPorcentaje", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("ReembolsoMinimo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("ReembolsoMaximo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("SabadoCargo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("RecogidasFueraPlaza", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("KilometrosCargo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("ConfirmacionEntregaPOD", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("SegundaEntregaCargo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("TercerasEntregasEnRutaCargo", TipoCampo.Normal, SqlDbType.Decimal);
+            UBT.AddField("LogotipoIncluir", TipoCampo.Normal, SqlDbType.Bit);
+            UBT.AddField("FondoIncluir", TipoCampo.Normal, SqlDbType.Bit);
+            UBT.AddField("OfertaFondo", TipoCampo.Normal, SqlDbType.Image);
+            UBT.AddField("TarifaTituloColor", TipoCampo.Normal, SqlDbType.Int);
+            UBT.AddField("ArticuloColor", TipoCampo.Normal, SqlDbType.Int);
+            UBT.AddField("TablaEncabezadoColor", TipoCampo.Normal, SqlDbType.Int);
+            UBT.AddField("TablaFilaColor", TipoCampo.Normal, SqlDbType.Int);
+            UBT.AddField("Tramos", TipoCampo.Normal, SqlDbType.NVarChar);
             UBT.AddField("Activo", TipoCampo.Normal, SqlDbType.Bit);
-
-            UBT.AddField("CodigoOK", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-
 
             // All AddField calls come before this line, so the table structure is complete when it
             // is handed to Conexiones.UbDcCrear and then to InitBase.
