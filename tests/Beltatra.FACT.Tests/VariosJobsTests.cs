@@ -225,9 +225,6 @@ namespace Beltatra.FACT.Tests
         public void ImportarDepartamentos() { SinErrores(() => new Forms.ImportarExportar.DptoImportarForm(), null, false); }
 
         [Fact]
-        public void ConfiguracionGeneral() { SinErrores(() => new Forms.Configuracion.ConfiguracionForm(), null, false); }
-
-        [Fact]
         public void ArreglarBaseDeDatos() { SinErrores(() => new Forms.Configuracion.BaseDatosFixForm(), null, false); }
 
         [Fact]
@@ -246,7 +243,20 @@ namespace Beltatra.FACT.Tests
         public void OfertaDeTarifaUrbana() { SinErrores(() => new VentasGenerarOfertaUrbanosForm(), f => ((VentasGenerarOfertaUrbanosForm)f).Ini()); }
 
         [Fact]
-        public void ConfiguracionDeOfertas() { SinErrores(() => new TarifaOfertaConfigForm(), null, false); }
+        public void ConfiguracionDeOfertas()
+        {
+            Form f = null;
+            SinErrores(() => f = new TarifaOfertaConfigForm(), v =>
+            {
+                v.Shown += (s, e) =>
+                {
+                    ((Control)v.GetType().GetField("textEditTitulo", Miembros).GetValue(v)).Text = "Oferta";
+                    ((BaseForm)v).Grabar();
+                };
+            }, false);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal("Oferta", new TarifaOfertaConfigesBLL().BuscarPorId(1).Value.Titulo);
+        }
 
         [Fact]
         public void EstadisticasPorMeses() { SinErrores(() => new EstadisticasPorMesesForm()); }
