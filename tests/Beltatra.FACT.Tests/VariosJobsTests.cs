@@ -162,6 +162,27 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void EquivalenciasDeCargos()
+        {
+            BaseForm lista = Abrir(new Forms.ImportarExportar.Equivalencias.CargoEquivalenciasForm());
+            try
+            {
+                // The list joins each equivalence with its route and internal article.
+                Assert.True(new RutasBLL().Grabar(new RutaVO { RutaCodigo = 71, Nombre = "Ruta 71" }).Ok);
+                Assert.True(new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "POR", Nombre = "Portes" }).Ok);
+                var ficha = new Forms.ImportarExportar.Equivalencias.CargoEquivalenciaForm();
+                Runner(ficha, "Ini", 0L);
+                var vo = (CargoEquivalenciaVO)((PropertyGrid)ficha.GetType().GetField("propertyGridDatos", Miembros).GetValue(ficha)).SelectedObject;
+                vo.RutaCodigo = 71; vo.RutaArticuloCodigo = "P71"; vo.RutaArticuloNombre = "Portes ruta"; vo.ArticuloInternoCodigo = "POR";
+                ficha.Grabar();
+                Assert.Equal(DialogResult.OK, ficha.DialogResult);
+                Assert.Equal("Portes", ((CargoEquivalenciaVO)Hallar(lista, "RutaArticuloCodigo", "P71")).ArticuloInternoNombre);
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
         public void TiposDeGestionCrm()
         {
             BaseForm lista = Abrir(new CrmGestionTiposForm());
