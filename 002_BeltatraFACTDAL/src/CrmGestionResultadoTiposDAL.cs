@@ -37,7 +37,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt);
             // Codes are declared up to 5 characters and descriptions up to 64.
             UBT.AddField("Codigo", TipoCampo.Normal, SqlDbType.NVarChar, 5);
-            UBT.AddField("Descripcion", TipoCampo.Normal, SqlDbType.NVarChar, 64);
+            UBT.AddField("Nombre", TipoCampo.Normal, SqlDbType.NVarChar, 64);
             UBT.AddField("Activo", TipoCampo.Normal, SqlDbType.Bit);
             UBT.AddField("FechaCreacion", TipoCampo.Normal, SqlDbType.DateTime);
             UBT.AddField("FechaModificacion", TipoCampo.Normal, SqlDbType.DateTime);
@@ -61,8 +61,8 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            // Codigo and Descripcion must stay among the fields added in Init.
-            return ListadoReducidoPor2CamposActivo("Codigo", "Descripcion", _Activo, _tx);
+            // Codigo and Nombre must stay among the fields added in Init.
+            return ListadoReducidoPor2CamposActivo("Codigo", "Nombre", _Activo, _tx);
         }
 
         public ResultVO<CrmGestionResultadoTipoVO> Existe(string _Codigo, long _Id)

@@ -27,7 +27,7 @@ namespace Beltatra.FACT.DAL
         }
 
         /// <summary>
-        /// Sets up the view and its columns before any query. Codigo, Descripcion and Id are later
+        /// Sets up the view and its columns before any query. Codigo, Nombre and Id are later
         /// named by string, so they must keep these exact names.
         /// </summary>
         public override ResultVO Init()
@@ -37,7 +37,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt);
             // Codes are declared up to 5 characters and descriptions up to 64.
             UBT.AddField("Codigo", TipoCampo.Normal, SqlDbType.NVarChar, 5);
-            UBT.AddField("Descripcion", TipoCampo.Normal, SqlDbType.NVarChar, 64);
+            UBT.AddField("Nombre", TipoCampo.Normal, SqlDbType.NVarChar, 64);
             UBT.AddField("Activo", TipoCampo.Normal, SqlDbType.Bit);
             UBT.AddField("FechaCreacion", TipoCampo.Normal, SqlDbType.DateTime);
             UBT.AddField("FechaModificacion", TipoCampo.Normal, SqlDbType.DateTime);
@@ -61,7 +61,7 @@ namespace Beltatra.FACT.DAL
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
             // The two names given here must match fields added in Init.
-            return ListadoReducidoPor2CamposActivo("Codigo", "Descripcion", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("Codigo", "Nombre", _Activo, _tx);
         }
 
         public ResultVO<CrmGestionTipoVO> Existe(string _Codigo, long _Id)
