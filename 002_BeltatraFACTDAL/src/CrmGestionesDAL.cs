@@ -272,7 +272,42 @@ namespace Beltatra.FACT.DAL
     	    UBT.AddField("Creado", TipoCampo.Normal, SqlDbType.DateTime);
     	    UBT.AddField("Modificado", TipoCampo.Normal, SqlDbType.DateTime);
     	    UBT.AddField("GUID", TipoCampo.Normal, SqlDbType.NVarChar, 32);
-            return InitBase(Conexiones.UbDcCrear(UBT));
+            ResultVO r = InitBase(Conexiones.UbDcCrear(UBT));
+            if (!r.Ok) return r;
+            return VistaCrear();
+        }
+
+        /// <summary>
+        /// The lists read the view VCrmGestiones: each management with the names of its type and of
+        /// its result. It is made once, after the tables it joins.
+        /// </summary>
+        private ResultVO VistaCrear()
+        {
+            ResultVO r = new CrmGestionTiposDAL().Init();
+            if (r.Ok) r = new CrmGestionResultadoTiposDAL().Init();
+            if (!r.Ok) return r;
+            try
+            {
+                using (var txRes = UbDc.TransaccionIniciar2(null))
+                {
+                    if (!txRes.Ok) return txRes;
+                    var cmd = new SqlCommand("SELECT COUNT(*) FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = @Vista", txRes.Value.Cnn, txRes.Value.Tx);
+                    cmd.Parameters.Add(new SqlParameter("Vista", "VCrmGestiones"));
+                    if (Convert.ToInt32(cmd.ExecuteScalar()) == 0)
+                    {
+                        cmd = new SqlCommand("CREATE VIEW dbo.VCrmGestiones AS SELECT G.*, T.Nombre AS GestionNombre, R.Nombre AS GestionResultadoNombre" +
+                            " FROM CrmGestiones G LEFT JOIN CrmGestionTipoView T ON T.Codigo = G.GestionCodigo" +
+                            " LEFT JOIN CrmGestionResultadoTipoView R ON R.Codigo = G.GestionResultadoCodigo", txRes.Value.Cnn, txRes.Value.Tx);
+                        TelmedorLog.TraceDB("", cmd);
+                        cmd.ExecuteNonQuery();
+                    }
+                    return UbDc.TransaccionFinalizar2(txRes.Value, true);
+                }
+            }
+            catch (Exception ex)
+            {
+                return new ResultVO(false, GetType().Name + ".VistaCrear: " + ex.Message);
+            }
         }
 
         /// <summary>
