@@ -289,7 +289,31 @@ namespace Beltatra.FACT.Tests
         public void OtrasEstadisticas() { SinErrores(() => new Forms.Ventas.Estadisticas.EstadisticasAKForm()); }
 
         [Fact]
-        public void EmpresasCrm() { SinErrores(() => new CrmEmpresasForm()); }
+        public void EmpresasCrm()
+        {
+            BaseForm lista = Abrir(new CrmEmpresasForm());
+            try
+            {
+                Ficha(new CrmEmpresaForm(), 0L, "textEditCodigo", "EM1", "textEditRazonSocial", "EMPRESA UNO");
+                Assert.NotNull(Hallar(lista, "RazonSocial", "EMPRESA UNO"));
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void LasGestionesCrmSeLeenConElNombreDeSuTipoYResultado()
+        {
+            Sesion.Iniciar();
+            Assert.True(new CrmGestionTiposBLL().Grabar(new CrmGestionTipoVO { Codigo = "VIS", Nombre = "Visita" }).Ok);
+            Assert.True(new CrmGestionResultadoTiposBLL().Grabar(new CrmGestionResultadoTipoVO { Codigo = "PED", Nombre = "Pedido" }).Ok);
+            var bll = new CrmGestionesBLL();
+            Assert.True(bll.Grabar(new CrmGestionVO { CrmEmpresaId = 900, GestionCodigo = "VIS", GestionResultadoCodigo = "PED" }).Ok);
+            var r = bll.ListadoCrmGestiones(900);
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal("Visita", r.Value[0].GestionNombre);
+            Assert.Equal("Pedido", r.Value[0].GestionResultadoNombre);
+        }
 
         [Fact]
         public void MisEmpresasCrm() { SinErrores(() => new CrmMisEmpresasForm()); }
