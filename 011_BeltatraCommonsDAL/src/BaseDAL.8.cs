@@ -145,7 +145,7 @@ namespace Beltatra.Commons.DAL
             // Los parámetros son las palabras que empiezan por @, en el orden en que aparecen por
             // primera vez y tal como están escritas: "Codigo=@pa AND Id<>@pb" da @pa y @pb.
             BindingList<string> Parametros = new BindingList<string>();
-            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(_Where, @"@\w+"))
+            foreach (System.Text.RegularExpressions.Match m in System.Text.RegularExpressions.Regex.Matches(Marcas(_Where), @"@\w+"))
             {
                 if (!Parametros.Any(p => string.Equals(p, m.Value, StringComparison.OrdinalIgnoreCase)))
                     Parametros.Add(m.Value);
@@ -167,12 +167,23 @@ namespace Beltatra.Commons.DAL
 
 
         /// <summary>
+        /// Las marcas de parámetro sin nombre de algunas condiciones pasan a nombres: "@{1}" da
+        /// @w1 y cada "@*", por su orden, @w0, @w1... ("Codigo=@* AND Id<>@*" da @w0 y @w1).
+        /// </summary>
+        private static string Marcas(string _Where)
+        {
+            int n = 0;
+            return System.Text.RegularExpressions.Regex.Replace(_Where, @"@(\{(\d+)\}|\*)",
+                m => "@w" + (m.Groups[2].Success ? m.Groups[2].Value : (n++).ToString()));
+        }
+
+        /// <summary>
         /// La condición de los métodos PorWhere detrás de la consulta: los que la escriben sin
         /// WHERE ("Codigo=@pa") lo reciben aquí; la que ya empieza por WHERE u ORDER va tal cual.
         /// </summary>
         private static string ClausulaWhere(string _Where)
         {
-            string w = (_Where ?? "").Trim();
+            string w = Marcas(_Where ?? "").Trim();
             if (w == "" || w.StartsWith("WHERE ", StringComparison.OrdinalIgnoreCase) || w.StartsWith("ORDER ", StringComparison.OrdinalIgnoreCase))
                 return " " + w;
             return " WHERE " + w;
