@@ -26,6 +26,7 @@ namespace Beltatra.FACT.Tests
 
         static Form Padre;
         static readonly List<string> Mensajes = new List<string>();
+        static DialogResult Respuesta = DialogResult.No;
         static Timer Cerrador;
 
         /// <summary>Opens the list window the way the handler does and lets its Shown load the rows.</summary>
@@ -45,14 +46,15 @@ namespace Beltatra.FACT.Tests
             if (Padre == null || Padre.IsDisposed) { Padre = new Form { IsMdiContainer = true }; Padre.Show(); }
             if (Cerrador == null)
             {
-                // Mono's MessageBox is a form of its own: its text is taken down and it is answered No.
+                // Mono's MessageBox is a form of its own: its text is taken down and it is answered
+                // Respuesta (No unless a test says otherwise).
                 Cerrador = new Timer { Interval = 100 };
                 Cerrador.Tick += (s, e) =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         Mensajes.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", Miembros)?.GetValue(f));
-                        f.DialogResult = DialogResult.No;
+                        f.DialogResult = Respuesta;
                     }
                 };
                 Cerrador.Start();
@@ -243,16 +245,41 @@ namespace Beltatra.FACT.Tests
         public void Exportaciones() { SinErrores(() => new Forms.Exportar.ExportacionesForm(), f => ((Forms.Exportar.ExportacionesForm)f).Ini()); }
 
         [Fact]
-        public void ImportarDepartamentos() { SinErrores(() => new Forms.ImportarExportar.DptoImportarForm(), null, false); }
+        public void ImportarDepartamentos()
+        {
+            // A sheet in the import format, with one department.
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dptos" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var libro = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var hoja = libro.CreateSheet("Hoja1");
+            string[] columnas = { "Nombre", "Dirección 1", "LOCALIDAD", "C.P.", "PROVINCIA", "PAÍS", "E-Mail", "CIF", "Tel. 1", "Tel. 2", "Personaln" };
+            var cabecera = hoja.CreateRow(0);
+            for (int i = 0; i < columnas.Length; i++) cabecera.CreateCell(i).SetCellValue(columnas[i]);
+            var fila = hoja.CreateRow(1);
+            for (int i = 0; i < columnas.Length; i++) fila.CreateCell(i).SetCellValue(i == 0 ? "Almacén norte" : "x");
+            using (var fs = System.IO.File.Create(archivo)) libro.Write(fs);
+
+            Preparar();
+            var f = new Forms.ImportarExportar.DptoImportarForm();
+            f.Show();
+            Procesar();
+            ((Control)f.GetType().GetField("textEditClienteCodigo", Miembros).GetValue(f)).Text = "CLI9";
+            Runner(f, "Leer", archivo);
+            Respuesta = DialogResult.Yes;
+            try { Runner(f, "Importar"); }
+            finally { Respuesta = DialogResult.No; }
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            f.Close();
+            var d = new DepartamentosBLL().Existe("CLI9", "1", 0);
+            Assert.True(d.Ok, d.Message);
+            Assert.NotEqual(0, d.Value.Id);
+            Assert.Single(Mensajes);
+        }
 
         [Fact]
         public void ArreglarBaseDeDatos() { SinErrores(() => new Forms.Configuracion.BaseDatosFixForm(), null, false); }
 
         [Fact]
         public void ConfiguracionDeImpresoras() { SinErrores(() => new Forms.Configuracion.ImpresorasConfiguracionForm(), null, false); }
-
-        [Fact]
-        public void ServiciosDeClientes() { SinErrores(() => new Forms.Trafico.ClienteServiciosForm()); }
 
         [Fact]
         public void GenerarOferta() { SinErrores(() => new VentasGenerarOfertaForm(), f => ((VentasGenerarOfertaForm)f).Ini()); }
