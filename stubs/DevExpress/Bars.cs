@@ -300,6 +300,13 @@ namespace DevExpress.XtraBars
                 b.CheckedChanged += (s, e) => EditValue = b.Checked;
                 t = b;
             }
+            else if (Edit is RepositoryItemTrackBar track)
+            {
+                // A track bar's value is an int, as the editor gives it.
+                var bar = new TrackBar { Minimum = track.Minimum, Maximum = track.Maximum, SmallChange = track.SmallChange, LargeChange = track.LargeChange, TickStyle = track.TickStyle, TickFrequency = track.TickFrequency };
+                bar.ValueChanged += (s, e) => { if (!Equals(editValue, bar.Value)) EditValue = bar.Value; };
+                t = new ToolStripControlHost(bar);
+            }
             else
             {
                 var tb = new ToolStripTextBox { Width = EditWidth };
@@ -317,6 +324,7 @@ namespace DevExpress.XtraBars
             if (t is ToolStripComboBox c) c.SelectedItem = editValue;
             else if (t is ToolStripButton b) b.Checked = editValue is bool v && v;
             else if (t is ToolStripTextBox tb && tb.Text != Convert.ToString(editValue)) tb.Text = Convert.ToString(editValue);
+            else if (t is ToolStripControlHost h && h.Control is TrackBar bar && editValue is int v2) bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum, v2));
         }
     }
 
