@@ -351,6 +351,50 @@ namespace Beltatra.FACT.Tests
         [Fact]
         public void VentanaDePrueba() { SinErrores(() => new Ensayo.Test1Form(), null, false); }
 
+        static Forms.MDIRibbonParent Principal;
+
+        /// <summary>The program's main window, built (not shown): its ribbon items' handlers run as a click runs them.</summary>
+        static Forms.MDIRibbonParent Ventana()
+        {
+            Preparar();
+            if (Principal == null) Principal = new Forms.MDIRibbonParent();
+            return Principal;
+        }
+
+        [Fact]
+        public void AparienciaElegidaSeGuarda()
+        {
+            var m = Ventana();
+            Runner(m, "skinRibbonGalleryBarItemApariencia_Gallery_ItemClick", null, new DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs(new DevExpress.XtraBars.Ribbon.GalleryItem { Caption = "Office 2019 Black" }));
+            Assert.Equal("Office 2019 Black", u.s.SkinStyle);
+            Assert.Contains("Office 2019 Black", System.IO.File.ReadAllText(u.c.SettingsArchivo));
+        }
+
+        [Fact]
+        public void VozDePrueba()
+        {
+            var m = Ventana();
+            string leido = null;
+            Action<string> oir = t => leido = t;
+            u.c.tts.AlEmpezarHablar += oir;
+            try { Runner(m, "barButtonItemHablarPrueba_ItemClick", null, null); }
+            finally { u.c.tts.AlEmpezarHablar -= oir; }
+            Assert.Equal("Hola " + u.c.Usuario.Usuario + ".", leido);
+        }
+
+        [Fact]
+        public void ElVolumenDeLaVozQuedaEntre0Y100()
+        {
+            var m = Ventana();
+            var volumen = (DevExpress.XtraBars.BarEditItem)m.GetType().GetField("barEditItemHablarVolumen", Miembros).GetValue(m);
+            volumen.EditValue = 150;
+            Assert.Equal(100, u.c.tts.Volumen);
+            Assert.Equal(100, u.s.HablarVolumen);
+            volumen.EditValue = -5;
+            Assert.Equal(0, u.c.tts.Volumen);
+            Assert.Equal("0", volumen.Caption);
+        }
+
         [Fact]
         public void LaConfiguracionGeneralSeGrabaYSeLee()
         {
