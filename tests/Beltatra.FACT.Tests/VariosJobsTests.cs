@@ -17,7 +17,9 @@ namespace Beltatra.FACT.Tests
     /// <summary>
     /// Issue 20's jobs through their windows, as MDIRibbonParent's handlers open them (an MDI
     /// child of the main window), against the SQL Server stand-in with the session's database
-    /// (Sesion). A record is added through the list's editor and found in the list.
+    /// (Sesion). A record is added through the list's editor and found in the list; the other
+    /// windows open (and search or save where they can) with no error shown; the speech and
+    /// appearance items run through the main window's own ribbon handlers.
     /// </summary>
     [Collection("SQL Server stand-in")]
     public class VariosJobsTests
@@ -285,7 +287,7 @@ namespace Beltatra.FACT.Tests
         public void GenerarOferta() { SinErrores(() => new VentasGenerarOfertaForm(), f => ((VentasGenerarOfertaForm)f).Ini()); }
 
         [Fact]
-        public void ConsultarOfertas() { SinErrores(() => new OfertasConsultarForm()); }
+        public void ConsultarOfertas() { SinErrores(() => new OfertasConsultarForm(), f => f.Shown += (s, e) => Runner(f, "Buscar")); }
 
         [Fact]
         public void OfertaDeTarifaUrbana() { SinErrores(() => new VentasGenerarOfertaUrbanosForm(), f => ((VentasGenerarOfertaUrbanosForm)f).Ini()); }
