@@ -1,10 +1,15 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
+using Beltatra.FACT.Forms.Auto;
+using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.Ventas.CRM;
+using Beltatra.FACT.VO;
 using Xunit;
 
 namespace Beltatra.FACT.Tests
@@ -12,7 +17,9 @@ namespace Beltatra.FACT.Tests
     /// <summary>
     /// Issue 20's jobs through their windows, as MDIRibbonParent's handlers open them (an MDI
     /// child of the main window), against the SQL Server stand-in with the session's database
-    /// (Sesion). A record is added through the list's editor and found in the list.
+    /// (Sesion). A record is added through the list's editor and found in the list; the other
+    /// windows open (and search or save where they can) with no error shown; the speech and
+    /// appearance items run through the main window's own ribbon handlers.
     /// </summary>
     [Collection("SQL Server stand-in")]
     public class VariosJobsTests
@@ -20,16 +27,41 @@ namespace Beltatra.FACT.Tests
         const BindingFlags Miembros = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         static Form Padre;
+        static readonly List<string> Mensajes = new List<string>();
+        static DialogResult Respuesta = DialogResult.No;
+        static Timer Cerrador;
 
         /// <summary>Opens the list window the way the handler does and lets its Shown load the rows.</summary>
         static BaseForm Abrir(BaseForm _Lista)
         {
-            Sesion.Iniciar();
-            if (Padre == null) { Padre = new Form { IsMdiContainer = true }; Padre.Show(); }
+            Preparar();
             _Lista.MdiParent = Padre;
             _Lista.Show();
             Procesar();
             return _Lista;
+        }
+
+        /// <summary>The session, the main window and the catcher of message boxes.</summary>
+        static void Preparar()
+        {
+            Sesion.Iniciar();
+            if (Padre == null || Padre.IsDisposed) { Padre = new Form { IsMdiContainer = true }; Padre.Show(); }
+            if (Cerrador == null)
+            {
+                // Mono's MessageBox is a form of its own: its text is taken down and it is answered
+                // Respuesta (No unless a test says otherwise).
+                Cerrador = new Timer { Interval = 100 };
+                Cerrador.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Mensajes.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", Miembros)?.GetValue(f));
+                        f.DialogResult = Respuesta;
+                    }
+                };
+                Cerrador.Start();
+            }
+            Mensajes.Clear();
         }
 
         static void Procesar()
@@ -55,7 +87,7 @@ namespace Beltatra.FACT.Tests
             _Ficha.Dispose();
         }
 
-        static void Runner(object _o, string _Metodo, params object[] _Args) { _o.GetType().GetMethod(_Metodo, Miembros).Invoke(_o, _Args); }
+        static void Runner(object _o, string _Metodo, params object[] _Args) { _o.GetType().GetMethods(Miembros).First(m => m.Name == _Metodo && m.GetParameters().Length == _Args.Length).Invoke(_o, _Args); }
 
         /// <summary>Add through the list's editor and find it in the list.</summary>
         static void AltaBusqueda(BaseForm _Lista, Func<BaseForm> _Ficha, string _Codigo)
@@ -72,6 +104,122 @@ namespace Beltatra.FACT.Tests
 
             }
             finally { _Lista.Close(); }
+        }
+
+        /// <summary>
+        /// An editor opened as its list's Entrar does (Ini, then shown): its controls get the
+        /// values (control name, then its text, or its EditValue when not a text), Grabar saves the record.
+        /// </summary>
+        static void Ficha(BaseForm _Ficha, object _Ini, params object[] _Valores)
+        {
+            Runner(_Ficha, "Ini", _Ini);
+            _Ficha.Show();
+            Procesar();
+            for (int i = 0; i < _Valores.Length; i += 2)
+            {
+                var c = (Control)_Ficha.GetType().GetField((string)_Valores[i], Miembros).GetValue(_Ficha);
+                if (_Valores[i + 1] is string t) c.Text = t;
+                else c.GetType().GetProperty("EditValue").SetValue(c, _Valores[i + 1]);
+            }
+            _Ficha.Grabar();
+            Assert.Equal(DialogResult.OK, _Ficha.DialogResult);
+            _Ficha.Dispose();
+        }
+
+        /// <summary>The list's row whose property holds the value, after the list reloads.</summary>
+        static object Hallar(BaseForm _Lista, string _Propiedad, object _Valor)
+        {
+            Runner(_Lista, "Datos");
+            return Listado(_Lista).Cast<object>().FirstOrDefault(o => Equals(o.GetType().GetProperty(_Propiedad).GetValue(o), _Valor));
+        }
+
+        /// <summary>A window opened as its handler does, with no error shown while it loads.</summary>
+        static void SinErrores(Func<Form> _Nueva, Action<Form> _Antes = null, bool _Mdi = true)
+        {
+            Preparar();
+            Form _Ventana = _Nueva();
+            if (_Mdi) _Ventana.MdiParent = Padre;
+            _Antes?.Invoke(_Ventana);
+            _Ventana.Show();
+            Procesar();
+            _Ventana.Close();
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void TareasAutomaticas()
+        {
+            BaseForm lista = Abrir(new AutosForm());
+            try
+            {
+                var ficha = new AutoForm();
+                Runner(ficha, "Ini", 0L);
+                var vo = (AutoVO)((PropertyGrid)ficha.GetType().GetField("propertyGridDatos", Miembros).GetValue(ficha)).SelectedObject;
+                vo.Hora = 8; vo.Minuto = 30; vo.Aviso = "Revisar envíos";
+                ficha.Grabar();
+                Assert.Equal(DialogResult.OK, ficha.DialogResult);
+                var hallado = (AutoVO)Hallar(lista, "Aviso", "Revisar envíos");
+                Assert.Equal(30, hallado.Minuto);
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void EquivalenciasDeCargos()
+        {
+            BaseForm lista = Abrir(new Forms.ImportarExportar.Equivalencias.CargoEquivalenciasForm());
+            try
+            {
+                // The list joins each equivalence with its route and internal article.
+                Assert.True(new RutasBLL().Grabar(new RutaVO { RutaCodigo = 71, Nombre = "Ruta 71" }).Ok);
+                Assert.True(new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "POR", Nombre = "Portes" }).Ok);
+                var ficha = new Forms.ImportarExportar.Equivalencias.CargoEquivalenciaForm();
+                Runner(ficha, "Ini", 0L);
+                var vo = (CargoEquivalenciaVO)((PropertyGrid)ficha.GetType().GetField("propertyGridDatos", Miembros).GetValue(ficha)).SelectedObject;
+                vo.RutaCodigo = 71; vo.RutaArticuloCodigo = "P71"; vo.RutaArticuloNombre = "Portes ruta"; vo.ArticuloInternoCodigo = "POR";
+                ficha.Grabar();
+                Assert.Equal(DialogResult.OK, ficha.DialogResult);
+                Assert.Equal("Portes", ((CargoEquivalenciaVO)Hallar(lista, "RutaArticuloCodigo", "P71")).ArticuloInternoNombre);
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void TiposDeGestionCrm()
+        {
+            BaseForm lista = Abrir(new CrmGestionTiposForm());
+            try
+            {
+                Ficha(new CrmGestionTipoForm(), 0L, "textEditCodigo", "T1", "textEditNombre", "Llamada");
+                Assert.NotNull(Hallar(lista, "Codigo", "T1"));
+            }
+            finally { lista.Close(); }
+        }
+
+        [Fact]
+        public void NotasDeArticulosDeOfertas()
+        {
+            BaseForm lista = Abrir(new ArticuloNotasForm());
+            try
+            {
+                Ficha(new ArticuloNotaForm(), new TarifaOrfetaArticuloNotaVO(), "textEditArticulos", "A1", "textEditZonas", "Z1", "memoEditNota1", "Nota");
+                Assert.Equal("Nota", ((TarifaOrfetaArticuloNotaVO)Hallar(lista, "Articulos", "A1")).Nota1);
+            }
+            finally { lista.Close(); }
+        }
+
+        [Fact]
+        public void CondicionesGenerales()
+        {
+            BaseForm lista = Abrir(new CondicionesForm());
+            try
+            {
+                Ficha(new CondicionForm(), new TarifaOrfetaCondicionVO(), "spinEditNumero", 7m, "memoEditInformacion", "Pago a 30 días");
+                Assert.Equal("Pago a 30 días", ((TarifaOrfetaCondicionVO)Hallar(lista, "CondicionNumero", 7)).CondicionInformacion);
+            }
+            finally { lista.Close(); }
         }
 
         [Fact]
@@ -91,6 +239,163 @@ namespace Beltatra.FACT.Tests
 
         [Fact]
         public void CompetidoresCrm() { AltaBusqueda(new CrmCompetidorTiposForm(), () => new CrmCompetidorTipoForm(), "C1"); }
+
+        [Fact]
+        public void MenuDeImportaciones() { SinErrores(() => new Forms.ImportarExportar.ImportacionMenuForm(), f => ((Forms.ImportarExportar.ImportacionMenuForm)f).Ini(Padre), false); }
+
+        [Fact]
+        public void Exportaciones() { SinErrores(() => new Forms.Exportar.ExportacionesForm(), f => ((Forms.Exportar.ExportacionesForm)f).Ini()); }
+
+        [Fact]
+        public void ImportarDepartamentos()
+        {
+            // A sheet in the import format, with one department.
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dptos" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var libro = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var hoja = libro.CreateSheet("Hoja1");
+            string[] columnas = { "Nombre", "Dirección 1", "LOCALIDAD", "C.P.", "PROVINCIA", "PAÍS", "E-Mail", "CIF", "Tel. 1", "Tel. 2", "Personaln" };
+            var cabecera = hoja.CreateRow(0);
+            for (int i = 0; i < columnas.Length; i++) cabecera.CreateCell(i).SetCellValue(columnas[i]);
+            var fila = hoja.CreateRow(1);
+            for (int i = 0; i < columnas.Length; i++) fila.CreateCell(i).SetCellValue(i == 0 ? "Almacén norte" : "x");
+            using (var fs = System.IO.File.Create(archivo)) libro.Write(fs);
+
+            Preparar();
+            var f = new Forms.ImportarExportar.DptoImportarForm();
+            f.Show();
+            Procesar();
+            ((Control)f.GetType().GetField("textEditClienteCodigo", Miembros).GetValue(f)).Text = "CLI9";
+            Runner(f, "Leer", archivo);
+            Respuesta = DialogResult.Yes;
+            try { Runner(f, "Importar"); }
+            finally { Respuesta = DialogResult.No; }
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            f.Close();
+            var d = new DepartamentosBLL().Existe("CLI9", "1", 0);
+            Assert.True(d.Ok, d.Message);
+            Assert.NotEqual(0, d.Value.Id);
+            Assert.Single(Mensajes);
+        }
+
+        [Fact]
+        public void ArreglarBaseDeDatos() { SinErrores(() => new Forms.Configuracion.BaseDatosFixForm(), null, false); }
+
+        [Fact]
+        public void ConfiguracionDeImpresoras() { SinErrores(() => new Forms.Configuracion.ImpresorasConfiguracionForm(), null, false); }
+
+        [Fact]
+        public void GenerarOferta() { SinErrores(() => new VentasGenerarOfertaForm(), f => ((VentasGenerarOfertaForm)f).Ini()); }
+
+        [Fact]
+        public void ConsultarOfertas() { SinErrores(() => new OfertasConsultarForm(), f => f.Shown += (s, e) => Runner(f, "Buscar")); }
+
+        [Fact]
+        public void OfertaDeTarifaUrbana() { SinErrores(() => new VentasGenerarOfertaUrbanosForm(), f => ((VentasGenerarOfertaUrbanosForm)f).Ini()); }
+
+        [Fact]
+        public void ConfiguracionDeOfertas()
+        {
+            Form f = null;
+            SinErrores(() => f = new TarifaOfertaConfigForm(), v =>
+            {
+                v.Shown += (s, e) =>
+                {
+                    ((Control)v.GetType().GetField("textEditTitulo", Miembros).GetValue(v)).Text = "Oferta";
+                    ((BaseForm)v).Grabar();
+                };
+            }, false);
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal("Oferta", new TarifaOfertaConfigesBLL().BuscarPorId(1).Value.Titulo);
+        }
+
+        [Fact]
+        public void EstadisticasPorMeses() { SinErrores(() => new EstadisticasPorMesesForm()); }
+
+        [Fact]
+        public void EstadisticasPorCantidades() { SinErrores(() => new EstadisticasPorCantidadesForm()); }
+
+        [Fact]
+        public void OtrasEstadisticas() { SinErrores(() => new Forms.Ventas.Estadisticas.EstadisticasAKForm()); }
+
+        [Fact]
+        public void EmpresasCrm()
+        {
+            BaseForm lista = Abrir(new CrmEmpresasForm());
+            try
+            {
+                Ficha(new CrmEmpresaForm(), 0L, "textEditCodigo", "EM1", "textEditRazonSocial", "EMPRESA UNO");
+                Assert.NotNull(Hallar(lista, "RazonSocial", "EMPRESA UNO"));
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
+        public void LasGestionesCrmSeLeenConElNombreDeSuTipoYResultado()
+        {
+            Sesion.Iniciar();
+            Assert.True(new CrmGestionTiposBLL().Grabar(new CrmGestionTipoVO { Codigo = "VIS", Nombre = "Visita" }).Ok);
+            Assert.True(new CrmGestionResultadoTiposBLL().Grabar(new CrmGestionResultadoTipoVO { Codigo = "PED", Nombre = "Pedido" }).Ok);
+            var bll = new CrmGestionesBLL();
+            Assert.True(bll.Grabar(new CrmGestionVO { CrmEmpresaId = 900, GestionCodigo = "VIS", GestionResultadoCodigo = "PED" }).Ok);
+            var r = bll.ListadoCrmGestiones(900);
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal("Visita", r.Value[0].GestionNombre);
+            Assert.Equal("Pedido", r.Value[0].GestionResultadoNombre);
+        }
+
+        [Fact]
+        public void MisEmpresasCrm() { SinErrores(() => new CrmMisEmpresasForm()); }
+
+        [Fact]
+        public void VentanaDeEnsayo() { SinErrores(() => new Ensayo.EnsayoForm(), null, false); }
+
+        [Fact]
+        public void VentanaDePrueba() { SinErrores(() => new Ensayo.Test1Form(), null, false); }
+
+        static Forms.MDIRibbonParent Principal;
+
+        /// <summary>The program's main window, built (not shown): its ribbon items' handlers run as a click runs them.</summary>
+        static Forms.MDIRibbonParent Ventana()
+        {
+            Preparar();
+            if (Principal == null) Principal = new Forms.MDIRibbonParent();
+            return Principal;
+        }
+
+        [Fact]
+        public void AparienciaElegidaSeGuarda()
+        {
+            var m = Ventana();
+            Runner(m, "skinRibbonGalleryBarItemApariencia_Gallery_ItemClick", null, new DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs(new DevExpress.XtraBars.Ribbon.GalleryItem { Caption = "Office 2019 Black" }));
+            Assert.Equal("Office 2019 Black", u.s.SkinStyle);
+            Assert.Contains("Office 2019 Black", System.IO.File.ReadAllText(u.c.SettingsArchivo));
+        }
+
+        [Fact]
+        public void VozDePrueba()
+        {
+            var m = Ventana();
+            string leido = null;
+            Action<string> oir = t => leido = t;
+            u.c.tts.AlEmpezarHablar += oir;
+            try { Runner(m, "barButtonItemHablarPrueba_ItemClick", null, null); }
+            finally { u.c.tts.AlEmpezarHablar -= oir; }
+            Assert.Equal("Hola " + u.c.Usuario.Usuario + ".", leido);
+        }
+
+        [Fact]
+        public void ElVolumenDeLaVozQuedaEntre0Y100()
+        {
+            var m = Ventana();
+            var volumen = (DevExpress.XtraBars.BarEditItem)m.GetType().GetField("barEditItemHablarVolumen", Miembros).GetValue(m);
+            volumen.EditValue = 150;
+            Assert.Equal(100, u.c.tts.Volumen);
+            Assert.Equal(100, u.s.HablarVolumen);
+            volumen.EditValue = -5;
+            Assert.Equal(0, u.c.tts.Volumen);
+            Assert.Equal("0", volumen.Caption);
+        }
 
         [Fact]
         public void LaConfiguracionGeneralSeGrabaYSeLee()
