@@ -23,9 +23,6 @@ namespace Beltatra.FACT.Tests
             "barButtonItemJefeDeTrafico", "barButtonItemMapaDivision", "barButtonItemDistancias",
             // They open a web address in the desktop's browser, outside the program (none on a test machine).
             "barButtonItemCambiosTodos", "barButtonItemVideoAyudaFACT",
-            // Not hidden strings, another area's open failure (Ventas): TarifaOfertaConfigesDAL declares
-            // another table's columns, the read fails and the window's check on leaving a field reads no settings.
-            "barButtonItemOfertasConfigurar",
         };
 
         static void Procesar(int _Ms)
