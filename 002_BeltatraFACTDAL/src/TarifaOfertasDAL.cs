@@ -30,35 +30,48 @@ namespace Beltatra.FACT.DAL
             UBT = new UbTable("P_TarifasOfertas", true);
             // Id is the primary key. Each Existe query excludes it, so a record being saved is
             // never reported as a duplicate of itself.
+            // A column per TarifaOfertaVO property that the offer keeps; Id is the primary key.
+            // Each Existe query excludes it, so a record being saved is never reported as a
+            // duplicate of itself.
             UBT.AddField("Id", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, 5);
-            UBT.AddField("Descripcion", TipoCampo.Field, SqlDbType.NVarChar, 5, 5);  
-            UBT.AddField("CodigoTipoSoporte", TipoCampo.ForeignKey, SqlDbType.NVarChar, 16, 5);  
-            UBT.AddField("Codigo", TipoCampo.Field, SqlDbType.NVarChar, 64, 5);  
-            UBT.AddField("CodigoOferta", TipoCampo.Field, SqlDbType.NVarChar, 64, 5);
-            UBT.AddField("Identificacion", TipoCampo.Field, SqlDbType.NVarChar, 8, 5);
-            // Formula holds up to 4000 characters, the largest fixed length an NVarChar column
-            // allows.
-            UBT.AddField("Formula", TipoCampo.Field, SqlDbType.NVarChar, 4000, 5);
-            UBT.AddField("Unidad", TipoCampo.Field, SqlDbType.NVarChar, 32, 5);
-            UBT.AddField("FechaLimite", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
-            UBT.AddField("PrecioBase", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioL", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioM", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioX", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioS", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioJ", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioV", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioD", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioF1", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioF2", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioF3", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioF4", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
-            UBT.AddField("PrecioF5", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("OfertaCodigo", TipoCampo.Field, SqlDbType.NVarChar, 64, 5);
+            UBT.AddField("SociedadCodigo", TipoCampo.Field, SqlDbType.NVarChar, 16, 5);
+            UBT.AddField("Empresa", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("PersonaContacto", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("TarifaOrigenCodigo", TipoCampo.Field, SqlDbType.NVarChar, 32, 5);
+            UBT.AddField("TarifaOrigenNombre", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("Historia", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("Usuario", TipoCampo.Field, SqlDbType.NVarChar, 32, 5);
+            UBT.AddField("Titulo", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("RazonSocial", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("Logotipo1", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("Logotipo2", TipoCampo.Field, SqlDbType.NVarChar);
+            UBT.AddField("FechaValidez", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("SeguroPorcentaje", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("SeguroMaximoValorExpedicion", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("ValorDeclaradoPorcentaje", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("ValorMercanciaHastaMaximo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("CoberturaRDkg", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("ReembolsoPorcentaje", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("ReembolsoMinimo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("ReembolsoMaximo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("SabadoCargo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("RecogidasFueraPlaza", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("KilometrosCargo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("ConfirmacionEntregaPOD", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("SegundaEntregaCargo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("TercerasEntregasEnRutaCargo", TipoCampo.Field, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("Modelo", TipoCampo.Field, SqlDbType.Int, 0, 5);
+            UBT.AddField("UrbanosIncluir", TipoCampo.Field, SqlDbType.Bit, 0, 5);
+            UBT.AddField("CondicionesIncluir", TipoCampo.Field, SqlDbType.Bit, 0, 5);
+            UBT.AddField("NotasServiciosIncluir", TipoCampo.Field, SqlDbType.Bit, 0, 5);
+            UBT.AddField("TodaLaTarifaIncluir", TipoCampo.Field, SqlDbType.Bit, 0, 5);
+            UBT.AddField("LogoIncluir", TipoCampo.Field, SqlDbType.Bit, 0, 5);
+            UBT.AddField("FondoIncluir", TipoCampo.Field, SqlDbType.Bit, 0, 5);
             // Resto campos
-            UBT.AddField("Anno", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
-            UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Field, SqlDbType.Bit, 0, 5);
-            UBT.AddField("Creado", TipoCampo.Field, SqlDbType.NVarChar, 32, 5);
+            UBT.AddField("Creado", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("Modificado", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
 
             // The connection is built from the field list, so every AddField call has to come
             // before this line.
@@ -93,7 +106,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<BindingList<TarifaOfertaVO>> ListadoPorOfertaCodigo( string _OfertaCodigo )
         {
-            return ListadoPorWhere("CodigoOferta = @{0}", new object[] { "'" + _OfertaCodigo + "'" });
+            return ListadoPorWhere("OfertaCodigo = @{0}", new object[] { _OfertaCodigo });
         }
 
         /// <summary>
@@ -101,8 +114,8 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<TarifaOfertaVO> BuscarPorOfertaCodigo(string _OfertaCodigo)
         {
-            // Returns a single record, so it depends on Existe having kept CodigoOferta unique.
-            return BuscarPor1Campo("CodigoOferta", _OfertaCodigo);
+            // Returns a single record, so it depends on Existe having kept OfertaCodigo unique.
+            return BuscarPor1Campo("OfertaCodigo", _OfertaCodigo);
         }
 
         /// <summary>
@@ -112,7 +125,7 @@ namespace Beltatra.FACT.DAL
         {
             // A returned record means another row already uses this offer code. Pass the Id of the
             // offer being saved so that it does not count as its own match.
-            return BuscarPorWhere("CodigoOferta = @{0} AND not Id = @{1}",
+            return BuscarPorWhere("OfertaCodigo = @{0} AND not Id = @{1}",
                                         new object[] { _OfertaCodigo, _Id });
         }
 
@@ -123,7 +136,7 @@ namespace Beltatra.FACT.DAL
         {
             // Both bounds are inclusive, and the codes compare as text. For example, "A" to "C"
             // returns "B12" and "C" but not "C1".
-            return ListadoPorWhere("CodigoOferta >= @{0} AND CodigoOferta <= @{1}",
+            return ListadoPorWhere("OfertaCodigo >= @{0} AND OfertaCodigo <= @{1}",
                                         new object[] { _OfertaCodigoI, _OfertaCodigoO });
         }
 
@@ -138,12 +151,12 @@ namespace Beltatra.FACT.DAL
         }
 
         /// <summary>
-        /// Devuelve el listado por CodigoOferta.
+        /// Devuelve el listado por OfertaCodigo.
         /// </summary>
         public ResultVO<BindingList<TarifaOfertaVO>> ListadoPorOfertaCodigoYValores( string[] _OfertaCodigo)
         {
-            // The whole array of offer codes goes to a single base lookup on CodigoOferta.
-            return base.ListadoPor1Campo( "CodigoOferta", _OfertaCodigo);
+            // The whole array of offer codes goes to a single base lookup on OfertaCodigo.
+            return base.ListadoPor1Campo( "OfertaCodigo", _OfertaCodigo);
         }
 
         #endregion

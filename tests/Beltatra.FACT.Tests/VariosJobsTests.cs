@@ -290,6 +290,27 @@ namespace Beltatra.FACT.Tests
         public void ConsultarOfertas() { SinErrores(() => new OfertasConsultarForm(), f => f.Shown += (s, e) => Runner(f, "Buscar")); }
 
         [Fact]
+        public void LaOfertaGrabadaSeHallaAlConsultar()
+        {
+            // Saved as the offer's window saves it (TarifaOfertaPostConfigForm), found by its code and by the day it was made.
+            Sesion.Iniciar();
+            var oferta = new TarifaOfertaVO { OfertaCodigo = "Session-Id_" + Guid.NewGuid().ToString("N"), Empresa = "Transportes Sur", SeguroPorcentaje = 1.5m };
+            Assert.True(new TarifaOfertasBLL().Grabar(oferta).Ok);
+            BaseForm lista = Abrir(new OfertasConsultarForm());
+            try
+            {
+                ((Control)lista.GetType().GetField("textEditOfertaCodigo", Miembros).GetValue(lista)).Text = oferta.OfertaCodigo;
+                Runner(lista, "Buscar");
+                Assert.Equal(1.5m, ((TarifaOfertaVO)Listado(lista).Cast<object>().Single()).SeguroPorcentaje);
+                ((Control)lista.GetType().GetField("textEditOfertaCodigo", Miembros).GetValue(lista)).Text = "";
+                Runner(lista, "Buscar");
+                Assert.Contains(Listado(lista).Cast<TarifaOfertaVO>(), o => o.OfertaCodigo == oferta.OfertaCodigo && o.Empresa == "Transportes Sur");
+            }
+            finally { lista.Close(); }
+            Assert.Empty(Mensajes);
+        }
+
+        [Fact]
         public void OfertaDeTarifaUrbana() { SinErrores(() => new VentasGenerarOfertaUrbanosForm(), f => ((VentasGenerarOfertaUrbanosForm)f).Ini()); }
 
         [Fact]
