@@ -385,6 +385,28 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void ServiciosDeUnClientePidenElCliente()
+        {
+            // Opened by the main window's handler, as its MDI child (its Load takes the main window
+            // from MdiParent). The lists themselves read Urbanos1 and SolicitudesRecogidas, which no
+            // code creates, and Servicios, whose DAL (AlbaranesDAL) is named by hidden strings.
+            var m = Ventana();
+            m.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "MDIRibbonParent_Shown");
+            m.Show();
+            Runner(m, "barButtonItemClientesServicios_ItemClick", null, null);
+            Procesar();
+            var f = (Form)m.GetType().GetField("VenCliServsFrm", Miembros).GetValue(m);
+            try
+            {
+                Assert.Same(m, f.MdiParent);
+                Runner(f, "simpleButtonConsultar_Click", null, EventArgs.Empty);
+                Procesar();
+            }
+            finally { f.Close(); }
+            Assert.Contains("Debe seleccionar un cliente", Assert.Single(Mensajes));
+        }
+
+        [Fact]
         public void AparienciaElegidaSeGuarda()
         {
             var m = Ventana();
