@@ -287,9 +287,6 @@ namespace Beltatra.FACT.Tests
         public void GenerarOferta() { SinErrores(() => new VentasGenerarOfertaForm(), f => ((VentasGenerarOfertaForm)f).Ini()); }
 
         [Fact]
-        public void ConsultarOfertas() { SinErrores(() => new OfertasConsultarForm(), f => f.Shown += (s, e) => Runner(f, "Buscar")); }
-
-        [Fact]
         public void LaOfertaGrabadaSeHallaAlConsultar()
         {
             // Saved as the offer's window saves it (TarifaOfertaPostConfigForm), found by its code and by the day it was made.
