@@ -341,11 +341,11 @@ namespace Beltatra.FACT.DAL
                 string sql = string.Empty;
                 if (_AgregarSi_ExtraerNo)
                 {
-                    sql = "Update PersonaAlbaran set Numero = @FacturaNumero where Id IN " + Inprecidado;
+                    sql = "Update PersonaAlbaran set PersonaFactura = @FacturaNumero where Id IN " + Inprecidado;
                 }
                 else
                 {
-                    sql = "Update PersonaAlbaran set Numero = null where Id IN " + Inprecidado;
+                    sql = "Update PersonaAlbaran set PersonaFactura = null where Id IN " + Inprecidado;
                 }
 
                 using (var tx = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified, true, 20))  
@@ -797,7 +797,7 @@ namespace Beltatra.FACT.DAL
                // PersonaAlbaran is LEFT JOINed, but this WHERE on one of its columns drops every
                // Distribucion row without a matching note, because a NULL Numero never equals the
                // parameter. In practice only linked rows come back.
-               string condicionales = "WHERE PersonaAlbaran.Numero = @FacturaNumero ";
+               string condicionales = "WHERE PersonaAlbaran.PersonaFactura = @FacturaNumero ";
                 sql += condicionales;
                 
 
@@ -983,11 +983,11 @@ namespace Beltatra.FACT.DAL
             {
                 string sql = UrbanosQuery();
 
-                // As in the distribution listing, filtering on PersonaAlbaran.Numero keeps only
+                // As in the distribution listing, filtering on PersonaAlbaran.PersonaFactura keeps only
                 // addresses that have a note. LLamada and Vehiculo stay outer joins, so a missing
                 // call or vehicle still yields a row, with the defaults applied by
                 // LLamadaDireccionRegis.
-                string condicionales = "WHERE PersonaAlbaran.Numero = @FacturaNumero ";
+                string condicionales = "WHERE PersonaAlbaran.PersonaFactura = @FacturaNumero ";
                 sql += condicionales;
 
                 using (var tx = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified, true, 20))
@@ -1112,7 +1112,7 @@ namespace Beltatra.FACT.DAL
                              " FROM PersonaAlbaran " +
                              " inner join PersonaAlbaranLinea on PersonaAlbaranLinea.PersonaAlbaran = PersonaAlbaran.Id " +
                              " WHERE " +
-                             " PersonaAlbaran.NumeroProcedencia > 0 and Numero = @PersonaAlbaranFacturaNumero and BaseImponible = 0 and Origen = @DireccionCliente and Destino = @PoblacionCliente ";
+                             " PersonaAlbaran.NumeroProcedencia > 0 and PersonaFactura = @PersonaAlbaranFacturaNumero and BaseImponible = 0 and Origen = @DireccionCliente and Destino = @PoblacionCliente ";
 
                 // These hold 0 when a column is NULL, so a NULL key lands under 0.
                 long indice = 0;
@@ -1177,22 +1177,30 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Id", TipoCampo.IDInterno, System.Data.SqlDbType.BigInt, 0, 5, null);
             UBT.AddField("NumeroProcedencia", TipoCampo.IDExterno, System.Data.SqlDbType.BigInt, 0, 5, null);
             UBT.AddField("Codigo", TipoCampo.Unique, System.Data.SqlDbType.NVarChar, 8, 5, null);
-            UBT.AddField("Personas", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
-            UBT.AddField("Sociedad", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("PersonaCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("SociedadCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
             UBT.AddField("CodigoSerie", TipoCampo.Unique, System.Data.SqlDbType.NVarChar, 5, 5, null);
-            UBT.AddField("Clientes", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("ClienteCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
             UBT.AddField("CodigoTransaccion", TipoCampo.Unique, System.Data.SqlDbType.NVarChar, 5, 5, null);
             UBT.AddField("Referencia1", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 30, 5, null);
             UBT.AddField("Referencia2", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 30, 5, null);
-            UBT.AddField("Entrega", TipoCampo.Required, System.Data.SqlDbType.DateTime, 0, 5, null);
-            UBT.AddField("Numero", TipoCampo.Required, System.Data.SqlDbType.BigInt, 0, 5, null);
+            UBT.AddField("Fecha", TipoCampo.Required, System.Data.SqlDbType.DateTime, 0, 5, null);
+            UBT.AddField("PersonaFactura", TipoCampo.Required, System.Data.SqlDbType.BigInt, 0, 5, null);
             UBT.AddField("TransitoProcedencia", TipoCampo.Required, System.Data.SqlDbType.TinyInt, 0, 5, null);
             UBT.AddField("Remesa", TipoCampo.Required, System.Data.SqlDbType.TinyInt, 0, 5, null);
             UBT.AddField("Cobrada", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 10, 5, null);
             UBT.AddField("Observaciones", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 300, 5, null);
-            UBT.AddField("PersonaAlbaranID", TipoCampo.Unique, System.Data.SqlDbType.BigInt, 0, 5, null);
+            UBT.AddField("PersonaAlbaran", TipoCampo.Unique, System.Data.SqlDbType.BigInt, 0, 5, null);
             UBT.AddField("Total",TipoCampo.Required, System.Data.SqlDbType.Decimal,0, 5, null);
             UBT.AddField("Dolares", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 32, 5, null);
+            // The rest of what PersonaAlbaranVO holds.
+            UBT.AddField("DepartamentoCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("CecoCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("VehiculoCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("ArticuloCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 8, 5, null);
+            UBT.AddField("Tipo", TipoCampo.Required, System.Data.SqlDbType.TinyInt, 0, 5, null);
+            UBT.AddField("UsuarioCodigo", TipoCampo.Required, System.Data.SqlDbType.NVarChar, 32, 5, null);
+            UBT.AddField("Anulado", TipoCampo.Required, SqlDbType.Bit, 0, 5, null);
 
             UBT.AddField("Activo", TipoCampo.Required, SqlDbType.Bit, 0, 5, null);
             UBT.AddField("Borrado", TipoCampo.Required, SqlDbType.Bit, 0, 5, null);
@@ -1212,7 +1220,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = default(bool?), TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Personas", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("Codigo", "PersonaCodigo", _Activo, _tx);
         }
 
         /// <summary>
@@ -1231,39 +1239,39 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFechas(DateTime FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            // Both bounds are cut to midnight. If Entrega carries a time, an entry at 10:00 on the
+            // Both bounds are cut to midnight. If Fecha carries a time, an entry at 10:00 on the
             // end day falls outside this range, while one at 00:00 falls inside.
-            return ListadoPorWhere(_tx, " (Entrega >= @FechaDesde) and (Entrega <= @FechaHasta)", new object[] { FechaI.Date, _FechaO.Date });
+            return ListadoPorWhere(_tx, " (Fecha >= @FechaDesde) and (Fecha <= @FechaHasta)", new object[] { FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFechasFacturados(DateTime FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            return ListadoPorWhere(_tx, " (Numero > 0) and ( Entrega >= @FechaDesde) and (Entrega <= @FechaHasta) ", new object[] { FechaI.Date, _FechaO.Date });
+            return ListadoPorWhere(_tx, " (PersonaFactura > 0) and ( Fecha >= @FechaDesde) and (Fecha <= @FechaHasta) ", new object[] { FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFechasSinFacturar(DateTime FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            return ListadoPorWhere(_tx, " (Numero = 0) and (Entrega >= @FechaDesde) and (Entrega <= @FechaHasta) ", new object[] { FechaI.Date, _FechaO.Date });
+            return ListadoPorWhere(_tx, " (PersonaFactura = 0) and (Fecha >= @FechaDesde) and (Fecha <= @FechaHasta) ", new object[] { FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFechasPersonas(DateTime _FechaI, DateTime _FechaO, string[] _PersonasCodigo)
         {
-            return ListadoPorWhereConArray(" (Entrega >= @FechaDesde) and (Entrega <= @FechaHasta) and Personas IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
+            return ListadoPorWhereConArray(" (Fecha >= @FechaDesde) and (Fecha <= @FechaHasta) and PersonaCodigo IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFechasPersonasFacturados(DateTime _FechaI, DateTime _FechaO, string[] _PersonasCodigo)
         {
-            return ListadoPorWhereConArray(" (Numero > 0) and (Entrega >= @FechaDesde) and (Entrega <= @FechaHasta) and Personas IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
+            return ListadoPorWhereConArray(" (PersonaFactura > 0) and (Fecha >= @FechaDesde) and (Fecha <= @FechaHasta) and PersonaCodigo IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFechasPersonasSinFacturar(DateTime _FechaI, DateTime _FechaO, string[] _PersonasCodigo)
         {
-            return ListadoPorWhereConArray(" (Numero = 0) and (Entrega >= @FechaDesde) and (Entrega <= @FechaHasta) and Personas IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
+            return ListadoPorWhereConArray(" (PersonaFactura = 0) and (Fecha >= @FechaDesde) and (Fecha <= @FechaHasta) and PersonaCodigo IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadoPorFechasPersonasSinFacturarDiferenteACero(DateTime _FechaI, DateTime _FechaO, string[] _PersonasCodigo)
         {
-            return ListadoPorWhereConArray(" (Numero <> 0) and (Entrega >= @FechaDesde) and (Entrega <= @FechaHasta) and Personas IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
+            return ListadoPorWhereConArray(" (PersonaFactura <> 0) and (Fecha >= @FechaDesde) and (Fecha <= @FechaHasta) and PersonaCodigo IN ", "Codigo", _PersonasCodigo, new object[] { _FechaI.Date, _FechaO.Date });
         }
 
         public ResultVO<PersonaAlbaranVO> BuscarPorAlbaran(long _Numero)
@@ -1286,8 +1294,8 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<PersonaAlbaranVO> BuscarDistribucionPorNumeroProcedenciatraTransitoYMensajeroCodigo(long _Numero, byte _Transito, string _MensajeroCodigo)
         {
-            // _MensajeroCodigo is compared with the Codigo column.
-            return BuscarPor3Campos("NumeroProcedencia", _Numero, "TransitoProcedencia", _Transito, "Codigo", _MensajeroCodigo);
+            // _MensajeroCodigo is compared with the note's courier, PersonaCodigo.
+            return BuscarPor3Campos("NumeroProcedencia", _Numero, "TransitoProcedencia", _Transito, "PersonaCodigo", _MensajeroCodigo);
         }
 
         public ResultVO ActualizarAlbaranesValoradosConElNumeroFacturaPorFechasYPersona(long _FacturaNumero, string _PersonaCodigo, DateTime _Fi, DateTime _Fo, TransaccionVO _Tx)
@@ -1295,8 +1303,8 @@ namespace Beltatra.FACT.DAL
             // Only notes of this courier with a non-zero NumeroProcedencia get the invoice number,
             // and only where dbo.FnPersonasLineasBaseImponibleSiValorado returns non-zero for that
             // NumeroProcedencia.
-            string sql = "UPDATE PersonaAlbaran SET  Numero = @FacturaNumero " + 
-                " WHERE Entrega >= @FechaI and Entrega <= @FechaO and Personas = @PersonaCodigo" +
+            string sql = "UPDATE PersonaAlbaran SET  PersonaFactura = @FacturaNumero " + 
+                " WHERE Fecha >= @FechaI and Fecha <= @FechaO and PersonaCodigo = @PersonaCodigo" +
                 " and NumeroProcedencia <> 0 and dbo.FnPersonasLineasBaseImponibleSiValorado(NumeroProcedencia) <> 0";
             // The values are listed in the order their parameters appear in the SQL text, as in
             // every array passed to the *PorWhere helpers here. Keep both in step when editing
@@ -1306,13 +1314,13 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadocPorFacturaNumero(long _FacturaNumero, TransaccionVO _tx = null)
         {
-            return ListadoPor1Campo(_tx, "Numero", _FacturaNumero);
+            return ListadoPor1Campo(_tx, "PersonaFactura", _FacturaNumero);
         }
 
         public ResultVO ActualizarTodosAlbaranesFacturaACero(long _FacturaNumero, TransaccionVO _tx = null)
         {
             // The filter selects the notes currently carrying this invoice number.
-            return ActualizarPorWhere(_tx, "Numero = @FacturaNumero ", new object[] { _FacturaNumero });
+            return ActualizarPorWhere(_tx, "PersonaFactura = @FacturaNumero ", new object[] { _FacturaNumero });
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadoPorServiciosUrbano(long[] _ServiciosUrbano, TransaccionVO _tx = null)

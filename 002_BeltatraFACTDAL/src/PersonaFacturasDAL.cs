@@ -235,19 +235,19 @@ namespace Beltatra.FACT.DAL
 			// non-text types.
 			UBT=new UbTable("PersonaFacturas",true);
 			
-			// PersonaFacturaNumero is the key; FacturaNumero is a separate column used by the
+			// Id is the key; Numero, the invoice's number, is a separate column used by the
 			// search and delete methods below.
-			UBT.AddField("PersonaFacturaNumero",TipoCampo.PK_I,SqlDbType.BigInt,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
-			UBT.AddField("FacturaNumero",TipoCampo.I,SqlDbType.BigInt,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Id",TipoCampo.PK_I,SqlDbType.BigInt,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Numero",TipoCampo.I,SqlDbType.BigInt,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 
-			UBT.AddField("FacturaFecha",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Fecha",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			UBT.AddField("FacturaAsunto",TipoCampo.VO,SqlDbType.NVarChar,5,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			UBT.AddField("FacturaSerie",TipoCampo.VO,SqlDbType.NVarChar,255,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			
-			UBT.AddField("PxNumero",TipoCampo.I,SqlDbType.NVarChar,8,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
-			UBT.AddField("PxNombre",TipoCampo.VO,SqlDbType.NVarChar,255,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("PersonaCodigo",TipoCampo.I,SqlDbType.NVarChar,8,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("PersonaNombre",TipoCampo.VO,SqlDbType.NVarChar,255,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 
-			UBT.AddField("PxNif",TipoCampo.VO,SqlDbType.NVarChar,16,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("PersonaIdentificacion",TipoCampo.VO,SqlDbType.NVarChar,16,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			
 			UBT.AddField("CuentaCodigo",TipoCampo.VO,SqlDbType.NVarChar,32,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			UBT.AddField("IvaPorcentaje",TipoCampo.VO,SqlDbType.Decimal,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
@@ -259,10 +259,20 @@ namespace Beltatra.FACT.DAL
 			
 			UBT.AddField("Presupuesto",TipoCampo.VO,SqlDbType.Bit,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 
-			UBT.AddField("FechaAlta",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
-			UBT.AddField("FechaModificado",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Creado",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Modificado",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			
 			UBT.AddField("Serie",TipoCampo.VO,SqlDbType.NVarChar,32,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+
+			// The rest of what PersonaFacturaVO holds.
+			UBT.AddField("SociedadCodigo",TipoCampo.VO,SqlDbType.NVarChar,8,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("SociedadNombre",TipoCampo.VO,SqlDbType.NVarChar,255,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("UsuarioCodigo",TipoCampo.VO,SqlDbType.NVarChar,32,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Total",TipoCampo.VO,SqlDbType.Decimal,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("FechaRangoInicio",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("FechaRangoFin",TipoCampo.VO,SqlDbType.DateTime,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("Activo",TipoCampo.VO,SqlDbType.Bit,0,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
+			UBT.AddField("GUID",TipoCampo.VO,SqlDbType.NVarChar,32,TipoCampoControl.VALIDO_IGNORA_VO_BD,null);
 			
 			return(InitBase(Conexiones.UbDcCrear(UBT)));
 		}
@@ -283,8 +293,8 @@ namespace Beltatra.FACT.DAL
         /// </summary>
 		public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo=null, TransaccionVO _tx = null)
 		{
-			// FacturaSerie serves as the code and PxNombre as the description in the reduced list.
-			return(ListadoReducidoPor2CamposActivo("FacturaSerie","PxNombre",_Activo,_tx));
+			// FacturaSerie serves as the code and PersonaNombre as the description in the reduced list.
+			return(ListadoReducidoPor2CamposActivo("FacturaSerie","PersonaNombre",_Activo,_tx));
 		}
 
 	
@@ -296,7 +306,7 @@ namespace Beltatra.FACT.DAL
 		{
 			// The row with _Id is excluded, so a record being edited does not count as a duplicate
 			// of its own FacturaSerie.
-			return(BuscarPorWhere(_tx,"WHERE FacturaSerie=@FacturaSerie AND PersonaFacturaNumero<>@PersonaFacturaNumero",_Codigo,_Id));
+			return(BuscarPorWhere(_tx,"WHERE FacturaSerie=@FacturaSerie AND Id<>@Id",_Codigo,_Id));
 		}
 
 
@@ -308,29 +318,29 @@ namespace Beltatra.FACT.DAL
 		{
 			// Both bounds lose their time of day before comparison, and both ends are inclusive.
 			// Results are sorted by date, then by FacturaSerie.
-			return(ListadoPorWhere(_tx,"WHERE FacturaFecha>=@FechaI AND  FacturaFecha<=@FechaO ORDER BY FacturaFecha,FacturaSerie",FechaI.Date,_FechaO.Date));
+			return(ListadoPorWhere(_tx,"WHERE Fecha>=@FechaI AND  Fecha<=@FechaO ORDER BY Fecha,FacturaSerie",FechaI.Date,_FechaO.Date));
 		}
 
 		public ResultVO<PersonaFacturaVO> BuscarPorFacturaNumero(Int64 _FacturaNumero, TransaccionVO _tx = null)
 		{
-			// This matches on FacturaNumero, not on the key PersonaFacturaNumero.
-			return(BuscarPorWhere(_tx,"WHERE FacturaNumero=@FacturaNumero",_FacturaNumero));
+			// This matches on Numero, not on the key Id.
+			return(BuscarPorWhere(_tx,"WHERE Numero=@FacturaNumero",_FacturaNumero));
 		}
 
 		public ResultVO BorrarPorFacturaNumero(Int64 _FacturaNumero, TransaccionVO _tx = null)
 		{
-			// Rows are deleted by matching FacturaNumero, not by the key PersonaFacturaNumero.
-			return(BorrarPor1Campo("FacturaNumero",_FacturaNumero, _tx));
+			// Rows are deleted by matching Numero, not by the key Id.
+			return(BorrarPor1Campo("Numero",_FacturaNumero, _tx));
 		}
 
 
 		public ResultVO<BindingList<PersonaFacturaVO>> ListadocPorFechasPersonas(DateTime _FechaI,DateTime _FechaO,String[] _PersonasCodigo, TransaccionVO _tx = null)
 		{
-			// The where text stops right after PxNumero, which is passed again as the array
+			// The where text stops right after PersonaCodigo, which is passed again as the array
 			// column. The condition on _PersonasCodigo is left to ListadoPorWhereConArray, so
-			// nothing may be appended to this text after PxNumero. Dates lose their time of day,
+			// nothing may be appended to this text after PersonaCodigo. Dates lose their time of day,
 			// as in ListadocPorFechas.
-			return(ListadoPorWhereConArray(_tx,"WHERE (FacturaFecha>=@FechaI AND FacturaFecha<=@FechaO) AND PxNumero ","PxNumero",_PersonasCodigo,_FechaI.Date,_FechaO.Date));
+			return(ListadoPorWhereConArray(_tx,"WHERE (Fecha>=@FechaI AND Fecha<=@FechaO) AND PersonaCodigo ","PersonaCodigo",_PersonasCodigo,_FechaI.Date,_FechaO.Date));
 		}
 
         //*** Fin de codigo generado.

@@ -196,6 +196,47 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnAlbaranDePersonalNuevoSeGrabaYSaleSinFacturar()
+        {
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ121", SociedadCodigo = "S1", RazonSocial = "Cliente 121", Activo = true }).Ok);
+            using (var lista = Abrir(new PersonalAlbaranesConsultasForm()))
+            using (var f = new PersonaAlbaranLocalForm())
+            {
+                // As PersonalAlbaranesConsultasForm.Entrar(0) opens it for "Nuevo": the session's user as courier.
+                f.Ini(Beltatra.FACT.Forms.Albaranes.FormularioModoEn.Nuevo, 0);
+                Dialogo(lista, f);
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlPersona")).Valor = Sesion.Codigo;
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlCliente")).Valor = "CJ121";
+                Editor(f, "textBoxReferencia1").Text = "R121";
+                f.Grabar();
+                Releer(lista);
+
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                var a = Assert.Single(((System.ComponentModel.BindingList<PersonaAlbaranVO>)Campo(lista, "Listado")), x => x.Referencia1 == "R121");
+                Assert.Equal(Sesion.Codigo, a.PersonaCodigo);
+                Assert.Equal("CJ121", a.ClienteCodigo);
+                Assert.Equal(DateTime.Today, a.Fecha);
+                Assert.True(a.PersonaAlbaran > 0);
+            }
+        }
+
+        [Fact]
+        public void UnaFacturaDePersonalSaleEnFacturacionDePersonalYPorSuNumero()
+        {
+            var factura = new PersonaFacturasBLL().Grabar(new PersonaFacturaVO { Numero = 122, Fecha = DateTime.Today, PersonaCodigo = Sesion.Codigo, PersonaNombre = "Persona 122", SociedadCodigo = "S1", Total = 122, Activo = true });
+            Assert.True(factura.Ok, factura.Message);
+            using (var f = Abrir(new PersonalFacturacionConsultasForm()))
+            {
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Contains(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado")), x => x.Numero == 122 && x.PersonaCodigo == Sesion.Codigo && x.Total == 122);
+                // The number search (numeroBuscarCtrl1) lists that invoice alone.
+                typeof(PersonalFacturacionConsultasForm).GetMethod("DatosServicioBuscar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { 122L });
+                Assert.Equal(122, Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado"))).Numero);
+            }
+        }
+
+        [Fact]
         public void UnArticuloNuevoSeGrabaYSaleEnTodosLosArticulos()
         {
             using (var lista = Abrir(new ArticulosForm()))
