@@ -118,7 +118,8 @@ namespace Beltatra.FACT.DAL
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ListadoReducidoPor2CamposActivoConWhere("Sociedad_codigo", "Sociedad_nombre", _Activo, "", _tx);
+            // The table's flag is Sociedad_activo, not the Activo column the base filter names.
+            return ListadoReducidoPor2CamposActivoConWhere("Sociedad_codigo", "Sociedad_nombre", null, _Activo == null ? "" : " WHERE Sociedad_activo = " + (_Activo.Value ? "1" : "0"), _tx);
         }
         /// <summary>
         /// Comprueba si ya existe un registro con los mismos datos en la base de datos
