@@ -354,13 +354,14 @@ public class SociedadVO : BaseVO, ICloneable
 
 	/// <summary>
 	/// Columnas de la tabla Sociedades (SociedadesDAL) con el nombre de las propiedades que las
-	/// guardan: Sociedad_codigo es Codigo, Sociedad_nombre RazonSocial, Sociedad_cif CIF y
-	/// Sociedad_facturaNumeroSiguiente FacturaContador.
+	/// guardan: Sociedad_codigo es Codigo, Sociedad_nombre RazonSocial, Sociedad_cif CIF,
+	/// Sociedad_facturaNumeroSiguiente FacturaContador y Sociedad_activo Activo.
 	/// </summary>
 	public string Sociedad_codigo { get => Codigo; set => Codigo = value; }
 	public string Sociedad_nombre { get => RazonSocial; set => RazonSocial = value; }
 	public string Sociedad_cif { get => CIF; set => CIF = value; }
 	public long Sociedad_facturaNumeroSiguiente { get => FacturaContador; set => FacturaContador = value; }
+	public bool Sociedad_activo { get => Activo; set => Activo = value; }
 
 	/// <summary>
 	/// The copy is shallow. The clone shares the same Direccion and SKImage instances as the

@@ -188,6 +188,25 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaRemesaNuevaTomaSuBanco()
+        {
+            Assert.True(new SociedadesBLL().Grabar(new SociedadVO { Codigo = "B112", RazonSocial = "Banco 112", CIF = "B11200000", Activo = true }).Ok);
+            using (var lista = Abrir(new RemesasForm()))
+            using (var f = Dialogo(lista, new RemesaNuevaForm()))
+            {
+                // The bank's code is typed and Enter pressed: its box looks it up among the active
+                // companies (SociedadesDAL.ListadoReducidoPorActivo) and the window reads it.
+                var banco = (Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlSociedad");
+                banco.TextBoxCodigo.Text = "B112";
+                typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(banco, new object[] { banco.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
+                Esperar(200);
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Equal("Banco 112", ((SociedadVO)Campo(f, "Sociedad")).RazonSocial);
+                Assert.Contains("Banco 112", ((DevExpress.XtraRichEdit.RichEditControl)Editor(f, "richEditControlResumen")).HtmlText);
+            }
+        }
+
+        [Fact]
         public void AlbaranesDePersonalCuentaSusLineasSinErrores()
         {
             // Its start counts the staff note lines (PersonaAlbaranesDAL.PersonaAlbaranLineasCantidad).
