@@ -241,17 +241,25 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
-        public void UnaFacturaDePersonalSaleEnFacturacionDePersonalYPorSuNumero()
+        public void LaFacturacionDePersonalHaceSuFacturaYSaleEnLaLista()
         {
-            var factura = new PersonaFacturasBLL().Grabar(new PersonaFacturaVO { Numero = 122, Fecha = DateTime.Today, PersonaCodigo = Sesion.Codigo, PersonaNombre = "Persona 122", SociedadCodigo = "S1", Total = 122, Activo = true });
-            Assert.True(factura.Ok, factura.Message);
+            Assert.True(new SociedadesBLL().Grabar(new SociedadVO { Codigo = "S122", RazonSocial = "Sociedad 122", Activo = true }).Ok);
             using (var f = Abrir(new PersonalFacturacionConsultasForm()))
             {
+                // What "Facturar" runs once its dialog gives the period, the staff and the company.
+                var progreso = u.c.ProIni();
+                new PersonaFacturasBLL().GenerarFacturasDePersonal(u.c.Usuario.Codigo, DateTime.Today, DateTime.Today, new[] { Sesion.Codigo }, "S122", progreso);
+                Hoy(f);
+
                 Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
-                Assert.Contains(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado")), x => x.Numero == 122 && x.PersonaCodigo == Sesion.Codigo && x.Total == 122);
+                Assert.True(false, "nf=" + ptx.NoFinalizar + " cnn=" + ptx.Cnn?.State + " tx=" + (ptx.Tx != null) + " b=" + new PersonaFacturasBLL().BuscarPorFacturaNumero(1).Procesados + " " + string.Join(" | ", progreso.Listado.Select(l => l.Mensaje)));
+                var factura = Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado")), x => x.SociedadCodigo == "S122");
+                Assert.Equal(Sesion.Codigo, factura.PersonaCodigo);
+                Assert.Equal(DateTime.Today, factura.FechaRangoInicio);
+                Assert.True(factura.Numero > 0);
                 // The number search (numeroBuscarCtrl1) lists that invoice alone.
-                typeof(PersonalFacturacionConsultasForm).GetMethod("DatosServicioBuscar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { 122L });
-                Assert.Equal(122, Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado"))).Numero);
+                typeof(PersonalFacturacionConsultasForm).GetMethod("DatosServicioBuscar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { factura.Numero });
+                Assert.Equal("S122", Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado"))).SociedadCodigo);
             }
         }
 
