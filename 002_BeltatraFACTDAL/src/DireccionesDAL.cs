@@ -12,7 +12,7 @@ using System.ComponentModel;
 namespace Beltatra.FACT.DAL
 {
     /// <summary>
-    /// Clase de acceso a la tabla Direcciones
+    /// Clase de acceso a la tabla ClientesDirecciones (las direcciones habituales de los clientes)
     /// </summary>
     public class DireccionesDAL : BaseDAL<DireccionVO>
     {
@@ -31,9 +31,9 @@ namespace Beltatra.FACT.DAL
         public override ResultVO Init()
         {
 
-            // Maps this DAL to the Direcciones table. Every field below must be declared before
+            // Maps this DAL to the ClientesDirecciones table. Every field below must be declared before
             // InitBase runs.
-            UBT = new UbTable("Direcciones", true);
+            UBT = new UbTable("ClientesDirecciones", true);
 
             // Id stays first, as the [0] note marks its position.
             UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt, 0, 5); // [0] //Id habitual de la BD.
@@ -76,6 +76,27 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("FechaModif", TipoCampo.Nombre, SqlDbType.DateTime, 0, 5);
             UBT.AddField("Activo", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
             UBT.AddField("UsuarioCrea", TipoCampo.Nombre, SqlDbType.NVarChar, 32, 5);
+            // The address of DireccionVO as the address control and the usual address form edit it.
+            UBT.AddField("Nombre", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Via", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Numero", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Piso", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("CodigoPostal", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Telefono", TipoCampo.Nombre, SqlDbType.NVarChar, 30, 5);
+            UBT.AddField("Movil", TipoCampo.Nombre, SqlDbType.NVarChar, 30, 5);
+            UBT.AddField("Email", TipoCampo.Nombre, SqlDbType.NVarChar, 128, 5);
+            UBT.AddField("Web", TipoCampo.Nombre, SqlDbType.NVarChar, 128, 5);
+            UBT.AddField("Contacto", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Identificacion", TipoCampo.Nombre, SqlDbType.NVarChar, 30, 5);
+            UBT.AddField("Zona", TipoCampo.Nombre, SqlDbType.NVarChar, 10, 5);
+            UBT.AddField("Localidad", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Referencia1", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Referencia2", TipoCampo.Nombre, SqlDbType.NVarChar, 100, 5);
+            UBT.AddField("Observaciones", TipoCampo.Nombre, SqlDbType.NVarChar, 300, 5);
+            UBT.AddField("Km", TipoCampo.Nombre, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("Internacional", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
+            UBT.AddField("NotificacionesSMS", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
+            UBT.AddField("NotificacionesEmail", TipoCampo.Nombre, SqlDbType.Bit, 0, 5);
 
             // Same connection setup as the other DALs. Queries depend on it, so a failed result
             // here leaves this DAL unusable.
