@@ -252,7 +252,6 @@ namespace Beltatra.FACT.Tests
                 Hoy(f);
 
                 Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
-                Assert.True(false, "nf=" + ptx.NoFinalizar + " cnn=" + ptx.Cnn?.State + " tx=" + (ptx.Tx != null) + " b=" + new PersonaFacturasBLL().BuscarPorFacturaNumero(1).Procesados + " " + string.Join(" | ", progreso.Listado.Select(l => l.Mensaje)));
                 var factura = Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado")), x => x.SociedadCodigo == "S122");
                 Assert.Equal(Sesion.Codigo, factura.PersonaCodigo);
                 Assert.Equal(DateTime.Today, factura.FechaRangoInicio);
