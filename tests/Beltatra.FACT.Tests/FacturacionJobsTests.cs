@@ -188,11 +188,78 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaRemesaNuevaTomaSuBanco()
+        {
+            Assert.True(new SociedadesBLL().Grabar(new SociedadVO { Codigo = "B112", RazonSocial = "Banco 112", CIF = "B11200000", Activo = true }).Ok);
+            using (var lista = Abrir(new RemesasForm()))
+            using (var f = Dialogo(lista, new RemesaNuevaForm()))
+            {
+                // The bank's code is typed and Enter pressed: its box looks it up among the active
+                // companies (SociedadesDAL.ListadoReducidoPorActivo) and the window reads it.
+                var banco = (Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlSociedad");
+                banco.TextBoxCodigo.Text = "B112";
+                typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(banco, new object[] { banco.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
+                Esperar(200);
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Equal("Banco 112", ((SociedadVO)Campo(f, "Sociedad")).RazonSocial);
+                Assert.Contains("Banco 112", ((DevExpress.XtraRichEdit.RichEditControl)Editor(f, "richEditControlResumen")).HtmlText);
+            }
+        }
+
+        [Fact]
         public void AlbaranesDePersonalCuentaSusLineasSinErrores()
         {
             // Its start counts the staff note lines (PersonaAlbaranesDAL.PersonaAlbaranLineasCantidad).
             using (var f = Abrir(new PersonalAlbaranesConsultasForm()))
                 Assert.Empty(mensajes);
+        }
+
+        [Fact]
+        public void UnAlbaranDePersonalNuevoSeGrabaYSaleSinFacturar()
+        {
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "CJ121", SociedadCodigo = "S1", RazonSocial = "Cliente 121", Activo = true }).Ok);
+            using (var lista = Abrir(new PersonalAlbaranesConsultasForm()))
+            using (var f = new PersonaAlbaranLocalForm())
+            {
+                // As PersonalAlbaranesConsultasForm.Entrar(0) opens it for "Nuevo": the session's user as courier.
+                f.Ini(Beltatra.FACT.Forms.Albaranes.FormularioModoEn.Nuevo, 0);
+                Dialogo(lista, f);
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlPersona")).Valor = Sesion.Codigo;
+                ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlCliente")).Valor = "CJ121";
+                Editor(f, "textBoxReferencia1").Text = "R121";
+                f.Grabar();
+                Releer(lista);
+
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                var a = Assert.Single(((System.ComponentModel.BindingList<PersonaAlbaranVO>)Campo(lista, "Listado")), x => x.Referencia1 == "R121");
+                Assert.Equal(Sesion.Codigo, a.PersonaCodigo);
+                Assert.Equal("CJ121", a.ClienteCodigo);
+                Assert.Equal(DateTime.Today, a.Fecha);
+                Assert.True(a.PersonaAlbaran > 0);
+            }
+        }
+
+        [Fact]
+        public void LaFacturacionDePersonalHaceSuFacturaYSaleEnLaLista()
+        {
+            Assert.True(new SociedadesBLL().Grabar(new SociedadVO { Codigo = "S122", RazonSocial = "Sociedad 122", Activo = true }).Ok);
+            using (var f = Abrir(new PersonalFacturacionConsultasForm()))
+            {
+                // What "Facturar" runs once its dialog gives the period, the staff and the company.
+                var progreso = u.c.ProIni();
+                new PersonaFacturasBLL().GenerarFacturasDePersonal(u.c.Usuario.Codigo, DateTime.Today, DateTime.Today, new[] { Sesion.Codigo }, "S122", progreso);
+                Hoy(f);
+
+                Assert.True(mensajes.Count == 0, string.Join(" | ", mensajes));
+                var factura = Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado")), x => x.SociedadCodigo == "S122");
+                Assert.Equal(Sesion.Codigo, factura.PersonaCodigo);
+                Assert.Equal(DateTime.Today, factura.FechaRangoInicio);
+                Assert.True(factura.Numero > 0);
+                // The number search (numeroBuscarCtrl1) lists that invoice alone.
+                typeof(PersonalFacturacionConsultasForm).GetMethod("DatosServicioBuscar", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { factura.Numero });
+                Assert.Equal("S122", Assert.Single(((System.ComponentModel.BindingList<PersonaFacturaVO>)Campo(f, "Listado"))).SociedadCodigo);
+            }
         }
 
         [Fact]
