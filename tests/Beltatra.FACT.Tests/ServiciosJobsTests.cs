@@ -219,6 +219,8 @@ namespace Beltatra.FACT.Tests
         {
             Sesion.Iniciar();
             string mensajero = Unico("J");
+            // Mono's file dialog opens in the desktop folder, and refuses to open if it is missing.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop, Environment.SpecialFolderOption.DoNotVerify));
             string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), mensajero + ".csv");
             System.IO.File.WriteAllLines(archivo, new[] { "Fecha,Valor", "2024-03-05 10:00,4", "2024-03-05 10:15,5" });
             string aviso = null;
