@@ -146,9 +146,9 @@ namespace Beltatra.FACT.DAL
         public ResultVO<DepartamentoVO> Existe(string _ClienteCodigo, string _Codigo, long _Id)
         {
             // Duplicate check before a save: it looks for another row with the same client and
-            // department code. Id<>@2 leaves out the row being edited, so updating a department
-            // never finds itself. The arguments follow the order of the @0, @1, @2 markers.
-            return BuscarPorWhere("ClienteCodigo=@0 AND Codigo=@1 AND Id<>@2", _ClienteCodigo, _Codigo, _Id);
+            // department code. Id<>@* leaves out the row being edited, so updating a department
+            // never finds itself. The arguments follow the order of the @* markers.
+            return BuscarPorWhere("ClienteCodigo=@* AND Codigo=@* AND Id<>@*", _ClienteCodigo, _Codigo, _Id);
         }
 
         //ListadoPorClienteCodigo
@@ -168,14 +168,14 @@ namespace Beltatra.FACT.DAL
         {
             // Both bounds are inclusive and compared as text under the database collation, so a
             // range from A to C takes C but not C1.
-            return ListadoPorWhere("ClienteCodigo>=@0 AND ClienteCodigo<=@1", _ClienteCodigoI, _ClienteCodigoO);
+            return ListadoPorWhere("ClienteCodigo>=@* AND ClienteCodigo<=@*", _ClienteCodigoI, _ClienteCodigoO);
         }
 
         //ListadoDesdeHastaPorCodigo
         public ResultVO<BindingList<DepartamentoVO>> ListadoDesdeHastaPorCodigo(string _CodigoI, string _CodigoO)
         {
             // Uses the same inclusive text range, on Codigo and across all clients.
-            return ListadoPorWhere("Codigo>=@0 AND Codigo<=@1", _CodigoI, _CodigoO);
+            return ListadoPorWhere("Codigo>=@* AND Codigo<=@*", _CodigoI, _CodigoO);
         }
 
         //ListadoPorClienteCodigoYValores
