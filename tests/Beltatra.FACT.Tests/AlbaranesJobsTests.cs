@@ -9,6 +9,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.VO;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -45,7 +46,7 @@ namespace Beltatra.FACT.Tests
                 {
                     padre.Show();
                     try { _Job(padre); } catch (Exception e) { fallo = fallo ?? e; }
-                    Procesar(500);
+                    Esperar(500);
                     cerrar.Stop();
                 }
             });
@@ -54,17 +55,6 @@ namespace Beltatra.FACT.Tests
             hilo.Join();
             if (fallo != null) throw new Exception("En la ventana: " + fallo, fallo);
             return dialogos;
-        }
-
-        static void Procesar(int _Ms)
-        {
-            var fin = DateTime.Now.AddMilliseconds(_Ms);
-            while (DateTime.Now < fin) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
-        static T Campo<T>(object _Form, string _Nombre)
-        {
-            return (T)_Form.GetType().GetField(_Nombre, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(_Form);
         }
 
         [Fact]
@@ -76,7 +66,7 @@ namespace Beltatra.FACT.Tests
                 // MDIRibbonParent.AlbConsulFrm_FormOpen
                 var f = new AlbaranesConsultaForm { MdiParent = padre };
                 f.Show();
-                Procesar(500);
+                Esperar(500);
                 Assert.True(f.Visible);
                 var pesos = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridViewAlbs").Columns["colCentralPeso"];
                 Assert.Equal(DevExpress.Data.SummaryItemType.Sum, Assert.Single(pesos.Summary).SummaryType);
@@ -99,7 +89,7 @@ namespace Beltatra.FACT.Tests
                 Assert.True(ini.Ok, ini.Message);
                 f.AlAceptar += l => envio.Lineas.Add(l);
                 f.Show();
-                Procesar(300);
+                Esperar(300);
                 var articulo = Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlArticulos");
                 articulo.TextBoxCodigo.Text = "SRV44";
                 typeof(Beltatra.FACT.Ctrls.CodigosCtrl).GetMethod("TextBox_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(articulo, new object[] { articulo.TextBoxCodigo, new KeyEventArgs(Keys.Enter) });
@@ -127,7 +117,7 @@ namespace Beltatra.FACT.Tests
             {
                 var f = new AlbaranesConsultaForm { MdiParent = padre };
                 f.Show();
-                Procesar(300);
+                Esperar(300);
                 foreach (string item in items)
                     f.GetType().GetMethod(item, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
             });
@@ -150,7 +140,7 @@ namespace Beltatra.FACT.Tests
                 f.Ini(FormularioModoEn.Nuevo, 0, 0, "", "", "", null, false, false, false, false);
                 f.Owner = padre;
                 f.Show();
-                Procesar(500);
+                Esperar(500);
                 Assert.True(f.Visible);
                 Assert.Equal("0000000000", Campo<Control>(f, "textEditAlbaran").Text);
                 Assert.True(Campo<Control>(f, "buttonGrabar").Enabled);
@@ -175,7 +165,7 @@ namespace Beltatra.FACT.Tests
                 f.Ini(FormularioModoEn.Nuevo, 0, false, false, "", "", "", false, false);
                 f.Owner = padre;
                 f.Show();
-                Procesar(500);
+                Esperar(500);
                 Assert.True(f.Visible);
             });
         }
@@ -190,7 +180,7 @@ namespace Beltatra.FACT.Tests
                 var f = new CalculadoraBultosMedidasVolumenForm { Owner = padre };
                 f.Ini(9999999);
                 f.Show();
-                Procesar(300);
+                Esperar(300);
                 // The weight comes from the equivalent cube's side, not from the summed volume:
                 // a 39 cm cube at 250 kg/m3 gives 0.39^3 x 250 = 14.83 kg (0.06 m3 would give 15).
                 Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditLadoCuboEquivalente").Value = 39;
@@ -217,7 +207,7 @@ namespace Beltatra.FACT.Tests
                 impresion.Show();
                 var verificacion = new AlbaranesVerificacionForm2 { MdiParent = padre };
                 verificacion.Show();
-                Procesar(500);
+                Esperar(500);
                 Assert.True(impresion.Visible);
                 Assert.Contains(Campo<BindingList<AlbaranTmpVO>>(verificacion, "Listado"), x => x.ExpedicionNumero == importado.ExpedicionNumero);
             });
@@ -237,7 +227,7 @@ namespace Beltatra.FACT.Tests
                 // MDIRibbonParent.RutTransmitirFrm_FormOpen
                 var f = new AlbaranesTransmitirForm { Owner = padre, StartPosition = FormStartPosition.CenterScreen };
                 f.Show();
-                Procesar(800);
+                Esperar(800);
                 Assert.StartsWith("7101-Transmision-A71", Campo<Control>(f, "labelControlAgencia").Text);
             });
         }
@@ -255,7 +245,7 @@ namespace Beltatra.FACT.Tests
                 var f = new FacturacionFijasForm { Owner = lista, StartPosition = FormStartPosition.CenterParent };
                 f.Ini(0);
                 f.Show();
-                Procesar(300);
+                Esperar(300);
                 Campo<Control>(f, "textEditFacturaFijaCodigo").Text = codigo;
                 Campo<Control>(f, "textEditFacturaFijaDescripcion").Text = "Alquiler";
                 Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlCliente").TextBoxCodigo.Text = "C71";

@@ -13,6 +13,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Articulos;
 using Beltatra.FACT.VO;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -49,12 +50,6 @@ namespace Beltatra.FACT.Tests
             padre.Dispose();
         }
 
-        static void Esperar(int _ms = 500)
-        {
-            DateTime fin = DateTime.Now.AddMilliseconds(_ms);
-            while (DateTime.Now < fin) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-        }
-
         /// <summary>An editor of the window, by its designer name.</summary>
         static Control Editor(Form _f, string _Nombre)
         {
@@ -62,16 +57,6 @@ namespace Beltatra.FACT.Tests
         }
 
         /// <summary>A private field of the window or of the window it is built on.</summary>
-        static object Campo(Form _f, string _Nombre)
-        {
-            for (Type t = _f.GetType(); t != null; t = t.BaseType)
-            {
-                var campo = t.GetField(_Nombre, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                if (campo != null) return campo.GetValue(_f);
-            }
-            throw new MissingFieldException(_f.GetType().Name, _Nombre);
-        }
-
         /// <summary>The list window reads its records again, as its "Actualizar" does.</summary>
         static void Releer(Form _f, string _Metodo = "Datos")
         {
@@ -95,7 +80,7 @@ namespace Beltatra.FACT.Tests
         {
             _f.Owner = _Lista;
             _f.Show();
-            Esperar();
+            Esperar(500);
             return _f;
         }
 
@@ -103,7 +88,7 @@ namespace Beltatra.FACT.Tests
         {
             _f.MdiParent = padre;
             _f.Show();
-            Esperar();
+            Esperar(500);
             return _f;
         }
 
@@ -132,7 +117,7 @@ namespace Beltatra.FACT.Tests
                 f.Ini(0);
                 f.Owner = lista;
                 f.Show();
-                Esperar();
+                Esperar(500);
                 Editor(f, "TextBoxCodigo").Text = "TJ114";
                 Editor(f, "TextBoxNombre").Text = "Tarifa del trabajo 114";
                 f.Grabar();
@@ -306,7 +291,7 @@ namespace Beltatra.FACT.Tests
             using (var f = new FacturacionForm { Owner = padre })
             {
                 f.Show();
-                Esperar();
+                Esperar(500);
                 Assert.Empty(mensajes);
             }
         }

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using Beltatra.FACT.Forms;
 using DevExpress.XtraBars;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -25,12 +26,6 @@ namespace Beltatra.FACT.Tests
             "barButtonItemCambiosTodos", "barButtonItemVideoAyudaFACT",
         };
 
-        static void Procesar(int _Ms)
-        {
-            var fin = DateTime.Now.AddMilliseconds(_Ms);
-            while (DateTime.Now < fin) { Application.DoEvents(); Thread.Sleep(10); }
-        }
-
         [Fact]
         public void CadaBotonDeLaCintaSeEjecutaSinExcepciones()
         {
@@ -45,7 +40,7 @@ namespace Beltatra.FACT.Tests
                 var ventana = new MDIRibbonParent();
                 ventana.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ventana, "MDIRibbonParent_Shown");
                 ventana.Show();
-                Procesar(300);
+                Esperar(300);
                 var principales = new HashSet<Form>(Application.OpenForms.Cast<Form>());
                 // Dialogs and message boxes an item opens are closed as they come.
                 var cerrar = new System.Windows.Forms.Timer { Interval = 200 };
@@ -68,13 +63,13 @@ namespace Beltatra.FACT.Tests
                     enHilo = null;
                     try { foreach (var h in manejadores) h.DynamicInvoke(item, new ItemClickEventArgs(item, null)); }
                     catch (TargetInvocationException e) { fallos.Add(campo.Name + ": " + e.InnerException); }
-                    Procesar(300);
+                    Esperar(300);
                     foreach (var f in Application.OpenForms.Cast<Form>().Where(f => !principales.Contains(f)).ToList()) f.Close();
-                    Procesar(100);
+                    Esperar(100);
                     if (enHilo != null) fallos.Add(campo.Name + ": " + enHilo);
                 }
                 ventana.Close();
-                Procesar(300);
+                Esperar(300);
                 cerrar.Stop();
             });
             hilo.SetApartmentState(ApartmentState.STA);

@@ -6,6 +6,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -46,12 +47,6 @@ namespace Beltatra.FACT.Tests
         }
 
         static Timer Vigia;
-
-        static void Esperar(int _ms)
-        {
-            var fin = DateTime.Now.AddMilliseconds(_ms);
-            while (DateTime.Now < fin) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-        }
 
         static void Cerrar(Form _Ventana)
         {
@@ -160,11 +155,6 @@ namespace Beltatra.FACT.Tests
             {
                 Cerrar(_Ficha);
             }
-        }
-
-        static object Campo(object _Objeto, string _Nombre)
-        {
-            return _Objeto.GetType().GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(_Objeto);
         }
 
         static string Nuevo(string _Prefijo) { return _Prefijo + Guid.NewGuid().ToString("N").Substring(0, 5 - _Prefijo.Length).ToUpper(); }

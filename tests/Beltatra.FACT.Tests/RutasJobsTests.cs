@@ -8,6 +8,7 @@ using Beltatra.FACT.Forms.Admin.MapaDivision;
 using Beltatra.FACT.Forms.Rutas;
 using Beltatra.FACT.VO;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -48,26 +49,10 @@ namespace Beltatra.FACT.Tests
             Principal.Close();
         }
 
-        static void Esperar(int _Ms = 300)
-        {
-            DateTime fin = DateTime.Now.AddMilliseconds(_Ms);
-            while (DateTime.Now < fin) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
-        }
-
-        static object Campo(object _O, string _Nombre)
-        {
-            for (Type t = _O.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(_Nombre, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                if (f != null) return f.GetValue(_O);
-            }
-            throw new MissingFieldException(_O.GetType().Name, _Nombre);
-        }
-
         static void Llamar(object _O, string _Metodo, params object[] _Args)
         {
             _O.GetType().GetMethod(_Metodo, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(_O, _Args);
-            Esperar();
+            Esperar(300);
         }
 
         static void Texto(object _F, string _Control, object _Valor) { ((Control)Campo(_F, _Control)).Text = _Valor.ToString(); }
@@ -77,7 +62,7 @@ namespace Beltatra.FACT.Tests
             T f = new T();
             f.MdiParent = Principal;
             f.Show();
-            Esperar();
+            Esperar(300);
             return f;
         }
 
@@ -92,7 +77,7 @@ namespace Beltatra.FACT.Tests
             F f = new F();
             _Ini(f);
             f.Show();
-            Esperar();
+            Esperar(300);
             for (int i = 0; i < _CamposValores.Length; i += 2)
             {
                 object c = Campo(f, (string)_CamposValores[i]);
@@ -110,7 +95,7 @@ namespace Beltatra.FACT.Tests
         {
             T f = Abrir<T>();
             ((DevExpress.XtraEditors.SpinEdit)Campo(f, "spinEditRutaCodigo")).Value = _RutaCodigo;
-            Esperar();
+            Esperar(300);
             return f;
         }
 
@@ -123,7 +108,7 @@ namespace Beltatra.FACT.Tests
             RutaForm f = new RutaForm();
             f.Ini(0);
             f.Show();
-            Esperar();
+            Esperar(300);
             ((DevExpress.XtraEditors.SpinEdit)Campo(f, "spinEditRutaCodigo")).Value = _Codigo;
             Texto(f, "textEditNombre", _Nombre);
             Texto(f, "textEditAgenciaCodigo", "A" + _Codigo);
@@ -149,7 +134,7 @@ namespace Beltatra.FACT.Tests
             RutaForm cambio = new RutaForm();
             cambio.Ini(ruta.Id);
             cambio.Show();
-            Esperar();
+            Esperar(300);
             Texto(cambio, "textEditNombre", "Ruta cambiada");
             Llamar(cambio, "barButtonItemGrabar_ItemClick", null, null);
             Llamar(rutas, "barButtonItemActualizar_ItemClick", null, null);
@@ -159,7 +144,7 @@ namespace Beltatra.FACT.Tests
             vista.FocusedRowHandle = Lista<RutaVO>(rutas).IndexOf(Lista<RutaVO>(rutas).Single(r => r.RutaCodigo == 701));
             Mensajes.Clear();
             rutas.Borrar();
-            Esperar();
+            Esperar(300);
             Assert.DoesNotContain(Lista<RutaVO>(rutas), r => r.RutaCodigo == 701);
         }
 
@@ -169,7 +154,7 @@ namespace Beltatra.FACT.Tests
             RutaNueva(702, "Ruta con agencia");
             RutasAgenciasForm agencias = Abrir<RutasAgenciasForm>();
             ((DevExpress.XtraEditors.SpinEdit)Campo(agencias, "spinEditRutaCodigo")).Value = 702;
-            Esperar();
+            Esperar(300);
 
             Assert.Contains(Lista<AgenciaRutaVO>(agencias), a => a.RutaCodigo == 702);
         }
@@ -179,12 +164,12 @@ namespace Beltatra.FACT.Tests
         {
             RutasPoblacionesForm poblaciones = Abrir<RutasPoblacionesForm>();
             ((DevExpress.XtraEditors.SpinEdit)Campo(poblaciones, "spinEditRutaCodigo")).Value = 703;
-            Esperar();
+            Esperar(300);
 
             RutasPoblacionForm f = new RutasPoblacionForm();
             f.Ini(new PoblacionRutaVO { RutaCodigo = 703 });
             f.Show();
-            Esperar();
+            Esperar(300);
             Texto(f, "textEditCodigoPostal", "28001");
             Texto(f, "textEditPoblacionNombre", "MADRID");
             f.Grabar();
@@ -312,7 +297,7 @@ namespace Beltatra.FACT.Tests
             Assert.True(new Beltatra.FACT.BLL.RutasBLL().Grabar(new RutaVO { RutaCodigo = 709, Nombre = "SEUR SIN FTP", PlataformaCodigo = PlataformaEn.Seur, Activo = true }).Ok);
             RutaProcesosFTPForm f = new RutaProcesosFTPForm();
             f.Show();
-            Esperar();
+            Esperar(300);
             Llamar(f, "barButtonItemProcesosFTP_ItemClick", null, null);
 
             var lineas = ((BindingSource)Campo(f, "bindingSourceListado")).List.Cast<Beltatra.Commons.VO.ProgresoLinVO>().Select(l => l.Mensaje).ToList();
@@ -332,7 +317,7 @@ namespace Beltatra.FACT.Tests
             Beltatra.FACT.Forms.Callejeros.CallejeroUrbanoForm f = new Beltatra.FACT.Forms.Callejeros.CallejeroUrbanoForm();
             f.Owner = Principal;
             f.Show();
-            Esperar();
+            Esperar(300);
             Texto(f, "textEditDomicilio", "mayor");
             Llamar(f, "simpleButtonBuscar_Click", null, null);
 
@@ -346,7 +331,7 @@ namespace Beltatra.FACT.Tests
             ReglaRutasForm f = new ReglaRutasForm();
             f.Ini(0);
             f.Show();
-            Esperar();
+            Esperar(300);
             ReglaRutaVO regla = (ReglaRutaVO)Campo(f, "Registro");
             regla.Nombre = "SOLO MADRID";
             regla.ProvinciaCodigo = "28";
@@ -368,7 +353,7 @@ namespace Beltatra.FACT.Tests
             RutasCallejeroForm f = new RutasCallejeroForm();
             f.Ini(id);
             f.Show();
-            Esperar();
+            Esperar(300);
             ((DevExpress.XtraBars.BarCheckItem)Campo(f, "barCheckItemActivo")).Checked = false;
             f.Grabar();
             Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));

@@ -9,6 +9,7 @@ using Beltatra.FACT.VO;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -19,11 +20,6 @@ namespace Beltatra.FACT.Tests
     /// </summary>
     public class ServiciosJobsTests
     {
-        static object Campo(object _o, string _Nombre)
-        {
-            return _o.GetType().GetField(_Nombre, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(_o);
-        }
-
         static GridView Vista(Form _f)
         {
             return (GridView)_f.Controls.OfType<GridControl>().Single().MainView;

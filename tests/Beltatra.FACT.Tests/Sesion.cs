@@ -61,6 +61,26 @@ namespace Beltatra.FACT.Tests
             return u.c.Usuario;
         }
 
+        /// <summary>Lets the windows handle their messages for _Ms milliseconds.</summary>
+        public static void Esperar(int _Ms)
+        {
+            var fin = DateTime.Now.AddMilliseconds(_Ms);
+            while (DateTime.Now < fin) { System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+        }
+
+        /// <summary>A field of a window or control by its name, declared in its class or a base class.</summary>
+        public static object Campo(object _O, string _Nombre)
+        {
+            for (Type t = _O.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(_Nombre, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly);
+                if (f != null) return f.GetValue(_O);
+            }
+            throw new MissingFieldException(_O.GetType().Name, _Nombre);
+        }
+
+        public static T Campo<T>(object _O, string _Nombre) { return (T)Campo(_O, _Nombre); }
+
         /// <summary>Program.Main1 up to the window: settings and variables through BeltatraApp.RunVO.</summary>
         internal static void Ajustes()
         {

@@ -11,6 +11,7 @@ using Beltatra.FACT.Forms.Ventas;
 using Beltatra.FACT.Forms.Ventas.CRM;
 using Beltatra.FACT.VO;
 using Xunit;
+using static Beltatra.FACT.Tests.Sesion;
 
 namespace Beltatra.FACT.Tests
 {
@@ -37,7 +38,7 @@ namespace Beltatra.FACT.Tests
             Preparar();
             _Lista.MdiParent = Padre;
             _Lista.Show();
-            Procesar();
+            Esperar(200);
             return _Lista;
         }
 
@@ -62,11 +63,6 @@ namespace Beltatra.FACT.Tests
                 Cerrador.Start();
             }
             Mensajes.Clear();
-        }
-
-        static void Procesar()
-        {
-            for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
         }
 
         static IList Listado(Form _Lista) { return (IList)_Lista.GetType().GetField("Listado", Miembros).GetValue(_Lista); }
@@ -114,7 +110,7 @@ namespace Beltatra.FACT.Tests
         {
             Runner(_Ficha, "Ini", _Ini);
             _Ficha.Show();
-            Procesar();
+            Esperar(200);
             for (int i = 0; i < _Valores.Length; i += 2)
             {
                 var c = (Control)_Ficha.GetType().GetField((string)_Valores[i], Miembros).GetValue(_Ficha);
@@ -141,7 +137,7 @@ namespace Beltatra.FACT.Tests
             if (_Mdi) _Ventana.MdiParent = Padre;
             _Antes?.Invoke(_Ventana);
             _Ventana.Show();
-            Procesar();
+            Esperar(200);
             _Ventana.Close();
             Assert.Empty(Mensajes);
         }
@@ -263,7 +259,7 @@ namespace Beltatra.FACT.Tests
             Preparar();
             var f = new Forms.ImportarExportar.DptoImportarForm();
             f.Show();
-            Procesar();
+            Esperar(200);
             ((Control)f.GetType().GetField("textEditClienteCodigo", Miembros).GetValue(f)).Text = "CLI9";
             Runner(f, "Leer", archivo);
             Respuesta = DialogResult.Yes;
@@ -391,13 +387,13 @@ namespace Beltatra.FACT.Tests
             m.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), m, "MDIRibbonParent_Shown");
             m.Show();
             Runner(m, "barButtonItemClientesServicios_ItemClick", null, null);
-            Procesar();
+            Esperar(200);
             var f = (Form)m.GetType().GetField("VenCliServsFrm", Miembros).GetValue(m);
             try
             {
                 Assert.Same(m, f.MdiParent);
                 Runner(f, "simpleButtonConsultar_Click", null, EventArgs.Empty);
-                Procesar();
+                Esperar(200);
             }
             finally { f.Close(); }
             Assert.Contains("Debe seleccionar un cliente", Assert.Single(Mensajes));
