@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Beltatra.Commons.VO;
 using Beltatra.FACT.Forms;
 using DevExpress.XtraBars;
 using Xunit;
@@ -12,8 +13,9 @@ using static Beltatra.FACT.Tests.Sesion;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// The main window after the login (the session of Sesion; its Shown handler, which shows
-    /// the login, is left out): each item of its ribbon raised as a click, what it opens closed.
+    /// The login as the main window runs it, and the main window after the login (the session of
+    /// Sesion; its Shown handler, which shows the login, is left out): each item of its ribbon
+    /// raised as a click, what it opens closed.
     /// </summary>
     public class InicioTests
     {
@@ -77,6 +79,63 @@ namespace Beltatra.FACT.Tests
             hilo.Join();
             Assert.True(pulsados > 100, pulsados + " botones");
             Assert.True(fallos.Count == 0, string.Join(Environment.NewLine, fallos));
+        }
+
+        [Fact]
+        public void CancelarEnElLoginCierraLaVentanaYTerminaElPrograma()
+        {
+            var (rs, abierta) = Login(l => Campo<DevExpress.XtraEditors.SimpleButton>(l, "simpleButtonCancelar").PerformClick());
+            Assert.False(abierta, "la ventana de login sigue abierta tras Cancelar");
+            Assert.Equal(666, rs.Procesados);
+        }
+
+        [Fact]
+        public void ElCuartoIntentoRechazadoCierraElLoginYTerminaElPrograma()
+        {
+            var (rs, abierta) = Login(l =>
+            {
+                // Without a server each Aceptar is refused with a message ("Debe indicar un servidor.").
+                Campo<Control>(l, "textEditTelmedorServidor").Text = "";
+                Campo<Control>(l, "textEditUsuario").Text = Usuario;
+                Campo<Control>(l, "textEditClave").Text = Clave;
+                for (int i = 0; i < 4 && l.Visible; i++) Campo<DevExpress.XtraEditors.SimpleButton>(l, "simpleButtonAceptar").PerformClick();
+            });
+            Assert.False(abierta, "la ventana de login sigue abierta tras el cuarto intento rechazado");
+            Assert.Equal(666, rs.Procesados);
+        }
+
+        /// <summary>
+        /// MDIRibbonParent's Login as its Shown runs it: the release-channel notice answered
+        /// "Sí, continuar", then _Rechazar done in the login window. Gives Login's result and
+        /// whether the login window was still open a second later (it is then closed here).
+        /// </summary>
+        static (ResultVO, bool) Login(Action<LoginForm> _Rechazar)
+        {
+            Sesion.Iniciar();
+            ResultVO rs = null;
+            bool abierta = false;
+            var hilo = new Thread(() =>
+            {
+                var ventana = new MDIRibbonParent();
+                int tras = -1;
+                var pasos = new System.Windows.Forms.Timer { Interval = 200 };
+                pasos.Tick += (a, b) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (f is VersionCanalForm) Campo<DevExpress.XtraEditors.SimpleButton>(f, "simpleButtonSi").PerformClick();
+                        else if (f is LoginForm l && f.Visible && tras < 0) { tras = 0; _Rechazar(l); }
+                        else if (f is LoginForm && tras >= 0 && ++tras > 5) { abierta = true; f.Close(); }
+                    }
+                };
+                pasos.Start();
+                rs = (ResultVO)typeof(MDIRibbonParent).GetMethod("Login", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ventana, null);
+                pasos.Stop();
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            hilo.Join();
+            return (rs, abierta);
         }
     }
 }

@@ -107,7 +107,7 @@ namespace Beltatra.FACT.Forms
             LoginForm f2 = new LoginForm();
             f2.Owner = this; 
             f2.StartPosition = FormStartPosition.CenterParent;
-            f2.Ok += (p) => { ok = p; };
+            f2.Ok += (p) => { ok = p; f2.Close(); };
             f2.ShowDialog();
 
             // Login goes on only when LoginForm both raised Ok with true and left a user in
