@@ -339,7 +339,7 @@ namespace Telmedor.AutoUpdate
                     }
 
                     string apppath = System.AppDomain.CurrentDomain.BaseDirectory;
-                    if (apppath.StartsWith(System.Environment.GetEnvironmentVariable("ProgramW6432")) ||
+                    if (apppath.StartsWith(System.Environment.GetEnvironmentVariable("ProgramW6432") ?? System.Environment.GetEnvironmentVariable("ProgramFiles")) ||
                           apppath.StartsWith(System.Environment.GetEnvironmentVariable("ProgramFiles"))
                         )
                     {
@@ -450,7 +450,7 @@ namespace Telmedor.AutoUpdate
                                     if (msg != null)
                                     msg("El archivo " + n + " se ha corrompido durante la descarga, interrumpiendo el proceso de actualización");
                                 if (fin != null)
-                                    fin(new ResultadoVo(true, ""));
+                                    fin(new ResultadoVo(false, ""));
                                 return new ResultadoVo(false, "El archivo " + n + " se ha corrompido durante la descarga, interrumpiendo el proceso de actualización"); ;
                             }
                         }
@@ -460,7 +460,7 @@ namespace Telmedor.AutoUpdate
 
                     try
                     {
-                        System.Security.AccessControl.FileSecurity _FileSecurity = System.IO.File.GetAccessControl( System.IO.Path.GetFileName(assem.Location) );
+                        System.Security.AccessControl.FileSecurity _FileSecurity = System.IO.File.GetAccessControl( assem.Location );
 
                         foreach ( string key in rutas.Keys )
                         {
@@ -501,7 +501,7 @@ namespace Telmedor.AutoUpdate
                              if (msg != null)
                             msg("Error al aplicar la actualización.\r\n" + ex.Message);
                         if (fin != null)
-                            fin(new ResultadoVo(true, ""));
+                            fin(new ResultadoVo(false, ""));
                         return new ResultadoVo(false, "Error al aplicar la actualización.\r\n" + ex.Message); 
                     }
                     
