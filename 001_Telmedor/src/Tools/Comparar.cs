@@ -149,7 +149,7 @@ namespace Telmedor.Tools
             }
 
             // Iterate fields of Type
-            foreach (FieldInfo f in xType.GetFields(BindingFlags.Public))
+            foreach (FieldInfo f in xType.GetFields(BindingFlags.Public | BindingFlags.Instance))
             {
                 if (f.FieldType.IsValueType)
                 {
