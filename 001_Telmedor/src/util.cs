@@ -242,6 +242,7 @@ namespace Telmedor
                 if (c > 127) caracteresNoUTF8++;
             }
             maximo -= caracteresNoUTF8;
+            if (maximo < 0) maximo = 0;
 
             if (cadena == null) return null;
             if (cadena.Length > maximo)
@@ -346,7 +347,7 @@ namespace Telmedor
         public static bool ValidateUrl(string url)
         {
             if (url == null || url == "") return false;
-            Regex expres = new Regex(@"http(s)?://([\w-]+\.)+[\w-]+(/[\w- ./?%&=])?$", RegexOptions.IgnoreCase);
+            Regex expres = new Regex(@"http(s)?://([\w-]+\.)+[\w-]+(/[\w- ./?%&=]*)?$", RegexOptions.IgnoreCase);
             return expres.Match(url).Success;
         }
 
