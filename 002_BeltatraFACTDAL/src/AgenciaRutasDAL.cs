@@ -19,7 +19,7 @@ namespace Beltatra.FACT.DAL
 
         static string Query()
         {
-            return @"SELECT Id, RutaCodigo, Codigo, Nombre, RazonSocial, Direccion, CIF, Poblacion, CodigoPostal, [Telefono1] AS Telefono, Fax, Email, Encaminamiento, [PaisCodigo], RecReembolsos, RecAnticipos, RecPortesDebidos, EmiReembosos, SolAnticipos, EmiPortesDebidos, Manual, 
+            return @"SELECT Id, RutaCodigo, Codigo, Nombre, RazonSocial, Direccion, CIF, Poblacion, CodigoPostal, [Telefono1] AS Telefono, Fax, Email, Encaminamiento, [ProvinciaCodigo], [PaisCodigo], RecReembolsos, RecAnticipos, RecPortesDebidos, EmiReembosos, SolAnticipos, EmiPortesDebidos, Manual, 
                      PlataformaCodigo, Creado, Modificado, Activo, GUID FROM FACT.[Telmedor.AgenciaRutas] ";
         }
 
