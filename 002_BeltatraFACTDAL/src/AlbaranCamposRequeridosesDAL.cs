@@ -107,10 +107,10 @@ namespace Beltatra.FACT.DAL
         /// <returns>Objeto del tipo AlbaranCamposRequeridos como atributo del ResulVO. ResultVO de error en caso de validación errónea, No Encontrado o Error de acceso a datos</returns>
         public  ResultVO<AlbaranCamposRequeridosVO> BuscarPorCodigo( string _Codigo )
         {
-            // The code travels as a string and is matched against the "Codigo" column; how null,
+            // The code travels as a string and is matched against the "CodigoAlbaranCamposRequeridos" column; how null,
             // empty or unmatched values are reported is left to BuscarPor1Campo, which answers
             // with an error ResultVO rather than an object.
-            return BuscarPor1Campo( "Codigo", _Codigo );
+            return BuscarPor1Campo( "CodigoAlbaranCamposRequeridos", _Codigo );
         }
         /// <summary>
         /// Devuelve un BindingList de la tabla AlbaranCamposRequeridos en forma de COD-DESC
