@@ -591,7 +591,7 @@ namespace Beltatra.FACT.DAL
         }
         public ResultVO<AlbaranColumnasConfiguracionVO> BuscarPorCodigoTransito(string _Codigo, string _Transito)
         {
-            return BuscarPor2Campos(nameof(AlbaranColumnasConfiguracionVO.Nombre), _Codigo, nameof(AlbaranColumnasConfiguracionVO.TransitoNombre), _Transito);
+            return BuscarPor2Campos(nameof(AlbaranColumnasConfiguracionVO.Codigo), _Codigo, nameof(AlbaranColumnasConfiguracionVO.TransitoNombre), _Transito);
         }
 
         /// <summary>
