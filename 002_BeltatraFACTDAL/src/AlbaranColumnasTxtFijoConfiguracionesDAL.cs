@@ -149,7 +149,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<AlbaranColumnasTxtFijoConfiguracionVO> Existe(string _Codigo, TransitoTipoEn _Transito, long _Id)
         {
-            return BuscarPorWhere("Codigo = @0 AND Transito = @1 AND Id <> @2", _Codigo, _Transito, _Id);
+            return BuscarPorWhere("Codigo = @0 AND Id <> @1", _Codigo, _Id);
         }
 
                 
