@@ -73,7 +73,7 @@ namespace Beltatra.FACT.DAL
      
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo(Ls.Get(29), Ls.Get(42), _Activo, null);
+            return ListadoReducidoPor2CamposActivo(Ls.Get(29), Ls.Get(42), _Activo, _tx);
         }
 
         #endregion
