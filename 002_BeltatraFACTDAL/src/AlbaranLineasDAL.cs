@@ -28,7 +28,7 @@ namespace Beltatra.FACT.DAL
       txt3 = txt2 + "Precio, ";
       txt2 = txt3 + "PrecioNeto, ";
       txt3 = txt2 + "Importe, ";
-      txt2 = txt3 + "Basno, ";
+      txt2 = txt3 + "BaseNo, ";
       txt3 = txt2 + "BaseBrutoIVA, ";
       txt2 = txt3 + "BaseBrutoSinIVA, ";
       txt3 = txt2 + "Cantidad, ";
@@ -401,7 +401,7 @@ namespace Beltatra.FACT.DAL
       text = text.Substring(0, text.Length - 1) + ")";
       try
       {
-        string text2 = "UPDATE LineasAlbaran SET ImpuestosAplicados = @ImpuestosAplicados WHERE (GrupoImpuestoFk = @GrupoImpuestoFk) AND (Id IN " + text;
+        string text2 = "UPDATE LineasAlbaran SET ImpuestosAplicados = @ImpuestosAplicados WHERE (GrupoImpuestoFk = @GrupoImpuestoFk) AND (Id IN " + text + ")";
         using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
           bool flag2 = !resultVO2.Ok;
