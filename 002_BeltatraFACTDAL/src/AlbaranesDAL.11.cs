@@ -212,7 +212,7 @@ namespace Beltatra.FACT.DAL
         {
             // The reference matches if it is in either Referencia1 or Referencia2, and only notes
             // dated within the calendar day of _Fecha are considered.
-            return BuscarPorWhere(_tx, "ClienteCodigo=@p1 And (Referencia1=@p2 Or Referencia2=@p2) And (Fecha>@p3 And Fecha<@p4)", new object[] { _ClienteCodigo, _Referencia, _Fecha.Date, _Fecha.Date.AddDays(1) });
+            return BuscarPorWhere(_tx, "ClienteCodigo=@p1 And (Referencia1=@p2 Or Referencia2=@p2) And (Fecha>=@p3 And Fecha<@p4)", new object[] { _ClienteCodigo, _Referencia, _Fecha.Date, _Fecha.Date.AddDays(1) });
         }
         public ResultVO<AlbaranVO> BuscarPorClienteYReferencia1(string _ClienteCodigo, string _Referencia, TransaccionVO _tx = null)
         {
@@ -363,18 +363,21 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<AlbaranVO>> ListadocPorFechasClientesTotal(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, decimal _Total, string _OperadorLogico, ALbsConsultFacturadosEn _Facturados, TransaccionVO _tx = null)
         {
-            string WhereTemp = "(Fecha>@p1 And Fecha<@p2)";
+            string WhereTemp = "(Fecha>=@p1 And Fecha<@p2)";
 
+            List<object> Parametros = new List<object> { _FechaI.Date, _FechaO.Date.AddDays(1) };
             string cltTemp = string.Empty;
             if (_Clientes.Length != 0)
             {
                 cltTemp = " And (";
                 for (int i = 0; i < _Clientes.Length; i++)
                 {
-                    cltTemp += string.Format(" ClienteCodigo == @{0} Or", _Clientes[i]);
+                    cltTemp += string.Format("{0}ClienteCodigo=@c{1}", i == 0 ? " " : " Or ", i);
+                    Parametros.Add(_Clientes[i]);
                 }
                 cltTemp += ")";
             }
+            WhereTemp += cltTemp;
 
             // The operator is written straight into the SQL text rather than passed as a
             // parameter, so only the exact strings in OperadoresComparacion get through. Anything
@@ -384,7 +387,7 @@ namespace Beltatra.FACT.DAL
                 return new ResultVO<BindingList<AlbaranVO>>(new BindingList<AlbaranVO>(), false, "Operador de comparacion no valido", 0);
             }
 
-            WhereTemp += string.Format(" And (TotalConPortes {0} @p3 And (Facturado=@p4", _OperadorLogico.Trim(), _Total);
+            WhereTemp += string.Format(" And TotalConPortes {0} @p3 And (Facturado=@p4", _OperadorLogico.Trim(), _Total);
 
             if (_Facturados == ALbsConsultFacturadosEn.No_Importa)
             {
@@ -398,7 +401,10 @@ namespace Beltatra.FACT.DAL
             {
                 WhereTemp += " Or Facturado is null)";
             }
-            return ListadoPorWhere(_tx, WhereTemp, new object[] { _FechaI.Date, _FechaO.Date.AddDays(1), _Total, _Facturados });
+            // Values bind to the parameters in the order these first appear in the text.
+            Parametros.Add(_Total);
+            Parametros.Add(_Facturados);
+            return ListadoPorWhere(_tx, WhereTemp, Parametros.ToArray());
         }
 
         public ResultVO ActualizarAlbaranesFacturaACeroPorFacturaNumeroSociedadCodigo(long _FacturaNumero, string _SociedadCodigo, TransaccionVO _tx = null)
