@@ -105,7 +105,7 @@ namespace Beltatra.FACT.DAL
             string strWhere = String.Empty;
             // AND binds tighter than OR, so a note qualifies when either its Fecha or its
             // FechaCarga falls in the range.
-            strWhere += "(Fecha >= ? AND Fecha <= ? OR FechaCarga >= ? AND FechaCarga <= ?) ";
+            strWhere += "(Fecha >= ? AND Fecha < ? OR FechaCarga >= ? AND FechaCarga < ?) ";
             strWhere += "AND Puente != 0 AND Total != 0 AND BaseImponible != 0 AND ValoracionRealizada = 0 ";
             // A note with a responsible client code set is excluded. Both an empty string and NULL
             // count as no responsible client.
@@ -261,12 +261,12 @@ namespace Beltatra.FACT.DAL
         }
         public ResultVO<BindingList<AlbaranVO>> ListadoEnviosRutaInternaPorFechas(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            return ListadoPorWhere(_tx, "Fecha >= ? AND Fecha < ? AND (Expedido='0' OR Expedido='5') AND OpPorDefecto=10 AND (NoSaleEnImpresionConsolidado = 0)  ORDER BY C.Id DESC", _FechaI.Date, _FechaO.Date);
+            return ListadoPorWhere(_tx, "Fecha >= ? AND Fecha < ? AND (Expedido='0' OR Expedido='5') AND OpPorDefecto=10 AND (NoSaleEnImpresionConsolidado = 0)  ORDER BY C.Id DESC", _FechaI.Date, _FechaO.Date.AddDays(1));
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoEnviosRutaRedesPorFechas(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            return ListadoPorWhere(_tx, "Fecha >= ? AND Fecha < ? AND (Expedido='0' OR Expedido='5') AND OpPorDefecto=7 AND (NoSaleEnImpresionConsolidado = 0) ", _FechaI.Date, _FechaO.Date);
+            return ListadoPorWhere(_tx, "Fecha >= ? AND Fecha < ? AND (Expedido='0' OR Expedido='5') AND OpPorDefecto=7 AND (NoSaleEnImpresionConsolidado = 0) ", _FechaI.Date, _FechaO.Date.AddDays(1));
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorExpedicionOrigen(string[] _Datos, TransaccionVO _tx)
