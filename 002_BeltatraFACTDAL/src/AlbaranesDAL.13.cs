@@ -54,7 +54,7 @@ namespace Beltatra.FACT.DAL
          + "          Prepedidos P ON D.CLIENTE_CODIGO = P.CLIENTE_CODIGO AND D.DPTO_CODIGO = P.DPTO_CODIGO INNER JOIN \n"
          + "          Albaranes A ON P.Prepedido_Serie = A.Prepedido_Serie AND P.Prepedido_Numero = A.Prepedido_Numero INNER JOIN \n"
          + "          Conductores AG ON A.CREAC_AGENCIA_CODIGO = AG.Conductor_Codigo \n"
-         + "     Where AG.TIPO_PROPIOS IS TRUE AND \n"
+         + "     Where AG.TIPO_PROPIOS = 1 AND \n"
          + "           P.Prepedido_Status = '4' \n"
          + "  AND      A.Albaran_Fecha >= @FECHAI \n"
          + "  AND      A.Albaran_Fecha < @FECHAO \n"
@@ -129,7 +129,7 @@ namespace Beltatra.FACT.DAL
                     break;
                 case EstadisticasAgenciaEn.PorCentroCoste:
                     Q = Q.Replace(">>>AGENCIA<<<", "A.Creac_Agencia_Codigo");                                       //* Genérico
-                    Q = Q.Replace(">>>CONDICION_WHERE<<<", WhereC + ") || '/' || Cast(P.Cecodigo AS NVARCHAR(50))");    //* Genérico
+                    Q = Q.Replace(">>>CONDICION_WHERE<<<", WhereC);                                                 //* Genérico
                     ret.Codigo = "Agencia_Codigo";                                                                  //* Específico
                     Q = Util.ReemplazarPrimeraAparicion(Q, "AA.", "");                                              //* Específico
                     if (!_AgruparMesAno)
@@ -143,7 +143,7 @@ namespace Beltatra.FACT.DAL
                     break;
                 case EstadisticasAgenciaEn.PorTransitoTipoCliente:
                     Q = Q.Replace(">>>AGENCIA<<<", "A.Creac_Agencia_Codigo");                                       //* Genérico
-                    Q = Q.Replace(">>>CONDICION_WHERE<<<", WhereC + ") || '/' || Cast(P.Cliente_Codigo AS NVARCHAR(50))");   //* Genérico
+                    Q = Q.Replace(">>>CONDICION_WHERE<<<", WhereC);                                                 //* Genérico
                     ret.Codigo = "Agencia_Codigo";                                                                  //* Específico
                     Q = Util.ReemplazarPrimeraAparicion(Q, "AA.", "");                                              //* Específico
                     if (!_AgruparMesAno)
