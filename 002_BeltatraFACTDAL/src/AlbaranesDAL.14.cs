@@ -225,7 +225,7 @@ namespace Beltatra.FACT.DAL
                 sql += ", SUM (Bultos) AS Total ";
                 if (!string.IsNullOrWhiteSpace(_ClienteCodigo))
                 {
-                    sql += ", alb.Cliente ";
+                    sql += ", alb.ClienteCodigo ";
                 }
 
                 if (!string.IsNullOrWhiteSpace(_DptoCodigo))
@@ -233,8 +233,8 @@ namespace Beltatra.FACT.DAL
                     sql += ", alb.DptoCodigo ";
                 }
 
-                // Builds one SELECT per prefix, joined with UNION inside a derived table named
-                // alb. For example, two prefixes give "FROM ( SELECT ... LIKE @CP0 + '%' UNION
+                // Builds one SELECT per prefix, joined with UNION ALL inside a derived table named
+                // alb. For example, two prefixes give "FROM ( SELECT ... LIKE @CP0 + '%' UNION ALL
                 // SELECT ... LIKE @CP1 + '%' ) AS alb".
                 for (int i = 0; i < _CodigosPostales.Count; i++)
                 {
@@ -244,14 +244,22 @@ namespace Beltatra.FACT.DAL
                     }
                     if (_Origen)
                     {
-                        sql += "SELECT OrigenCP CP";
+                        sql += "SELECT OrigenCP CP, CabeceraFecha, Bultos, ClienteCodigo, DptoCodigo";
                     }
                     else
                     {
-                        sql += "SELECT DestinoCP CP";
+                        sql += "SELECT DestinoCP CP, CabeceraFecha, Bultos, ClienteCodigo, DptoCodigo";
                     }
 
                     sql += " FROM FACT_Albaran000 WHERE CabeceraFecha >= @FECHAI AND CabeceraFecha < @FECHAO and ";
+                    if (!string.IsNullOrWhiteSpace(_ClienteCodigo))
+                    {
+                        sql += "ClienteCodigo = @CLIENTE and ";
+                    }
+                    if (!string.IsNullOrWhiteSpace(_DptoCodigo))
+                    {
+                        sql += "DptoCodigo = @DPTOCODIGO and ";
+                    }
 
                     if (_Origen)
                     {
@@ -266,16 +274,26 @@ namespace Beltatra.FACT.DAL
                     // UNION goes only between parts, never after the last one.
                     if (i < _CodigosPostales.Count - 1)
                     {
-                        sql += "UNION ";
+                        sql += "UNION ALL ";
                     }
 
                 }
                 sql += ") AS alb ";
 
+                string grupo = "YEAR(alb.CabeceraFecha)";
                 if (_AgruparMesAno)
                 {
-                    sql += "group by YEAR(alb.CabeceraFecha),MONTH(cabeceraFecha) order by YEAR(alb.CabeceraFecha),MONTH(cabeceraFecha)";
+                    grupo += ",MONTH(alb.CabeceraFecha)";
                 }
+                if (!string.IsNullOrWhiteSpace(_ClienteCodigo))
+                {
+                    grupo += ",alb.ClienteCodigo";
+                }
+                if (!string.IsNullOrWhiteSpace(_DptoCodigo))
+                {
+                    grupo += ",alb.DptoCodigo";
+                }
+                sql += "group by " + grupo + " order by " + grupo;
 
                 using (ResultVO<TransaccionVO> rtx = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified, true, 20))
                 {
