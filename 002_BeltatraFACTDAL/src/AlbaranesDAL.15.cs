@@ -57,7 +57,7 @@ namespace Beltatra.FACT.DAL
                 // lines add nothing to the cost.
                 var Sql = @"SELECT	cantidad=isnull(e.NumExpedicion2,'¿?'),
 		                            _Total=isnull(SUM(s.PrecioVenta),0),
-		                            _NumAlbaranes=isnull((SELECT COUNT(*) FROM ALBARANCABECERA WHERE AlbaranCodigo IN (SELECT x.AlbaranCodigo FROM EXPEDICIONCABECERA x WHERE x.ExpedicionCodigo IN (SELECT ExpedicionCodigo FROM EXPEDICIONLINEAS WHERE ServicioCodigo=s.ServicioCodigo)))),0),
+		                            _NumAlbaranes=isnull((SELECT COUNT(*) FROM ALBARANCABECERA WHERE AlbaranCodigo IN (SELECT x.AlbaranCodigo FROM EXPEDICIONCABECERA x WHERE x.ExpedicionCodigo IN (SELECT ExpedicionCodigo FROM EXPEDICIONLINEAS WHERE ServicioCodigo=s.ServicioCodigo))),0),
 		                            _CostoTotal=isnull(SUM(t.Coste),0)
                             FROM	EXPEDICIONCABECERA e INNER JOIN
                                     EXPEDICIONLINEAS l ON e.ExpedicionCodigo=l.ExpedicionCodigo INNER JOIN
@@ -225,7 +225,9 @@ namespace Beltatra.FACT.DAL
 		                            SELECT	DISTINCT
 			                                    _NPLong=f.G_NP,
 			                                    _NP=SUBSTRING(f.G_NP,1,2),
-			                                    _RP=f.G_RP
+			                                    _RP=f.G_RP,
+			                                    G_NP=f.G_NP,
+			                                    G_RP=f.G_RP
 		                            FROM	GRUPOS f
 		                            WHERE	(RTRIM(LTRIM(f.G_NP))<>'')
 	                            ) g ON a.ClienteProvincia=g._NP                                
@@ -239,7 +241,7 @@ namespace Beltatra.FACT.DAL
 					                    ServicioProvincia,g._RP";
 
                 if (!string.IsNullOrWhiteSpace(_DptoCodigo)) {
-                    Sql = Sql.Replace("AS _1,", "AS _Y,");                    
+                    Sql = Sql.Replace("(a.AlbaranFecha<=@_AlbaranFechaO)", "(a.AlbaranFecha<=@_AlbaranFechaO) AND (a.AlbaranDptoCodigo=@_DptoCodigo)");
                 }
 
                 using (var _Res = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified))
@@ -254,6 +256,7 @@ namespace Beltatra.FACT.DAL
                     // Same whole-day bounds as the count query.
                     Cmd.Parameters.AddWithValue("@_AlbaranFechaI", _FechaI.Date);
                     Cmd.Parameters.AddWithValue("@_AlbaranFechaO", _FechaO.Date);
+                    Cmd.Parameters.AddWithValue("@_AlbaranFechaO1", _FechaO.Date);
                     if (!string.IsNullOrWhiteSpace(_DptoCodigo))
                     {
                         Cmd.Parameters.AddWithValue("@_DptoCodigo", _DptoCodigo);
