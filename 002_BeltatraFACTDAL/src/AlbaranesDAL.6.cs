@@ -371,8 +371,9 @@ namespace Beltatra.FACT.DAL
                 //SUSTITUTIVO
                 String query = "UPDATE AlbaranesCab set Peso = @Peso";
                 // This writes Peso to every row of the expedition on that route that has no
-                // CecoCentralizador_Codigo. It runs no comparison against the stored weight.
+                // CecoCentralizador_Codigo. A row only changes when its stored weight is null or lower.
                 query += " WHERE Expedicion_Numero = @Expedicion_Numero And Ruta_Codigo = @Ruta_Codigo And CecoCentralizador_Codigo Is Null";
+                query += " And (Peso Is Null Or Peso < @Peso)";
                                 
                 using (ResultVO<TransaccionVO> txRes = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified, true))
                 {
