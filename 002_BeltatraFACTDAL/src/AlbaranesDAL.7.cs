@@ -34,7 +34,7 @@ namespace Beltatra.FACT.DAL
                 var vAlb = _Alb.Albaran.ToString();
                 // The final Select is the only statement that returns rows, so ExecuteScalar reads
                 // its first column as the note's Total.
-                var vSql = $"Delete from AlbaranesImpuestos where Albaran={vAlb} gO Delete from AlbaranesLineas where Albaran={vAlb} gO Delete from AlbaranesTributos where Albaran={vAlb} gO Delete from AlbaranesSistemas where Albaran={vAlb} gO Update Albaranes Set Valorado=0, Total=0, Beneficio=0, BaseImponible=0 where Albaran={vAlb} gO Select Total from Albaranes where Albaran={vAlb}";
+                var vSql = $"Delete from AlbaranesImpuestos where Albaran={vAlb}; Delete from AlbaranesLineas where Albaran={vAlb}; Delete from AlbaranesTributos where Albaran={vAlb}; Delete from AlbaranesSistemas where Albaran={vAlb}; Update Albaranes Set Valorado=0, Total=0, Beneficio=0, BaseImponible=0 where Albaran={vAlb}; Select Total from Albaranes where Albaran={vAlb}";
                 decimal vTotal = 0;
                 using (var vResultTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true))
                 {
@@ -101,7 +101,7 @@ namespace Beltatra.FACT.DAL
                     vClavesTotal += ("," + vAlb.Albaran);
                 }
                 vClavesTotal = vClavesTotal.Substring(1);
-                var vSql = $"Delete from AlbaranesImpuestos where Albaran in ({vClavesTotal}) gO Delete from AlbaranesLineas where Albaran in ({vClavesTotal}) gO Delete from AlbaranesTributos where Albaran in ({vClavesTotal}) gO Delete from AlbaranesSistemas where Albaran in ({vClavesTotal}) gO Update Albaranes Set Valorado=0, Total=0, Beneficio=0, BaseImponible=0 where Albaran in ({vClavesTotal})";
+                var vSql = $"Delete from AlbaranesImpuestos where Albaran in ({vClavesTotal}); Delete from AlbaranesLineas where Albaran in ({vClavesTotal}); Delete from AlbaranesTributos where Albaran in ({vClavesTotal}); Delete from AlbaranesSistemas where Albaran in ({vClavesTotal}); Update Albaranes Set Valorado=0, Total=0, Beneficio=0, BaseImponible=0 where Albaran in ({vClavesTotal})";
                 using (var vResultTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true))
                 {
                     if (!vResultTx.Ok) return new ResultVO<decimal>(vResultTx);
