@@ -347,7 +347,7 @@ namespace Beltatra.FACT.DAL
 
                 // The values follow the order in which @RutaCodigo, @Fecha1 and @Fecha2 appear in
                 // the WHERE text.
-                Res = ListadoPorWhere(SQL,
+                Res = ListadoPorWhere(_tx, SQL,
                     new object[] {
                         _RutaCodigo,
                         _FechaI.Date,
