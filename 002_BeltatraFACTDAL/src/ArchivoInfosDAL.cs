@@ -74,7 +74,7 @@ namespace Beltatra.FACT.DAL
 		
 		public ResultVO<BindingList<ArchivoInfoVO>> ListadoPorDireccionServicioAsociado(Int64 _ServicioAsociado, Int64 _DireccionServicioAsociado, TransaccionVO _tx)
 		{
-            return ListadoPor2Campos(_tx, "DireccionServicioAsociado", _ServicioAsociado, "DireccionAsociada", _DireccionServicioAsociado);
+            return ListadoPor2Campos(_tx, "ServicioAsociado", _ServicioAsociado, "DireccionServicioAsociado", _DireccionServicioAsociado);
 		}
 		
 		public ResultVO<BindingList<ArchivoInfoVO>> ListadoPorEmailAsociado(Int64 _EmailAsociado, TransaccionVO _tx)
