@@ -40,7 +40,7 @@ namespace Beltatra.FACT.DAL
         public override ResultVO<System.ComponentModel.BindingList<CodDescVO>>
                     ListadoReducidoPorActivo(bool? _Activo = default, TransaccionVO _tx = null)
         {
-            return base.ListadoReducidoPor2CamposActivoConWhere("Codigo", "Descripcion", _Activo, "", _tx);
+            return base.ListadoReducidoPor2CamposActivoConWhere("ArticuloCodigo", "ClienteCodigo", _Activo, "", _tx);
         }
 
         public ResultVO<System.ComponentModel.BindingList<ArticuloWebVO>>
