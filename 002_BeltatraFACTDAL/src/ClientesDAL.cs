@@ -305,7 +305,7 @@ namespace Beltatra.FACT.DAL
                 // The description depends on DatosUtilizarEn (see the switch below), while
                 // ordering is always by RazonSocial.
                 var mySql =
-                    "SELECT Codigo, RazonSocial, NombreFenlarexl, DatosUtilizarEn FROM Clientes WITH (NOLOCK) WHERE Activo = @Activo ORDER by RazonSocial ";
+                    "SELECT Codigo, RazonSocial, NombreFenlarexl, DatosUtilizarEn FROM Clientes WITH (NOLOCK) " + (_Activo.HasValue ? "WHERE Activo = @Activo " : "") + "ORDER by RazonSocial ";
 
                 using (var myResTx = UbDc.TransaccionIniciar2(_tx))
                 {
@@ -314,7 +314,7 @@ namespace Beltatra.FACT.DAL
                         ? new System.Data.SqlClient.SqlCommand(mySql, myResTx.Value.Cnn)
                         : new System.Data.SqlClient.SqlCommand(mySql, myResTx.Value.Cnn, myResTx.Value.Tx);
 
-                    myCmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@Activo", _Activo));
+                    if (_Activo.HasValue) myCmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@Activo", _Activo));
 
                     using (var mydr = myCmd.ExecuteReader())
                         while (mydr.Read())
