@@ -58,7 +58,7 @@ namespace Beltatra.FACT.DAL
                 string sql = " SELECT * from Cobros INNER JOIN ABCabCobros "                      
                             + " on Cobros.ReciboId = ABCabCobros.Id ";
 
-                string Aux = " WHERE ( Cobros.Fecha >= @Fecha3 and Cobros.Fecha <= @Fecha4 ) ";
+                string Aux = " WHERE ( Cobros.Fecha >= @Fecha3 and Cobros.Fecha < @Fecha4 ) ";
 
                 // An empty array adds no filter, so every company is listed. A null array throws
                 // here.
@@ -102,7 +102,7 @@ namespace Beltatra.FACT.DAL
                     }
                 }
 
-                ResultVO ResTout = ubConvert.Resultado();
+                ResultVO ResTout = Ub.Resultado();
                 if (!ResTout.Ok) { return new ResultVO<BindingList<CobroVO>>(ResTout); }//#transaccion
 
                 ResultVO ResFin = UbDc.TransaccionFinalizar2(Tx.Value, true);
@@ -190,7 +190,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Codigo", _Activo);
+            return ListadoReducidoPor2CamposActivo("Codigo", "Codigo", _Activo, _tx);
         }
 
         public ResultVO<BindingList<CobroVO>> ListadoPorFacturaSociedad(long _FacturaNumero, string _SociedadCodigo, TransaccionVO _tx = null)
