@@ -72,7 +72,7 @@ namespace Beltatra.FACT.DAL
 		/// </summary>
 		public ResultVO<long> AlbaranNumeroObtener(TransaccionVO _tx = null)
 		{
-			ResultVO<long> rt = Contador("IdConfigNumeroAlbaran", null, 1);
+			ResultVO<long> rt = Contador("IdConfigNumeroAlbaran", _tx, 1);
 			// Draws again whenever the number is a multiple of 1000, so values like 1000 or 2000
 			// are never handed out: a draw of 1000 is thrown away and the recursive call returns
 			// the following number, for example 1001. A failed draw ends the recursion and is
@@ -106,7 +106,7 @@ namespace Beltatra.FACT.DAL
 		}
 		public ResultVO<long> PersonaAlbaranNumeroObtener(TransaccionVO _tx=null)
 		{
-			return Contador("IdConfigPersonaAlbaran", null, 1);
+			return Contador("IdConfigPersonaAlbaran", _tx, 1);
 		}
 		public ResultVO<long> PersonaFacturaNumeroObtener(TransaccionVO _tx=null)
 		{
@@ -136,11 +136,11 @@ namespace Beltatra.FACT.DAL
 		}
 		public ResultVO RemesaActualizar(long _NuemeroNuevo, TransaccionVO _tx=null)
 		{
-		return ActualizarPorWhere("Update Contadores Set RemesaContador=@RemesaContador Where IdConfigEmpresa=@IdConfigEmpresa", _NuemeroNuevo, 1);
+		return ActualizarPorWhere(_tx, "Update Contadores Set RemesaContador=@RemesaContador Where IdConfigEmpresa=@IdConfigEmpresa", _NuemeroNuevo, 1);
 		}
 		public ResultVO RecogidaActualizar(long _NuemeroNuevo, TransaccionVO _tx=null)
 		{
-		return ActualizarPorWhere("Update Contadores Set UrbanoRecogida=@UrbanoRecogida Where IdConfigEmpresa=@IdConfigEmpresa", _NuemeroNuevo, 1);
+		return ActualizarPorWhere(_tx, "Update Contadores Set UrbanoRecogida=@UrbanoRecogida Where IdConfigEmpresa=@IdConfigEmpresa", _NuemeroNuevo, 1);
 		}
 		public ResultVO UrbanoServicioFijoActualizar(long _NuemeroNuevo, TransaccionVO _tx=null)
 		{
