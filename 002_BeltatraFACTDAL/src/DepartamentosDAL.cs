@@ -125,7 +125,7 @@ namespace Beltatra.FACT.DAL
         //ListadoDepartamentosActivosPorClienteCodigoCodigo
         public ResultVO<BindingList<DepartamentoVO>> ListadoDepartamentosActivosPorClienteCodigoCodigo(string _ClienteCodigo, string _Codigo)
         {
-            return ListadoPor2Campos(UBT.GetCampo("ClienteCodigo").Nombre, _ClienteCodigo, UBT.GetCampo("Codigo").Nombre, new object[] { _Codigo, UBT.GetCampo("Activo").Nombre, true });
+            return ListadoPorWhere("ClienteCodigo=@* AND Codigo=@* AND Activo=@*", _ClienteCodigo, _Codigo, true);
         }
 
         //BuscarActivosPorClienteCodigoyDptoCodigo
