@@ -29,19 +29,19 @@ namespace Beltatra.FACT.DAL
 
             if (_Reco)
             {
-                _Select += @" LEFT OUTER JOIN vallara_fact_solicitudes_recogidas recogidas ON albaranes.albaran = recogidas.id";
+                _Tabla += @" LEFT OUTER JOIN vallara_fact_solicitudes_recogidas recogidas ON vallara_fact_albaranes.albaran = recogidas.id";
                 _Where = " AND recogidas.estado <> 4";
             }
             else
             {
-                _Select += @" INNER JOIN vallara_fact_series series ON albaranes.serie = series.codigo";
+                _Tabla += @" INNER JOIN vallara_fact_series series ON vallara_fact_albaranes.serie = series.codigo";
                 _Where = " AND series.logistica = 1";
             }
 
-            _Tabla += @" FROM vallara_fact_albaranes albaranes";
+            _Tabla = @" FROM vallara_fact_albaranes" + _Tabla;
             _Tabla += _Where;
 
-            return _Select + _Tabla + " WHERE fechadistribucion = @fecha";
+            return _Select + _Tabla + " WHERE vallara_fact_albaranes.fechadistribucion = @fecha";
         }
 
         private string SolRecogidaQuery(bool _Reco = false)
@@ -135,7 +135,7 @@ namespace Beltatra.FACT.DAL
                 {
                     case DistribucionTipoEn.EntregaHabitual:
                         _Query = AlbaranQuery(true);
-                        _Anexar = @"rutacodigo";
+                        _Anexar = @"vallara_fact_albaranes.rutacodigo";
                         break;
                     case DistribucionTipoEn.RecogidaAdicional:
                         _Query = SolRecogidaQuery(true);
@@ -158,7 +158,7 @@ namespace Beltatra.FACT.DAL
                     return Retorno;
                 }
 
-                _Query += " AND ";
+                _Query += " AND (";
 
                 string _Separador = "";
 
@@ -172,7 +172,7 @@ namespace Beltatra.FACT.DAL
                     _Query += string.Format(@"{0} {1} = {2}", _Separador, _Anexar, _RutasCodigo[i]);
                 }
 
-                _Query += " ORDER BY " + _Anexar + " ASC";
+                _Query += ") ORDER BY " + _Anexar + " ASC";
 
                 using (var _c2Tx = UbDc.TransaccionIniciar2(_tx))
                 {
@@ -240,7 +240,7 @@ namespace Beltatra.FACT.DAL
                 {
                     case DistribucionTipoEn.EntregaHabitual:
                         _Query = AlbaranQuery(true);
-                        _Anexar = @"rutacodigo";
+                        _Anexar = @"vallara_fact_albaranes.rutacodigo";
                         break;
                     case DistribucionTipoEn.RecogidaAdicional:
                         _Query = SolRecogidaQuery(true);
@@ -263,13 +263,11 @@ namespace Beltatra.FACT.DAL
                     return Retorno;
                 }
 
-                string _strArticuloCodigos = CampoArray(_P.ArticulosCodigos, _Anexar + @"articulocodigo");
-                string _strClienteCodigos = CampoArray(_P.ClientesCodigos, _Anexar + @"clientecodigo");
-                string _strRutaCodigos = CampoArray(_P.RutaCodigos, _Anexar + @"rutacodigo");
+                string _strArticuloCodigos = CampoArray(_P.ArticulosCodigos, @"articulocodigo");
+                string _strClienteCodigos = CampoArray(_P.ClientesCodigos, @"clientecodigo");
+                string _strRutaCodigos = CampoArray(_P.RutaCodigos, _Anexar);
 
-                _Query += " AND " + _strArticuloCodigos + " AND " + _strClienteCodigos + " AND " + _strRutaCodigos;
-
-                _Query += " AND " + ElWhere2(_Tipo, _P) + " AND " + _strArticuloCodigos + " AND " + _strClienteCodigos + " AND " + _strRutaCodigos + t + t + t + ")";
+                _Query += _strArticuloCodigos + _strClienteCodigos + _strRutaCodigos;
 
                 using (var _c2Tx = UbDc.TransaccionIniciar2(_tx))
                 {
@@ -495,7 +493,7 @@ namespace Beltatra.FACT.DAL
                     cmd.Parameters.Add(new SqlParameter("estadodetalle", _Val.EstadoDetalle));
                     cmd.Parameters.Add(new SqlParameter("estadofecha", _Val.EstadoFecha));
                     cmd.Parameters.Add(new SqlParameter("estadocentral", _Val.EstadoCentral));
-                    cmd.Parameters.Add(new SqlParameter("albaran", _Val.Albaran));
+                    cmd.Parameters.Add(new SqlParameter("id", _Val.Albaran));
                     TelmedorLog.TraceDB("", cmd);
                     Retorno.Procesados = cmd.ExecuteNonQuery();
 
@@ -579,7 +577,7 @@ namespace Beltatra.FACT.DAL
 
                     SqlCommand cmd = _c2Tx.Value.Tx == null ? new SqlCommand(_Query, _c2Tx.Value.Cnn) : new SqlCommand(_Query, _c2Tx.Value.Cnn, _c2Tx.Value.Tx);
                     cmd.Parameters.Add(new SqlParameter("mensajerocodigo", _Val.MensajeroCodigo));
-                    cmd.Parameters.Add(new SqlParameter("albaran", _Val.Albaran));
+                    cmd.Parameters.Add(new SqlParameter("id", _Val.Albaran));
                     TelmedorLog.TraceDB("", cmd);
                     Retorno.Procesados = cmd.ExecuteNonQuery();
 
@@ -684,7 +682,7 @@ namespace Beltatra.FACT.DAL
 
         private string QueryPOD()
         {
-            return @", (SELECT TOP 1 CASE resultado WHEN 1 THEN 1 ELSE 0 END FROM vallara_logi_consolidados_pod WHERE resultado = 1 AND albaran = vallara_logi_distribuciones.albaran) AS POD ";
+            return @", (SELECT TOP 1 CAST(CASE resultado WHEN 1 THEN 1 ELSE 0 END AS bit) FROM vallara_logi_consolidados_pod WHERE resultado = 1 AND albaran = vallara_logi_distribuciones.albaran) AS POD ";
         }
 
         public ResultVO<BindingList<DistribucionVO>> ListadoPorFechaDistribucionV2(DateTime _FechaDistribucionI, DateTime _FechaDistribucionO, TransaccionVO _tx = null)
@@ -1269,7 +1267,7 @@ namespace Beltatra.FACT.DAL
 
             try
             {
-                string _Query = @"SELECT logi.albaran AS albaran, facturados.albaran_grupo AS albarangrupo FROM (SELECT DISTINCT albaran, albarangrupo FROM [vallara_fact_albaranes] INNER JOIN vallara_logi_grupo_albaranes On vallara_fact_albaranes.albaran = vallara_logi_grupo_albaranes.albaran_origen WHERE fecha = @fecha) facturados RIGHT OUTER JOIN (SELECT DISTINCT  albaran FROM vallara_logi_distribuciones WHERE fechadistribucion = @fecha) logi ON facturados.albaran = logi.albaran ORDER BY logi.albaran ASC";
+                string _Query = @"SELECT logi.albaran AS albaran, facturados.albarangrupo AS albarangrupo FROM (SELECT DISTINCT albaran, albarangrupo FROM [vallara_fact_albaranes] INNER JOIN vallara_logi_grupo_albaranes On vallara_fact_albaranes.albaran = vallara_logi_grupo_albaranes.albaran_origen WHERE fecha = @fecha) facturados RIGHT OUTER JOIN (SELECT DISTINCT  albaran FROM vallara_logi_distribuciones WHERE fechadistribucion = @fecha) logi ON facturados.albaran = logi.albaran ORDER BY logi.albaran ASC";
                 using (var _c2Tx = UbDc.TransaccionIniciar2(_tx))
                 {
                     if (!_c2Tx.Ok)
@@ -1427,7 +1425,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO MensajeroRechazoActualizarPorId(string _MensajeroCodigo, long _Id)
         {
-            return ActualizarPorWhere("mensajerocodigo=@mensajerocodigo, estado=@estado,estadodetalle=@estadodetalle, estadofecha=@estadofecha WHERE id=@id", new object[] { _MensajeroCodigo, false, new DateTime(1900,1,1), _Id });
+            return ActualizarPorWhere("mensajerocodigo=@mensajerocodigo, estado=@estado,estadodetalle=@estadodetalle, estadofecha=@estadofecha WHERE id=@id", new object[] { _MensajeroCodigo, false, string.Empty, new DateTime(1900,1,1), _Id });
         }
 
         public ResultVO<DistribucionVO> BuscarPorAlbaranRutaYTransito(long _Albaran, int _RutaCodigo, DistribucionTipoEn _Transito)
@@ -1457,7 +1455,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<DistribucionVO>> ListadoPorFechaDistribucionYMensajeroCodigo(DateTime _FechaDistribucionI, DateTime _FechaDistribucionO, string _MensajeroCodigo, TransaccionVO _tx = null)
         {
-            return ListadoPorWhere(_tx, "fechadistribucion >= @FechaI AND fechadistribucion <= @FechaO AND mensajerocodigo = @mensajerocodigo"
+            return ListadoPorWhere(_tx, "fechadistribucion >= @FechaI AND fechadistribucion < @FechaO AND mensajerocodigo = @mensajerocodigo"
                 , new object[] { _FechaDistribucionI.Date, _FechaDistribucionO.Date.AddDays(1), _MensajeroCodigo });
         }
 
