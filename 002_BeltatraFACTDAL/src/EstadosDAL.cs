@@ -73,7 +73,7 @@ namespace Beltatra.FACT.DAL
 							Alb.ArticuloRuta = dr["ArticuloRuta"].ToString();
 							Alb.Transito = (TransitoTipoEn)dr["Transito"].ToString().AEntero();
 							Alb.EstadoCentral = dr["EstadoCentral"].ToString();
-							Alb.Total = (decimal)dr["Total"].ToString().AEntero();
+							Alb.Total = dr["Total"] == DBNull.Value ? 0m : Convert.ToDecimal(dr["Total"]);
 
 							resul.Value.Add(Alb);
 							resul.Procesados++;
@@ -505,7 +505,7 @@ namespace Beltatra.FACT.DAL
             {
                 // With NOLOCK the read takes no shared locks and can return rows from uncommitted
                 // transactions.
-                String SQLQuery = $@" select * from estado with (nolock)";
+                String SQLQuery = $@" select *, {NBaseDatos.RUTACODIGO} as codRuta from estado with (nolock)";
 
                 using (var rTx = UbDc.TransaccionIniciar2(_tx))
                 {
