@@ -241,7 +241,7 @@ namespace Beltatra.FACT.DAL {
     /// </summary>
     /// <param name="_UsuarioI">Usuario inicial</param>
     /// <param name="_UsuarioO">Usuario final</param>
-    public ResultVO<BindingList<UsuarioWebVO>> ListadoDesdeHastaPorUsuario(string _UsuarioI, string _UsuarioO, TransaccionVO _tx = null) { return ListadoPorWhere(_tx, "EXEC ufnSELECT P1_USUARIOSWEB.* FROM P1_USUARIOSWEB WHERE CAMPO1MODELO BETWEEN @UsuarioI AND @UsuarioO", _UsuarioI, _UsuarioO); }
+    public ResultVO<BindingList<UsuarioWebVO>> ListadoDesdeHastaPorUsuario(string _UsuarioI, string _UsuarioO, TransaccionVO _tx = null) { return ListadoPorWhere(_tx, "Usuario BETWEEN @UsuarioI AND @UsuarioO", _UsuarioI, _UsuarioO); }
     public ResultVO<BindingList<UsuarioWebVO>> ListadoPorClienteCodigo(string _ClienteCodigo, TransaccionVO _tx = null) { return ListadoPor1Campo(_tx, "ClienteCodigo", _ClienteCodigo); }
     /// <summary>
     /// The text is wrapped in wildcards, so "ana" becomes "%ana%". A null or empty argument becomes
@@ -253,7 +253,7 @@ namespace Beltatra.FACT.DAL {
     /// Changes a single row chosen by Id. The values are passed in the same order as their
     /// parameters in the statement.
     /// </summary>
-    public ResultVO PesoDefectoCambiar(decimal _PesoDefecto, Int64 _Id, TransaccionVO _tx = null) { return ActualizarPorWhere(_tx, "UPDATE UsuariosWeb SET PesoDefecto = @PesoDefecto WHERE Id = @Id ", _PesoDefecto, _Id); }
+    public ResultVO PesoDefectoCambiar(decimal _PesoDefecto, Int64 _Id, TransaccionVO _tx = null) { return ActualizarPorWhere(_tx, "UPDATE UsuariosWeb SET Peso = @PesoDefecto WHERE Id = @Id ", _PesoDefecto, _Id); }
 		/// <summary>
 		/// Unlike the other methods, _tx has no default value, so callers must pass it explicitly,
 		/// even if it is null.
@@ -262,7 +262,7 @@ namespace Beltatra.FACT.DAL {
 		{
 			// Rows are matched by user name, not by Id. The values follow the order of @_Config
 			// and then @_Usuario in the statement.
-			return ActualizarPorWhere(_tx, "UPDATE UsuariosWeb SET ConfigAPIModificado= @_Config WHERE Usuario = @_Usuario ", _config, _usuario);
+			return ActualizarPorWhere(_tx, "UPDATE UsuariosWeb SET ConfiguracionAPIModificado= @_Config WHERE Usuario = @_Usuario ", _config, _usuario);
 		}
 	}
 }
