@@ -133,8 +133,8 @@ namespace Beltatra.FACT.DAL
         }
 
         /// <summary>
-        /// Finds the history entry of one charge for a month and year by matching the Mes and Ano
-        /// columns directly, not by a Fecha range.
+        /// Finds the history entry of one charge for a month and year by matching the month and
+        /// year of Fecha.
         /// </summary>
         public ResultVO<FacturaFijaHistoriaVO> BuscarPorFactFijaIdMesAno(long _FijoId, int _Mes, int _Ano, TransaccionVO _tx = null)
         {
@@ -147,8 +147,8 @@ namespace Beltatra.FACT.DAL
 
                 Q += @"
 Where FacturaFijaId = @FacturaFijaId 
-And Mes = @Mes
-And Ano = @Ano";
+And MONTH([Fecha]) = @Mes
+And YEAR([Fecha]) = @Ano";
 
                 using (ResultVO<TransaccionVO> RT = UbDc.TransaccionIniciar2(_tx))
                 {
@@ -225,7 +225,7 @@ And Ano = @Ano";
         }
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Activo", _Activo, null);
+            return ListadoReducidoPor2CamposActivo("Codigo", "Activo", _Activo, _tx);
         }
 
         //====================================================================================
