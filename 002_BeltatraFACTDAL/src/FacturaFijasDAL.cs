@@ -97,7 +97,7 @@ namespace Beltatra.FACT.DAL
         {
             // The reduced listing is keyed on Codigo and runs inside the caller's transaction when
             // one is given.
-            return ListadoReducidoPor2CamposActivo("Codigo", "Activo", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("Codigo", "FacturaFijaDescripcion", _Activo, _tx);
         }
 
         //====================================================================================
