@@ -69,7 +69,7 @@ namespace Beltatra.FACT.DAL
 		#region BuscarPorCodigo()
 		public ResultVO<FacturaSubResumenVO> BuscarPorCodigo(string _Codigo)
 		{
-			return this.BuscarPor1Campo("Codigo", _Codigo);
+			return this.BuscarPor1Campo("FacturaSubResCodigo", _Codigo);
 		}
 
 		#endregion
@@ -106,15 +106,12 @@ namespace Beltatra.FACT.DAL
 					cmd.Parameters.Add(new SqlParameter("@p2", _FacturaNumero));
 					TelmedorLog.TraceDB(cmd);
 					bool ExisteActivo = false;
-					using (SqlDataReader Reader = cmd.ExecuteReader())
+					if (cmd.ExecuteNonQuery() > 0)
 					{
-						if (Reader.Read())
-						{
-							ExisteActivo = true;
-						}
+						ExisteActivo = true;
 					}
 
-					// The DELETE only runs when the first statement yielded a row; both statements
+					// The DELETE only runs when the first statement affected a row; both statements
 					// filter on the same @p1 and @p2, so they address the same rows.
 					if (ExisteActivo)
 					{
