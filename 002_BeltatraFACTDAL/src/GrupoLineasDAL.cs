@@ -87,7 +87,7 @@ namespace Beltatra.FACT.DAL
 
 		public ResultVO<GrupoLineaVO> Existe(string _GrupoCodigo, string _ClienteCodigo, long _Id)
 		{
-			return BuscarPorWhere(" GrupoCodigo = @p1 AND ClienteCodigo = @p2 AND Id = @p3", new object[] { _GrupoCodigo, _ClienteCodigo, _Id });
+			return BuscarPorWhere(" GrupoCodigo = @p1 AND ClienteCodigo = @p2 AND Id <> @p3", new object[] { _GrupoCodigo, _ClienteCodigo, _Id });
 		}
 
 		/// <summary>
