@@ -65,7 +65,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<ImpuestoVO> Existe(int _Codigo, long _Id)
         {
-            return BuscarPorWhere("Codigo = @Cod AND Id <> @IdD", _Codigo, _Id);
+            return BuscarPorWhere("Codigo = @Cod AND Id <> @IdD", _Codigo.ToString(), _Id);
         }
     }
 }
