@@ -59,7 +59,7 @@ namespace Beltatra.FACT.DAL
             // OrderBy is set on the instance before the query runs, and that is what orders the
             // returned rows by FechaAccion.
             OrderBy = "FechaAccion";
-            return ListadoPor1Campo("PedidoCodigo", _Espedicion);
+            return ListadoPor1Campo("Espedicion", _Espedicion);
         }
     }
 }
