@@ -83,7 +83,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx=null)
         {
-            return ListadoReducidoPor2CamposActivo("CODIGO", "DESCRIPCION", _Activo);
+            return ListadoReducidoPor2CamposActivo("CODIGO", "DESCRIPCION", _Activo, _tx);
         }
 
    #endregion
