@@ -41,12 +41,12 @@ namespace Beltatra.FACT.DAL
         }       
         public ResultVO<IrisPaqueteVO> BuscarPorCodigo(string _Codigo) 
         {
-            return BuscarPor1Campo("CODIGO", _Codigo);
+            return BuscarPor1Campo("CODIGOBARRAS", _Codigo);
         }
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx=null)
         {
-            return ListadoReducidoPor2CamposActivo("CODIGO", "DESCRIPCION", _Activo);
+            return ListadoReducidoPor2CamposActivo("CODIGO", "DESCRIPCION", _Activo, _tx);
         }
 
    #endregion
