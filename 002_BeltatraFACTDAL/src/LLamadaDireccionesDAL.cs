@@ -2034,7 +2034,7 @@ namespace Beltatra.FACT.DAL
             // The array order follows the names in the text: Finalizada gets true,
             // ServicioFechaEntregaHora gets the application's local clock (DateTime.Now, not the
             // database server's time), and the Id condition gets _Id.
-            return ActualizarPorWhere("Finalizada, ServicioFechaEntregaHora, Id = @Id", new object[] { true, DateTime.Now, _Id });
+            return ActualizarPorWhere("Finalizada = @Finalizada, ServicioFechaEntregaHora = @Fecha WHERE Id = @Id", new object[] { true, DateTime.Now, _Id });
         }
 
         public ResultVO ActualizarServicioHoraServicioLimite(DateTime _Ini, DateTime _Fin, long _Id)
