@@ -46,9 +46,7 @@ namespace Beltatra.FACT.DAL
             {
                 string SQL = Qry();
 				SQL += @"
-				AND EsAlbaranPuenteAutomatico = 0
-			) or  EsAutomatica like '1' 
-		) GROUP BY ClienteNombre";
+				AND (EsAlbaranPuenteAutomatico = 0 or  EsAutomatica like '1')";
                 // This clause and the parameter added further down depend on the same condition
                 // (_AlbaranFinUltimoAnteriorLlamada > 0). Change both together, or the command
                 // will name a parameter it does not carry, or carry one it never uses. With a
@@ -210,7 +208,7 @@ namespace Beltatra.FACT.DAL
             try
             {
                 string SQL = @"Select DISTINCT ClienteCodigo FROM LLamadas 
-								WHERE Fecha >= @Fecha AND Fecha <= @Fecha2 AND    NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND LLamadaPendiente = 0 AND LLamadaTipo = @LLamadaTipo AND LLamadaNumero NOT IN (SELECT min(LLamadaNumero) FROM llamadas WHERE ClienteCodigo = @ClienteCodigo GROUP BY ServicioNumero)  
+								WHERE Fecha >= @Fecha AND Fecha <= @Fecha2 AND    NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND LLamadaPendiente = 0 AND LLamadaTipo = @LLamadaTipo AND LLamadaNumero NOT IN (SELECT min(l2.LLamadaNumero) FROM llamadas l2 WHERE l2.ClienteCodigo = LLamadas.ClienteCodigo GROUP BY l2.ServicioNumero)  
 								Union  
 								Select DISTINCT ClienteCodigo FROM LLamadas 
 								WHERE  Fecha >= @Fecha AND Fecha <= @Fecha2 AND    NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND LLamadaPendiente = 0 AND LLamadaTipo = @LLamadaTipo AND LLamadaNumero IN (SELECT MIN(LLamadaNumero) FROM LLamadas 
@@ -270,7 +268,7 @@ namespace Beltatra.FACT.DAL
                 // grouped, it yields one call number, so at most one client code can come back.
                 // LLamadaTipo is checked only inside that subquery, and this query does not filter
                 // on LLamadaPendiente.
-                string SQL = @"Select DISTINCT ClienteCodigo FROM LLamadas WHERE Fecha >= @Fecha AND Fecha <= @Fecha2 AND NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND LLamadaNumero NOT IN (SELECT min(LLamadaNumero) FROM llamadas WHERE ClienteCodigo = @ClienteCodigo GROUP BY ServicioNumero) AND LLamadaNumero IN (SELECT MIN(LLamadaNumero) FROM LLamadas WHERE LLamadaTipo = @LLamadaTipo AND Fecha >= @Fecha AND Fecha <= @Fecha2 AND NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND (EsAutomatica = '0' OR EsAutomatica is NULL))";
+                string SQL = @"Select DISTINCT ClienteCodigo FROM LLamadas WHERE Fecha >= @Fecha AND Fecha <= @Fecha2 AND NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND LLamadaNumero NOT IN (SELECT min(l2.LLamadaNumero) FROM llamadas l2 WHERE l2.ClienteCodigo = LLamadas.ClienteCodigo GROUP BY l2.ServicioNumero) AND LLamadaNumero IN (SELECT MIN(LLamadaNumero) FROM LLamadas WHERE LLamadaTipo = @LLamadaTipo AND Fecha >= @Fecha AND Fecha <= @Fecha2 AND NumeroAlbaran = 0 AND EnvioAlbaranNumero = 0 AND (EsAutomatica = '0' OR EsAutomatica is NULL))";
                 using (ResultVO<TransaccionVO> trx = UbDc.TransaccionIniciar2(_tx))
                 {
                     if (!trx.Ok)
@@ -1140,9 +1138,9 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<LLamadaVO>> ListadoPorEnvioAlbaranNumero(Int64 _EnvioAlbaranNumero)
         {
-            base.OrderBy = "numero";
-            // The filter and the ordering both use the column Numero.
-            return ListadoPor1Campo("Numero", _EnvioAlbaranNumero);
+            base.OrderBy = "LLamadaNumero";
+            // The filter uses the column EnvioAlbaranNumero and the ordering uses LLamadaNumero.
+            return ListadoPor1Campo("EnvioAlbaranNumero", _EnvioAlbaranNumero);
         }
 
         public ResultVO<BindingList<LLamadaVO>> ListadocPorFechasFinalizadaMensajeroCodigo(DateTime _FechaI, DateTime _FechaO, Boolean _Finalizada, string _MensajeroCodigo)
