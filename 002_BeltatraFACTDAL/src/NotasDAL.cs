@@ -56,7 +56,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<System.ComponentModel.BindingList<CodDescVO>> ListadoReducidoPorActivo(Boolean? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Texto", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("ID", "Texto", _Activo, _tx);
         }
 
         /// <summary>
