@@ -36,13 +36,13 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<OtrasGestionDocumentoVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo("Codigo", _Codigo);
+            return BuscarPor1Campo("RecogidaCodigo", _Codigo);
         }
 
         public override ResultVO<System.ComponentModel.BindingList<CodDescVO>> ListadoReducidoPorActivo(Boolean? _Activo = null, TransaccionVO _tx = null)
         {
-            // Codigo serves as both code and description in the reduced list.
-            return ListadoReducidoPor2CamposActivo("Codigo", "Codigo", _Activo, _tx);
+            // RecogidaCodigo serves as both code and description in the reduced list.
+            return ListadoReducidoPor2CamposActivo("RecogidaCodigo", "RecogidaCodigo", _Activo, _tx);
         }
 
         /// <summary>
