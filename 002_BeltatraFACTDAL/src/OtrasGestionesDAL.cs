@@ -67,7 +67,7 @@ namespace Beltatra.FACT.DAL
         {
             // The reduced list pairs Codigo with Concepto as its description, because this table
             // has no Descripcion column.
-            return this.ListadoReducidoPor2CamposActivo("Codigo", "Concepto", _Activo);
+            return this.ListadoReducidoPor2CamposActivo("Codigo", "Concepto", _Activo, _tx);
         }
 
         public ResultVO<BindingList<OtrasGestionVO>> ListadocPorDocumentoId(long _DocumentoId)
@@ -94,8 +94,8 @@ namespace Beltatra.FACT.DAL
         public ResultVO<BindingList<OtrasGestionVO>> ListadocPorFechasLiquidadosTipo(DateTime _FechaI, DateTime _FechaO, OtrasGestionesLiquidacionEn _Liquidados, OtraGetionTipoEn _Tipo)
         {
             base.OrderBy = "Codigo";
-            // Besides the date range and type, rows are matched on DocumentoId equal to 0.
-            return this.ListadoPor4Campos("FechaCalculada", _FechaI, "<", _FechaO, "DocumentoId", 0, "TipoEn", _Tipo);
+            // Besides the date range and type, rows are matched on a DocumentoId other than 0.
+            return this.ListadoPor5Campos("FechaCalculada", _FechaI, "<", _FechaO, "DocumentoId", 1L, "<", long.MaxValue, "TipoEn", _Tipo);
 
         }
 
@@ -109,9 +109,9 @@ namespace Beltatra.FACT.DAL
         public ResultVO<BindingList<OtrasGestionVO>> ListadocPorFechasClienteTipoLiquidados(DateTime _FechaI, DateTime _FechaO, string _ClienteCodigo, OtrasGestionesLiquidacionEn _Liquidados, OtraGetionTipoEn _Tipo)
         {
             base.OrderBy = "Codigo";
-            // Combines the date range with an exact match on customer code, DocumentoId 0 and
-            // type.
-            return this.ListadoPor5Campos("FechaCalculada", _FechaI, "<", _FechaO, "ClienteCodigo", _ClienteCodigo, "DocumentoId", 0, "TipoEn", _Tipo);
+            // Combines the date range with an exact match on customer code, a DocumentoId other
+            // than 0 and type.
+            return this.ListadoPorWhere("FechaCalculada >= @* AND FechaCalculada < @* AND ClienteCodigo = @* AND DocumentoId <> 0 AND TipoEn = @*", _FechaI, _FechaO, _ClienteCodigo, _Tipo);
 
         }
 
