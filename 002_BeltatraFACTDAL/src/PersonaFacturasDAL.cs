@@ -111,6 +111,7 @@ namespace Beltatra.FACT.DAL
 
                     SqlCommand cmdComando = tx.Value.Tx == null ?
                         new SqlCommand(sConsulta, tx.Value.Cnn) : new SqlCommand(sConsulta, tx.Value.Cnn, tx.Value.Tx);
+                    cmdComando.CommandType = CommandType.StoredProcedure;
                     cmdComando.Parameters.Add(new SqlParameter("@PersonaFacturaNumero", _PersonaFacturaNumero));
                     TelmedorLog.TraceDB("", cmdComando);
 
@@ -179,6 +180,7 @@ namespace Beltatra.FACT.DAL
 
                     SqlCommand cmdComando = tx.Value.Tx == null ?
                         new SqlCommand(sConsulta, tx.Value.Cnn) : new SqlCommand(sConsulta, tx.Value.Cnn, tx.Value.Tx);
+                    cmdComando.CommandType = CommandType.StoredProcedure;
                     cmdComando.Parameters.Add(new SqlParameter("@PersonaFacturaNumero", _PersonaFacturaNumero));
                     TelmedorLog.TraceDB("", cmdComando);
 
