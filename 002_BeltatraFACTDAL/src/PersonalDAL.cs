@@ -68,7 +68,7 @@ namespace Beltatra.FACT.DAL
                     cmd.Parameters.Add(new SqlParameter("Codigo", _UsuarioCodigo));
                     TelmedorLog.TraceDB("", cmd);
                     using (SqlDataReader dr = cmd.ExecuteReader())
-                    { while (dr.Read()) { oR.Value = dr["VallaraId"] is System.DBNull ? 0 : (int)dr["VallaraId"]; oR.Procesados++; } }
+                    { while (dr.Read()) { oR.Value = dr[0] is System.DBNull ? 0 : Convert.ToInt32(dr[0]); oR.Procesados++; } }
 
                     ResultVO resC = ubConvert.Resultado();
                     if (!resC.Ok) { return new ResultVO<int>(resC); }
