@@ -679,12 +679,12 @@ namespace Beltatra.FACT.DAL
         //nuevos metodos que borran las poblaciones de una ruta.
         public ResultVO BorrarPoblacionesAutomaticasDeRuta(int _RutaCodigo, TransaccionVO _tx = null)
         {
-            return BorrarPorWhere(_tx, $"[RutaCodigo]=@par0", _RutaCodigo);
+            return BorrarPorWhere(_tx, $"[RutaCodigo]=@par0 AND [Manual]=0", _RutaCodigo);
         }
 
         public ResultVO BorrarPoblacionesManualesDeRuta(int _RutaCodigo, TransaccionVO _tx = null)
         {
-            return BorrarPorWhere(_tx, $"[RutaCodigo]=@par0", _RutaCodigo);
+            return BorrarPorWhere(_tx, $"[RutaCodigo]=@par0 AND [Manual]=1", _RutaCodigo);
         }
 
         public ResultVO CopiarPoblacionesAutomaticasDeRuta(int _rutaCodigoOrigen, int _rutaCodigoDestino, TransaccionVO _tx = null)
@@ -695,11 +695,11 @@ namespace Beltatra.FACT.DAL
             {                
                 // Copies only automatic entries (Manual = 0) of the origin route, with every
                 // column but Id and RutaCodigo carried over as stored, including Creado,
-                // Modificado and GUID. Entries already on the destination route are not removed,
-                // so copying twice leaves each copied entry there twice.
+                // Modificado and GUID; Id is left to the table's identity. Entries already on the
+                // destination route are not removed, so copying twice leaves each copied entry there
+                // twice.
                 string query = $@"INSERT INTO [dbo].[FACT_PoblacionRutas] /*copia 1:1 de la ruta 990000*/
-                                  ([Id]
-                                  ,[RutaCodigo]
+                                  ([RutaCodigo]
                                   ,[CodigoPostal]
                                   ,[PoblacionNombre]
                                   ,[PoblacionSintetizada]
@@ -719,7 +719,6 @@ namespace Beltatra.FACT.DAL
                                   ,[CodigoDestino]
                                )   
                                     SELECT
-	                                NEWID() AS [Id],                                    
 	                                '{_rutaCodigoDestino}' AS RutaCodigo, /*nueva*/
 	                                o.[CodigoPostal],
 	                                o.[PoblacionNombre],
