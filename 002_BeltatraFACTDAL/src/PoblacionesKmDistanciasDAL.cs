@@ -67,7 +67,7 @@ namespace Beltatra.FACT.DAL
 		{
             // The origin province and origin town serve as the code and description pair of the
             // reduced list.
-            return ListadoReducidoPor2CamposActivo("OProvinciaCodigo", "OPoblacion", _Activo, null);
+            return ListadoReducidoPor2CamposActivo("OProvinciaCodigo", "OPoblacion", _Activo, _tx);
         }
 
         public ResultVO<PoblacionesKmDistanciaVO> ExisteCodigosPostales(string _OProvinciaCodigo, string _DProvinciaCodigo, long _Id)
