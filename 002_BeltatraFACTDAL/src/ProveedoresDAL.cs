@@ -48,8 +48,8 @@ namespace Beltatra.FACT.DAL
             // Registros de Auditoría
             UBT.AddField("CREADOELDIA",         TipoCampo.Normal,                   SqlDbType.DateTime);                // 18
             UBT.AddField("MODIFICADOELDIA",     TipoCampo.Normal,                   SqlDbType.DateTime);                // 19
-            UBT.AddField("HORAMODIFICACION",    TipoCampo.Normal,                   SqlDbType.Bit);                     // 20
-            UBT.AddField("ACTIVO",              TipoCampo.Normal,                   SqlDbType.NVarChar, 32);            // 21
+            UBT.AddField("HORAMODIFICACION",    TipoCampo.Normal,                   SqlDbType.DateTime);                // 20
+            UBT.AddField("ACTIVO",              TipoCampo.Normal,                   SqlDbType.Bit);                     // 21
             // Columns of ProveedorVO: its name and tax identification.
             UBT.AddField("RazonSocial",         TipoCampo.Normal,                   SqlDbType.NVarChar, 255);           // 22
             UBT.AddField("IdentificacionFiscal", TipoCampo.Normal,                  SqlDbType.NVarChar, 40);            // 23
