@@ -225,7 +225,7 @@ namespace Beltatra.FACT.DAL
             };
             try
             {
-                string query = "TT.Codigo as Transito, R.Codigo as RutaCodigo, Nombre as RutaNombre, RutaAgenciaCodigo, PlataformaCodigo FROM Ruta R JOIN TransitoTipo TT ON R.TransitoTipoCodigo=TT.Codigo";
+                string query = "SELECT TT.Codigo as Transito, R.Codigo as RutaCodigo, Nombre as RutaNombre, RutaAgenciaCodigo, PlataformaCodigo FROM Ruta R JOIN TransitoTipo TT ON R.TransitoTipoCodigo=TT.Codigo";
 
                 using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx))
                 {
@@ -300,7 +300,7 @@ namespace Beltatra.FACT.DAL
             };
             try
             {
-                string query = "COUNT(P.Codigo) FROM PuntoControl P JOIN AlbaranCab A ON P.AlbaranCodigo=A.Codigo WHERE Fecha=@Fecha AND RutaCodigo=@RutaCodigo";
+                string query = "SELECT COUNT(P.Codigo) AS Column0 FROM PuntoControl P JOIN AlbaranCab A ON P.AlbaranCodigo=A.Codigo WHERE Fecha=@Fecha AND RutaCodigo=@RutaCodigo";
 
                 using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx))
                 {
@@ -358,7 +358,7 @@ namespace Beltatra.FACT.DAL
             };
             try
             {
-                string query = "RutaCodigo AS Codigo, COUNT(P.Codigo) FROM PuntoControl P JOIN AlbaranCab A ON P.AlbaranCodigo=A.Codigo WHERE Fecha=@Fecha GROUP BY RutaCodigo";
+                string query = "SELECT RutaCodigo AS Codigo, COUNT(P.Codigo) AS Column0 FROM PuntoControl P JOIN AlbaranCab A ON P.AlbaranCodigo=A.Codigo WHERE Fecha=@Fecha GROUP BY RutaCodigo";
 
                 using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx))
                 {
