@@ -145,7 +145,7 @@ namespace Beltatra.FACT.DAL
                     // Conversion errors are checked only after every row is read. Returning here
                     // drops the rows already read and skips TransaccionFinalizar2, while the using
                     // block still disposes tx.
-                    ResultVO resC = ubConvert.Resultado();
+                    ResultVO resC = Ub.Resultado();
                     if (!resC.Ok)
                     {
                         return (new ResultVO<BindingList<ReciboVO>>(resC));
@@ -226,7 +226,7 @@ namespace Beltatra.FACT.DAL
                         }
                     }
 
-                    ResultVO resC = ubConvert.Resultado();
+                    ResultVO resC = Ub.Resultado();
                     if (!resC.Ok)
                     {
                         return (new ResultVO<BindingList<ReciboVO>>(resC));
@@ -446,7 +446,7 @@ namespace Beltatra.FACT.DAL
                             ret.Procesados++;
                         }
                     }
-                    ResultVO resC = ubConvert.Resultado();
+                    ResultVO resC = Ub.Resultado();
                     if (!resC.Ok)
                     {
                         return (new ResultVO<int>(resC));
@@ -529,7 +529,7 @@ namespace Beltatra.FACT.DAL
                             ret.Procesados++;
                         }
                     }
-                    ResultVO resC = ubConvert.Resultado();
+                    ResultVO resC = Ub.Resultado();
                     if (!resC.Ok)
                     {
                         return (new ResultVO<ReciboVO>(resC));
