@@ -224,17 +224,17 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<RecogidaVO>> ListadocPorFechas(DateTime FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            // Both bounds are cut to midnight by Date, and any time of day from the caller is
-            // dropped. For example, an end value of 18:00 becomes 00:00 of that same day.
-            return ListadoPorWhere(_tx, "WHERE (Recogida.Recogida>=@FechaI AND Recogida.Recogida<=@FechaO) " +
-                "ORDER BY Recogida.Recogida", new object[] { FechaI.Date, _FechaO.Date });
+            // The start bound is cut to midnight by Date, and the end bound becomes midnight of the
+            // next day. For example, an end value of 18:00 becomes 00:00 of the following day.
+            return ListadoPorWhere(_tx, "WHERE (Recogida.Recogida>=@FechaI AND Recogida.Recogida<@FechaO) " +
+                "ORDER BY Recogida.Recogida", new object[] { FechaI.Date, _FechaO.Date.AddDays(1) });
         }
         public ResultVO<BindingList<RecogidaVO>> ListadocPorFechasCliente(DateTime FechaI, DateTime _FechaO, string _ClienteCodigo, TransaccionVO _tx = null)
         {
             // This uses the same date bounds as the date-only listing, plus an exact match on the
             // customer code. The three values follow the placeholder order.
-            return ListadoPorWhere(_tx, "WHERE (Recogida.Recogida>=@FechaI AND Recogida.Recogida<=@FechaO) AND Recogida.ClienteCodigo=@ClienteCodigo" +
-                " ORDER BY Recogida.Recogida", new object[] { FechaI.Date, _FechaO.Date, _ClienteCodigo });
+            return ListadoPorWhere(_tx, "WHERE (Recogida.Recogida>=@FechaI AND Recogida.Recogida<@FechaO) AND Recogida.ClienteCodigo=@ClienteCodigo" +
+                " ORDER BY Recogida.Recogida", new object[] { FechaI.Date, _FechaO.Date.AddDays(1), _ClienteCodigo });
         }
         public ResultVO<BindingList<RecogidaVO>> ListadoPorClienteYClienteReferencia(string _ClienteCodigo, string _ClienteReferencia, TransaccionVO _tx = null)
         {
