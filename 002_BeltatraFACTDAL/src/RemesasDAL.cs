@@ -77,9 +77,9 @@ namespace Beltatra.FACT.DAL
         /// <returns></returns>
         public ResultVO<BindingList<RemesaVO>> ListadocPorFechas(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            // Both bounds are cut to midnight and are inclusive. For example, an end time of 15:30
-            // becomes 00:00 that day, so a row stamped 09:00 that day falls outside the range.
-            return ListadoPorWhere(_tx, $"Fecha >= @p1 and Fecha <= @p2", _FechaI.Date, _FechaO.Date);
+            // Both bounds are cut to midnight. The end bound runs up to midnight of the following
+            // day, so a row stamped at any time on the end day falls inside the range.
+            return ListadoPorWhere(_tx, $"Fecha >= @p1 and Fecha < @p2", _FechaI.Date, _FechaO.Date.AddDays(1));
         }
         public ResultVO<RemesaVO> Existe(long _RemesaNumero, long _Id)
         {
