@@ -37,7 +37,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("ID", TipoCampo.PrimaryKey, SqlDbType.BigInt, 0, 5);
             UBT.AddField("Nombre", TipoCampo.String, SqlDbType.NVarChar, 256, 5);
             UBT.AddField("Observaciones", TipoCampo.String, SqlDbType.NVarChar, 256, 5);
-            UBT.AddField("XMLFile", TipoCampo.String, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("XMLFile", TipoCampo.String, SqlDbType.NVarChar, 0, 5);
             UBT.AddField("XMLOrder", TipoCampo.String, SqlDbType.Int, 0, 5);
             UBT.AddField("Sistema", TipoCampo.String, SqlDbType.Int, 0, 5);
             UBT.AddField("Utilidad", TipoCampo.String, SqlDbType.Int, 0, 5);
