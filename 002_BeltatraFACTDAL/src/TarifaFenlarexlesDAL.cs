@@ -78,11 +78,11 @@ namespace Beltatra.FACT.DAL
                 // matches no rows in SQL.
                 if (_TipoTarifa == null)
                 {
-                    Cadena = "SELECT Codigo FROM FACT_Cliente WHERE TARIFAFENLAREXL IS NULL";
+                    Cadena = "SELECT CODCLIENTE FROM FACT_Cliente WHERE TARIFAFENLAREXL IS NULL";
                 }
                 else
                 {
-                    Cadena = "SELECT Codigo FROM FACT_Cliente WHERE TARIFAFENLAREXL = @TipoTarifa";
+                    Cadena = "SELECT CODCLIENTE FROM FACT_Cliente WHERE TARIFAFENLAREXL = @TipoTarifa";
                 }
                 // Every early return inside this block still disposes resTx through the using
                 // statement.
