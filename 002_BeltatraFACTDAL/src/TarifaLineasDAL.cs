@@ -221,7 +221,7 @@ namespace Beltatra.FACT.DAL
         /// <summary>
         /// Raises every non-null, non-zero Exceso, RecogidaFueraPlaza, Interciudad, Kilometros and
         /// Sabado price on the list by _Porcentaje percent; a negative value lowers them. For
-        /// example, 12.50 at 10 gives 12.50 * 10 / 100 + 12.50 = 13.75. FORMAT 'N2' keeps two
+        /// example, 12.50 at 10 gives 12.50 * 10 / 100 + 12.50 = 13.75. ROUND to 2 keeps two
         /// decimals, so 10.00 at 3.333 gives 10.3333, stored as 10.33. Other price columns are not
         /// touched.
         /// </summary>
@@ -255,11 +255,11 @@ namespace Beltatra.FACT.DAL
                 // surcharge therefore stays unset instead of becoming a percentage of nothing.
                 string qry = @"UPDATE FACT.TarifaDetalle
 	                        SET
-		                        ExcesoPrecio = CASE WHEN( ExcesoPrecio IS NOT NULL AND ExcesoPrecio! = 0) THEN FORMAT((ExcesoPrecio * @Porcentaje) / 100 + ExcesoPrecio,'N2') ELSE ExcesoPrecio END
-                                ,RecogidaFueraPlazaPrecio = CASE WHEN(RecogidaFueraPlazaPrecio IS NOT NULL AND RecogidaFueraPlazaPrecio! = 0) THEN  FORMAT((RecogidaFueraPlazaPrecio * @Porcentaje) / 100 + RecogidaFueraPlazaPrecio,'N2') ELSE RecogidaFueraPlazaPrecio END
-                                ,InterciudadPrecio = CASE WHEN(InterciudadPrecio IS NOT NULL AND InterciudadPrecio! = 0) THEN  FORMAT((InterciudadPrecio * @Porcentaje) / 100 + InterciudadPrecio,'N2') ELSE InterciudadPrecio END
-                                ,KilometrosPrecio = CASE WHEN(KilometrosPrecio IS NOT NULL AND KilometrosPrecio! = 0) THEN FORMAT((KilometrosPrecio * @Porcentaje) / 100 + KilometrosPrecio,'N2') ELSE KilometrosPrecio END
-                                ,SabadoPrecio = CASE WHEN(SabadoPrecio IS NOT NULL AND SabadoPrecio! = 0) THEN  FORMAT((SabadoPrecio * @Porcentaje) / 100 + SabadoPrecio,'N2') ELSE SabadoPrecio END
+		                        ExcesoPrecio = CASE WHEN( ExcesoPrecio IS NOT NULL AND ExcesoPrecio! = 0) THEN ROUND((ExcesoPrecio * @Porcentaje) / 100 + ExcesoPrecio, 2) ELSE ExcesoPrecio END
+                                ,RecogidaFueraPlazaPrecio = CASE WHEN(RecogidaFueraPlazaPrecio IS NOT NULL AND RecogidaFueraPlazaPrecio! = 0) THEN  ROUND((RecogidaFueraPlazaPrecio * @Porcentaje) / 100 + RecogidaFueraPlazaPrecio, 2) ELSE RecogidaFueraPlazaPrecio END
+                                ,InterciudadPrecio = CASE WHEN(InterciudadPrecio IS NOT NULL AND InterciudadPrecio! = 0) THEN  ROUND((InterciudadPrecio * @Porcentaje) / 100 + InterciudadPrecio, 2) ELSE InterciudadPrecio END
+                                ,KilometrosPrecio = CASE WHEN(KilometrosPrecio IS NOT NULL AND KilometrosPrecio! = 0) THEN ROUND((KilometrosPrecio * @Porcentaje) / 100 + KilometrosPrecio, 2) ELSE KilometrosPrecio END
+                                ,SabadoPrecio = CASE WHEN(SabadoPrecio IS NOT NULL AND SabadoPrecio! = 0) THEN  ROUND((SabadoPrecio * @Porcentaje) / 100 + SabadoPrecio, 2) ELSE SabadoPrecio END
 	                        WHERE TarifaCodigo = @TarifaCodigo";
 
                 using (ResultVO<TransaccionVO> Rtx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
