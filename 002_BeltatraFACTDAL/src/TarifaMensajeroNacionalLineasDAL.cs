@@ -206,7 +206,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO<TarifaMensajeroNacionalLineaVO> Existe(
                                 string _Codigo, long _Id)
         {
-            return BuscarPorWhere("Codigo = @Codigo AND Id <> @Id", new object[] { _Codigo, _Id });
+            return BuscarPorWhere("TarifaCodigo = @TarifaCodigo AND Id <> @Id", new object[] { _Codigo, _Id });
         }
 
         // ****************************
