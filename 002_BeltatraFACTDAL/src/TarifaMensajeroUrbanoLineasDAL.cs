@@ -128,7 +128,7 @@ namespace Beltatra.FACT.DAL
 
                     // Checked before TransaccionFinalizar2, so a failure here skips finalizing and
                     // returns a result without the rows already read.
-                    ResultVO ResultC = ubConvert.Resultado();
+                    ResultVO ResultC = Ubc.Resultado();
                     if (!ResultC.Ok) { return new ResultVO<BindingList<TarifaMensajeroUrbanoLineaVO>>(ResultC); }
 
                     ResultVO ResultT = UbDc.TransaccionFinalizar2(tx.Value, true);
@@ -176,7 +176,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<TarifaMensajeroUrbanoLineaVO> Existe(string _Codigo, long _Id)
         {
-            return BuscarPorWhere("WHERE Codigo = @Codigo AND Id <> @Id", _Codigo, _Id);
+            return BuscarPorWhere("WHERE TarifaCodigo = @TarifaCodigo AND Id <> @Id", _Codigo, _Id);
         }
 
         /// <summary>
