@@ -36,7 +36,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Articulos", TipoCampo.Field, SqlDbType.NVarChar, 512, 5);
             UBT.AddField("Nota1", TipoCampo.Field, SqlDbType.NVarChar, 512, 5);
             UBT.AddField("Anno", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
-            UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.NVarChar, 0, 5);
             UBT.AddField("Activo", TipoCampo.Field, SqlDbType.Bit, 0, 5);
             UBT.AddField("Creado", TipoCampo.Field, SqlDbType.NVarChar, 32, 5);
 
@@ -55,7 +55,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO<TarifaOrfetaArticuloNotaVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo("Codigo", _Codigo );
+            return BuscarPor1Campo("Articulos", _Codigo );
         }
 
         /// <summary>
