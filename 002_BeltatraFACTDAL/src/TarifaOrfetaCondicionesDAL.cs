@@ -34,7 +34,7 @@ namespace Beltatra.FACT.DAL
             // A condition's text holds up to 1024 characters.
             UBT.AddField("CondicionInformacion", TipoCampo.Field, SqlDbType.NVarChar, 1024, 5);
             UBT.AddField("Anno", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
-            UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.DateTime, 0, 5);
+            UBT.AddField("Observaciones", TipoCampo.Field, SqlDbType.NVarChar, 0, 5);
             UBT.AddField("Activo", TipoCampo.Field, SqlDbType.Bit, 0, 5);
             UBT.AddField("Creado", TipoCampo.Field, SqlDbType.NVarChar, 32, 5);
 
