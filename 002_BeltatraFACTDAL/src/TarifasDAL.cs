@@ -62,16 +62,23 @@ namespace Beltatra.FACT.DAL
     }
 
     /// <summary>
-    /// These fields are static, so one set is shared by every TarifasDAL instance. The two lookup
+    /// These fields are thread-static, so each thread has one set shared by every TarifasDAL instance. The two lookup
     /// methods clear them before reading and copy them into the result afterwards. The row readers
     /// build the result in them one row at a time.
     /// </summary>
+    [ThreadStatic]
     private static ClienteVO Client_K;
+    [ThreadStatic]
     private static TarifaVO Tarifa_K;
+    [ThreadStatic]
     private static TarifaLineaVO TarfLin_K;
+    [ThreadStatic]
     private static TarifaLocalCargoVO LocCarLin_K;
+    [ThreadStatic]
     private static decimal IvaK;
+    [ThreadStatic]
     private static bool NoAplicaSeguro;
+    [ThreadStatic]
     private static bool NoAplicaDescuento;
 
     private static ClienteVO TarifaArticulosPesosPreciosRegis(SqlDataReader r)
@@ -293,8 +300,11 @@ namespace Beltatra.FACT.DAL
         Tarifa_K.Cargos.Add(LocCarLin_K);
       }
 
-      // The VAT percentage is taken here whether or not the client is tax exempt.
-      IvaK = Ubc.ADecimal2D(r["IvaPorcentaje"].ToString());
+      // For tax-exempt clients, IvaK keeps the 0 set by the caller.
+      if (!Client_K.ClienteExentoImpuestos)
+      {
+        IvaK = Ubc.ADecimal2D(r["IvaPorcentaje"].ToString());
+      }
       NoAplicaSeguro = Ubc.ABool(r["NoAplicarSeguro"].ToString());
       NoAplicaDescuento = Ubc.ABool(r["NoAplicarDescuento"].ToString());
 
