@@ -39,7 +39,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("iTemperaturaAux", TipoCampo.ReadonlyFixed, SqlDbType.Int);
             UBT.AddField("iDuracionTotalGeneracion", TipoCampo.ReadonlyFixed, SqlDbType.Int);
             UBT.AddField("iTiempoRestanteBateria", TipoCampo.ReadonlyFixed, SqlDbType.Int);
-            UBT.AddField("dLongitud", TipoCampo.ReadonlyFixed, SqlDbType.Int);
+            UBT.AddField("dLongitud", TipoCampo.ReadonlyFixed, SqlDbType.Decimal);
             UBT.AddField("sMuelles1", TipoCampo.ReadonlyFixed, SqlDbType.Int);
             UBT.AddField("sMuelles2", TipoCampo.ReadonlyFixed, SqlDbType.Int);
             UBT.AddField("sAceiteMotorHoras", TipoCampo.ReadonlyFixed, SqlDbType.Int);
@@ -97,7 +97,7 @@ namespace Beltatra.FACT.DAL
             // The reduced list uses the device code cTelemetriaDispositivo as its description, not
             // dDescri.
             return base.ListadoReducidoPor2CamposActivo("cTelemetria", "cTelemetriaDispositivo"
-                , _Activo, null);
+                , _Activo, _tx);
         }
     }
 }
