@@ -160,7 +160,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return base.ListadoReducidoPor2CamposActivoConWhere("Codigo", "Descripcion", _Activo, "", _tx);
+            return base.ListadoReducidoPor2CamposActivoConWhere("Id", "Descripcion", _Activo, "", _tx);
         }
 
 
