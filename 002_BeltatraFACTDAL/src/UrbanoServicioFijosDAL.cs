@@ -34,7 +34,7 @@ namespace Beltatra.FACT.DAL
             // Rows are transits of one type and one client, not deleted, whose call number is
             // either a delivery note dated in the range or a call dated in the range. BETWEEN
             // includes both ends.
-            string sQry = @"SELECT TRA.LLamadaNumero AS UrbanoServicioLLamadaNumero, TRA.Tipo AS ServicioTipo, TRA.Mensajero AS UrbanoServicioMensajeroCodigo 
+            string sQry = @"SELECT TRA.LLamadaNumero AS UrbanoServicioLLamadaNumero, TRA.Tipo AS ServicioTipo, TRA.Mensajero AS UrbanoServicioMensajeroCodigo, TRA.AlbaranFin 
                              FROM TransitosView TRA WITH(NOLOCK) 
                              WHERE TRA.Eliminado=0 AND (TRA.LLamadaNumero IN (SELECT A.Numero FROM ALBARANES A WITH(NOLOCK) WHERE (A.Fecha BETWEEN @FechaI AND @FechaO)) OR TRA.LLamadaNumero IN (SELECT L.Id FROM LLAMADAS L WITH(NOLOCK) WHERE (L.Fecha BETWEEN @FechaI AND @FechaO)))
                                             AND TRA.Cliente_Codigo=@ClienteCodigo AND TRA.Tipo=@TransitoTipo";
@@ -53,7 +53,7 @@ namespace Beltatra.FACT.DAL
             try
             {
                 var sQry = Qry();
-                sQry += " SELECT TOP 1 LLAA.LLamadaNumero,LLAA.AlbaranFin ";
+                sQry = "SELECT TOP 1 LLAA.UrbanoServicioLLamadaNumero, LLAA.AlbaranFin FROM (" + sQry + ") LLAA ";
                 // The cut parameter is only declared when it is positive. This check must stay in
                 // step with the one that adds the parameter below. Zero or negative means no cut.
                 if (_AlbaranFinUltimoAnteriorLlamada > 0)
@@ -140,7 +140,7 @@ namespace Beltatra.FACT.DAL
                 var sQry = Qry();
                 if (_AlbaranFinUltimoAnteriorLlamada > 0)
                 {
-                    sQry += " AND (LLAA.AlbaranFin<=@LLamadaAlbaranFinCorteAnterior )";
+                    sQry += " AND (TRA.AlbaranFin<=@LLamadaAlbaranFinCorteAnterior )";
                 }
                 sQry += " ORDER BY AlbaranFin DESC ";
 
