@@ -35,7 +35,7 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null)
         {
-            return base.ListadoReducidoPor2CamposActivo("Codigo", "DescripcionDetallada", _Activo, null);
+            return base.ListadoReducidoPor2CamposActivo("Codigo", "DescripcionDetallada", _Activo, _tx);
         }
 
         /// <summary>
