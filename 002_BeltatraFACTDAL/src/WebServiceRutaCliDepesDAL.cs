@@ -44,7 +44,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<WebServiceRutaCliDepVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo("Codigo", _Codigo);
+            return BuscarPor1Campo("ClienteCodigo", _Codigo);
         }
 
         /// <summary>
