@@ -757,7 +757,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
 
             #region Logo de la ruta
 
-            System.Drawing.Image MyImage1 = r.Value.RutaLogo.ToBitmap();
+            System.Drawing.Image MyImage1 = r.Value.RutaLogo?.ToBitmap();
             if (MyImage1 != null)
             {
                 MyImage1 = new Bitmap(MyImage1).BitMapResize(404, 160, c);
@@ -889,7 +889,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
 
             #region logo del cliente
 
-            System.Drawing.Image MyImage2 = rsPaqjie.Value.ClienteLogo.ToBitmap();
+            System.Drawing.Image MyImage2 = rsPaqjie.Value.ClienteLogo?.ToBitmap();
             if (MyImage2 != null)
             {
                 MyImage2 = new Bitmap(MyImage2).BitMapResize(260, 260, c);
@@ -1124,7 +1124,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
 
             #region Logo de la ruta
 
-            System.Drawing.Image MyImage1 = r.Value.RutaLogo.ToBitmap();
+            System.Drawing.Image MyImage1 = r.Value.RutaLogo?.ToBitmap();
             if (MyImage1 != null)
             {
                 MyImage1 = new Bitmap(MyImage1).BitMapResize(404, 160, c);
@@ -1234,7 +1234,7 @@ namespace Beltatra.FACT.Plataformas.CELERITAS
 
             #region logo del cliente
 
-            System.Drawing.Image MyImage2 = rsPaqjie.Value.ClienteLogo.ToBitmap();
+            System.Drawing.Image MyImage2 = rsPaqjie.Value.ClienteLogo?.ToBitmap();
             if (MyImage2 != null)
             {
                 MyImage2 = new Bitmap(MyImage2).BitMapResize(150, 150, c);
