@@ -164,7 +164,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 
                 foreach (string calle in LPoblaciones)
                 {
-                    if (calle.Length >= 92)
+                    if (calle.Length >= 93)
                     {
                         CallejeroRutaVO cal = new CallejeroRutaVO();
                         // The street file layout is: address 0–49, road type 53–55, postcode
@@ -237,11 +237,11 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             {
                 if (FileRemoto.ToUpperInvariant().EndsWith("CEX.TXT") || FileRemoto.ToUpperInvariant().EndsWith("-SC.TXT") || FileRemoto.ToUpperInvariant().EndsWith("-ENV.XLSX"))
                 {
-                    if (FileRemoto.ToUpperInvariant().EndsWith("CEX.TXT") && (FileRemoto.Length > 11 && FileRemoto.Substring(0, 11).Equals("R00"))) { AEnLocal = FileRemoto; } // AGENCIAS ENVÍO ALBARANES
+                    if (FileRemoto.ToUpperInvariant().EndsWith("CEX.TXT") && (FileRemoto.Length > 11 && FileRemoto.Substring(0, 3).Equals("R00"))) { AEnLocal = FileRemoto; } // AGENCIAS ENVÍO ALBARANES
                     // The XLSX is only a fallback. A matching TXT wins whatever its position in
                     // the listing, because this line runs only while AEnLocal is still empty.
                     if (string.IsNullOrEmpty(AEnLocal) && FileRemoto.ToUpperInvariant() == "ALL-ENV.XLSX") { AEnLocal = FileRemoto; } // AGENCIAS ENVÍO ALBARANES
-                    if (FileRemoto.ToUpperInvariant().EndsWith("-SC.TXT") && (FileRemoto.Length > 12 && FileRemoto.Substring(0, 12).Equals("ESP5-CP"))) { APoLocal = FileRemoto; }
+                    if (FileRemoto.ToUpperInvariant().EndsWith("-SC.TXT") && (FileRemoto.Length > 12 && FileRemoto.Substring(0, 7).Equals("ESP5-CP"))) { APoLocal = FileRemoto; }
                 }
             }
 
