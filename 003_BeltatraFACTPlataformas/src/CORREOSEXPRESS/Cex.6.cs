@@ -51,11 +51,11 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
              ResultVO<ArticuloRutaVO> artRes = arBll.BuscarPorArticuloCodigoYRutaCodigo(arEqRes.Value.ArticuloRutaCodigo, _a.RutaCodigo);
              if (!artRes.Ok) return new ResultVO<Bitmap>(artRes);
            
-          String Observaciones =_a.Observaciones;
+          String Observaciones =_a.Observaciones ?? String.Empty;
           String Observaciones2 = String.Empty;
           // The comment is split into two printed lines of at most 50 characters each, and text
           // past 100 characters is not shown. For example, 120 characters print as 50 plus 50, and
-          // the last 20 are lost. A null Observaciones throws on Length.
+          // the last 20 are lost. A null Observaciones prints as empty.
           if (Observaciones.Length > 50)
                 {
                Observaciones2 = Observaciones.Substring(50);Observaciones = Observaciones.Substring(0, 50);
@@ -146,7 +146,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             System.Drawing.Image newImage = null;
             if (SustituirLogoPlataforma)
             {
-                newImage = _ruta.RutaLogo.ToBitmap();
+                newImage = _ruta.RutaLogo?.ToBitmap();
                 if (newImage != null)
                 {
                     // The logo is fitted to exactly 260 by 105 on a white background before any
@@ -168,7 +168,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                 }
             }
 
-            newImage = _cliente.ClienteLogo.ToBitmap();
+            newImage = _cliente.ClienteLogo?.ToBitmap();
             if (newImage != null)
             {
                 newImage = SB2.Commons.Tools.Winforms.UtilWF.BitMapResize(new Bitmap(newImage), 260, 240, Color.White);
