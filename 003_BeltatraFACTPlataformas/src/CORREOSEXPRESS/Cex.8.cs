@@ -33,6 +33,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             if (!resDes.Ok) { return resDes; }
 
             var dicEs = resDes.Value;
+            if (dicEs == null) { return resDes; }
 
             _p.Contador = 0;
             _p.Maximo = dicEs.Count;
@@ -241,7 +242,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                     // A failed TryParse sets data to DateTime.MinValue, discarding the
                     // DateTime.Now given above; this test is meant to catch that result and send
                     // the file to the error folder.
-                    if (data.Date.ToShortDateString().Equals("1/1/0001"))
+                    if (data.Date == DateTime.MinValue.Date)
                     {
                         _p.ErrorAdd("Fecha evento (2)):");
                         _p.ErrorAdd(rows);
@@ -327,9 +328,10 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
         {
             var e0 = new EstadoVO();
 
-            // Throws FormatException or OverflowException if the shipment number is not a number
-            // within the range of long; nothing here catches it.
-            e0.Albaran = long.Parse(_estado.NumEnvio);
+            // A shipment number that is not a number within the range of long leaves Albaran at 0.
+            long albaranEnvio;
+            long.TryParse(_estado.NumEnvio, out albaranEnvio);
+            e0.Albaran = albaranEnvio;
             e0.EstadoFecha = _estado.FechaEvento;
             e0.EstadoCentral = _estado.EstadoCodExt;
             e0.Estado = EstadoPropioEn.EstadoPropio;
