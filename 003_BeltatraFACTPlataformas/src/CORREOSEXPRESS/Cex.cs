@@ -310,13 +310,13 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                 ag.Activo = true;
                 ag.Creado = DateTime.Now;
                 ag.Modificado = DateTime.Now;
-                ag.GUID = new Guid().ToString("D");
+                ag.GUID = Guid.NewGuid().ToString("N");
                 ags.Add(ag);
                 PoblacionRutaVO po = new PoblacionRutaVO();
                 po.Activo = true;
                 po.Creado = DateTime.Now;
                 po.Modificado = DateTime.Now;
-                po.GUID = new Guid().ToString("D");
+                po.GUID = Guid.NewGuid().ToString("N");
                 po.AgenciaCodigo = f.codigoOficina;
                 po.CodigoPostal = f.codigoPostalOficina;
                 po.PoblacionNombre = f.poblacionOficina;
