@@ -168,7 +168,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 		/// <summary>
 		/// Reads the measured weight, volume and sizes of a shipment without saving them. The
 		/// result starts as a copy of the albaran's current measures, so fields the response lacks
-		/// keep those values.
+		/// keep those values, except that without Alto the sides are derived from the volume.
 		/// </summary>
 		public ResultVO<AlbaranVO> SeguimientoEnviosVOlPES(AlbaranVO _alb, ProgresoVO _p)
 		{
@@ -185,7 +185,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 			SeguimientoEnviosResponse responseObj = null;
 
 			request.dato = _alb.ExpedicionNumero;
-			request.codigoCliente = this.AgenciaWS;
+			request.codigoCliente = this.AgenciaWS.Split('-')[0];
 			try
 			{
 				string request2 = new System.Web.Script.Serialization.JavaScriptSerializer().Serialize(request);
@@ -233,7 +233,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 				if (ldetalles.ContainsKey("Alto")) rt.Value.CentralAlto = decimal.Parse(ldetalles["Alto"].ToString());
 				if (ldetalles.ContainsKey("Largo")) rt.Value.CentralLargo = decimal.Parse(ldetalles["Largo"].ToString());
 				if (ldetalles.ContainsKey("Ancho")) rt.Value.CentralAncho = decimal.Parse(ldetalles["Ancho"].ToString());
-				if (ldetalles.ContainsKey("Alto"))
+				if (!ldetalles.ContainsKey("Alto"))
 				{
 					decimal lado = rt.Value.CentralVolumen == decimal.Zero ? decimal.Zero : Util.Vol2Lado(rt.Value.CentralVolumen);
 					rt.Value.CentralAlto = lado;
@@ -1260,10 +1260,10 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 			// the charged agency, joined by dashes.
 			request.refRecogida = _rec.FechaRecogida.ToString("dd/MM/yyyy") + "-" + _rec.Recogida.ToString() + "-" + _rec.AgenciaCargo;
 			request.fechaRecogida = _rec.FechaRecogida.ToString("dd/MM/yyyy");
-			request.horaDesde1 = _rec.HoraMinima.ToString("hh24mi");
-			request.horaHasta1 = _rec.HoraMaxima.ToString("hh24mi");
-			request.horaDesde2 = _rec.HoraMinima2.ToString("hh24mi");
-			request.horaHasta2 = _rec.HoraMaxima2.ToString("hh24mi");
+			request.horaDesde1 = _rec.HoraMinima.ToString("HHmm");
+			request.horaHasta1 = _rec.HoraMaxima.ToString("HHmm");
+			request.horaDesde2 = _rec.HoraMinima2.ToString("HHmm");
+			request.horaHasta2 = _rec.HoraMaxima2.ToString("HHmm");
 			request.clienteRecogida = WSAge;
 
 			request.codRemit = string.Empty;
