@@ -103,7 +103,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 						// under any server locale. A date that does not parse throws here, and the
 						// catch turns that into a failed result.
 						albaranVO.Fecha = DateTime.Parse(fecha, System.Globalization.CultureInfo.InvariantCulture);
-						albaranVO.AgenciaCargoCodigo = agenciaTitular;
+						albaranVO.AgenciaCargoCodigo = agenciaCargo;
 						albaranVO.ArticuloRuta = ruta;
 						albaranVO.ClienteCodigo = clienteCodigo;
 						albaranVO.DepartamentoCodigo = departamento;
