@@ -303,8 +303,8 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
             canvas.DrawText(peso, 553, 827, paint);
 
             paint.TextSize = 22;
-            canvas.DrawText("Reembolso: " + cp6 + " €", 28, 767, paint);
-            canvas.DrawText("Copias contrato: " + cp7 + " €", 28, 792, paint);
+            canvas.DrawText("Reembolso: " + cp7 + " €", 28, 767, paint);
+            canvas.DrawText("Copias contrato: " + cp6 + " €", 28, 792, paint);
 
             paint.TextSize = 33;
             canvas.DrawText("Portes a Cobrar: " + cp5 + " €", 28, 827, paint);
