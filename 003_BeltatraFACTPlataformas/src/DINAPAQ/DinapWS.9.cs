@@ -105,7 +105,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
             }
 
             // One login per run, and its session is reused for every note.
-            ResultVO<string> ressesion = Login(rresRuta.Value.AgenciaCodigo, rresRuta.Value.WSPlataformaCliente, rresRuta.Value.WSPlataformaUsuario, rresRuta.Value.WSPlataformaClave, rresRuta.Value.WSPlataformaDepartamento);
+            ResultVO<string> ressesion = Login(rresRuta.Value.WSPlataformaAgencia, rresRuta.Value.WSPlataformaCliente, rresRuta.Value.WSPlataformaUsuario, rresRuta.Value.WSPlataformaClave, rresRuta.Value.WSPlataformaDepartamento);
             if (!ressesion.Ok)
             {
                 // The padded note number and the message are joined with no separator.
