@@ -62,6 +62,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
         {
             ResultVO res = new ResultVO();
             res.Ok = true;
+            if (_p == null) _p = new ProgresoVO();
             _p.Porcentaje = 0;
             _p.Contador = 0;
             _p.Maximo = _Recs.Count;
@@ -180,8 +181,8 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                 strClienteCodigo = _ruta.WSPlataformaCliente;
             }
 
-            string codPostalOri = _rec.Destino.CodigoPostal;
-            string codPostalDes = _rec.Origen.CodigoPostal;
+            string codPostalOri = _rec.Origen.CodigoPostal;
+            string codPostalDes = _rec.Destino.CodigoPostal;
 
             string codPoblacion = _rec.Destino.Poblacion;
 
@@ -192,12 +193,12 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                 if (_rec.AgeDestino.AgenciaCodigo == _ruta.AgenciaCodigo)
                 {
                     codPostalDes = _ruta.CodigoPostalAgencia;
-                    probacionOri = _ruta.PoblacionAgencia;
+                    codPoblacion = _ruta.PoblacionAgencia;
                 }
                 if (_rec.AgeOrigen.AgenciaCodigo == _ruta.AgenciaCodigo)
                 {
                     codPostalOri = _ruta.CodigoPostalAgencia;
-                    codPoblacion = _ruta.PoblacionAgencia;
+                    probacionOri = _ruta.PoblacionAgencia;
                 }
             }
 
@@ -225,13 +226,13 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                     Convert.ToDouble(_rec.ValorMercancia),
                     Convert.ToDouble(_rec.Anticipo),
                     _rec.VehiculoCodigo,
-                    _rec.Origen.Nombre,
+                    strRemitente,
                     "",
                     _rec.Origen.Direccion,
                     "",
                     "", // ComplementoOrigen
-                    _rec.Origen.Poblacion,
-                    _rec.Origen.CodigoPostal,
+                    probacionOri,
+                    codPostalOri,
                     _rec.Origen.Telefono,
                     "", // FaxOrigen
                     _rec.Destino.Nombre,
@@ -239,12 +240,12 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                     _rec.Destino.Direccion,
                     "",
                     "", // ComplementoDestino
-                    _rec.Destino.Poblacion,
-                    _rec.Destino.CodigoPostal,
+                    codPoblacion,
+                    codPostalDes,
                     _rec.Destino.Telefono,
                     "", // FaxDestino
                     _rec.Origen.Observaciones,
-                    _rec.ClienteCodigo,
+                    strClienteCodigo,
                     _rec.DptoCodigo,
                     _rec.Origen.Contacto,
                     true, // SMSNotificar
