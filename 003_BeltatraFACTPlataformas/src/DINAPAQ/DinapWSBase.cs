@@ -473,7 +473,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                             RutaFichero = Path.GetFileName(saveFileDialog1.FileName);
                             _p.InfoAdd(string.Format("Exportado fichero '{0}' con {1} albaranes", RutaFichero, Generar.Count - 1));
                         }
-                        catch (Exception ex) { _p.ErrorAdd(ex.Message); }
+                        catch (Exception ex) { _p.ErrorAdd(ex.Message); blIdentificadosEnExportar.Clear(); }
 
                         // Actualizamos estados propios
                         foreach (AlbaranVO res in blIdentificadosEnExportar)
