@@ -293,7 +293,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
 
             Image BmP;
 
-            BmP = result.Value.ClienteLogo.ToBitmap();
+            BmP = result.Value.ClienteLogo?.ToBitmap();
 
             if (BmP != null)
             {
@@ -391,9 +391,9 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             g.DrawString("Porte donde haya contrato con cliente", new Font("Arial", 7f, FontStyle.Bold), Brushes.Black, 538, 601);
             g.DrawString(ImportePortesDeReembolso.ToString("0.00") + "€", new Font("Arial", 9f, FontStyle.Bold), Brushes.Black, 540, 655);
             g.DrawString("IV de los portes", new Font("Arial", 7f, FontStyle.Bold), Brushes.Black, 724, 601);
-            g.DrawString(ImportePortesBaseImponible.ToString("0.00") + "€", new Font("Arial", 9f, FontStyle.Bold), Brushes.Black, 724, 655);
+            g.DrawString(ImportePortesIVA.ToString("0.00") + "€", new Font("Arial", 9f, FontStyle.Bold), Brushes.Black, 724, 655);
             g.DrawString("Portes Albaran", new Font("Arial", 7f, FontStyle.Bold), Brushes.Black, 890, 601);
-            g.DrawString(ImportePortesIVA.ToString("0.00") + "€", new Font("Arial", 9f, FontStyle.Bold), Brushes.Black, 876, 655);
+            g.DrawString(ImportePortesBaseImponible.ToString("0.00") + "€", new Font("Arial", 9f, FontStyle.Bold), Brushes.Black, 876, 655);
             g.DrawString("Totalport con I.", new Font("Arial", 7f, FontStyle.Bold), Brushes.Black, 1015, 601);
             g.DrawString(ImportePorteCalculado.ToString("0.00") + "€", new Font("Arial", 9f, FontStyle.Bold), Brushes.Black, 1010, 655);
             g.DrawString("Mercancía mínima", new Font("Arial", 7f, FontStyle.Bold), Brushes.Black, 66, 707);
@@ -444,7 +444,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             // above is set.
             if (RutaUsarLogoPropioCli)
             {
-                LogoDynamic = RVRut.Value.RutaLogo.ToBitmap();
+                LogoDynamic = RVRut.Value.RutaLogo?.ToBitmap();
             }
             else
             {
