@@ -112,6 +112,11 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                                 {
                                     _p.ErrorAdd(_Alb.Albaran.ToString() + resGD.Message + "No se puede descargar el archivo - ERROR03");
                                 }
+                                else
+                                {
+                                    _p.InfoAdd(_Alb.Albaran.ToString() + ", " + descripcion + "Guardado en documentacion");
+                                    pod = true;
+                                }
 
                             }
                         
@@ -121,9 +126,6 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                         _p.ErrorAdd(_Alb.Albaran.ToString() + ex2.Message + "No se puede descargar el archivo - ERROR03");
 
                     }
-
-                    _p.InfoAdd(_Alb.Albaran.ToString() + ", " + descripcion + "Guardado en documentacion");
-                    pod = true;
                 }
                 else
                 {
@@ -470,9 +472,15 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
 
                 numLinea++;
                 string[] campos = lin.Split(';');
-                // If any line has 9 fields after collapsing, the whole original, uncollapsed file
+                string[] camposOriginales = linOld.Split(';');
+                // If any line has 9 fields before collapsing, the whole original, uncollapsed file
                 // is handed to the 9-field parser. In practice the first line decides the layout.
-                if (campos.Length == 9)
+                // A line with 10 fields before collapsing is parsed as it is.
+                if (camposOriginales.Length == 10)
+                {
+                    campos = camposOriginales;
+                }
+                if (camposOriginales.Length == 9)
                 {
                     //A VECES VIENE INCORRECTO POR ESTE MOTIVO MEJOR VER SI EL FICHERO VIENE CORRECTO O NO
 
