@@ -392,7 +392,7 @@ public partial class  EnvialiaWS : PlataformaBase, IPlataformaServicios
 			canvasR.DrawText("COMISION",-806, 687, FontPaintBoldTitulos);
 		}
 
-		FontPaintBoldTitulos.Color = SKColor.Parse("00000000");
+		FontPaintBoldTitulos.Color = SKColor.Parse("FF000000");
 
 		canvasR.DrawText("Ref: " + _a.Referencia1, -636, 426, FontPaintBoldTitulos);
 
