@@ -281,6 +281,17 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             Graphics g = Graphics.FromImage(Recompose);
             Pen blackPen = new Pen(Color.Black, 0.25f);
             Pen blackPen2 = new Pen(Color.Black, 2f);
+            Font fuente7B = new Font("Arial", 7, FontStyle.Bold);
+            Font fuente8B = new Font("Arial", 8, FontStyle.Bold);
+            Font fuente9R = new Font("Arial", 9, FontStyle.Regular);
+            Font fuente9B = new Font("Arial", 9, FontStyle.Bold);
+            Font fuente10R = new Font("Arial", 10, FontStyle.Regular);
+            Font fuente10B = new Font("Arial", 10, FontStyle.Bold);
+            Font fuente12R = new Font("Arial", 12, FontStyle.Regular);
+            Font fuente15R = new Font("Arial", 15, FontStyle.Regular);
+            Font fuente20B = new Font("Arial", 20, FontStyle.Bold);
+            Font fuente24B = new Font("Arial", 24, FontStyle.Bold);
+            Font fuente30B = new Font("Arial", 30, FontStyle.Bold);
 
             g.Clear(Color.White);
             //el borde de la etiqueta
@@ -310,7 +321,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             {
                 // A route logo takes precedence when the replace flag is set; otherwise the
                 // built-in default logo is used.
-                Logo = aRutaRes.Value.RutaLogo.ToBitmap();
+                Logo = aRutaRes.Value.RutaLogo?.ToBitmap();
             }
             else
             {
@@ -329,25 +340,25 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                 g.DrawImage(Logo, 15, 25, 231, 62);
             }
 
-            g.DrawString("Servicios: ", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 35, 80);
-            g.DrawString(_a.AgenciaCargoCodigo + " - " + _a.AgenciaOrigenCodigo, new Font("Arial", 10, FontStyle.Bold), Brushes.Black, 300, 50);
-            g.DrawString(_a.Fecha.ToString("dd/MM/yyyy"), new Font("Arial", 10, FontStyle.Bold), Brushes.Black, 990, 50);
-            g.DrawString(ArticuloNormalizado, new Font("Arial", 24, FontStyle.Bold), Brushes.Black, 5, 145);
-            g.DrawString(_Bulto.Bulto.ToString("000") + "/" + _a.Bultos.ToString("000"), new Font("Arial", 15, FontStyle.Regular), Brushes.Black, 210, 135);
-            g.DrawString(Volumen.ToString(Servicio.MascaraDecimales2) + "M3", new Font("Arial", 9, FontStyle.Regular), Brushes.Black, 156, 180);
-            g.DrawString(_a.Peso.ToString(Servicio.MascaraDecimales2) + "Kg", new Font("Arial", 9, FontStyle.Regular), Brushes.Black, 279, 180);
+            g.DrawString("Servicios: ", fuente8B, Brushes.Black, 35, 80);
+            g.DrawString(_a.AgenciaCargoCodigo + " - " + _a.AgenciaOrigenCodigo, fuente10B, Brushes.Black, 300, 50);
+            g.DrawString(_a.Fecha.ToString("dd/MM/yyyy"), fuente10B, Brushes.Black, 990, 50);
+            g.DrawString(ArticuloNormalizado, fuente24B, Brushes.Black, 5, 145);
+            g.DrawString(_Bulto.Bulto.ToString("000") + "/" + _a.Bultos.ToString("000"), fuente15R, Brushes.Black, 210, 135);
+            g.DrawString(Volumen.ToString(Servicio.MascaraDecimales2) + "M3", fuente9R, Brushes.Black, 156, 180);
+            g.DrawString(_a.Peso.ToString(Servicio.MascaraDecimales2) + "Kg", fuente9R, Brushes.Black, 279, 180);
             
-            g.DrawString(ServicioRuta, new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 10, 215);
-            g.DrawString(_a.Destinatario.CodigoPostal, new Font("Arial", 30, FontStyle.Bold), Brushes.Black, 50, 249);
+            g.DrawString(ServicioRuta, fuente8B, Brushes.Black, 10, 215);
+            g.DrawString(_a.Destinatario.CodigoPostal, fuente30B, Brushes.Black, 50, 249);
             
             //código de barras bulto
             g.DrawImage(TmpCode128, 396, 138, 730, 222);
             // Human-readable copy of the parcel barcode, printed under the bars.
-            g.DrawString(CodeBarRoute, new Font("Arial", 12, FontStyle.Regular), Brushes.Black, 500, 361);
+            g.DrawString(CodeBarRoute, fuente12R, Brushes.Black, 500, 361);
 
 
             //Logo del cliente
-            Image LogoCliente = aClienteRes.Value.ClienteLogo.ToBitmap(); ;
+            Image LogoCliente = aClienteRes.Value.ClienteLogo?.ToBitmap(); ;
 
             // A customer without a logo simply leaves this area blank.
             if (LogoCliente != null)
@@ -361,8 +372,8 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             }
 
 
-            g.DrawString("TRANSPORTISTA:" + REFPLATAFORMA, new Font("Arial", 10, FontStyle.Bold), Brushes.Black, 35, 399);
-            g.DrawString("Rem:" + _a.Remitente.Nombre, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 35, 436);
+            g.DrawString("TRANSPORTISTA:" + REFPLATAFORMA, fuente10B, Brushes.Black, 35, 399);
+            g.DrawString("Rem:" + _a.Remitente.Nombre, fuente10R, Brushes.Black, 35, 436);
             string contactoDes = "";
 
             if (!string.IsNullOrEmpty(_a.Destinatario.Contacto))
@@ -370,43 +381,43 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                 contactoDes = " (" + _a.Destinatario.Contacto + ")";
             }
 
-            g.DrawString("Dest:" + _a.Destinatario.Nombre + contactoDes, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 35, 473);
-            g.DrawString(DireccionDestino, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 35, 510);
-            g.DrawString(_a.Destinatario.Poblacion, new Font("Arial", 20, FontStyle.Bold), Brushes.Black, 35, 535);
+            g.DrawString("Dest:" + _a.Destinatario.Nombre + contactoDes, fuente10R, Brushes.Black, 35, 473);
+            g.DrawString(DireccionDestino, fuente10R, Brushes.Black, 35, 510);
+            g.DrawString(_a.Destinatario.Poblacion, fuente20B, Brushes.Black, 35, 535);
             var Telefono = _a.Destinatario.Telefono;
             // The "/" is added only when there is a fixed phone. A mobile alone prints with no
             // separator; a fixed phone alone ends in "/".
             if (!string.IsNullOrEmpty(Telefono)) { Telefono += "/"; }
             Telefono += _a.Destinatario.Movil;
-            g.DrawString("A Tel:" + Telefono, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 35, 596);
-            g.DrawString("Obs.:" + Observaciones, new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 35, 628);
-            g.DrawString(Obs1 ?? "", new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 550, 650);
-            g.DrawString(Obs2 ?? "", new Font("Arial", 10, FontStyle.Regular), Brushes.Black, 550, 672);
+            g.DrawString("A Tel:" + Telefono, fuente10R, Brushes.Black, 35, 596);
+            g.DrawString("Obs.:" + Observaciones, fuente10R, Brushes.Black, 35, 628);
+            g.DrawString(Obs1 ?? "", fuente10R, Brushes.Black, 550, 650);
+            g.DrawString(Obs2 ?? "", fuente10R, Brushes.Black, 550, 672);
 
             // Each marker has a fixed slot along y = 660. A missing marker leaves its slot empty
             // and does not shift the others.
             if (ImporteAPagar > 0)
             {
                 g.FillRectangle(Brushes.Black, 30, 660, 125, 50);
-                g.DrawString("PAGO", new Font("Arial", 9, FontStyle.Bold), Brushes.White, 35, 670);
+                g.DrawString("PAGO", fuente9B, Brushes.White, 35, 670);
             }
             if (_a.AcuseCon)
             {
                 g.FillRectangle(Brushes.Black, 155, 660, 105, 50);
-                g.DrawString("ACUSE", new Font("Arial", 9, FontStyle.Bold), Brushes.White, 160, 670);
+                g.DrawString("ACUSE", fuente9B, Brushes.White, 160, 670);
             }
             if (_a.RetornoCon)
             {
                 g.FillRectangle(Brushes.Black, 260, 660, 140, 50);
-                g.DrawString("RETORNO", new Font("Arial", 9, FontStyle.Bold), Brushes.White, 266, 670);
+                g.DrawString("RETORNO", fuente9B, Brushes.White, 266, 670);
             }
             if (_a.GestionOrigen || _a.GestionDestino)
             {
                 g.FillRectangle(Brushes.Black, 400, 660, 130, 50);
-                g.DrawString("GESTIÓN ", new Font("Arial", 9, FontStyle.Bold), Brushes.White, 405, 670);
+                g.DrawString("GESTIÓN ", fuente9B, Brushes.White, 405, 670);
             }
 
-            g.DrawString("Ref:" + _a.Referencia1, new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 575, 409);
+            g.DrawString("Ref:" + _a.Referencia1, fuente8B, Brushes.Black, 575, 409);
 
             // The reference barcode is printed only when the customer asks for it and the
             // reference is not empty.
@@ -416,12 +427,12 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                 g.DrawImage(cb128.Bmp.ToBitmap(), 640, 440, 490, 40);
             }
 
-            g.DrawString(RutaAgenciaRuta + " " + _a.AgenciaDestinoDescripcion, new Font("Arial", 24, FontStyle.Bold), Brushes.Black, 15, 700);
+            g.DrawString(RutaAgenciaRuta + " " + _a.AgenciaDestinoDescripcion, fuente24B, Brushes.Black, 15, 700);
 
             //código superior con la referencia
             cb128.DataToEncode = REFPLATAFORMA;
             g.DrawImage(cb128.Bmp.ToBitmap(), 570, 10, 370, 40);
-            g.DrawString("REF TRANSPORTISTA:" + REFPLATAFORMA, new Font("Arial", 7, FontStyle.Bold), Brushes.Black, 640, 50);
+            g.DrawString("REF TRANSPORTISTA:" + REFPLATAFORMA, fuente7B, Brushes.Black, 640, 50);
 
             // Drops the -90 degree rotation before the 180 degree one; the two transforms would
             // otherwise stack.
@@ -432,10 +443,25 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             // (-800, 1150) ends up at pixel (800, 68), drawn upside down.
             g.RotateTransform(180);
 			//texto opcional
-            g.DrawString(Linea2, new Font("Arial", 10, FontStyle.Bold), Brushes.Black, -800, 1150, strFormat);
+            g.DrawString(Linea2, fuente10B, Brushes.Black, -800, 1150, strFormat);
 
             g.ResetTransform();
 
+
+            fuente7B.Dispose();
+            fuente8B.Dispose();
+            fuente9R.Dispose();
+            fuente9B.Dispose();
+            fuente10R.Dispose();
+            fuente10B.Dispose();
+            fuente12R.Dispose();
+            fuente15R.Dispose();
+            fuente20B.Dispose();
+            fuente24B.Dispose();
+            fuente30B.Dispose();
+            blackPen.Dispose();
+            blackPen2.Dispose();
+            strFormat.Dispose();
 
             // The caller receives the bitmap and is responsible for disposing of it.
             return new ResultVO<Bitmap>(Recompose, true, "Ok", 1);
