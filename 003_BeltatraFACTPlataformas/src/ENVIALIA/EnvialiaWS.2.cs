@@ -28,10 +28,14 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 			DateTime ahora = DateTime.Now;
 			string xml = string.Empty;
 			double horas = 96.0;
-			// The loop stops when the window end reaches the time captured at the start. Changes
-			// after that moment are left for a later run.
-			while (_Desde <= ahora && hasta < ahora)
+			// The loop stops when the window start reaches the time captured at the start, and no
+			// window ends past that time. Changes after that moment are left for a later run.
+			while (_Desde < ahora)
 			{
+				if (hasta > ahora)
+				{
+					hasta = ahora;
+				}
 				try
 				{
 					xml = webServService.ConsEnvEstIncCambiosEstados(_Desde, hasta);
