@@ -38,11 +38,16 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             // Window length in hours. It is used only after a failure shrinks it, and it never
             // grows back during the run.
             double total = 96;
-            // The loop stops once the window end reaches the end fixed at start. _Desde later than
-            // that end means no request is made.
-            while (_Desde <= hasta && hastaTmp < hasta)
+            // The loop stops once the window start reaches the end fixed at start. _Desde at or
+            // after that end means no request is made.
+            while (_Desde < hasta)
             {
                 string sResult;
+
+                if (hastaTmp > hasta)
+                {
+                    hastaTmp = hasta;
+                }
 
                 try
                 {
@@ -348,10 +353,10 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                     }
 
                 }
-                // The page is incremented before the test. With paginaMax 3, pages 1 and 2 are
+                // The page is incremented before the test. With paginaMax 3, pages 1 to 3 are
                 // requested. With paginaMax 1 or less, only page 1 is requested.
                 pagina++;
-            } while (pagina < paginaMax);
+            } while (pagina <= paginaMax);
             return new ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>>(ret, true, Cadenas.Obtener(267), 1);
         }
 
@@ -540,6 +545,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                 rutaEstado = new RutaEstadoVO();
                 ret.Value = rutaEstado;
                 ret.Value.Id = 0;
+                ret.Ok = true;
                 return ret;
             }
 
