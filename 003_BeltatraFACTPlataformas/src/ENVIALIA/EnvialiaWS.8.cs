@@ -476,9 +476,8 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             {
                 if (!string.IsNullOrEmpty(r.Value.WSPlataformaCliente))
                 {
-                    // On this path _idusuario keeps its initial value and is passed to ConsEnvio
-                    // unchanged.
-                    encontrado = loginWS.LoginCli(r.Value.WSPlataformaAgencia, r.Value.WSPlataformaCliente, r.Value.WSPlataformaClave, out _code, out _departamentos, out _abonado, out _cuentaCargo, out _urlnueva, out returnValue, out _clienteId);
+                    // On this path the user id returned by LoginCli is passed to ConsEnvio.
+                    encontrado = loginWS.LoginCli(r.Value.WSPlataformaAgencia, r.Value.WSPlataformaCliente, r.Value.WSPlataformaClave, out _code, out _departamentos, out _abonado, out _cuentaCargo, out _urlnueva, out returnValue, out _idusuario);
                 }
                 else
                 {
