@@ -207,7 +207,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                         // FormatException reaches the catch below.
                         data.Fecha = DateTime.Parse(fechaenvio, CultureInfo.InvariantCulture);
 
-                        data.AgenciaCargoCodigo = agenciacargo;
+                        data.AgenciaCargoCodigo = codigoagenciacargo;
                         data.ArticuloRuta = codigoproducto;
                         data.ClienteCodigo = codigoclientecargo;
                         data.DepartamentoCodigo = codigoservicio;
