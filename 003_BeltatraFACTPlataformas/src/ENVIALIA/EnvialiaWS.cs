@@ -84,6 +84,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             /*Rellena el campo <RecogidaVO.ExpedicionRecogida/> con el numero de remesa asignado por Envialia*/
             ResultVO res = new ResultVO() { Ok = true };
 
+            if (_p == null) _p = new ProgresoVO();
             _p.Porcentaje = 0;
             _p.Contador = 0;
             _p.Maximo = _Recs.Count;
@@ -296,13 +297,13 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                                          Convert.ToDouble(_rec.ValorMercancia),
                                          Convert.ToDouble(_rec.Anticipo),
                                          _rec.VehiculoCodigo,
-                                         _rec.Origen.Nombre,
+                                         Origen,
                                          "",
                                          _rec.Origen.Direccion,
                                          "",
                                          "",
-                                         _rec.Origen.Poblacion,
-                                         _rec.Origen.CodigoPostal,
+                                         PoblacionDestino,
+                                         CPostalDestino,
                                          _rec.Origen.Telefono,
                                          "",
                                          _rec.Destino.Nombre,
@@ -310,13 +311,13 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                                          _rec.Destino.Direccion,
                                          "",
                                          "",
-                                         _rec.Destino.Poblacion,
-                                         _rec.Destino.CodigoPostal,
+                                         PoblacionOrigen,
+                                         CPostalOrigen,
                                          _rec.Destino.Telefono,
                                          "",
                                          _rec.Origen.Observaciones,
-                                         _rec.ClienteCodigo,
-                                         _rec.DptoCodigo,
+                                         ClienteWS,
+                                         Depto,
                                          _rec.Origen.Contacto,
                                          true,
                                          _rec.ArticuloRuta,
@@ -436,7 +437,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             }
 
             // Logs in with the route's own credentials.
-            ResultVO<string> sesionId = Login(_Ruta.AgenciaCodigo, _Ruta.WSPlataformaCliente, _Ruta.WSPlataformaUsuario, _Ruta.WSPlataformaClave, _Ruta.WSPlataformaDepartamento);
+            ResultVO<string> sesionId = Login(_Ruta.WSPlataformaAgencia, _Ruta.WSPlataformaCliente, _Ruta.WSPlataformaUsuario, _Ruta.WSPlataformaClave, _Ruta.WSPlataformaDepartamento);
 
             if (!sesionId.Ok) 
             {
@@ -454,8 +455,8 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             // shipment status map is treated as a configuration error.
             if (!listaEstadoEquivalente(_Ruta.RutaCodigo).Ok || envEstados.Count == 0) { return new ResultVO(false, "Error buscando estados de ruta equivalentes para la ruta: " + _Ruta.RutaCodigo.ToString(), 0); }
             ResultVO<Dictionary<string, List<LineaEstadoEnvialiaVO>>> exp = DescargaEstadosMasivo2(sessionId, _Desde, _Ruta.RutaCodigo, out codExpediciones, _p);
-            // A failed or empty download is returned as it is.
-            if (!exp.Ok || exp.Value.Count == 0) { return exp; }
+            // A failed download is returned as it is.
+            if (!exp.Ok) { return exp; }
 
             _p.Contador = 0;
             _p.Maximo = exp.Value.Count;
