@@ -137,7 +137,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                 return new ResultVO<AlbaranVO>(false, res2log.Message, 0);
             }
             //Comprobamos si hay adjuntos a descargar
-            F2FAdjuntoVO[] adjuntos = res2log.Value;
+            F2FAdjuntoVO[] adjuntos = res2log.Value ?? new F2FAdjuntoVO[0];
             ArchivoInfosBLL aiBLL = new ArchivoInfosBLL();
             ResultVO<BindingList<ArchivoInfoVO>> resAlAd = aiBLL.ListadoPorAlbaranAsociado(_Alb.Albaran);
             if (!resAlAd.Ok)
@@ -304,7 +304,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             // saved.
             if (!resAI.Ok)
             {
-                _p.ErrorAdd(resAI.Message);
+                if (_p != null) _p.ErrorAdd(resAI.Message);
             }
             else
             {
@@ -313,24 +313,33 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                     ResultVO<byte[]> resDescarga = Beltatra.FACT.GestorDocumental.GestorDocumentalBLL.DescargarArchivoEnMemoria(ai);
                     if (!resDescarga.Ok)
                     {
-                        _p.ErrorAdd(resDescarga.Message);
+                        if (_p != null) _p.ErrorAdd(resDescarga.Message);
                         continue;
                     }
                     F2FArchivoInfo archivo = Copiador<ArchivoInfoVO, F2FArchivoInfo>.SSR(ai);
                     // Each file is tagged with the pickup expedition code the platform returned,
                     // so files can only be sent after the pickup itself is saved there.
                     archivo.Expedicion = recogidaFvo.ExpedicionRecogida;
-                    F2FResultVO archResult = f2fService.AdjuntarArchivo(
-                        configVO.TelmedorClienteCodigo,
-                        rutaVO.WSPlataformaAgencia,
-                        rutaVO.WSPlataformaCliente,
-                        rutaVO.WSPlataformaUsuario,
-                        rutaVO.WSPlataformaClave,
-                        resDescarga.Value,
-                        archivo);                       
+                    F2FResultVO archResult;
+                    try
+                    {
+                        archResult = f2fService.AdjuntarArchivo(
+                            configVO.TelmedorClienteCodigo,
+                            rutaVO.WSPlataformaAgencia,
+                            rutaVO.WSPlataformaCliente,
+                            rutaVO.WSPlataformaUsuario,
+                            rutaVO.WSPlataformaClave,
+                            resDescarga.Value,
+                            archivo);
+                    }
+                    catch (Exception ex)
+                    {
+                        if (_p != null) _p.ErrorAdd(ex.Message);
+                        continue;
+                    }
                     if (!archResult.Ok)
                     {
-                        _p.ErrorAdd(archResult.Message);
+                        if (_p != null) _p.ErrorAdd(archResult.Message);
                     }
                 }                                
             }
