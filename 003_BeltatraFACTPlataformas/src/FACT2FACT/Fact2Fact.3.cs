@@ -206,11 +206,11 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             List<PoblacionRutaVO> pGuardar = new List<PoblacionRutaVO>();
             foreach (string linea in lineasPoblaciones)
             {
-                if (linea != "")
+                if (linea.Length >= 57)
                 {
                     PoblacionRutaVO pr = new PoblacionRutaVO();
                     // Each town line is fixed-width: name in columns 2-51 and postal code in
-                    // 52-56. Only empty lines are skipped.
+                    // 52-56. Lines shorter than 57 characters are skipped.
                     pr.PoblacionNombre = linea.Substring(2, 50).Trim().ToUpperInvariant();
                     pr.CodigoPostal = linea.Substring(52, 5).Trim().ToUpperInvariant();
                     // Towns belong to the partner's agency, while streets below belong to the
