@@ -99,6 +99,10 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             #region BuscarRuta
             RutasBLL rutaBLL = new RutasBLL();
             ResultVO<RutaVO> rRuta = rutaBLL.BuscarPorCodigo(_a.RutaCodigo);
+            if (!rRuta.Ok)
+            {
+                return new ResultVO<System.Drawing.Bitmap>(rRuta);
+            }
             if (rRuta.Value.Id == 0)
             {
                 return new ResultVO<System.Drawing.Bitmap>(false, "Ruta no encontrada " + _a.RutaCodigo.ToString() + " en la BD", 0);
@@ -397,7 +401,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
 
             System.Drawing.Image _imagenLogo;
 
-            _imagenLogo = rRuta.Value.RutaLogo.ToBitmap();
+            _imagenLogo = rRuta.Value.RutaLogo?.ToBitmap();
             if (_imagenLogo != null)
             {
                 // The logo is resized onto a white 404x160 canvas and drawn at that exact size, so
@@ -502,8 +506,8 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             string _textoPeso = _peso.ToString("0.00" + " €") + " Kgrs";
             g.DrawString(_textoPeso, new Font("Arial", 15, FontStyle.Bold), Brushes.Black, 550, 800, _formato);
 
-            g.DrawString("REEMBOLSO" + _importePortes + ";", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 25, 740, _formato);
-            g.DrawString("PORTES " + _importeReembolso + ";", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 25, 765, _formato);
+            g.DrawString("REEMBOLSO" + _importeReembolso + ";", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 25, 740, _formato);
+            g.DrawString("PORTES " + _importePortes + ";", new Font("Arial", 8, FontStyle.Bold), Brushes.Black, 25, 765, _formato);
             g.DrawString("IMPORTE " + _importeTotal + ";", new Font("Arial", 12, FontStyle.Bold), Brushes.Black, 25, 800, _formato);
 
             _yOsc = 850;
@@ -538,7 +542,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
 
             System.Drawing.Image _imagenLogoClliente;
 
-            _imagenLogoClliente = _re.Value.ClienteLogo.ToBitmap();
+            _imagenLogoClliente = _re.Value.ClienteLogo?.ToBitmap();
             if (_imagenLogoClliente != null)
             {
                 // Same sequence as the route logo: a white-padded resize to 260x260, then the
