@@ -14,7 +14,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
         {
             // PadLeft pads to at least 10 characters and never truncates. Example: "123" becomes
             // "0000000123".
-            String zeroInicial = _a.ToString().PadLeft(10, '0');
+            String zeroInicial = _a.Albaran.ToString().PadLeft(10, '0');
             String _codigoBarras = "";
 
             var rutaRes = (new RutasBLL()).BuscarPorCodigo(_a.RutaCodigo);
@@ -177,7 +177,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                 return res;
             }
 
-            if (Rutares.Value.PlataformaCodigo != PlataformaEn.Ninguna)
+            if (Rutares.Value.PlataformaCodigo != PlataformaEn.EnBBDD)
             {
                 res.Ok = false;
                 res.Message = "La ruta no está asociada a FACT2FACT";
