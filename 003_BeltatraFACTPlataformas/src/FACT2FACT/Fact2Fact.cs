@@ -157,15 +157,24 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                         // shipment number.
                         F2FAdj.Expedicion = Alb2.ExpedicionNumero;
 
-                        F2FResultVO resultAdj = f2fService.AdjuntarArchivo(
-                            c.TelmedorClienteCodigo,
-                            r.WSPlataformaAgencia,
-                            r.WSPlataformaCliente,
-                            r.WSPlataformaUsuario,
-                            r.WSPlataformaClave,
-                            respuestaDescargar.Value,
-                            F2FAdj
-                            );
+                        F2FResultVO resultAdj = null;
+                        try
+                        {
+                            resultAdj = f2fService.AdjuntarArchivo(
+                                c.TelmedorClienteCodigo,
+                                r.WSPlataformaAgencia,
+                                r.WSPlataformaCliente,
+                                r.WSPlataformaUsuario,
+                                r.WSPlataformaClave,
+                                respuestaDescargar.Value,
+                                F2FAdj
+                                );
+                        }
+                        catch (Exception exAdj)
+                        {
+                            _p.ErrorAdd(exAdj.Message);
+                            continue;
+                        }
 
                         if (!resultAdj.Ok)
                             _p.ErrorAdd(resultAdj.Message);
@@ -177,11 +186,11 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             _Alb.Estado = EstadoPropioEn.TransPlataforma;
             _Alb.EstadoFecha = DateTime.Now;
             _Alb.EstadoDetalle = "Transmitido a Fact2Fact " + r.WSPlataformaAgencia + ", Expedición: " + Alb2.ExpedicionNumero + ".";
-            // If saving this state fails, the shipment number is never written locally, so the
-            // check at the top will not block a later resend.
+            // If saving this state fails, the error is logged and the shipment number is still
+            // written locally below, so the check at the top blocks a later resend.
             ResultVO respuesta4 = GrabarEstadoPropio(_Alb, 2L, _Alb.EstadoDetalle);
             if (!respuesta4.Ok)
-                return new ResultVO<AlbaranVO>(respuesta4);
+                _p.ErrorAdd(respuesta4.Message);
 
 
             _Alb.ExpedicionNumero = Alb2.ExpedicionNumero;
