@@ -394,10 +394,10 @@ namespace Beltatra.FACT.Plataformas.GLS
                 SKBitmap bmp_GLS = null;
                 // True uses the route's own logo, and false uses the embedded GLS resource.
                 if (SustituirLogoPlataformaEtiCli)                                      // Si checkbox imagen Cliente == True -> Si pinta Logo plataforma en etiqueta
-                    bmp_GLS = SKBitmap.FromImage(r.Value.RutaLogo);
+                    bmp_GLS = r.Value.RutaLogo != null ? SKBitmap.FromImage(r.Value.RutaLogo) : null;
                 else
                     bmp_GLS = SKBitmap.Decode(Util.String2bytes(Properties.Recursos.LogoGLS));   // si checkbox imagen Cliente == False -> No pinta Logo plataforma en etiqueta
-                SKImageInfo imgISLA = bmp_GLS.Info;
+                SKImageInfo imgISLA = bmp_GLS != null ? bmp_GLS.Info : new SKImageInfo();
                 cv.ResetMatrix();
 
                 cv.Translate(40, 65);   // IZQ - DER
