@@ -149,7 +149,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                         // The invoice image is tagged at 300 dpi, while the label bitmap below is
                         // 203 dpi.
                         fCom.SetResolution(300, 300);
-                        UtilWF.BitMapResize(fCom, 812, 1024, Color.White);
+                        fCom = (Bitmap)UtilWF.BitMapResize(fCom, 812, 1024, Color.White);
                         return new ResultVO<Bitmap>(fCom, true, string.Empty, 1);
                     }
                 }
@@ -403,7 +403,7 @@ namespace Beltatra.FACT.Plataformas.GLS
             gDestino.DrawString(_a.Referencia1, new Font("Arial", 9, FontStyle.Bold), Brushes.Black, new PointF(370, 890), string_format);
 
             /////////////////////////////////////////////////////////Imprimir logo del cliente
-            Image bmpCliente = rCli.Value.ClienteLogo.ToBitmap();
+            Image bmpCliente = rCli.Value.ClienteLogo?.ToBitmap();
             // The client logo is fitted into a 300 x 250 box at the lower left. It is reduced to 1
             // bit only when the caller asks for it.
             if (bmpCliente != null)
@@ -436,7 +436,7 @@ namespace Beltatra.FACT.Plataformas.GLS
             // built-in GLS logo is used. Either one is fitted into 200 x 200 at the top left.
             if (sustituirLogo)
             {
-                bmpRuta = rRuta.Value.RutaLogo.ToBitmap();
+                bmpRuta = rRuta.Value.RutaLogo?.ToBitmap();
             }
             else
             {
