@@ -150,9 +150,9 @@ namespace Beltatra.FACT.Plataformas.GLS
                 rR.Message = string.Format("La ruta {0} del albarán no existe.", _a.RutaCodigo);
                 return rR;
             }
-            // Only routes whose platform is Ninguna are accepted here, and any other platform
+            // Only routes whose platform is GLS are accepted here, and any other platform
             // stops the label.
-            if (rutaR.Value.PlataformaCodigo != PlataformaEn.Ninguna)//cualquier otra
+            if (rutaR.Value.PlataformaCodigo != PlataformaEn.GLS)//cualquier otra
             {
                 rR.Ok = false;
                 rR.Message = "Esta es la plataforma incorrecta para esta ruta.";
