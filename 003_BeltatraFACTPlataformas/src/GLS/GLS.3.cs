@@ -60,6 +60,7 @@ namespace Beltatra.FACT.Plataformas.GLS
             if (p.EsCancelar) return new ResultVO(false, "Canceled");
 
             resultVO = ProcesarCanalizacionesASM(p, _RutaId);
+            if (!resultVO.Ok) return resultVO;
             if (p.EsCancelar) return new ResultVO(false, "Canceled");
 
             List<AgenciaRutaVO> AgenciasCanalizadas = new List<AgenciaRutaVO>();
