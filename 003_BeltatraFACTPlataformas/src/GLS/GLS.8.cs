@@ -221,6 +221,11 @@ namespace Beltatra.FACT.Plataformas.GLS
                                     {
                                         _p.ErrorAdd(ind + resSubida.Message + " Digitalizacion no cargada.");
                                     }
+                                    else
+                                    {
+                                        _p.InfoAdd(ind + "Digitalización guardada: " + arc.descripcion + ".");
+                                        hayMovidoDigitalizaciones = true;
+                                    }
                                 }
                             }
                         }
@@ -228,8 +233,6 @@ namespace Beltatra.FACT.Plataformas.GLS
                         {
                             _p.ErrorAdd(ind + ex.Message + " Digitalizacion no cargada.");
                         }
-                        _p.InfoAdd(ind + "Digitalización guardada: " + arc.descripcion + ".");
-                        hayMovidoDigitalizaciones = true;
                     }
                 }
             }
