@@ -201,7 +201,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                             return new ResultVO(false) { Message = "No se encuentra la Poblacion: " + oPob.CallejeroCodigo + " " + oPob.PoblacionNombre + " CP: " + oPob.CodigoPostal + ". Está duplicada" };
                         }
 
-                        if (Canalizaciones[oPob.CallejeroCodigo].AgenciaCodigo != st3002_agencia)
+                        if (Canalizaciones[oPob.CallejeroCodigo].AgenciaCodigo != st3002_agencia.Trim().ToUpperInvariant())
                         {
                             return new ResultVO(false) { Message = "No se encuentra la Poblacion: " + oPob.CallejeroCodigo + " " + oPob.PoblacionNombre + " CP: " + oPob.CodigoPostal + ". Está duplicada con diferente agencia" };
                         }
@@ -334,7 +334,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                             return new ResultVO(false) { Message = "No se encuentra la Poblacion: " + oPob.CallejeroCodigo + " " + oPob.PoblacionNombre + " CP: " + oPob.CodigoPostal + ". Está duplicada" };
                         }
 
-                        if (Canalizaciones[oPob.CallejeroCodigo].AgenciaCodigo != produce_cod_agencia)
+                        if (Canalizaciones[oPob.CallejeroCodigo].AgenciaCodigo != produce_cod_agencia.Trim().ToUpperInvariant())
                         {
                             return new ResultVO(false) { Message = "No se encuentra la Poblacion: " + oPob.CallejeroCodigo + " " + oPob.PoblacionNombre + " CP: " + oPob.CodigoPostal + ". Está duplicada con diferente agencia" };
                         }
