@@ -257,7 +257,7 @@ namespace Beltatra.FACT.Plataformas.GLS
             {
                 StringBuilder s = new StringBuilder();
                 s.AppendLine("Error en api ASM: enviando XML");
-                s.AppendLine("UidCliente: " + _r.UidCliente);
+                s.AppendLine("UidCliente: ****");
                 s.AppendLine("Agente: " + _r.Agente);
                 s.AppendLine("Codigo: " + _r.Codigo);
                 s.AppendLine("Plaza: " + _r.Plaza);
