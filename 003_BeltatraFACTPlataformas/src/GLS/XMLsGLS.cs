@@ -290,7 +290,7 @@ namespace Beltatra.FACT.Plataformas.GLS
 							}
 							else if (_isoPais == "SE")
 							{
-								if (!Regex.IsMatch(_CP, @"^\d{4}$")) // 4 Dígitos
+								if (!Regex.IsMatch(_CP, @"^\d{5}$")) // 5 Dígitos
 								{
 									return false;
 								}
@@ -356,7 +356,7 @@ namespace Beltatra.FACT.Plataformas.GLS
 						case 'K': // DK, NK
 							if (_isoPais == "DK")
 							{
-								if (!Regex.IsMatch(_CP, @"^\d{4}-\d{3}$")) // 4 Dígitos - (Guión) - 3 Dígitos
+								if (!Regex.IsMatch(_CP, @"^\d{4}$")) // 4 Dígitos
 								{
 									return false;
 								}
@@ -379,7 +379,7 @@ namespace Beltatra.FACT.Plataformas.GLS
 							}
 							else if (_isoPais == "FI")
 							{
-								if (!Regex.IsMatch(_CP, @"^[A-Za-z0-9\-]{7}$")) // Carácteres alfanuméricos mayúsculas y minúsculas y el guión, de 7 Carácteres
+								if (!Regex.IsMatch(_CP, @"^\d{5}$")) // 5 Dígitos
 								{
 									return false;
 								}
