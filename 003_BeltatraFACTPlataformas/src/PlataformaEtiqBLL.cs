@@ -205,11 +205,10 @@ namespace Beltatra.FACT.Plataformas
 
                         }
                         //Nombre sobre el que salvar la etiqueta
-                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", item.ClienteCodigo, albaran, bulto, item.Bultos, item.ArticuloCodigo, item.Destinatario.Zona);
+                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", item.ClienteCodigo, albaran, iBu + 1, item.Bultos, item.ArticuloCodigo, item.Destinatario.Zona);
                         // nom joins its fields with no separator. ClienteCodigo 12, note
-                        // "0000000345", bulto 0, Bultos 3, ArticuloCodigo 7 and zone "N" give
-                        // "120000000345037N". The third field is the bulto argument, not the
-                        // package being labelled.
+                        // "0000000345", package 1, Bultos 3, ArticuloCodigo 7 and zone "N" give
+                        // "120000000345137N". The third field is the package being labelled.
                         res.Value.Nombre = nom;
                         ret.Value.Add(res.Value);
                         if (bulto != 0)
@@ -298,9 +297,11 @@ namespace Beltatra.FACT.Plataformas
                     {
 
                         // Pickup labels carry only the package number; no weight and no saved
-                        // package records are used. _Bulto does not pick the package here. Labels
-                        // start at package 1, and a non-zero _Bulto stops the loop after the first
-                        // one.
+                        // package records are used. A non-zero _Bulto jumps to that 1-based
+                        // package, and the break below stops the loop after one label.
+                        if (_Bulto != 0)
+                            iBu = _Bulto - 1;
+
                         BultoVO bl = new BultoVO();
                         bl.Bulto = iBu + 1;
 
@@ -314,7 +315,7 @@ namespace Beltatra.FACT.Plataformas
 
                         }
                         //Nombre sobre el que salvar la etiqueta
-                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", item.ClienteCodigo, Recogida, _Bulto, item.Bultos, item.ArticuloCodigo, item.Origen.CodigoPostal);
+                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", item.ClienteCodigo, Recogida, iBu + 1, item.Bultos, item.ArticuloCodigo, item.Origen.CodigoPostal);
                         // The name ends with the origin postcode instead of the destination zone.
                         res.Value.Nombre = nom;
                         ret.Value.Add(res.Value);
@@ -501,7 +502,7 @@ namespace Beltatra.FACT.Plataformas
 
                         }
                         //Nombre sobre el que salvar la etiqueta
-                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", albaran.ClienteCodigo, strAlbaran, bulto, albaran.Bultos, albaran.ArticuloCodigo, albaran.Destinatario.Zona);
+                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", albaran.ClienteCodigo, strAlbaran, iBu + 1, albaran.Bultos, albaran.ArticuloCodigo, albaran.Destinatario.Zona);
                         // The label name travels in the bitmap's Tag.
                         res.Value.Tag = nom;
                         bitMaps.Add(res.Value);
@@ -610,7 +611,7 @@ namespace Beltatra.FACT.Plataformas
 
                         }
                         //Nombre sobre el que salvar la etiqueta
-                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", albaran.ClienteCodigo, strAlbaran, bulto, albaran.Bultos, albaran.ArticuloCodigo, albaran.Destinatario.Zona);
+                        string nom = string.Format(@"{0}{1}{2}{3}{4}{5}", albaran.ClienteCodigo, strAlbaran, iBu + 1, albaran.Bultos, albaran.ArticuloCodigo, albaran.Destinatario.Zona);
 
                         listaEtis.Add(new Tuple<string, SkiaSharp.SKImage>(nom, res.Value));
                         if (bulto != 0)
@@ -677,10 +678,10 @@ namespace Beltatra.FACT.Plataformas
                         return new ResultVO<List<Bitmap>>(res);
                     }
                     //Nombre sobre el que salvar la etiqueta
-                    string nom = string.Format(@"{0}{1}{2}{3}{4}", recogida.ClienteCodigo, recogida.Recogida.ToString(), bulto.ToString() + "/"
+                    string nom = string.Format(@"{0}{1}{2}{3}{4}", recogida.ClienteCodigo, recogida.Recogida.ToString(), (iBu + 1).ToString() + "/"
                         + recogida.Bultos.ToString(), recogida.ArticuloCodigo, recogida.Destino.Poblacion);
-                    // Example: ClienteCodigo 12, pickup 345, bulto 0, Bultos 3, ArticuloCodigo 7
-                    // and town "Vigo" give "123450/37Vigo".
+                    // Example: ClienteCodigo 12, pickup 345, package 1, Bultos 3, ArticuloCodigo 7
+                    // and town "Vigo" give "123451/37Vigo".
                     res.Value.Tag = nom;
                     bitMaps.Add(res.Value);
                     if (bulto != 0)
@@ -819,7 +820,9 @@ namespace Beltatra.FACT.Plataformas
             }
             string filename = Util.GetTempPath() + DateTime.Now.Ticks.ToString() + "." + ".pdf";
             if (_Multi1)
-                return GeneraPdf(listBmp.Value, filename, etiquetasPorHoja, _cuadranteInicial, margenX, margenY, escala, _horizontal);
+                return GeneraPdfMULTI1(listBmp.Value, filename, margenX, margenY, escala, _horizontal);
+            else if (_Multi3)
+                return GeneraPdfMULTI3(listBmp.Value, filename, _cuadranteInicial, margenX, margenY, escala, _horizontal);
             else
                 return GeneraPdf(listBmp.Value, filename, etiquetasPorHoja, _cuadranteInicial, margenX, margenY, escala, _horizontal);
 
@@ -845,7 +848,9 @@ namespace Beltatra.FACT.Plataformas
             }
             string filename = Util.GetTempPath() + DateTime.Now.Ticks.ToString() + "." + ".pdf";
             if (_Multi1)
-                return GeneraPdf(listBmp.Value, filename, etiquetasPorHoja, _cuadranteInicial, margenX, margenY, escala, _horizontal);
+                return GeneraPdfMULTI1(listBmp.Value, filename, margenX, margenY, escala, _horizontal);
+            else if (_Multi3)
+                return GeneraPdfMULTI3(listBmp.Value, filename, _cuadranteInicial, margenX, margenY, escala, _horizontal);
             else
                 return GeneraPdf(listBmp.Value, filename, etiquetasPorHoja, _cuadranteInicial, margenX, margenY, escala, _horizontal);
 
