@@ -761,7 +761,7 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
             g.InterpolationMode = InterpolationMode.NearestNeighbor;
             g.PixelOffsetMode = PixelOffsetMode.None;
 
-            Image cubeLogo = resR.Value.RutaLogo.ToBitmap();
+            Image cubeLogo = resR.Value.RutaLogo?.ToBitmap();
             if (cubeLogo != null)
             {
                 cubeLogo = UtilWF.BitMapResize(new Bitmap(cubeLogo), 404, 160, Color.White);
@@ -913,7 +913,7 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
             g.DrawString(Util.MaxLength(sRemitenteCodigoPostal + " " + sRemitentePoblacion, 30), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, 10, y += 25, centeredTextAlignment);
             g.DrawString(Util.MaxLength("Tfno: " + sRemitenteTelefono, 30), new Font("Times New Roman", 8, FontStyle.Bold), Brushes.Black, 10, y += 25, centeredTextAlignment);
 
-            Image cubeLogoClienteFinal = resC.Value.ClienteLogo.ToBitmap();
+            Image cubeLogoClienteFinal = resC.Value.ClienteLogo?.ToBitmap();
             if (cubeLogoClienteFinal != null)
             {
                 cubeLogoClienteFinal = UtilWF.BitMapResize(new Bitmap(cubeLogoClienteFinal), 250, 250, Color.White);
@@ -931,7 +931,7 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
         {
             string a = "";
             if (_a.ExpedicionOrigen == "")
-                a = _a.AgenciaCargoCodigo + _a.Albaran.ToString().PadLeft(10, '0') + _NumeroBulto.ToString("000");
+                a = _a.AgenciaCargoCodigo + _a.Albaran.ToString().PadLeft(12, '0') + _NumeroBulto.ToString("000");
             if (_a.ExpedicionOrigen.Length == 16)
                 a = _a.ExpedicionOrigen + _NumeroBulto.ToString("000");
             if (_a.ExpedicionOrigen.Length == 22)
@@ -1294,21 +1294,21 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 stb.Replace("RutaCodigo", _a.RutaCodigo.ToString());
                 stb.Replace("Rnombre", eti.Rut.Nombre);
                 stb.Replace("Alb", eti.Alb);
+                stb.Replace("NRecogidaTxt", "REFERENCIA: " + _a.Referencia1);
                 stb.Replace("NRecogida", _a.Referencia1);
+                stb.Replace("CbBarras02Str", eti.ExpedicionOrigenTxt1);
                 stb.Replace("CbBarras02", eti.ExpedicionOrigenCodigo1);
                 stb.Replace("NTrazabilidad", _a.Referencia2);
                 stb.Replace("RefTexto", "Ref: " + _a.Referencia1);
-                stb.Replace("CbBarras02Str", eti.ExpedicionOrigenTxt1);
                 stb.Replace("TrazaText", "Ref: " + _a.Referencia2);
                 stb.Replace("Fecha", _a.Fecha.ToString("dd/MM/yyyy"));
-                stb.Replace("NRecogidaTxt", "REFERENCIA: " + _a.Referencia1);
                 stb.Replace("NTraza", "OBSERVACIONES 2: " + _a.Referencia2);
-                stb.Replace("Bultos", _a.Bultos.ToString("000"));
                 stb.Replace("SinBultos", eti.Bul);
+                stb.Replace("Bultos", _a.Bultos.ToString("000"));
                 stb.Replace("Peso", _a.Peso.ToString("0.00"));
                 stb.Replace("RemiNombre", eti.RNombre);
-                stb.Replace("RemiDireccion", eti.RDireccion1);
                 stb.Replace("RemiDireccion2", eti.RDireccion2);
+                stb.Replace("RemiDireccion", eti.RDireccion1);
                 stb.Replace("RemiPoblacion", eti.RPoblacion);
                 stb.Replace("RemiCP", eti.RCodigoPostal);
                 stb.Replace("RemiTelefono", eti.RTelefono);
@@ -1319,8 +1319,8 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 stb.Replace("RemiKm", _a.Remitente.Km.ToString());
                 stb.Replace("RemiZona", _a.Remitente.Zona.ToString());
                 stb.Replace("Dnombre", _a.Destinatario.Nombre);
-                stb.Replace("Ddireccion", eti.DDireccion1);
                 stb.Replace("Ddireccion2", eti.DDireccion2);
+                stb.Replace("Ddireccion", eti.DDireccion1);
                 stb.Replace("Dpoblacion", _a.Destinatario.Poblacion);
                 stb.Replace("Dcp", _a.Destinatario.CodigoPostal);
                 stb.Replace("Dtelefono", _a.Destinatario.Telefono);
@@ -1345,9 +1345,9 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 stb.Replace("Dratelefono", eti.AgenciaDestino.Telefono);
                 stb.Replace("Draweb", eti.AgenciaDestino.Web);
                 stb.Replace("Encamina", eti.AgenciaDestino.Encaminamiento);
+                stb.Replace("CbArticulo", _a.ArticuloCodigo);
                 stb.Replace("Articulo", eti.ArticuloRuta.ArticuloCodigo);
                 stb.Replace("Arnombre", eti.ArticuloRuta.Nombre);
-                stb.Replace("CbArticulo", _a.ArticuloCodigo);
                 stb.Replace("Cbarticulo2", _a.ArticuloCodigo);
                 if (_a.SabadoEntrega == true)
                 {
@@ -1356,6 +1356,14 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 else
                 {
                     stb.Replace("OpSabado", "");
+                }
+                if (_a.RetornoOpcional == true)
+                {
+                    stb.Replace("OpRetornoOpc", "si");
+                }
+                else
+                {
+                    stb.Replace("OpRetornoOpc", "");
                 }
                 if (_a.RetornoCon == true)
                 {
@@ -1383,14 +1391,6 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                     stb.Replace("OpControl", "");
                 }
 
-                if (_a.RetornoOpcional == true)
-                {
-                    stb.Replace("OpRetornoOpc", "si");
-                }
-                else
-                {
-                    stb.Replace("OpRetornoOpc", "");
-                }
                 if (_a.PortesDebido == true)
                 {
                     stb.Replace("Pdebidos", eti.PortesDebidos);
@@ -1735,21 +1735,21 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 stb.Replace("RutaCodigo", _a.RutaCodigo.ToString());
                 stb.Replace("Rnombre", eti.Rut.Nombre);
                 stb.Replace("Alb", eti.Alb);
+                stb.Replace("NRecogidaTxt", "REFERENCIA: " + _a.Referencia);
                 stb.Replace("NRecogida", _a.Referencia);
+                stb.Replace("CbBarras02Str", eti.ExpedicionOrigenTxt1);
                 stb.Replace("CbBarras02", eti.ExpedicionOrigenCodigo1);
                 stb.Replace("NTrazabilidad", "");
                 stb.Replace("RefTexto", "Ref: " + _a.Referencia);
-                stb.Replace("CbBarras02Str", eti.ExpedicionOrigenTxt1);
                 stb.Replace("TrazaText", "");
                 stb.Replace("Fecha", _a.FechaRecogida.ToString("dd/MM/yyyy"));
-                stb.Replace("NRecogidaTxt", "REFERENCIA: " + _a.Referencia);
                 stb.Replace("NTraza", "");
-                stb.Replace("Bultos", _a.Bultos.ToString("000"));
                 stb.Replace("SinBultos", eti.Bul);
+                stb.Replace("Bultos", _a.Bultos.ToString("000"));
                 stb.Replace("Peso", _a.Peso.ToString("0.00"));
                 stb.Replace("RemiNombre", eti.RNombre);
-                stb.Replace("RemiDireccion", eti.RDireccion1);
                 stb.Replace("RemiDireccion2", eti.RDireccion2);
+                stb.Replace("RemiDireccion", eti.RDireccion1);
                 stb.Replace("RemiPoblacion", eti.RPoblacion);
                 stb.Replace("RemiCP", eti.RCodigoPostal);
                 stb.Replace("RemiTelefono", eti.RTelefono);
@@ -1760,8 +1760,8 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 stb.Replace("RemiKm", "");
                 stb.Replace("RemiZona", "");
                 stb.Replace("Dnombre", _a.Destino.Nombre);
-                stb.Replace("Ddireccion", eti.DDireccion1);
                 stb.Replace("Ddireccion2", eti.DDireccion2);
+                stb.Replace("Ddireccion", eti.DDireccion1);
                 stb.Replace("Dpoblacion", _a.Destino.Poblacion);
                 stb.Replace("Dcp", _a.Destino.CodigoPostal);
                 stb.Replace("Dtelefono", _a.Destino.Telefono);
@@ -1786,9 +1786,9 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
                 stb.Replace("Dratelefono", eti.AgenciaDestino.Telefono);
                 stb.Replace("Draweb", eti.AgenciaDestino.Web);
                 stb.Replace("Encamina", eti.AgenciaDestino.Encaminamiento);
+                stb.Replace("CbArticulo", _a.ArticuloCodigo);
                 stb.Replace("Articulo", eti.ArticuloRuta.ArticuloCodigo);
                 stb.Replace("Arnombre", eti.ArticuloRuta.Nombre);
-                stb.Replace("CbArticulo", _a.ArticuloCodigo);
                 stb.Replace("Cbarticulo2", _a.ArticuloCodigo);
                 if (_a.Sabado == true)
                 {
