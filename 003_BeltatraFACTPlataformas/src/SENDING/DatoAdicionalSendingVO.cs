@@ -31,16 +31,16 @@ namespace Beltatra.FACT.Plataformas.SENDING
         /// "04". Parts after a second dash are ignored.
         /// </summary>
         public DatoAdicionalSendingVO(string Cliente, string _paisDestinatario, string _productoServicio)
+            : this()
         {
-            // With null or empty Cliente nothing is assigned. Every field stays null, unlike the
-            // parameterless constructor, Activo is left untouched, and country and product are
-            // dropped.
+            // With null or empty Cliente no client or centre is assigned. Those fields stay empty,
+            // as in the parameterless constructor, and Activo is left untouched.
             if (!String.IsNullOrEmpty(Cliente))
             {
                 try
                 {
                     // Without a dash, index 1 throws and the object is marked inactive. The sender
-                    // client then keeps the whole string and the centre stays null.
+                    // client then keeps the whole string and the centre stays empty.
                     var _codesCliente = Cliente.Split('-');
                     _clienteRemitente = _codesCliente[0];
                     _centroRemitente = _codesCliente[1];
@@ -52,10 +52,10 @@ namespace Beltatra.FACT.Plataformas.SENDING
                 // got.
                 _clienteDestinatario = _clienteRemitente;//si es cliente agencia, el cliente y cliente destino es el mismo.
                 _centroDestinatario = _centroRemitente;//si es cliente agencia, el centro y centro destino es el mismo.
-                // The parameters shadow the fields, so "this." is required here.
-                this._paisDestinatario = _paisDestinatario;
-                this._productoServicio = _productoServicio;
             }
+            // The parameters shadow the fields, so "this." is required here.
+            this._paisDestinatario = _paisDestinatario;
+            this._productoServicio = _productoServicio;
         }
 
 		#region Propiedades
