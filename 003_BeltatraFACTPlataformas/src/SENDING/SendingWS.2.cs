@@ -95,8 +95,8 @@ namespace Beltatra.FACT.Plataformas.SENDING
 						LineaEstadoSendingVO o = new LineaEstadoSendingVO();
 
 						DateTime dtTmp = DateTime.Now;
-						DateTime.TryParse(sPartes[1], out dtTmp);
-						if (dtTmp.Date.ToShortDateString().Equals("1900-01-01"))
+						bool bFechaOk = DateTime.TryParse(sPartes[1], out dtTmp);
+						if (!bFechaOk || dtTmp.Date.ToShortDateString().Equals("1900-01-01"))
 						{
 							_p.ErrorAdd("Fecha expedicion incorrecta");
 							_p.ErrorAdd(s);
@@ -107,8 +107,8 @@ namespace Beltatra.FACT.Plataformas.SENDING
 							DateTime dtFEvento = DateTime.Now;
 							// The event timestamp joins the date in field 13 with the hour in
 							// field 16 plus seconds, so "14:30" becomes "14:30:00".
-							DateTime.TryParse(sPartes[13] + " " + sPartes[16] + ":00", out dtFEvento);
-							if (dtFEvento.Date.ToShortDateString().Equals("1900-01-01"))
+							bool bEventoOk = DateTime.TryParse(sPartes[13] + " " + sPartes[16] + ":00", out dtFEvento);
+							if (!bEventoOk || dtFEvento.Date.ToShortDateString().Equals("1900-01-01"))
 							{
 								_p.ErrorAdd("Fecha expedicion incorrecta");
 								_p.ErrorAdd(s);
