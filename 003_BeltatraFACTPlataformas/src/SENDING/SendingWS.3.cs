@@ -138,7 +138,6 @@ namespace Beltatra.FACT.Plataformas.SENDING {
                 ai.Descripcion = _File;
                 ai.GUID = Guid.NewGuid().ToString("N");
                 ai.TipoArchivo = ArchivoAdjuntoTipoEn.Albaran_ComprobantedeEntrega;
-                ai.DocumentoGUID = Guid.NewGuid().ToString("N"); ;
                 ai.ArchivoGUID = Guid.NewGuid().ToString("N");
                 ai.Nombre = _File;
                 ai.Hash = Util.GetMD5HashFromByteArray(rFile.Value);
@@ -237,7 +236,12 @@ namespace Beltatra.FACT.Plataformas.SENDING {
 
                         pdfProcessor.LoadDocument(new MemoryStream(rFile.Value));
 
-                        fileImage = SkiaSharp.SKImage.FromBitmap(new SkiaSharp.SKBitmap(1, w)).Encode().ToArray();
+                        using (System.Drawing.Bitmap bmp = pdfProcessor.CreateBitmap(1, w))
+                        using (MemoryStream msImg = new MemoryStream())
+                        {
+                            bmp.Save(msImg, System.Drawing.Imaging.ImageFormat.Jpeg);
+                            fileImage = msImg.ToArray();
+                        }
                     }
                 }
                 catch (Exception e)
@@ -253,7 +257,6 @@ namespace Beltatra.FACT.Plataformas.SENDING {
                 ai.Descripcion = _FileSGF;
                 ai.ArchivoGUID = Guid.NewGuid().ToString("N");
                 ai.TipoArchivo = ArchivoAdjuntoTipoEn.ConformeWeb;
-                ai.DocumentoGUID = Guid.NewGuid().ToString("N"); ;
                 ai.Nombre = _FileSGF;
                 ai.Hash = Util.GetMD5HashFromByteArray(rFile.Value);
 
@@ -295,7 +298,6 @@ namespace Beltatra.FACT.Plataformas.SENDING {
                     ai.Descripcion = _FileSGF;
                     ai.ArchivoGUID = Guid.NewGuid().ToString("N");
                     ai.TipoArchivo = ArchivoAdjuntoTipoEn.Albaran_ComprobantedeEntrega;
-                    ai.DocumentoGUID = Guid.NewGuid().ToString("N"); ;
                     ai.Nombre = _FileSGF.ToLowerInvariant().Replace(@"sgf", ".jpeg");
                     ai.Hash = Util.GetMD5HashFromByteArray(fileImage);
 
