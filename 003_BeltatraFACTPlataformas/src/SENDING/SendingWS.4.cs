@@ -206,7 +206,7 @@ namespace Beltatra.FACT.Plataformas.SENDING
             negritaSKpaint.TextSize = 24;
             if (_a.Reembolso > 0)
             {
-                skCanvas.DrawText(TelmedorStrings.ImportePago + _a.Destinatario.Contacto, 485, 880, negritaSKpaint);
+                skCanvas.DrawText(TelmedorStrings.ImportePago + _a.Reembolso.ToString("0.00"), 485, 880, negritaSKpaint);
             }
             // The four bottom cells are centred on x 73, 187, 295 and 483, with the heading at y
             // 923 and the value at y 973.
