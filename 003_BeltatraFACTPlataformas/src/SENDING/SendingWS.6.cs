@@ -57,6 +57,8 @@ namespace Beltatra.FACT.Plataformas.SENDING
             WS_clientes _oWS = new WS_clientes();
             _oWS.Url = "https://www.grupo-sending.net/WSCLIENTES/WS_Clientes/ws_clientes.asmx";
             Cred = CargarCredenciales(_Alb);
+            if (!Cred.Ok)
+                return new ResultVO<AlbaranVO>(Cred);
             string Usuario = Cred.Value.WS_USUARIO;
             string Clave = Cred.Value.WS_CLAVE;
 
