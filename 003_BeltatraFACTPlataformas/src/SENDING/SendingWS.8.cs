@@ -21,6 +21,8 @@ namespace Beltatra.FACT.Plataformas.SENDING
 
             
             Cred = CargarCredenciales(_rec,_rec.ClienteCodigo);
+            if (!Cred.Ok)
+                return new ResultVO<RecogidaVO>(Cred);
 
             string Cred_Usuario = Cred.Value.WS_USUARIO;
             string Cred_Clave = Cred.Value.WS_CLAVE;
