@@ -10,7 +10,7 @@ namespace Beltatra.FACT.Plataformas.SENDING
     {
 
         /// <summary>
-        /// Tests the credentials with a single postal-code query. Only a "-1" answer counts as
+        /// Tests the credentials with a single postal-code query. Only a "-1" answer or the expected MD5 error answer counts as
         /// success; any exception becomes a failure carrying its message.
         /// </summary>
         public override ResultVO ProbarWebServices(String _agencia, String _cliente, String _usuario, String _clave, String _URL, String _agenciaPropia, String _departamento)
@@ -23,7 +23,7 @@ namespace Beltatra.FACT.Plataformas.SENDING
             try
             {
                 string _resultado = _ws_cliente.codigoPostal(_usuario, "0011", "GOCE", _md5);
-                if (_resultado.Equals("-1") || _resultado.Substring(0, 14).Equals("ERROR MD5709231"))
+                if (_resultado.Equals("-1") || _resultado.StartsWith("ERROR MD5709231", StringComparison.Ordinal))
                     return new ResultVO(true);
             }
             catch (Exception ex)
