@@ -100,16 +100,16 @@ namespace Beltatra.FACT.Plataformas.SENDING
                 {
                     // No date is compared for "Clasificacion" files, so when several are listed,
                     // the last one in the listing is kept.
-                    if (f.Substring(0, 13).Equals("Clasificacion"))
+                    if (f.StartsWith("Clasificacion", StringComparison.Ordinal))
                     {
                         pre_archivoAgenciasActual = f;
                     }
-                    string substring = f.Substring(0, 13);
+                    string substring = f.Substring(0, Math.Min(13, f.Length));
                     // The newest "Agrupaciones" file wins. The 14 characters after the 12-letter
                     // prefix and one separator are read as ddMMyyyyHHmmss. Names whose stamp does
                     // not parse are ignored. maxDateAgencias starts at year 1, so any valid stamp
                     // replaces it.
-                    if (f.Substring(0, 12).Equals("Agrupaciones") && DateTime.TryParseExact(f.Substring(13, 14), format, null, DateTimeStyles.None, out fechaDirectorio) && DateTime.Compare(fechaDirectorio, maxDateAgencias) > 0)
+                    if (f.StartsWith("Agrupaciones", StringComparison.Ordinal) && f.Length >= 27 && DateTime.TryParseExact(f.Substring(13, 14), format, null, DateTimeStyles.None, out fechaDirectorio) && DateTime.Compare(fechaDirectorio, maxDateAgencias) > 0)
                     {
                         maxDateAgencias = fechaDirectorio;
                         archivoAgenciasActual = f;
