@@ -74,6 +74,10 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
             RutasBLL lRutasBLL = new RutasBLL();
             ResultVO<RutaVO> lRuta = lRutasBLL.BuscarPorCodigo(_a.RutaCodigo);
+            if (!lRuta.Ok)
+            {
+                return new ResultVO<SKImage>(lRuta);
+            }
 
             // An Id of 0 means the lookup returned no route.
             if (lRuta.Value.Id == 0)
