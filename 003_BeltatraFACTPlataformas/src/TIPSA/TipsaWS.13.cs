@@ -49,7 +49,8 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
 
         /// <summary>
-        /// Splits the towns into consecutive blocks of Count / NumeroHilos and starts one
+        /// Splits the towns into consecutive blocks of Count / NumeroHilos (the last block also
+        /// takes the remainder) and starts one
         /// background thread per block. It returns at once; results are written into the
         /// PoblacionRutaVO objects and reported through _p. With zero threads nothing runs and
         /// nothing is divided.
@@ -77,7 +78,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                     _p.Error("Error logueando en Tipsa:" + loginRes.Mensaje);
                 }
 
-                for (int x = 0; x < _arrPoblaciones.Count / _p.NumeroHilos; x++)
+                for (int x = 0; x < (i == _p.NumeroHilos - 1 ? _arrPoblaciones.Count - s : _arrPoblaciones.Count / _p.NumeroHilos); x++)
                 {
                     {
                         if (s + x < _arrPoblaciones.Count)
@@ -207,7 +208,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                     _p.AlertaAdd("Error logueando en Tipsa:" + loginRes.Mensaje);
                 }
 
-                for (int x = 0; x < _arrPoblaciones.Count / _p.NumeroHilos; x++)
+                for (int x = 0; x < (i == _p.NumeroHilos - 1 ? _arrPoblaciones.Count - s : _arrPoblaciones.Count / _p.NumeroHilos); x++)
                 {
                     {
                         if (s + x < _arrPoblaciones.Count)
