@@ -96,6 +96,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
         {
             var r = new ResultVO();
             r.Ok = true;
+            if (_p == null) _p = new ProgresoVO();
             _p.Porcentaje = 0;
             _p.Contador = 0;
             _p.Maximo = _Recs.Count;
