@@ -29,7 +29,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             if (rsRuta.Value.PlataformaCodigo != PlataformaEn.TipsaFacil)
                 return new ResultVO(false, "El albaran no es TIPSA FACIL");
 
-            ResultVO<String> strLogin = Login(rsRuta.Value.AgenciaCodigo, rsRuta.Value.WSPlataformaCliente, rsRuta.Value.WSPlataformaUsuario, rsRuta.Value.WSPlataformaClave, rsRuta.Value.WSPlataformaDepartamento);
+            ResultVO<String> strLogin = Login(rsRuta.Value.WSPlataformaAgencia, rsRuta.Value.WSPlataformaCliente, rsRuta.Value.WSPlataformaUsuario, rsRuta.Value.WSPlataformaClave, rsRuta.Value.WSPlataformaDepartamento);
             if (!strLogin.Ok)
             {
                 // Note numbers are zero-padded to ten digits in messages, e.g. 123 gives
