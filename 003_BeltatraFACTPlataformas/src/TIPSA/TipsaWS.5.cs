@@ -155,11 +155,11 @@ namespace Beltatra.FACT.Plataformas.TIPSA {
                         _albaran.Largo = ub.ADecimal(_larI, "");
                         _albaran.Peso = ub.ADecimal(_kii, "");
                         _albaran.CentralPeso = ub.ADecimal(_kig, "");
-                        _albaran.CentralAlto = ub.ADecimal(_kic, "");
-                        _albaran.CentralAncho = ub.ADecimal(_btc, "");
-                        _albaran.CentralLargo = ub.ADecimal(_alc, "");
-                        _albaran.CentralVolumetrico = ub.ADecimal(_anc, "");
-                        _albaran.Reembolso = ub.ADecimal(_voln, "");
+                        _albaran.CentralAlto = ub.ADecimal(_alc, "");
+                        _albaran.CentralAncho = ub.ADecimal(_anc, "");
+                        _albaran.CentralLargo = ub.ADecimal(_lac, "");
+                        _albaran.CentralVolumetrico = ub.ADecimal(_voln, "");
+                        _albaran.Reembolso = ub.ADecimal(_rtocon, "");
                         _albaran.Valor = ub.ADecimal(_valor, "");
                         _albaran.Anticipo = ub.ADecimal(_amc, "");
                         _albaran.CobrarCuentaCliente = ub.ADecimal(_cco, "");
