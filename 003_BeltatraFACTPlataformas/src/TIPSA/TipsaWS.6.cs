@@ -205,7 +205,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
                     if (_r.Value.NormalizarCPPortugal && a.PaisCodigo == "ES" && a.CodigoPostal.Length == 5 && a.CodigoPostal.StartsWith("0"))
                     {
-                        a.PaisCodigo = "CH";
+                        a.PaisCodigo = "PT";
                         a.CodigoPostal = a.CodigoPostal.Substring(1);
                     }
 
@@ -249,7 +249,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                     {
                         if (_r.Value.NormalizarCPPortugal && p2.PaisCodigo == "ES" && p2.CodigoPostal.Length == 5 && p2.CodigoPostal.StartsWith("0"))
                         {
-                            p2.PaisCodigo = "CH";
+                            p2.PaisCodigo = "PT";
                             p2.CodigoPostal = p2.CodigoPostal.Substring(1);
                         }
 
