@@ -46,7 +46,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             System.Net.ServicePointManager.DefaultConnectionLimit = maxConcurrent;
 
             // Primero hacemos el login
-            var loginRes = Login(_r.AgenciaCodigo,
+            var loginRes = Login(_r.WSPlataformaAgencia,
                                   _r.WSPlataformaCliente,
                                   _r.WSPlataformaUsuario,
                                   _r.WSPlataformaClave,
@@ -85,7 +85,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             for (int i = 0; i < listas.Length; i++)
             {
                 var miHilo = i;
-                var lista = listas[i];
+                var lista = listas[i] ?? (listas[i] = new List<PoblacionRutaVO>());
                 System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
                     foreach (var poblacion in lista)
@@ -199,7 +199,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
             }
 
-            var loginRes = Login(_Ruta.AgenciaCodigo, _Ruta.WSPlataformaCliente, _Ruta.WSPlataformaUsuario, _Ruta.WSPlataformaClave, _Ruta.WSPlataformaDepartamento);
+            var loginRes = Login(_Ruta.WSPlataformaAgencia, _Ruta.WSPlataformaCliente, _Ruta.WSPlataformaUsuario, _Ruta.WSPlataformaClave, _Ruta.WSPlataformaDepartamento);
             if (!loginRes.Ok)
             {
                 return new ResultVO<List<EstadoVO>>(loginRes);
@@ -223,10 +223,9 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             #region ENVIO
             // Comenzamos a cargar los estados de los albaranes
             var miRes1 = DescargaEstadosMasivo(strSesion, _Desde, _Ruta.RutaCodigo, out Dictionary<string, AlbaranVO> _albLista, _p);
-            // With no changed shipments, the download's own result is returned, and that result
-            // can be Ok. In that case the pickup section and the clearing of the status
-            // collections below are not reached.
-            if (!miRes1.Ok || miRes1.Value.Count == 0)
+            // A failed download returns its own result. In that case the pickup section and the
+            // clearing of the status collections below are not reached.
+            if (!miRes1.Ok)
             {
                 return miRes1;
             }
@@ -379,8 +378,8 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             // same key.
             var duplicados = new Dictionary<string, string>();
 
-            // Pages start at 1, and the loop stops once the incremented number reaches pagTotal.
-            // So pagTotal 3 requests pages 1 and 2, and pagTotal 0 or 1 requests page 1 only.
+            // Pages start at 1, and the loop stops once the incremented number passes pagTotal.
+            // So pagTotal 3 requests pages 1 to 3, and pagTotal 0 or 1 requests page 1 only.
             var pagIni = 1;
             int pagTotal;
             do
@@ -587,7 +586,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                 }
                 // Siguiente página
                 pagIni++;
-            } while (pagIni < pagTotal);
+            } while (pagIni <= pagTotal);
 
             // The result holds lines from every page read, keyed by expedition number.
             return new ResultVO<Dictionary<string, List<LineaEstadoTipsaVO>>>(listaRetorno, true, "OK", 1);
