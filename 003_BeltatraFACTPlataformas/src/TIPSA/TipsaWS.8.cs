@@ -87,7 +87,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                 DateTime result1;
                 try
                 {
-                  result1 = DateTime.ParseExact(_s, "dd/MM/yyyy hh:mm:ss", (IFormatProvider) System.Globalization.CultureInfo.InvariantCulture);
+                  result1 = DateTime.ParseExact(_s, "dd/MM/yyyy HH:mm:ss", (IFormatProvider) System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch (Exception ex)
                 {
@@ -117,7 +117,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                 DateTime result2;
                 try
                 {
-                  result2 = DateTime.ParseExact(_codEstado, "dd/MM/yyyy hh:mm:ss", (IFormatProvider) System.Globalization.CultureInfo.InvariantCulture);
+                  result2 = DateTime.ParseExact(_s, "dd/MM/yyyy HH:mm:ss", (IFormatProvider) System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch (Exception ex)
                 {
@@ -161,7 +161,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
         }
         ++_noPag;
       }
-      while (_noPag < _numPags);
+      while (_noPag <= _numPags);
       return new ResultVO<Dictionary<string, List<LineaEstadoTipsaVO>>>(dictionary, true, "", 1);
     }
 
