@@ -210,8 +210,8 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             g.ResetTransform();
 
             //G128C                                        
-            cGenI2.DataToEncode = _a.AgenciaDestinoCodigo + _a.Destinatario.CodigoPostal.PadLeft(5, '0') + sArt.Substring(0, 2) + " SN.CL301.3";
-            Bitmap bit128 = SkiaSharp.Views.Desktop.Extensions.ToBitmap(cGenI2.Bmp);
+            cGen.DataToEncode = _a.AgenciaDestinoCodigo + _a.Destinatario.CodigoPostal.PadLeft(5, '0') + sArt.Substring(0, 2) + " SN.CL301.3";
+            Bitmap bit128 = SkiaSharp.Views.Desktop.Extensions.ToBitmap(cGen.Bmp);
             // The barcode is turned a quarter turn to run vertically, then stretched into a 231 x
             // 324 box.
             bit128.RotateFlip(RotateFlipType.Rotate90FlipNone);
@@ -249,7 +249,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             g.DrawString("Observaciones:", new Font("Arial", 6, FontStyle.Bold), System.Drawing.Brushes.Black, 35, 184);
             g.DrawString(_a.Observaciones, new Font("Arial", 6, FontStyle.Bold), System.Drawing.Brushes.Black, 219, 185);
 
-            Image imgLogo = rCli.Value.ClienteLogo.ToBitmap();
+            Image imgLogo = rCli.Value.ClienteLogo?.ToBitmap();
             if (imgLogo != null)
             {
                 // The logo is first fitted into 700 x 250 on white, then scaled again into the 497
