@@ -373,7 +373,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                 if (_RutaVO.Value.NoTransmitirAvisosEmailDestinatario) { expeditionOff.RecipientEmailNotify = false; } //Método para que por estandar no envie avisos en la plataforma.
                 if (_RutaVO.Value.NoTransmitirAvisosSMSDestinatario) { expeditionOff.RecipientSMSNotify = false; } //Método para que por estandar no envie avisos en la plataforma.
                 if (_RutaVO.Value.NoTransmitirAvisosEmailDestinatario) { expeditionOff.RecipientEmailNotify = false; } //Método para que por estandar no envie avisos en la plataforma.
-                if (_RutaVO.Value.NoTransmitirAvisosSMSDestinatario) { expeditionOff.RecipientEmailNotify = false; } //Método para que por estandar no envie avisos en la plataforma.
+                if (_RutaVO.Value.NoTransmitirAvisosSMSDestinatario) { expeditionOff.RecipientSMSNotify = false; } //Método para que por estandar no envie avisos en la plataforma.
 
                 // When the route asks for it and has an agency postal code, the origin or
                 // destination that is the route's own agency gets the agency's postal code and
