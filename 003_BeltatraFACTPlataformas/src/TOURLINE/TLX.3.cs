@@ -20,12 +20,12 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
         /// </summary>
         public ResultVO<string[]> UrlPODs(AlbaranVO _Alb)
         {
-            return new ResultVO<string[]>(new List<string>() { "phttp://tourline.sytes.net/vc/?w=0123456789&t=1234&q=" + _Alb.ExpedicionNumero }.ToArray(), true, "", 1);
+            return new ResultVO<string[]>(new List<string>() { "http://tourline.sytes.net/vc/?w=0123456789&t=1234&q=" + _Alb.ExpedicionNumero }.ToArray(), true, "", 1);
         }
 
         public ResultVO<string[]> UrlsSeguiminento(AlbaranVO _Alb)
         {
-            return new ResultVO<string[]>(new List<string>() { "phttp://tourline.sytes.net/vc/?w=0123456789&t=1234&q=" + _Alb.ExpedicionNumero }.ToArray(), true, "", 1);
+            return new ResultVO<string[]>(new List<string>() { "http://tourline.sytes.net/vc/?w=0123456789&t=1234&q=" + _Alb.ExpedicionNumero }.ToArray(), true, "", 1);
         }
 
         #region IPlataformaServicios
