@@ -97,9 +97,9 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                     List<String> albPod;
                     Dictionary<string, RecogidaVO> recLista;
                     ResultVO<Dictionary<string, List<LineaEstadoTourlineVO>>> rEnvio = DescargaEstadosMasivo(usr_api, pwd_api, url_api_agencia, _Ruta, _Desde, "envío", out albLista, out albPod, out recLista, wsBLL, _p);
-                    // An empty result also ends the run here, before PODs and pickups, and it is
+                    // A failed result ends the run here, before PODs and pickups, and it is
                     // returned to the caller as is.
-                    if (!rEnvio.Ok || rEnvio.Value.Count == 0)
+                    if (!rEnvio.Ok)
                     {
                         r = rEnvio;
                         return r;
@@ -164,7 +164,11 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
 
                     // Must run before the pickup download, which reassigns albLista and albPod
                     // through its out parameters.
-                    DescargarPODMasivo(ref albPod, ref albLista, _p);
+                    ResultVO rPod = DescargarPODMasivo(ref albPod, ref albLista, _p);
+                    if (!rPod.Ok)
+                    {
+                        _p.ErrorAdd(rPod.Message);
+                    }
                     DescargarEACMasivo(url_api_cliente, ref albLista, _p);
 
                     //RECOGIDAS
@@ -348,15 +352,14 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                             else
                             {
                                 // The first event for a code creates its list and stores the note
-                                // once, because Dictionary.Add throws on a duplicate key. Only
-                                // that first event's HasPod decides whether the code is queued for
-                                // POD download.
+                                // once, because Dictionary.Add throws on a duplicate key. Any
+                                // event with HasPod queues the code once for POD download.
                                 if (!eLines.ContainsKey(l.NumeroExpedicionTourline))
                                 {
                                     eLines.Add(l.NumeroExpedicionTourline, new List<LineaEstadoTourlineVO>());
                                     _albLista.Add(l.NumeroExpedicionTourline, recAlbaranVO.Value);
-                                    if (delivery.HasPod) _albPod.Add(l.NumeroExpedicionTourline);//Si el envío ya trae POD informado, añadimos el albarán para que posteriormente se lance su descarga
                                 }
+                                if (delivery.HasPod && !_albPod.Contains(l.NumeroExpedicionTourline)) _albPod.Add(l.NumeroExpedicionTourline);//Si el envío ya trae POD informado, añadimos el albarán para que posteriormente se lance su descarga
                                 eLines[l.NumeroExpedicionTourline].Add(l);
                             }
                         }
@@ -457,7 +460,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                                 arch.Descripcion = urlDoc;
                                 arch.ArchivoGUID = Guid.NewGuid().ToString("N");
                                 arch.TipoArchivo = ArchivoAdjuntoTipoEn.POD_PDF;
-                                arch.DocumentoGUID = Guid.NewGuid().ToString("N");
+                                arch.DocumentoGUID = albVO.GUID;
                                 arch.Nombre = descPOD + ".pdf";
                                 // The MD5 of the content is the duplicate key. It is compared
                                 // against every attachment of the note, whatever its type.
@@ -524,7 +527,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             }
             catch (Exception ex)
             {
-                return new ResultVO(false, "", 0);
+                return new ResultVO(false, ex.Message, 0);
             }
         }
 
