@@ -84,7 +84,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                         _subidoAlbInfo.Descripcion = _adjuntoNombre;
                         _subidoAlbInfo.ArchivoGUID = Guid.NewGuid().ToString();
                         _subidoAlbInfo.TipoArchivo = ArchivoAdjuntoTipoEn.EscaneoAlbaranCliente;
-                        _subidoAlbInfo.DocumentoGUID = Guid.NewGuid().ToString();
+                        _subidoAlbInfo.DocumentoGUID = alb.GUID;
                         _subidoAlbInfo.Nombre = _adjuntoNombre + ".png";
                         _subidoAlbInfo.Hash = Util.GetMD5HashFromByteArray(_albFile);
 
