@@ -85,6 +85,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                 if (ProduccionModo)
                 {
                     endpoint = new System.ServiceModel.EndpointAddress("https://wscli.tourline-express.com/WS_TLX_Clientes/Service1.asmx");
+                    binding.Security.Mode = System.ServiceModel.BasicHttpSecurityMode.Transport;
                 }
                 svc = new WS_TLX_CLIENTES.Service1Client(binding, endpoint);
 
@@ -582,7 +583,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             }
             else
             {
-                for (int i = 0; i < holiday.Length; i++)
+                for (int i = 0; holiday != null && i < holiday.Length; i++)
                 {
                     FiestaVO fiesta = new FiestaVO();
                     fiesta.AgenciaCodigo = holiday[i].HolidayAgencyCode;
@@ -2853,7 +2854,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                 vo.AlbCTT = albaranTLX;
                 vo.ClientDocCode = DocClienteCodigo;
                 vo.DescAgencyDestinCode = descAgenciaDestino;
-                vo.AgencyDestinCode = agenciaDestinoCodigo;
+                vo.AgencyDestinCode = _AgencyDestinCode;
                 vo.InternationShippingCode = internacTLX;
                 vo.ReturnShippingCode = articuloTLX;
                 vo.ShipmentCode = agenciacTLX;
