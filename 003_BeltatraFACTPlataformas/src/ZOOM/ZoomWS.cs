@@ -341,7 +341,7 @@ namespace Beltatra.FACT.Plataformas.ZOOM
                                 TMPEstadosPropiosHora = TMPEstadosPropiosHora.Replace("PM", "PM").Replace("P.M", "PM");
                                 TMPEstadosPropiosHora = TMPEstadosPropiosHora.Replace(" A M", "AM");
 
-                                String _d = TMPEstadosPropios + " " + TMPEstadosPropiosHora;
+                                String _d = TMPEstadosPropiosHora + " " + TMPEstadosPropios;
                                 string _fr = "H:m dd/MM";
                                 string _fr24 = "HH:mm";
 
