@@ -126,6 +126,7 @@ namespace Beltatra.FACT.Plataformas.ZOOM
                 sb.Replace("[REFERENCIA2]", _a.Referencia2);
                 sb.Replace("[CHECK_REFERENCIA1]", "X " + _a.Referencia1);
                 sb.Replace("[EXPEDICIONORIGENTXT1]", EtiDato.ExpedicionOrigenTxt1);
+                sb.Replace("[EXPEDICIONORIGENTXT2]", EtiDato.ExpedicionOrigenTxt2);
                 sb.Replace("[CHECK_REFERENCIA2]", "X " + _a.Referencia2);
                 // In a custom format, "/" becomes the current culture's date separator, so it is
                 // not always a slash.
