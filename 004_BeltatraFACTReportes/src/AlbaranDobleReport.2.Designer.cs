@@ -381,7 +381,7 @@ namespace Beltatra.FACT.Reportes {
             this.xrLabel121.BorderWidth = 0.5F;
             this.xrLabel121.CanGrow = false;
             this.xrLabel121.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TipoClienteFiscal.CostearareaMedica")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "TipoClienteFiscal.Costearareafarmaceutica")});
             this.xrLabel121.Dpi = 254F;
             this.xrLabel121.Font = new System.Drawing.Font("Verdana", 9F);
             this.xrLabel121.LocationFloat = new DevExpress.Utils.PointFloat(952.5F, 1854.2F);
