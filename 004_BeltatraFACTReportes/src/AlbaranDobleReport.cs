@@ -451,7 +451,7 @@ namespace Beltatra.FACT.Reportes
             // 
             this.xrLabel15.CanGrow = false;
             this.xrLabel15.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "AnoFiscal", "{0:n0}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "AnoFiscal", "{0}")});
             this.xrLabel15.Dpi = 254F;
             this.xrLabel15.Font = new System.Drawing.Font("Calibri", 9F);
             this.xrLabel15.LocationFloat = new DevExpress.Utils.PointFloat(1346.2F, 1524F);
