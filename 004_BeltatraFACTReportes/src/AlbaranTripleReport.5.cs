@@ -120,7 +120,7 @@ namespace Beltatra.FACT.Reportes {
             this.Title.BorderWidth = 1F;
             this.Title.Font = new System.Drawing.Font("Times New Roman", 18F, System.Drawing.FontStyle.Bold);
             this.Title.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.Title.Name = "FieldCaption";
+            this.Title.Name = "Title";
             // 
             // FieldCaption
             // 
@@ -130,7 +130,7 @@ namespace Beltatra.FACT.Reportes {
             this.FieldCaption.BorderWidth = 1F;
             this.FieldCaption.Font = new System.Drawing.Font("Times New Roman", 9F);
             this.FieldCaption.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.FieldCaption.Name = "PageInfo";
+            this.FieldCaption.Name = "FieldCaption";
             // 
             // PageInfo
             // 
@@ -140,7 +140,7 @@ namespace Beltatra.FACT.Reportes {
             this.PageInfo.BorderWidth = 1F;
             this.PageInfo.Font = new System.Drawing.Font("Times New Roman", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.PageInfo.ForeColor = System.Drawing.Color.Black;
-            this.PageInfo.Name = "DataField";
+            this.PageInfo.Name = "PageInfo";
             // 
             // DataField
             // 
@@ -150,7 +150,7 @@ namespace Beltatra.FACT.Reportes {
             this.DataField.BorderWidth = 1F;
             this.DataField.Font = new System.Drawing.Font("Times New Roman", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.DataField.ForeColor = System.Drawing.Color.Black;
-            this.DataField.Name = "Title";
+            this.DataField.Name = "DataField";
             this.DataField.Padding = new DevExpress.XtraPrinting.PaddingInfo(5, 5, 0, 0, 254F);
             // 
             // objectDataSource1
