@@ -354,7 +354,7 @@ namespace Beltatra.FACT.Reportes
             xrLabel34.StylePriority.UseFont = false;
             xrLabel34.StylePriority.UsePadding = false;
             xrLabel34.StylePriority.UseTextAlignment = false;
-            xrLabel34.Text = "Vencimiento";
+            xrLabel34.Text = "Tipo";
             xrLabel34.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             // 
             // xrLabel33
