@@ -402,7 +402,7 @@ namespace Beltatra.FACT.Reportes
                 var fc = Fbll.Calcular(resultCli.Value, factura.Fecha);
                 foreach (var item in fc)
                 {
-                    Vencimientos = Vencimientos + item.ToString("dd/MM/yyyy");
+                    Vencimientos = Vencimientos + (Vencimientos.Length > 0 ? " - " : "") + item.ToString("dd/MM/yyyy");
                 }
                 xrLabelVencimientos.Text = Vencimientos;
 
@@ -482,12 +482,12 @@ namespace Beltatra.FACT.Reportes
 
                     // The series and number used in the TicketBAI QR are derived from the stored
                     // invoice number by dividing by one million. The integer part becomes the
-                    // series, and the digits after the point of a two-decimal rendering become the
+                    // series, and the digits after the point of a six-decimal rendering become the
                     // number. Existing SerieFactura or NumeroFactura values are never overwritten.
                     decimal _NumeroAux = (decimal)_factura.Numero / 1000000.0M;
                     // InvariantCulture guarantees a '.' separator. Under a culture that prints a
                     // comma, Split('.') would return one part and reading index 1 would throw.
-                    string[] _NumeroPartes = _NumeroAux.ToString("0.00", CultureInfo.InvariantCulture).Split('.');
+                    string[] _NumeroPartes = _NumeroAux.ToString("0.000000", CultureInfo.InvariantCulture).Split('.');
                     string _PrefijoSerie = _NumeroPartes[0];
                     string _PrefijoNumero = _NumeroPartes[1];
                     var _Serie = long.Parse(_PrefijoSerie);
