@@ -190,9 +190,9 @@ namespace Beltatra.FACT.Reportes
             {
                 try
                 {
-                    // This looks up dictionary key 0, not the first entry. If there is no key 0,
-                    // the KeyNotFoundException is caught and returned as a failure.
-                    bindingSource1.DataSource = _TemperaturasPorDistribucion[0];
+                    // This binds the readings of the first entry in the dictionary. Any exception
+                    // is caught and returned as a failure.
+                    bindingSource1.DataSource = _TemperaturasPorDistribucion.Values.First();
                     Ret.Ok = true;
                 }
                 catch (Exception err)
@@ -311,12 +311,12 @@ namespace Beltatra.FACT.Reportes
                     {
                         TemperaturasEntreFechas.Add(itemTemp);
 
-                        if (TempMax < itemTemp.Temperatura)
+                        if (TempMax < itemTemp.Temperatura || TemperaturasEntreFechas.Count == 1)
                         {
                             TempMax = itemTemp.Temperatura;
                         }
 
-                        if (TempMin > itemTemp.Temperatura || TempMin == 0)
+                        if (TempMin > itemTemp.Temperatura || TemperaturasEntreFechas.Count == 1)
                         {
                             TempMin = itemTemp.Temperatura;
                         }
