@@ -122,7 +122,7 @@ namespace Beltatra.FACT.Reportes
             // 
             this.xrLabel30.CanGrow = false;
             this.xrLabel30.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Recogida.Cliente.Nombre", "{0} pallets")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Recogida.Albaran")});
             this.xrLabel30.Dpi = 254F;
             this.xrLabel30.Font = new System.Drawing.Font("Arial", 9F);
             this.xrLabel30.LocationFloat = new DevExpress.Utils.PointFloat(1041.4F, 2032F);
