@@ -295,7 +295,7 @@ namespace Beltatra.FACT.Reportes
             // 
             this.xrLabel151.CanGrow = false;
             this.xrLabel151.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "FacturaAB.DatosCuenta.CuentaCodigo", "PÁGINA {0} DE {1}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "FacturaAB.DatosCuenta.CuentaCodigo")});
             this.xrLabel151.Dpi = 254F;
             this.xrLabel151.Font = new System.Drawing.Font("Arial", 9F);
             this.xrLabel151.LocationFloat = new DevExpress.Utils.PointFloat(253.7867F, 368.3F);
