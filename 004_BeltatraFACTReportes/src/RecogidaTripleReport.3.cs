@@ -380,7 +380,7 @@ this.xrCheckBox2.Name = "xrCheckBox2";
 this.xrCheckBox2.SizeF = new System.Drawing.SizeF(50.79999F, 38.10004F);
 this.xrLabel112.CanGrow = false;
 this.xrLabel112.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RecogidaTriple.IdSolicitud", "{0:dddd d MMM yy}")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "RecogidaTriple.IdSolicitud")});
 this.xrLabel112.Dpi = 254F;
 this.xrLabel112.Font = new System.Drawing.Font("Times New Roman", 9F);
 this.xrLabel112.LocationFloat = new DevExpress.Utils.PointFloat(1117.6F, 584.2F);
