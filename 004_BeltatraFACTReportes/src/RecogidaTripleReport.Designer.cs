@@ -59,7 +59,7 @@ namespace Beltatra.FACT.Reportes {
             this.xrLabel190.BorderWidth = 0.5F;
             this.xrLabel190.CanGrow = false;
             this.xrLabel190.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Afiliado.Telefonos")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "Afiliado.Correo")});
             this.xrLabel190.Dpi = 254F;
             this.xrLabel190.Font = new System.Drawing.Font("Arial", 9F);
             this.xrLabel190.LocationFloat = new DevExpress.Utils.PointFloat(1282.7F, 1016F);
