@@ -58,7 +58,7 @@ namespace Beltatra.FACT.VO
         {
             // Inicialización de los atributos privados
             _clienteCodigo = _ClienteCodigo;
-            // ArticuloCodigo, CuentaContableArticulo, NombreIVA and CodIva are not assigned by
+            // ArticuloCodigo, NombreIVA and CodIva are not assigned by
             // this constructor and start as null.
             _fecha = _Fecha;
             _facturaNumero = _FacturaNumero;
@@ -69,6 +69,7 @@ namespace Beltatra.FACT.VO
             _porcIVA = _PorcIVA;
             _totalIVA = _TotalIVA;
             _cuentaContableIVA = _CuentaContableIVA;
+            _cuentaContableArticulo = _CuentaContableIngreso;
         }
         #endregion
 
