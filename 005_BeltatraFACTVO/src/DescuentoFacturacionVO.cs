@@ -47,7 +47,7 @@ namespace Beltatra.FACT.VO
             set
             {
                 _desdeImporte = value;
-                OnPropertyChanged("ImporteMinimo");
+                OnPropertyChanged("DesdeImporte");
             }
         }
         public decimal Porcentaje
