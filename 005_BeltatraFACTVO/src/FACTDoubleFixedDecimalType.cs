@@ -100,7 +100,7 @@ namespace Beltatra.FACT.VO
             }
             set
             {
-                this.value = Convert.ToDouble(value);
+                this.value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
             }
         }
 
@@ -148,7 +148,7 @@ namespace Beltatra.FACT.VO
             }
             set
             {
-                this.value = Convert.ToDouble(value);
+                this.value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
             }
         }
 
@@ -196,7 +196,7 @@ namespace Beltatra.FACT.VO
             }
             set
             {
-                this.value = Convert.ToDouble(value);
+                this.value = Convert.ToDouble(value, CultureInfo.InvariantCulture);
             }
         }
 
