@@ -901,6 +901,7 @@ namespace Beltatra.FACT.VO
             this.Seguros = new BindingList<FacturaSeguroVO>();
             this.Anticipos = new BindingList<FacturaAnticipoVO>();
             this.SubResumenes = new BindingList<FacturaSubResumenVO>();
+            this.Resumenes = new BindingList<FacturaResumenVO>();
             // A new invoice defaults to FacturaTipoEn.Normal.
             _tipo = FacturaTipoEn.Normal;
             _exento = 0;
