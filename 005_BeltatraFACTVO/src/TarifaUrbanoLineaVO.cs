@@ -41,11 +41,14 @@ namespace Beltatra.FACT.VO {
 
         public TarifaUrbanoLineaVO (long _TarifaId, string _TarifaCodigo, string _VehiculoCodigo, string _ArticuloCodigo, string _ElementoCodigo, decimal _Precio) {
 
+            this.TarifaUrbanoLinea2VO();
+
             _tarifaCodigo = _TarifaCodigo;
             _vehiculoCodigo = _VehiculoCodigo;
             _articuloCodigo = _ArticuloCodigo;
             _elementoCodigo = _ElementoCodigo;
             _precio = _Precio;
+            _tramos = new BindingList<TarifaUrbanoKmTramoVO>();
         }
 
         /// <summary>
