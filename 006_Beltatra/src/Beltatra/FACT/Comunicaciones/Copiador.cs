@@ -117,7 +117,8 @@ namespace Beltatra.FACT.Comunicaciones
                                     // The nested value needs a public parameterless constructor.
                                     // If it has none, or the value is null, an exception is thrown
                                     // and the property is skipped.
-                                    destPropValue = sourcePropValue.GetType().GetConstructor(Type.EmptyTypes).Invoke(null);
+                                    var destPropType = destProps.First(x => x.Name == sourceProp.Name).PropertyType;
+                                    destPropValue = (destPropType.IsInstanceOfType(sourcePropValue) ? sourcePropValue.GetType() : destPropType).GetConstructor(Type.EmptyTypes).Invoke(null);
 
                                 }
                                 // The arguments are typed object, so this calls the overload that
@@ -182,7 +183,8 @@ namespace Beltatra.FACT.Comunicaciones
 
                                 var sourcePropValue = sourceProp.GetValue(source, null);
                                 {
-                                    destPropValue = sourcePropValue.GetType().GetConstructor(Type.EmptyTypes).Invoke(null);
+                                    var destPropType = destProps.First(x => x.Name == sourceProp.Name).PropertyType;
+                                    destPropValue = (destPropType.IsInstanceOfType(sourcePropValue) ? sourcePropValue.GetType() : destPropType).GetConstructor(Type.EmptyTypes).Invoke(null);
 
                                 }
 
