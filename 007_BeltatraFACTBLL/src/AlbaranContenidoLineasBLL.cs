@@ -53,8 +53,8 @@ namespace Beltatra.FACT.BLL
         #region grabar albaran linea
         /// <summary>
         /// Replaces the content lines of one note. The stored lines for its number are deleted
-        /// first, then every line in Contenido is saved again. Only the save step decides the
-        /// result. An empty Contenido leaves the note with no lines.
+        /// first, then every line in Contenido is saved again. A failed delete is returned without
+        /// saving; otherwise the save step decides the result. An empty Contenido leaves the note with no lines.
         /// </summary>
         internal ResultVO BorrarYGrabarLineasContenidoPorAlbaran(AlbaranVO _Albaran, TransaccionVO _tx)
         {
@@ -63,7 +63,11 @@ namespace Beltatra.FACT.BLL
             res.Ok = true;
             string _ErrorMessage = String.Empty;
             //Primero se borran las que hubiera
-            BorrarLineasContenidoPorAlbaran(_Albaran.Albaran, _tx);
+            ResultVO resBorroLineas = BorrarLineasContenidoPorAlbaran(_Albaran.Albaran, _tx);
+            if (!resBorroLineas.Ok)
+            {
+                return resBorroLineas;
+            }
             //Ahora se graban las bien cargadas
             ResultVO resGraboLineas = GrabarLineasPorAlbaran(_Albaran, _tx);
             // Any failed line message becomes the message of the whole result.
