@@ -525,6 +525,7 @@ namespace Beltatra.FACT.BLL
             
             int correctos = 0;
             int contadorAux = 0;
+            HashSet<long> borrados = new HashSet<long>();
 
             int paso = 1;
 
@@ -608,6 +609,10 @@ namespace Beltatra.FACT.BLL
                                 {
                                     _p.ErrorAdd(detalleDoc + " Error al borrar líneas porque:\n" + rBorr.Message);
                                 }
+                                else
+                                {
+                                    borrados.Add(documento.Albaran);
+                                }
                             }                            
                         }
                     }
@@ -625,7 +630,7 @@ namespace Beltatra.FACT.BLL
                     // Notes that fail NoEsNo are left untouched here, as in the first pass.
                     foreach (AlbaranVO documento in _Albs)
                     {
-                        if (AlbaranesBLL.NoEsNo(documento, true, _p, false).Ok)
+                        if (borrados.Contains(documento.Albaran) && AlbaranesBLL.NoEsNo(documento, true, _p, false).Ok)
                         {
                             documento.Total = 0;
                             documento.BaseImponible = 0;
@@ -635,9 +640,9 @@ namespace Beltatra.FACT.BLL
                             documento.VersionValoracion = string.Empty;
 
                             // Se actualizan las lineas del albarán con las líneas de material que se han dejado al BLL.
-                            var xlinmat = documento.Lineas.Where(y => y.TipoLinea == LineaAlbaranTipo.Bultos).ToList();
-                            // Only Bultos lines are kept, because every other line type was
-                            // deleted above. The note is rebuilt from its material lines alone.
+                            var xlinmat = documento.Lineas.Where(y => y.TipoLinea == LineaAlbaranTipo.Bultos || (!_LineasManualesBorrar && (y.Nivel == AlbaranLineaNivelEn.ManualManoObra || y.Nivel == AlbaranLineaNivelEn.ManualPesoMedida))).ToList();
+                            // Bultos lines are kept, together with manual lines when these were
+                            // not deleted above. Every other line type was deleted above.
                             documento.Lineas.Clear();
                             documento.Lineas.AddRange(xlinmat);
 
