@@ -709,6 +709,7 @@ namespace Beltatra.Commons.Tools
             }
 
             maximo = maximo - asiaticos;
+            if (maximo < 0) maximo = 0;
 
             if (cadena == null)
             {
