@@ -359,6 +359,10 @@ namespace Beltatra.FACT.BLL
             string message = string.Empty;
 
             ResultVO ret1 = this.BorrarPorAlbaran(_Albaran.Albaran, _tx);
+            if (!ret1.Ok)
+            {
+                return ret1;
+            }
 
             ResultVO ret2 = this.GrabarBultosPorAlbaran(_Albaran, _tx);
             if (!ret2.Ok)
@@ -366,7 +370,7 @@ namespace Beltatra.FACT.BLL
                 message = message + ret2.Message;
             }
 
-            // Only the insert step's messages decide the result.
+            // A failed delete is returned above; otherwise only the insert step's messages decide the result.
             if (!string.IsNullOrWhiteSpace(message))
             {
                 _ret.Ok = false;
