@@ -61,7 +61,7 @@ namespace Beltatra.FACT.DAL
     /// </summary>
     /// <param name="_Activo">Activo.</param>
     /// <param name="_tx">Transaccion.</param>
-    public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null) => ListadoReducidoPor2CamposActivo("ClienteEstatusCodigo", "Descripcion", _Activo);
+    public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null) => ListadoReducidoPor2CamposActivo("ClienteEstatusCodigo", "Descripcion", _Activo, _tx);
 
     /// <summary>
     /// Buscar ClienteEstatus.
