@@ -74,7 +74,7 @@ namespace Beltatra.FACT.DAL
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
             // Codigo is used as the code and Titulo as the description of each entry.
-            return this.ListadoReducidoPor2CamposActivo("Codigo", "Titulo", _Activo, null);
+            return this.ListadoReducidoPor2CamposActivo("Codigo", "Titulo", _Activo, _tx);
         }
 
         /// <summary>
