@@ -54,7 +54,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public override ResultVO<System.ComponentModel.BindingList<CodDescVO>> ListadoReducidoPorActivo(Boolean? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Codigo", _Activo);
+            return ListadoReducidoPor2CamposActivo("Codigo", "Codigo", _Activo, _tx);
         }
     }
 }
