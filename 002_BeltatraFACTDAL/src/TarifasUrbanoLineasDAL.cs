@@ -41,7 +41,7 @@ namespace Beltatra.FACT.DAL
 
 		public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
 		{
-			return ListadoReducidoPor2CamposActivo("Codigo","Nombre",_Activo, null);	//sql_server
+			return ListadoReducidoPor2CamposActivo("Codigo","Nombre",_Activo, _tx);	//sql_server
 		}
 
 		public ResultVO<BindingList<TarifaUrbanoLineaVO>> ListadoPorTarifaCodigo(string _TarifaCodigo, TransaccionVO _tx = null)	//sql_server
