@@ -70,7 +70,7 @@ namespace Beltatra.FACT.DAL {
         /// Nombre as the description.
         /// </summary>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null) {
-            return ListadoReducidoPor2CamposActivo("Id", "Nombre", _Activo, null);
+            return ListadoReducidoPor2CamposActivo("Id", "Nombre", _Activo, _tx);
         }
 
         /// <summary>
