@@ -62,7 +62,7 @@ namespace Beltatra.FACT.DAL
     /// </summary>
     /// <param name="_Activo">Activo.</param>
     /// <param name="_tx">Transaccion.</param>
-    public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null) => ListadoReducidoPor2CamposActivo("Codigo", "Nombre", _Activo);
+    public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null) => ListadoReducidoPor2CamposActivo("Codigo", "Nombre", _Activo, _tx);
 
     /// <summary>
     /// Devuelve listado reducido de Cecos por [Activo=true] para mostrar en combos.
