@@ -154,8 +154,8 @@ namespace Beltatra.FACT.DAL
             // Registros de Auditoría
             UBT.AddField("CREADOELDIA",     TipoCampo.Normal,               SqlDbType.DateTime);                // 6
             UBT.AddField("MODIFICADOELDIA", TipoCampo.Normal,               SqlDbType.DateTime);                // 7
-            UBT.AddField("HORAMODIFICACION",TipoCampo.Normal,               SqlDbType.Bit);                     // 8
-            UBT.AddField("ACTIVO",          TipoCampo.Normal,               SqlDbType.NVarChar, 32);            // 9
+            UBT.AddField("HORAMODIFICACION",TipoCampo.Normal,               SqlDbType.DateTime);                // 8
+            UBT.AddField("ACTIVO",          TipoCampo.Normal,               SqlDbType.Bit);                     // 9
 
             return InitBase(Conexiones.UbDcCrear(UBT, 1));
         }
