@@ -44,7 +44,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 
             // A token is requested with the route's own credentials, so each route can log in to
             // the service under a different client account.
-            ResultVO<string> Tipo2 = Login(rRuta.Value.AgenciaCodigo, rRuta.Value.WSPlataformaCliente, rRuta.Value.WSPlataformaUsuario, rRuta.Value.WSPlataformaClave, rRuta.Value.WSPlataformaDepartamento);
+            ResultVO<string> Tipo2 = Login(rRuta.Value.WSPlataformaAgencia, rRuta.Value.WSPlataformaCliente, rRuta.Value.WSPlataformaUsuario, rRuta.Value.WSPlataformaClave, rRuta.Value.WSPlataformaDepartamento);
             if (!Tipo2.Ok)
             {
                 return new ResultVO<List<EstadoVO>>(Tipo2);
