@@ -52,7 +52,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 
             // Each call opens a new session. Its id is sent in the ROClientIDHeader of every
             // request made below.
-            ResultVO<string> resLoginVO = Login(resRutaVO.Value.AgenciaCodigo, resRutaVO.Value.WSPlataformaCliente, resRutaVO.Value.WSPlataformaUsuario, resRutaVO.Value.WSPlataformaClave, resRutaVO.Value.WSPlataformaDepartamento);
+            ResultVO<string> resLoginVO = Login(resRutaVO.Value.WSPlataformaAgencia, resRutaVO.Value.WSPlataformaCliente, resRutaVO.Value.WSPlataformaUsuario, resRutaVO.Value.WSPlataformaClave, resRutaVO.Value.WSPlataformaDepartamento);
             if (!resLoginVO.Ok)
             {
                 return new ResultVO<List<EstadoVO>>(resLoginVO);
@@ -351,7 +351,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 
             string _idSesion;
 
-            ResultVO<string> resLoginVO = Login(resRutaVO.Value.AgenciaCodigo, resRutaVO.Value.WSPlataformaCliente, resRutaVO.Value.WSPlataformaUsuario, resRutaVO.Value.WSPlataformaClave, resRutaVO.Value.WSPlataformaDepartamento);
+            ResultVO<string> resLoginVO = Login(resRutaVO.Value.WSPlataformaAgencia, resRutaVO.Value.WSPlataformaCliente, resRutaVO.Value.WSPlataformaUsuario, resRutaVO.Value.WSPlataformaClave, resRutaVO.Value.WSPlataformaDepartamento);
             if (!resLoginVO.Ok)
             {
                 return new ResultVO<List<EstadoVO>>(resLoginVO);
