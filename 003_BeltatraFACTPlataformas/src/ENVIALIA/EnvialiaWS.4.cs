@@ -46,7 +46,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             }
 
             //Login WS
-            ResultVO<string> resultLogin = this.Login(resultRuta.Value.AgenciaCodigo, resultRuta.Value.WSPlataformaCliente, resultRuta.Value.WSPlataformaUsuario, resultRuta.Value.WSPlataformaClave, resultRuta.Value.WSPlataformaDepartamento);
+            ResultVO<string> resultLogin = this.Login(resultRuta.Value.WSPlataformaAgencia, resultRuta.Value.WSPlataformaCliente, resultRuta.Value.WSPlataformaUsuario, resultRuta.Value.WSPlataformaClave, resultRuta.Value.WSPlataformaDepartamento);
             if (!resultLogin.Ok)
             {
                 return new ResultVO<List<EstadoVO>>(resultLogin);
