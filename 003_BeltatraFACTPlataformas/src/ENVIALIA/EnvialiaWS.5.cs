@@ -25,7 +25,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                 return new ResultVO<List<EstadoVO>>(false, "La ruta no pertenece a Envialia AXA", 0);
             }
 
-            ResultVO<string> resLogin = Login(res.Value.AgenciaCodigo, res.Value.WSPlataformaCliente, res.Value.WSPlataformaUsuario, res.Value.WSPlataformaClave, res.Value.WSPlataformaDepartamento);
+            ResultVO<string> resLogin = Login(res.Value.WSPlataformaAgencia, res.Value.WSPlataformaCliente, res.Value.WSPlataformaUsuario, res.Value.WSPlataformaClave, res.Value.WSPlataformaDepartamento);
             if (!resLogin.Ok) { return new ResultVO<List<EstadoVO>>(resLogin); }
 
             string clientUID = "";
@@ -73,7 +73,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             }
 
 
-            ResultVO<string> resLogin = Login(res.Value.AgenciaCodigo, res.Value.WSPlataformaCliente, res.Value.WSPlataformaUsuario, res.Value.WSPlataformaClave, res.Value.WSPlataformaDepartamento);
+            ResultVO<string> resLogin = Login(res.Value.WSPlataformaAgencia, res.Value.WSPlataformaCliente, res.Value.WSPlataformaUsuario, res.Value.WSPlataformaClave, res.Value.WSPlataformaDepartamento);
             if (!resLogin.Ok) { return new ResultVO<List<EstadoVO>>(resLogin); }
             string clientID = resLogin.Value;
 
