@@ -104,7 +104,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
                 }
 
                 // Logs in again for every note, even when consecutive notes share a route.
-                ResultVO<string> rvToken = Login(rvRuta.Value.AgenciaCodigo, rvRuta.Value.WSPlataformaCliente, rvRuta.Value.WSPlataformaUsuario, rvRuta.Value.WSPlataformaClave, rvRuta.Value.WSPlataformaDepartamento);
+                ResultVO<string> rvToken = Login(rvRuta.Value.WSPlataformaAgencia, rvRuta.Value.WSPlataformaCliente, rvRuta.Value.WSPlataformaUsuario, rvRuta.Value.WSPlataformaClave, rvRuta.Value.WSPlataformaDepartamento);
                 if (!rvToken.Ok)
                 {
                     _p.ErrorAdd(err + rvToken.Message);
