@@ -136,7 +136,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             // The courier's built-in logo is used unless the route asks for its own logo.
             Image log = null;
             if (sustituirLogo)
-                log = _ruta.RutaLogo.ToBitmap();
+                log = _ruta.RutaLogo?.ToBitmap();
             else
                 log = Properties.Resources.LogoCEX;
 
@@ -151,7 +151,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                 printingGraphic.DrawImage(log, 930, 690, 260, 105);
             }
 
-            Image logotipo = _cliente.ClienteLogo.ToBitmap();
+            Image logotipo = _cliente.ClienteLogo?.ToBitmap();
             if (logotipo != null)
             {
                 logotipo = SB2.Commons.Tools.Winforms.UtilWF.BitMapResize(new Bitmap(logotipo), 260, 240, Color.White);
