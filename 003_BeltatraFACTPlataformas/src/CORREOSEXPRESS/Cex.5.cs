@@ -242,7 +242,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 
             if (SustituirLogoPlataformaEti)
             {
-                logo = SkiaSharp.SKBitmap.FromImage(_ruta.RutaLogo);
+                logo = _ruta.RutaLogo != null ? SkiaSharp.SKBitmap.FromImage(_ruta.RutaLogo) : null;
             }
             else
             {
