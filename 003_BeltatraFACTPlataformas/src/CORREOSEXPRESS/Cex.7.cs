@@ -224,7 +224,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
             SKBitmap tmpLogo = null;
             if (sell)
             {
-                tmpLogo = SKBitmap.FromImage(_ruta.RutaLogo);
+                tmpLogo = _ruta.RutaLogo != null ? SKBitmap.FromImage(_ruta.RutaLogo) : null;
             }
             else
             {
