@@ -212,7 +212,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
             printerGraphic.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.NearestNeighbor;
             printerGraphic.PixelOffsetMode = System.Drawing.Drawing2D.PixelOffsetMode.None;
 
-            System.Drawing.Image bmRutaLogo = rRuta.Value.RutaLogo.ToBitmap();
+            System.Drawing.Image bmRutaLogo = rRuta.Value.RutaLogo?.ToBitmap();
 
             if (bmRutaLogo != null)
             {
@@ -349,7 +349,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 
             printerGraphic.DrawString(Beltatra.Commons.Tools.Util.MaxLength("Teléfono: " + RemitenteTelefono, 30), new System.Drawing.Font("Arial", 8, System.Drawing.FontStyle.Bold), System.Drawing.Brushes.Black, 10, PosicionX = PosicionX + 25, sf);
 
-            System.Drawing.Image bmpClienteLogo = rCliente.Value.ClienteLogo.ToBitmap();
+            System.Drawing.Image bmpClienteLogo = rCliente.Value.ClienteLogo?.ToBitmap();
 
             if (bmpClienteLogo != null)
             {
