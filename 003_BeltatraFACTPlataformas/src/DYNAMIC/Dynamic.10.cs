@@ -385,7 +385,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             SKBitmap bmpPen = null;
             if (EtiquetaPuente_ImagenRutaOCliente)
             {
-                bmpPen = SKBitmap.FromImage(rv4p.Value.RutaLogo);
+                bmpPen = rv4p.Value.RutaLogo != null ? SKBitmap.FromImage(rv4p.Value.RutaLogo) : null;
             }
             else
             {
