@@ -417,7 +417,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             g.InterpolationMode = InterpolationMode.NearestNeighbor;
             g.PixelOffsetMode = PixelOffsetMode.None;
 
-            var imgLogoClien = clienVO.Value.ClienteLogo.ToBitmap();
+            var imgLogoClien = clienVO.Value.ClienteLogo?.ToBitmap();
             if (imgLogoClien != null)
             {
                 // The label content is drawn rotated a quarter turn, so images are rotated first
@@ -567,7 +567,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             // set.
             if (sustituirIgitali)
             {
-                imgRutaLogoo = rutaResu.Value.RutaLogo.ToBitmap();
+                imgRutaLogoo = rutaResu.Value.RutaLogo?.ToBitmap();
             }
             else
             {
