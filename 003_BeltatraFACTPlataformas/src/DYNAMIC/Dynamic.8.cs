@@ -308,7 +308,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
             // The route's own logo is used when substitution applies. Otherwise a built-in image
             // is decoded. SKBitmap.Decode returns null on undecodable data, and the logo is then
             // skipped.
-            if (sustituirLogo) imgRuta = SKBitmap.FromImage(rRuta.Value.RutaLogo);
+            if (sustituirLogo) imgRuta = rRuta.Value.RutaLogo != null ? SKBitmap.FromImage(rRuta.Value.RutaLogo) : null;
             else imgRuta = SKBitmap.Decode(Util.String2bytes(c94489100c05bdb603aa34fa429768ac0(491053)));
             if (imgRuta != null)
             {
