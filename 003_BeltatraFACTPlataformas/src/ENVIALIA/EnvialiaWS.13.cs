@@ -578,7 +578,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 
             // The logo is resized to its exact drawing size of 600 x 98 before the draw, so
             // DrawImage doesn't rescale it. The optional 1-bit conversion runs after the resize.
-            Image _bmlogocliente = _rClientes.Value.ClienteLogo.ToBitmap();
+            Image _bmlogocliente = _rClientes.Value.ClienteLogo?.ToBitmap();
             if (_bmlogocliente != null)
             {
                 _bmlogocliente = SB2.Commons.Tools.Winforms.UtilWF.BitMapResize(new Bitmap(_bmlogocliente), 600, 98, Color.White);
@@ -595,7 +595,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
             Image _bmlogoruta = null;
             if (_logoplugin)
             {
-                _bmlogoruta = _rRuta.Value.RutaLogo.ToBitmap();
+                _bmlogoruta = _rRuta.Value.RutaLogo?.ToBitmap();
             }
             else { _bmlogoruta = Properties.Resources.logoOnTime; }
             if (_bmlogoruta != null)
