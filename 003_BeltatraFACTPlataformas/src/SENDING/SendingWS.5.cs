@@ -294,7 +294,7 @@ namespace Beltatra.FACT.Plataformas.SENDING
 
             Image imgLogo = null;
             if (SustituirLogo)
-                imgLogo = rRutaEtiqueta.Value.RutaLogo.ToBitmap();
+                imgLogo = rRutaEtiqueta.Value.RutaLogo?.ToBitmap();
             else
                 imgLogo = Properties.Resources.LogoSENDING;
 
