@@ -58,6 +58,10 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
             RutasBLL rutaBLL = new RutasBLL();
             ResultVO<RutaVO> resRuta = rutaBLL.BuscarPorCodigo(_a.RutaCodigo);
+            if (!resRuta.Ok)
+            {
+                return new ResultVO<Bitmap>(resRuta);
+            }
             if (((RutaVO)resRuta.Value).Id == 0)
             {
                 return new ResultVO<Bitmap>(false, "Ruta con el código " + _a.RutaCodigo.ToString() + " no encontrada.", 0);
@@ -347,7 +351,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             grp.DrawImage(imgBarCode3, 6 + ajusteHor, 84, 190, 350);
 
             // Logotipo cli
-            Image imgClienteLogo = ((SkiaSharp.SKImage)((ClienteVO)resCliente.Value).ClienteLogo).ToBitmap();
+            Image imgClienteLogo = ((SkiaSharp.SKImage)((ClienteVO)resCliente.Value).ClienteLogo)?.ToBitmap();
             // Like the route logo, it is rotated before resizing, so the 123×123 box is filled in
             // the rotated orientation. It is reduced to 1 bit only when the caller asks for it.
             if (imgClienteLogo != null)
@@ -386,7 +390,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             // embedded resource logo is used.
             if (bSustLogo)
             {
-                imgRutaLogo = ((SkiaSharp.SKImage)((RutaVO)resRuta.Value).RutaLogo).ToBitmap();
+                imgRutaLogo = ((SkiaSharp.SKImage)((RutaVO)resRuta.Value).RutaLogo)?.ToBitmap();
             }
             else
             {
