@@ -488,12 +488,12 @@ namespace Beltatra.FACT.Plataformas.TOURLINE {
             //Imagen Logo Ruta o de Sitio Web
             SKBitmap bitSKBitLogo = null;
 
-            bitSKBitLogo = SKBitmap.FromImage(_ResultRuta.Value.RutaLogo);
+            bitSKBitLogo = _ResultRuta.Value.RutaLogo != null ? SKBitmap.FromImage(_ResultRuta.Value.RutaLogo) : null;
 
             // With the flag set, the route logo is used. Otherwise a fixed image, decoded from a
             // built-in string, replaces it.
             if (SustituyeLogoPlataforma == true) {
-                bitSKBitLogo = SKBitmap.FromImage(_ResultRuta.Value.RutaLogo);
+                bitSKBitLogo = _ResultRuta.Value.RutaLogo != null ? SKBitmap.FromImage(_ResultRuta.Value.RutaLogo) : null;
             } else {
                 bitSKBitLogo = SKBitmap.Decode(Beltatra.Commons.Tools.Util.String2bytes(A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(47277)));
             }
