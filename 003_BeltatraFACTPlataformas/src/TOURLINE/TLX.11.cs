@@ -486,7 +486,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
 
             // The client logo is rotated to match the landscape text and fitted into 100 x 200
             // pixels on white. When requested, it is reduced to 1-bit for the printer.
-            Image logo = _ClienteOrigen.Value.ClienteLogo.ToBitmap();
+            Image logo = _ClienteOrigen.Value.ClienteLogo?.ToBitmap();
             if (logo != null)
             {
                 logo.RotateFlip(RotateFlipType.Rotate270FlipNone);
@@ -505,7 +505,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             // logo is printed.
             if (chlp)
             {
-                logo2 = _Ruta.Value.RutaLogo.ToBitmap();
+                logo2 = _Ruta.Value.RutaLogo?.ToBitmap();
             }
             else
             {
