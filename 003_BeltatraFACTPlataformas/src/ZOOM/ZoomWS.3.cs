@@ -272,7 +272,7 @@ namespace Beltatra.FACT.Plataformas.ZOOM
             _graphics.InterpolationMode = InterpolationMode.NearestNeighbor;
             _graphics.PixelOffsetMode = PixelOffsetMode.None;
 
-            Image _logo = _resRuta.Value.RutaLogo.ToBitmap();
+            Image _logo = _resRuta.Value.RutaLogo?.ToBitmap();
             if (_logo != null)
             {
                 // The logo is resized to exactly the 404 x 160 box it is drawn into, which sits
@@ -454,7 +454,7 @@ namespace Beltatra.FACT.Plataformas.ZOOM
             _graphics.DrawString(Util.MaxLength(_RemitenteCodigoPostal + " - " + _RemitentePoblacion, _longMaxLineaRemitente - 3), new System.Drawing.Font("Arial", 8, FontStyle.Bold), Brushes.Black, 10, _pY += 25, drawFormatCentered);
             _graphics.DrawString(Util.MaxLength("Teléfono: " + _RemitenteTelefono, _longMaxLineaRemitente - 3), new System.Drawing.Font("Arial", 8, FontStyle.Bold), Brushes.Black, 10, _pY += 25, drawFormatCentered);
 
-            Image cliente = _Cliente.Value.ClienteLogo.ToBitmap();
+            Image cliente = _Cliente.Value.ClienteLogo?.ToBitmap();
             if (cliente != null)
             {
                 cliente = SB2.Commons.Tools.Winforms.UtilWF.BitMapResize(new Bitmap(cliente), 260, 260, Color.White);
