@@ -52,7 +52,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
             // The credentials come from the route, and the returned ID is sent in the SOAP header
             // of every query below.
-            var res = Login(resRuta.Value.AgenciaCodigo, resRuta.Value.WSPlataformaCliente, resRuta.Value.WSPlataformaUsuario, resRuta.Value.WSPlataformaClave, resRuta.Value.WSPlataformaDepartamento);
+            var res = Login(resRuta.Value.WSPlataformaAgencia, resRuta.Value.WSPlataformaCliente, resRuta.Value.WSPlataformaUsuario, resRuta.Value.WSPlataformaClave, resRuta.Value.WSPlataformaDepartamento);
             if (!res.Ok)
             {
                 return new ResultVO<List<EstadoVO>>(res);
