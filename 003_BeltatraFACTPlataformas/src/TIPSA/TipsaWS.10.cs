@@ -49,7 +49,7 @@ public partial class TipsaWS : PlataformaBase, IPlataformaServicios
 
     // The route supplies the agency and credentials. The returned client ID goes in the
     // ROClientIDHeader of every service call.
-    ResultVO<string> lResultClientID = this.Login(lResult.Value.AgenciaCodigo, lResult.Value.WSPlataformaCliente, lResult.Value.WSPlataformaUsuario, lResult.Value.WSPlataformaClave, lResult.Value.WSPlataformaDepartamento);
+    ResultVO<string> lResultClientID = this.Login(lResult.Value.WSPlataformaAgencia, lResult.Value.WSPlataformaCliente, lResult.Value.WSPlataformaUsuario, lResult.Value.WSPlataformaClave, lResult.Value.WSPlataformaDepartamento);
     if (!lResultClientID.Ok)
     {
       return new ResultVO<List<EstadoVO>>(lResultClientID);
@@ -329,7 +329,7 @@ public partial class TipsaWS : PlataformaBase, IPlataformaServicios
       return new ResultVO<List<EstadoVO>>(false, "Datos de ruta no corresponden a esta plataforma", 0);
     }
 
-    ResultVO<string> lResultClientID = this.Login(lResult.Value.AgenciaCodigo, lResult.Value.WSPlataformaCliente, lResult.Value.WSPlataformaUsuario, lResult.Value.WSPlataformaClave, lResult.Value.WSPlataformaDepartamento);
+    ResultVO<string> lResultClientID = this.Login(lResult.Value.WSPlataformaAgencia, lResult.Value.WSPlataformaCliente, lResult.Value.WSPlataformaUsuario, lResult.Value.WSPlataformaClave, lResult.Value.WSPlataformaDepartamento);
     if (!lResultClientID.Ok)
     {
       return new ResultVO<List<EstadoVO>>(lResultClientID);
