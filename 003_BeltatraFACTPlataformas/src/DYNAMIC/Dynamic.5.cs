@@ -6,6 +6,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.Plataformas.DYNAMIC.VO;
 using Beltatra.FACT.VO;
 using SkiaSharp;
+using SkiaSharp.Views.Desktop;
 using DevExpress.Pdf;
 using Beltatra.Commons.Tools;
 using Beltatra.FACT.GestorDocumental;
@@ -150,7 +151,6 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                     Hash = Util.GetMD5HashFromByteArray(resDownload.Value),
                     SizeInBytes = resDownload.Value.LongLength
                 };
-                arch.DocumentoGUID = Guid.NewGuid().ToString();
                 #endregion
 
                 #region verificar que no existe en BBDD
@@ -248,8 +248,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                         // The SVD content is loaded as a PDF. Any exception here skips the file
                         // before anything is stored.
                         documentProcessor.LoadDocument(new MemoryStream(resDownload.Value));
-                        SKBitmap bitmap = new SKBitmap(1, heightScalarResolution);
-                        SKImage image = SKImage.FromBitmap(bitmap);
+                        SKImage image = documentProcessor.CreateBitmap(1, heightScalarResolution).ToSKImage();
                         SKData data = image.Encode();
                         pngData = data.ToArray();
                     }
@@ -271,7 +270,6 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                     Nombre = item,
                     Hash = Util.GetMD5HashFromByteArray(resDownload.Value)
                 };
-                arch.DocumentoGUID = Guid.NewGuid().ToString();
                 #endregion
 
                 #region verificar que no existe en BBDD
@@ -319,7 +317,6 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                         Nombre = item.ToLowerInvariant().Replace(".svd", ".png"),
                         Hash = Util.GetMD5HashFromByteArray(pngData)
                     };
-                    arch.DocumentoGUID = Guid.NewGuid().ToString();
                     var resAdjunto2 = GestorDocumentalBLL.SubirAdjunto(arch, pngData, null);
                     if (!resAdjunto2.Ok)
                     {
