@@ -414,7 +414,6 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                                         datos.Descripcion = urlPOD;
                                         datos.ArchivoGUID = Guid.NewGuid().ToString(A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(967));
                                         datos.TipoArchivo = FACT.VO.ArchivoAdjuntoTipoEn.ImagenPODCliente;
-                                        datos.DocumentoGUID = Guid.NewGuid().ToString(A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(967));
                                         datos.Nombre = nombre + A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(927);
                                         // The MD5 of the content is what duplicate detection
                                         // compares against the note's existing attachments.
@@ -543,7 +542,6 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                         datos.Descripcion = nombre;
                         datos.ArchivoGUID = Guid.NewGuid().ToString(A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(967));
                         datos.TipoArchivo = ArchivoAdjuntoTipoEn.DocTTEDatosEAC;
-                        datos.DocumentoGUID = Guid.NewGuid().ToString(A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(967));
                         datos.Nombre = nombre + A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(927);
                         datos.Hash = Beltatra.Commons.Tools.Util.GetMD5HashFromByteArray(byte1);
 
