@@ -112,6 +112,28 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LosNumerosDeAlbaranSacadosEnUnaTransaccionQueFallaSeVuelvenADar()
+        {
+            var cfg = BaseNueva();
+            var bll = new ContadoresBLL();
+            Assert.True(bll.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Contadores (IdConfigNumeroAlbaran, IdConfigPersonaAlbaran) VALUES (9, 4)");
+
+            var tx = bll.TransaccionIniciar(IsolationLevel.ReadCommitted, null, false);
+            Assert.True(tx.Ok, tx.Message);
+            var albaran = bll.AlbaranNumeroObtener(tx.Value);
+            Assert.True(albaran.Ok, albaran.Message);
+            Assert.Equal(10, albaran.Value);
+            var personaAlbaran = bll.PersonaAlbaranNumeroObtener(tx.Value);
+            Assert.True(personaAlbaran.Ok, personaAlbaran.Message);
+            Assert.Equal(5, personaAlbaran.Value);
+            Assert.True(bll.TransaccionFinalizar(false, tx.Value).Ok);
+
+            Assert.Equal(10, bll.AlbaranNumeroObtener().Value);
+            Assert.Equal(5, bll.PersonaAlbaranNumeroObtener().Value);
+        }
+
+        [Fact]
         public void ElPesoAFacturarEsElMayorDelDeclaradoYElVolumetricoSiLasMedidasLleganAlMinimo()
         {
             // As the valuation calls it: the tariff line's 250 kg/m3 from 100 cm of measures, the

@@ -65,6 +65,13 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void MaxLength_MoreAccentedLettersThanTheLimitGiveAnEmptyText()
+        {
+            Assert.Equal("", Telmedor.Util.MaxLength("ñáéí", 3));
+            Assert.Equal("", Beltatra.Commons.Tools.Util.MaxLength("ñáéí", 3));
+        }
+
+        [Fact]
         public void Actualizador_ChannelFromArguments()
         {
             TelmedorApp.ParseArgs(new[] { "/NIGHTLY", "-usuario=pepe" });

@@ -38,6 +38,15 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        static object Consultar(CfgConexionBaseDatosVO _cfg, string _Sql)
+        {
+            using (var cnn = new SqlConnection("Server=" + _cfg.ServidorBD + ";Database=" + _cfg.NombreBD + ";User ID=sa;Password=" + _cfg.ClaveBD + ";"))
+            {
+                cnn.Open();
+                return new SqlCommand(_Sql, cnn).ExecuteScalar();
+            }
+        }
+
         static void Factura(CfgConexionBaseDatosVO _cfg, string _Sociedad, long _Numero, string _Fecha, string _Cliente, string _Banco)
         {
             Ejecutar(_cfg, _cfg.NombreBD, "INSERT INTO Factura (SociedadCodigo, Numero, Fecha, ClienteCodigo, BancoCuenta, BaseImponible, Total) VALUES ('"
@@ -62,6 +71,21 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void ElListadoDeUnMensajeroPorFechasNoTomaElDiaSiguiente()
+        {
+            var cfg = BaseNueva();
+            var dal = new DistribucionesDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            foreach (var fila in new[] { "1, '2024-03-01 00:00:00', 'M1'", "2, '2024-03-02 00:00:00', 'M1'", "3, '2024-03-03 00:00:00', 'M1'", "4, '2024-03-02 00:00:00', 'M2'" })
+                Ejecutar(cfg, cfg.NombreBD, "INSERT INTO vallara_logi_distribuciones (albaran, fechadistribucion, mensajerocodigo) VALUES (" + fila + ")");
+
+            var lista = dal.ListadoPorFechaDistribucionYMensajeroCodigo(new DateTime(2024, 3, 1), new DateTime(2024, 3, 2, 18, 0, 0), "M1");
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal(new long[] { 1, 2 }, lista.Value.Select(d => d.Albaran).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
         public void LosNumerosDeFacturaSonLosDeLaSociedadEnEseAno()
         {
             var cfg = BaseNueva();
@@ -76,6 +100,26 @@ namespace Beltatra.FACT.Tests
             var numeros = dal.ListadoFacturaNumeros(2024, "S1");
             Assert.True(numeros.Ok, numeros.Message);
             Assert.Equal(new long[] { 1, 2 }, numeros.Value.OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
+        public void LosSubresumenesDeUnaFacturaSeBorranAlRegrabarla()
+        {
+            var cfg = BaseNueva();
+            var dal = new FacturaSubResumenesDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            foreach (var numero in new[] { 5, 5, 6 })
+                Ejecutar(cfg, cfg.NombreBD, "INSERT INTO FacturaSubResumenes (SociedadCodigo, FacturaNumero, Activo) VALUES ('S1', " + numero + ", 1)");
+
+            var borrado = dal.BorrarPorSociedadCodigoyFacturaNumero("S1", 5);
+            Assert.True(borrado.Ok, borrado.Message);
+            Assert.Equal(2, borrado.Procesados);
+            using (var cnn = new SqlConnection("Server=" + cfg.ServidorBD + ";Database=" + cfg.NombreBD + ";User ID=sa;Password=" + cfg.ClaveBD + ";"))
+            {
+                cnn.Open();
+                Assert.Equal(1L, Convert.ToInt64(new SqlCommand("SELECT COUNT(*) FROM FacturaSubResumenes", cnn).ExecuteScalar()));
+            }
         }
 
         [Fact]
@@ -100,6 +144,61 @@ namespace Beltatra.FACT.Tests
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal(new long[] { 10, 11 }, lista.Value.Select(f => f.Numero).OrderBy(n => n).ToArray());
             Assert.All(lista.Value, f => Assert.Equal("Banco Uno", f.BancoNombre));
+        }
+
+        [Fact]
+        public void LosCobrosPorFechasSonLosDeEsosDias()
+        {
+            var cfg = BaseNueva();
+            var dal = new CobrosDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            Ejecutar(cfg, cfg.NombreBD, "CREATE TABLE ABCabCobros (Id BIGINT PRIMARY KEY)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO ABCabCobros (Id) VALUES (1)");
+            foreach (var fecha in new[] { "2024-03-01 00:00:00", "2024-03-31 18:30:00", "2024-04-01 00:00:00" })
+                Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Cobros (ReciboId, SociedadCodigo, FacturaNumero, Fecha, Concepto, Importe, Creado, Modificado, Activo) VALUES (1, 'S1', 7, '"
+                    + fecha + "', '" + fecha + "', 5, '" + fecha + "', '" + fecha + "', 1)");
+
+            var lista = dal.ListadoPorFechaIOSociedades(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), new[] { "S1" });
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal(new[] { "2024-03-01 00:00:00", "2024-03-31 18:30:00" }, lista.Value.Select(c => c.Concepto).OrderBy(c => c).ToArray());
+        }
+
+        [Fact]
+        public void ElPesoDeLaExpedicionSoloSubeConElDeUnAlbaranMayor()
+        {
+            var cfg = BaseNueva();
+            var dal = new AlbaranesDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            // The update names its table itself; Init's table is named by hidden strings.
+            Ejecutar(cfg, cfg.NombreBD, "CREATE TABLE AlbaranesCab (Id BIGINT IDENTITY(1,1) PRIMARY KEY, Expedicion_Numero NVARCHAR(32), Ruta_Codigo INT, CecoCentralizador_Codigo NVARCHAR(16), Peso DECIMAL(18,3))");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO AlbaranesCab (Expedicion_Numero, Ruta_Codigo, Peso) VALUES ('E1', 7, 30)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO AlbaranesCab (Expedicion_Numero, Ruta_Codigo, Peso) VALUES ('E1', 7, 10)");
+
+            var menor = dal.ActualizarPesoDeclaradoSiEsMayorPorExpedicion(new AlbaranVO { ExpedicionNumero = "E1", RutaCodigo = 7, Peso = 20 });
+            Assert.True(menor.Ok, menor.Message);
+            Assert.Equal(30m, Convert.ToDecimal(Consultar(cfg, "SELECT MAX(Peso) FROM AlbaranesCab")));
+            Assert.Equal(20m, Convert.ToDecimal(Consultar(cfg, "SELECT MIN(Peso) FROM AlbaranesCab")));
+        }
+
+        [Fact]
+        public void LaHistoriaDeUnFijoSeEncuentraPorElMesYElAnoDeSuFecha()
+        {
+            var cfg = BaseNueva();
+            var dal = new FacturaFijaHistoriasDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO [FACT].[tbFacturaFijaHistorias] (FacturaFijaId, Fecha, AlbaranId, UsuarioCodigo) VALUES (3, '2024-03-15 00:00:00', 30, 'U1')");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO [FACT].[tbFacturaFijaHistorias] (FacturaFijaId, Fecha, AlbaranId, UsuarioCodigo) VALUES (3, '2024-04-15 00:00:00', 40, 'U1')");
+
+            var marzo = dal.BuscarPorFactFijaIdMesAno(3, 3, 2024);
+            Assert.True(marzo.Ok, marzo.Message);
+            Assert.Equal(1, marzo.Procesados);
+            Assert.Equal(30, marzo.Value.Albaran);
+            var mayo = dal.BuscarPorFactFijaIdMesAno(3, 5, 2024);
+            Assert.True(mayo.Ok, mayo.Message);
+            Assert.Equal(0, mayo.Procesados);
         }
 
         [Fact]
@@ -134,6 +233,108 @@ namespace Beltatra.FACT.Tests
             Assert.True(equivalencia.Ok, equivalencia.Message);
             Assert.Equal("X1", equivalencia.Value.ArticuloRutaCodigo);
             Assert.True(equivalencia.Value.EquivalenciaEnImportacion);
+        }
+
+        [Fact]
+        public void UnaConfiguracionDeTextoFijoConElMismoCodigoSeEncuentraComoRepetida()
+        {
+            var cfg = BaseNueva();
+            var dal = new AlbaranColumnasTxtFijoConfiguracionesDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO AlbaranColumnasTxtFijoConfiguraciones (Codigo, Descripcion, Activo) VALUES ('C1', 'Uno', 1)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO AlbaranColumnasTxtFijoConfiguraciones (Codigo, Descripcion, Activo) VALUES ('C2', 'Dos', 1)");
+
+            var otra = dal.Existe("C1", TransitoTipoEn.Urbanos, 0);
+            Assert.True(otra.Ok, otra.Message);
+            Assert.Equal(1, otra.Procesados);
+            var misma = dal.Existe("C1", TransitoTipoEn.Urbanos, Convert.ToInt64(Consultar(cfg, "SELECT Id FROM AlbaranColumnasTxtFijoConfiguraciones WHERE Codigo = 'C1'")));
+            Assert.True(misma.Ok, misma.Message);
+            Assert.Equal(0, misma.Procesados);
+        }
+
+        [Fact]
+        public void LosEstadosConRutaSeLeenConSuRuta()
+        {
+            var cfg = BaseNueva();
+            var dal = new EstadosDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Estado (Albaran, Recogida, EstadoEn, EstadoFecha, RutaCodigo) VALUES (11, 0, 1, '2024-03-01 10:00:00', 7)");
+
+            var estados = dal.ListadoConRuta(null);
+            Assert.True(estados.Ok, estados.Message);
+            Assert.Equal(7, Assert.Single(estados.Value).RutaCodigo);
+        }
+
+        [Fact]
+        public void BorrarLasPoblacionesAutomaticasOManualesDeUnaRutaDejaLasDelOtroTipo()
+        {
+            BaseNueva();
+            var dal = new PoblacionRutasDAL();
+            Assert.True(dal.Init().Ok);
+            Assert.True(dal.Insertar(new PoblacionRutaVO { RutaCodigo = 9, CodigoPostal = "28001", PoblacionNombre = "AUTOMATICA", Manual = false }, null).Ok);
+            Assert.True(dal.Insertar(new PoblacionRutaVO { RutaCodigo = 9, CodigoPostal = "28002", PoblacionNombre = "MANUAL", Manual = true }, null).Ok);
+
+            Assert.True(dal.BorrarPoblacionesAutomaticasDeRuta(9).Ok);
+            Assert.Equal(new[] { "MANUAL" }, dal.ListadoPorWhere("[RutaCodigo]=@par0", 9).Value.Select(p => p.PoblacionNombre).ToArray());
+
+            Assert.True(dal.Insertar(new PoblacionRutaVO { RutaCodigo = 9, CodigoPostal = "28001", PoblacionNombre = "AUTOMATICA", Manual = false }, null).Ok);
+            Assert.True(dal.BorrarPoblacionesManualesDeRuta(9).Ok);
+            Assert.Equal(new[] { "AUTOMATICA" }, dal.ListadoPorWhere("[RutaCodigo]=@par0", 9).Value.Select(p => p.PoblacionNombre).ToArray());
+        }
+
+        [Fact]
+        public void LasRemesasPorFechasIncluyenLasDeCualquierHoraDelUltimoDia()
+        {
+            BaseNueva();
+            var dal = new RemesasDAL();
+            Assert.True(dal.Init().Ok);
+            Assert.True(dal.Insertar(new RemesaVO(1, new DateTime(2024, 3, 31, 15, 30, 0), "B1", 10), null).Ok);
+            Assert.True(dal.Insertar(new RemesaVO(2, new DateTime(2024, 4, 1), "B1", 10), null).Ok);
+
+            var lista = dal.ListadocPorFechas(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal(new long[] { 1 }, lista.Value.Select(r => r.RemesaNumero).ToArray());
+        }
+
+        [Fact]
+        public void LosClientesDeUnaTarifaFenlarexlSonSusCodigos()
+        {
+            var cfg = BaseNueva();
+            var dal = new TarifaFenlarexlesDAL();
+            Assert.True(dal.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "CREATE TABLE FACT_Cliente (CODCLIENTE NVARCHAR(8), TARIFAFENLAREXL NVARCHAR(8))");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO FACT_Cliente (CODCLIENTE, TARIFAFENLAREXL) VALUES ('C1', 'T1')");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO FACT_Cliente (CODCLIENTE, TARIFAFENLAREXL) VALUES ('C2', 'T2')");
+
+            var clientes = dal.ListaClientesPorTarifaTipo("T1");
+            Assert.True(clientes.Ok, clientes.Message);
+            Assert.Equal(new[] { "C1" }, clientes.Value.ToArray());
+        }
+
+        [Fact]
+        public void ElCargoLocalDeUnClienteExentoNoLlevaIva()
+        {
+            var cfg = BaseNueva();
+            var dal = new TarifasDAL();
+            Assert.True(dal.Init().Ok);
+            foreach (var sql in new[] {
+                "CREATE TABLE UbenCliente (Id BIGINT IDENTITY(1,1) PRIMARY KEY, Codigo NVARCHAR(8), Nombre NVARCHAR(64), TarifaCodigo NVARCHAR(10), NoAplicarSeguro BIT, NoAplicarDescuento BIT, ExentoImpuesto BIT)",
+                "CREATE TABLE UbenArticulo (Codigo NVARCHAR(8), IvaCodigo NVARCHAR(5))",
+                "CREATE TABLE UbenTarifaLocalCargo (TarifaCodigo NVARCHAR(10), ArticuloCodigo NVARCHAR(8), Precio DECIMAL(18, 2))",
+                "CREATE TABLE UbenIva (Codigo NVARCHAR(5), Porcentaje DECIMAL(18, 2))",
+                "INSERT INTO UbenTarifa (Codigo, PortesSeguroPorcentaje, PortesSeguroMinimo, PortesSeguroMaximo) VALUES ('T1', 0, 0, 0)",
+                "INSERT INTO UbenCliente (Codigo, Nombre, TarifaCodigo, NoAplicarSeguro, NoAplicarDescuento, ExentoImpuesto) VALUES ('C1', 'Exento', 'T1', 0, 0, 1)",
+                "INSERT INTO UbenArticulo (Codigo, IvaCodigo) VALUES ('A1', 'G')",
+                "INSERT INTO UbenTarifaLocalCargo (TarifaCodigo, ArticuloCodigo, Precio) VALUES ('T1', 'A1', 5)",
+                "INSERT INTO UbenIva (Codigo, Porcentaje) VALUES ('G', 21)" })
+                Ejecutar(cfg, cfg.NombreBD, sql);
+
+            var cargo = dal.ClienteTarifaArticuloLocalCargoBuscarK("C1", "A1");
+            Assert.True(cargo.Ok, cargo.Message);
+            Assert.Equal(1, cargo.Procesados);
+            Assert.Equal(0m, cargo.Value.IvaArticulo);
         }
 
         [Fact]

@@ -3,6 +3,9 @@ using System.Reflection;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.Plataformas;
 using Beltatra.FACT.Plataformas.CORREOSEXPRESS;
+using Beltatra.FACT.Plataformas.ENVIALIA;
+using Beltatra.FACT.Plataformas.GLS;
+using Beltatra.FACT.Plataformas.RUTALOCAL;
 using Beltatra.FACT.Plataformas.SEUR;
 using Beltatra.FACT.Plataformas.SEUR.VO;
 using Beltatra.FACT.Plataformas.TOURLINE;
@@ -17,6 +20,25 @@ namespace Beltatra.FACT.Tests
     /// </summary>
     public class PlataformasTests
     {
+        #region Canalizaciones que manda el transportista
+
+        [Fact]
+        public void DynamicCanalizacionesDeDiezCamposAceptanUnCampoVacio()
+        {
+            Sesion.Iniciar();
+            // The 10-field layout with an empty town: the file is read whole and reaches the route
+            // update, which here finds no route.
+            var archivo = new[] { "1;ES;28001;;X;0280;R1;AGENCIA MADRID;0280;Z", "1;ES;28002;MADRID;X;0280;R1;AGENCIA MADRID;0280;Z" };
+
+            var res = new Beltatra.FACT.Plataformas.DYNAMIC.Dynamic().CanalizacionesActualizarPorFicheroViejo10(987654, new ProgresoVO(), archivo, "");
+
+            Assert.False(res.Ok);
+            Assert.DoesNotContain("Archivo incorrecto", res.Message);
+            Assert.Contains("ruta", res.Message);
+        }
+
+        #endregion
+
         #region Etiquetas: código de barras y dígito de control
 
         [Fact]
@@ -41,6 +63,95 @@ namespace Beltatra.FACT.Tests
 
             Assert.True(codigo.Ok, codigo.Message);
             Assert.Equal("08" + "46" + "0000001234" + "00000002", codigo.Value);
+        }
+
+        [Fact]
+        public void TourlineEnlacesDePodYSeguimientoSonHttpConLaExpedicion()
+        {
+            var a = new AlbaranVO { ExpedicionNumero = "1234567890" };
+            var tlx = new TLX();
+
+            // The POD pass downloads these links with WebClient, which needs a real scheme.
+            foreach (var r in new[] { tlx.UrlPODs(a), tlx.UrlsSeguiminento(a) })
+            {
+                Assert.True(r.Ok, r.Message);
+                var url = Assert.Single(r.Value);
+                Assert.Equal(Uri.UriSchemeHttp, new Uri(url).Scheme);
+                Assert.EndsWith("&q=1234567890", url);
+            }
+        }
+
+        [Fact]
+        public void RutaLocalCodigoDeBultoLlevaAgenciaAlbaranEnDoceYBultoEnTres()
+        {
+            var a = new AlbaranVO { AgenciaCargoCodigo = "08", Albaran = 1234, ExpedicionOrigen = "" };
+
+            var codigo = new RL().CBEtiquetaPuente(a, 2);
+
+            Assert.True(codigo.Ok, codigo.Message);
+            // The same 12 digits of the note that the printed barcode carries.
+            Assert.Equal("08" + "000000001234" + "002", codigo.Value);
+        }
+
+        #endregion
+
+        #region Mensaje XML que recibe el transportista
+
+        [Fact]
+        public void GlsEnvioInternacionalAceptaLosCodigosPostalesDeSueciaDinamarcaYFinlandia()
+        {
+            foreach (var destino in new[] { new[] { "SE", "11455" }, new[] { "DK", "1050" }, new[] { "FI", "00100" } })
+            {
+                var c = new ClienteEnviosGLSVO();
+                c.Envios.Add(new EnvioGLSVO { Bultos = 1, Servicio = 74, Horario = 3, DestinatarioPais = destino[0], DestinatarioCP = destino[1] });
+
+                var xml = new XMLsGLS().Envio(c).OuterXml;
+
+                Assert.False(xml.Contains("MensajeError"), destino[0] + ": " + xml);
+                Assert.Contains("<CP>" + destino[1] + "</CP>", xml);
+            }
+        }
+
+        #endregion
+
+        #region Estados del transportista
+
+        [Fact]
+        public void EnvialiaEstadoSinEquivalenciaTomaElEstadoPorDefecto()
+        {
+            var ws = new EnvialiaWS();
+            var flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            // The lookup tables as the status update fills them, for a route with no mapping.
+            typeof(EnvialiaWS).GetMethod("listaEstadoEquivalente", flags).Invoke(ws, new object[] { 0 });
+            var equivalente = typeof(EnvialiaWS).GetMethod("EstadoEquivalente", flags);
+
+            // An unmapped status falls back to own state 250, an unmapped incidence to 7.
+            var estado = (ResultVO<EstadoVO>)equivalente.Invoke(ws, new object[] { EstadoTransitoEn.Albaran, new LineaEstadoEnvialiaVO { EstadoCodExt = "999" }, 0 });
+            Assert.True(estado.Ok, estado.Message);
+            Assert.Equal((EstadoPropioEn)250, estado.Value.Estado);
+
+            var incidencia = (ResultVO<EstadoVO>)equivalente.Invoke(ws, new object[] { EstadoTransitoEn.Albaran, new LineaEstadoEnvialiaVO { EstadoCodExt = "999", IncidenciaCod = "X99" }, 0 });
+            Assert.True(incidencia.Ok, incidencia.Message);
+            Assert.Equal((EstadoPropioEn)7, incidencia.Value.Estado);
+        }
+
+        #endregion
+
+        #region Kilómetros de TIPSA por bloques
+
+        [Fact]
+        public void TipsaKilometrosRepartidosEnBloquesTratanTambienElResto()
+        {
+            // Ten KM0 towns in three blocks: a KM0 town is set to 0 km without asking the
+            // service, so only a town left out of every block keeps its kilometres.
+            var poblaciones = new System.Collections.Generic.List<PoblacionVO>();
+            for (int i = 0; i < 10; i++)
+                poblaciones.Add(new PoblacionVO { PoblacionNombre = "P" + i, CodigoPostal = "4600" + i, KM0 = true, Kilometros = 5 });
+
+            var res = new Beltatra.FACT.Plataformas.TIPSA.TipsaWS().TipsaWebKM_Calcular(new ProgresoVO { NumeroHilos = 3 }, poblaciones);
+
+            Assert.Equal(10, res.Count);
+            Assert.All(res, p => Assert.Equal(0m, p.Kilometros));
         }
 
         #endregion

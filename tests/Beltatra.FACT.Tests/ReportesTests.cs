@@ -80,6 +80,41 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void ElPODLlevaLaMaximaYLaMinimaDeSusLecturasYEnlazaLasDeCualquierDistribucion()
+        {
+            var inicio = new DateTime(2024, 3, 5, 10, 0, 0);
+            var estados = new BindingList<EstadoVO>
+            {
+                new EstadoVO { Estado = EstadoPropioEn.EntregandoMercancía, EstadoFecha = inicio },
+                new EstadoVO { Estado = EstadoPropioEn.Entregado, EstadoFecha = inicio.AddHours(2) }
+            };
+            Func<decimal[], Dictionary<long, BindingList<TemperaturaVO>>> lecturas = _t =>
+            {
+                var l = new BindingList<TemperaturaVO>();
+                for (int i = 0; i < _t.Length; i++)
+                    l.Add(new TemperaturaVO { FechaLectura = inicio.AddMinutes(10 * (i + 1)), Temperatura = _t[i] });
+                // Keyed by the distribution's id, as the callers fill it.
+                return new Dictionary<long, BindingList<TemperaturaVO>> { { 17, l } };
+            };
+
+            // A frozen shipment: every reading is below zero.
+            var rpt = new PODReport();
+            Assert.True(rpt.Ini(Albaran(), new ClienteVO(), new SociedadVO(), new RutaVO(), new AgenciaRutaVO(), new BindingList<DistribucionVO>(), lecturas(new[] { -18.5m, -20.25m }), estados, null, null).Ok);
+            var texto = Pdf(rpt);
+            Assert.Contains((-18.5m).ToString("0.00") + "ºC", texto);
+            Assert.Contains((-20.25m).ToString("0.00") + "ºC", texto);
+
+            // A reading of exactly zero followed by higher ones.
+            rpt = new PODReport();
+            Assert.True(rpt.Ini(Albaran(), new ClienteVO(), new SociedadVO(), new RutaVO(), new AgenciaRutaVO(), new BindingList<DistribucionVO>(), lecturas(new[] { 0m, 4m }), estados, null, null).Ok);
+            texto = Pdf(rpt);
+            Assert.Contains(0m.ToString("0.00") + "ºC", texto);
+            Assert.Contains(4m.ToString("0.00") + "ºC", texto);
+
+            Assert.True(new PODReport().Ini(new ClienteVO(), new SociedadVO(), new RutaVO(), new AgenciaRutaVO(), lecturas(new[] { 5m }), estados, new BindingList<ArchivoInfoVO>()).Ok);
+        }
+
+        [Fact]
         public void LaTarifaLlevaSuTituloSuClienteYSusArticulos()
         {
             var tarifa = new TarifaVO { Codigo = "T1", Nombre = "General", Lineas = new BindingList<TarifaLineaVO> { new TarifaLineaVO { ArticuloCodigo = "EXP", ArticuloNombre = "Expres 24" } } };

@@ -28,6 +28,26 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void DoubleFixedDecimalTypes_ReadTextWithPointInAnyCulture()
+        {
+            CultureInfo antes = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("es-ES");
+                var dos = new DoubleTwoDecimalType { Value = "12.34" };
+                var cuatro = new DoubleFourDecimalType { Value = "0.2100" };
+                var seis = new DoubleSixDecimalType { Value = "1.500000" };
+                Assert.Equal(12.34, (double)dos, 6);
+                Assert.Equal(0.21, (double)cuatro, 6);
+                Assert.Equal(1.5, (double)seis, 6);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = antes;
+            }
+        }
+
+        [Fact]
         public void ProveedorVO_CodigoOfMoreThanSixCharactersFailsWithItsLimitInTheMessage()
         {
             var p = new ProveedorVO { Codigo = "1234567" };
