@@ -65,7 +65,7 @@ namespace Beltatra.FACT.DAL
 
 		public ResultVO<GrupoVO> Existe(string _GrupoCodigo, long _Id)
 		{
-			return BuscarPorWhere(" Codigo = @p1 AND Id = @p2", new object[] { _GrupoCodigo, _Id});
+			return BuscarPorWhere(" Codigo = @p1 AND Id <> @p2", new object[] { _GrupoCodigo, _Id});
 		}
 	}
 }
