@@ -221,6 +221,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
         /// </summary>
         public override ResultVO<RecogidaVO> RecogidaTransmitir(RecogidaVO _Rec, ProgresoVO _p = null)
         {
+            if (_p == null) _p = new ProgresoVO();
             //Comprobamos que el albarán se corresponde con esta plataforma
             if (!String.IsNullOrEmpty(_Rec.ExpedicionRecogida) ||
                 !String.IsNullOrEmpty(_Rec.Expedicion))
@@ -304,7 +305,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             // saved.
             if (!resAI.Ok)
             {
-                if (_p != null) _p.ErrorAdd(resAI.Message);
+                _p.ErrorAdd(resAI.Message);
             }
             else
             {
@@ -313,7 +314,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                     ResultVO<byte[]> resDescarga = Beltatra.FACT.GestorDocumental.GestorDocumentalBLL.DescargarArchivoEnMemoria(ai);
                     if (!resDescarga.Ok)
                     {
-                        if (_p != null) _p.ErrorAdd(resDescarga.Message);
+                        _p.ErrorAdd(resDescarga.Message);
                         continue;
                     }
                     F2FArchivoInfo archivo = Copiador<ArchivoInfoVO, F2FArchivoInfo>.SSR(ai);
@@ -334,12 +335,12 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                     }
                     catch (Exception ex)
                     {
-                        if (_p != null) _p.ErrorAdd(ex.Message);
+                        _p.ErrorAdd(ex.Message);
                         continue;
                     }
                     if (!archResult.Ok)
                     {
-                        if (_p != null) _p.ErrorAdd(archResult.Message);
+                        _p.ErrorAdd(archResult.Message);
                     }
                 }                                
             }
