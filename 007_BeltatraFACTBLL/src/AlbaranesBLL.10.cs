@@ -30,6 +30,15 @@ namespace Beltatra.FACT.BLL
 
             // Obtener Registro
             res = _dal.BuscarPorAlbaran(_AlbaranNumero, _tx);
+            if (!res.Ok)
+                return res;
+            // Id 0 is how the lookup signals a note that does not exist.
+            if (res.Value == null || res.Value.Id == 0)
+            {
+                res.Ok = false;
+                res.Message = "Albarán no encontrado:" + _AlbaranNumero.ToString();
+                return res;
+            }
 
             // Actualizar los campos
             // Obtener el nuevo Albaran
@@ -162,6 +171,15 @@ namespace Beltatra.FACT.BLL
 
             // Obtener Registro
             res = _dal.BuscarPorAlbaran(_AlbaranNumero, _tx);
+            if (!res.Ok)
+                return res;
+            // Id 0 is how the lookup signals a note that does not exist.
+            if (res.Value == null || res.Value.Id == 0)
+            {
+                res.Ok = false;
+                res.Message = "Albarán no encontrado:" + _AlbaranNumero.ToString();
+                return res;
+            }
 
             // Actualizar los campos
             // Obtener el nuevo Albaran
