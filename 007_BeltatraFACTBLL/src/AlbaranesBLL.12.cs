@@ -117,10 +117,13 @@ namespace Beltatra.FACT.BLL
                     _p1.ErrorAdd(r1.Message);
                     continue;
                 }
-                // No candidate after filtering skips the note without recording an error. The note
+                // No candidate after filtering records an error and skips the note. The note
                 // keeps the cleared values saved above.
                 if (r1.Value.Count == 0)
+                {
+                    _p1.ErrorAdd("Albarán " + alb.Albaran + ": No se ha encontrado la agencia destino para realizar la canalización en la población " + dr.Poblacion + " CP " + dr.CodigoPostal);
                     continue;
+                }
 
                 CanalizacionVO canRe = null;
                 if (r1.Value.Count == 1)
@@ -197,7 +200,10 @@ namespace Beltatra.FACT.BLL
                     continue;
                 }
                 if (r3.Value.Count == 0)
+                {
+                    _p1.ErrorAdd("Albarán " + alb.Albaran + ": No se ha encontrado la agencia destino para realizar la canalización en la población " + di.Poblacion + " CP " + di.CodigoPostal + " en la ruta " + rr1.Value.RutaCodigo);
                     continue;
+                }
 
 
                 CanalizacionVO c5 = null;
