@@ -231,12 +231,12 @@ namespace Beltatra.FACT.BLL {
                         if (_rutaSeleccionada == 0 && _rutaSeleccionadaAuto != 0) {
                             // The fallback retries only this note, passing _rutaSeleccionadaAuto
                             // as the selected route and 0 as the auto route, so it nests at most
-                            // one level. The nested call always writes to the database, drops
-                            // _reemplazarCP and ForzarCanalizacionPorCP, resets _p1.Maximo and
+                            // one level. The nested call keeps _TrabajarEnBD and _PermitirRecanalizarConExpedicion,
+                            // drops _reemplazarCP and ForzarCanalizacionPorCP, resets _p1.Maximo and
                             // Contador for its one-note batch and calls _p1.Final. Its result is
                             // not checked.
                             RecanalizarAlbaranes(new BindingList<AlbaranVO>() { a }, _p1, _origenEsCargo, _destinoEsCargo,
-                                _rutaSeleccionadaAuto, 0, false, true, true, false, false);
+                                _rutaSeleccionadaAuto, 0, false, true, _TrabajarEnBD, false, _PermitirRecanalizarConExpedicion);
                             continue;
                         }
                         _p1.AlertaAdd("El albarán " + a.Albaran + " canaliza por " + vRecoger.Poblacion + " [" + vRecoger.CodigoPostal + "] a transito RECOGIDA no se canaliza. No me consta en la BD. ");
@@ -311,7 +311,7 @@ namespace Beltatra.FACT.BLL {
                             // This is the same single-note retry as for the pickup leg, reached
                             // when the delivery leg finds no match.
                             RecanalizarAlbaranes(new BindingList<AlbaranVO>() { a }, _p1, _origenEsCargo, _destinoEsCargo,
-                                _rutaSeleccionadaAuto, 0, false, true, true, false, false);
+                                _rutaSeleccionadaAuto, 0, false, true, _TrabajarEnBD, false, _PermitirRecanalizarConExpedicion);
                             continue;
                         }
                         _p1.ErrorAdd("El albarán " + a.Albaran + " de la ruta " + cCli.Value.RutaCodigo.ToString() + " canaliza por " + vEntregar.Poblacion.ToString() + "[" + vEntregar.CodigoPostal.ToString() + "] a transito ENTREGA. No me consta en la BD. ");
