@@ -291,7 +291,7 @@ namespace Beltatra.FACT.BLL
                     newDate = newDate.AddHours(_contadorDia);
                     for (int k = 0; k < _alb.Bultos; k++)
                     {
-                        string _linea = _alb.Destinatario.CodigoPostal + _alb.Bultos.ToString("D2") + _alb.AlbaranPreasignadoRuta.ToString() + this.ToString().PadLeft(12, '0') + "B";
+                        string _linea = _alb.Destinatario.CodigoPostal + _alb.Bultos.ToString("D2") + _alb.AlbaranPreasignadoRuta.ToString() + _alb.Albaran.ToString().PadLeft(12, '0') + "B";
                         // The agency code is right-aligned in 6 characters with leading spaces.
                         _linea = _linea + _rVr.Value.AgenciaCodigo.PadLeft(6, ' ');
                         _linea = _linea + newDate.ToString("yyyyMMddHHmmss");
@@ -451,10 +451,11 @@ namespace Beltatra.FACT.BLL
                             if (!_DtV.Ok)
                                 return _DtV;//para salir y que se vea algún fallo inesperado
 
-                            if (_DtV.Value.Id == 0 && string.IsNullOrEmpty(_Alb.DepartamentoCodigo))
+                            if (_DtV.Value.Id == 0)
                             {
                                 _p.ErrorAdd("No encontrado el departamento " + _Alb.DepartamentoCodigo + ", para el cliente " + _Alb.ClienteCodigo);
                                 _DDptNotExist.Add(_key, 0);
+                                continue; //Noencontrado. SIguiente albaran
                             }
                             _DicDptos.Add(_key, _DtV);
                         }
