@@ -86,7 +86,7 @@ namespace Beltatra.FACT.BLL
                 alb.Lineas.Add(Copiador<AlbaranLineaVO, AlbaranLineaVO>.SSR(lin));
             }
             alb.Contenido = new BindingList<AlbaranContenidoLineaVO>();
-            foreach (var lin in _alb.Contenido)
+            foreach (var lin in _alb.Contenido ?? Enumerable.Empty<AlbaranContenidoLineaVO>())
             {
                 alb.Contenido.Add(Copiador<AlbaranContenidoLineaVO, AlbaranContenidoLineaVO>.SSR(lin));
             }
