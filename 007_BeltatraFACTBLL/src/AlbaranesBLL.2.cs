@@ -58,9 +58,9 @@ namespace Beltatra.FACT.BLL
     public ResultVO<long[]> ContadorRangoSiguienteNumero(long _cantidad, TransaccionVO _tx = null)
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
-      // Ten more numbers than requested are taken from the counter. This lets numbers already used
-      // by existing notes be dropped without going back to the counter one by one.
-      long CantidadPedir = _cantidad + 10;
+      // Exactly the requested quantity is taken from the counter. Numbers already used by existing
+      // notes are dropped below and topped up one by one.
+      long CantidadPedir = _cantidad;
       if (CantidadPedir == 1)
       {
         ResultVO<long> rs = ContadorSiguienteNumero(_tx);
@@ -164,7 +164,7 @@ namespace Beltatra.FACT.BLL
         // taken instead.
         if (cfg.Omitir000)
         {
-          n = ContadorSiguienteNumero();
+          n = ContadorSiguienteNumero(_tx);
         }
       }
       return n;
