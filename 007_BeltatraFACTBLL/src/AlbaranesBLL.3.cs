@@ -419,7 +419,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO Borrar(Int64 _Id, TransaccionVO _tx = null)
         {
-            var ro = BuscarPorId(_Id);
+            var ro = BuscarPorId(_Id, _tx);
             if (!ro.Ok)
             {
                 // If the note cannot be found, the lookup failure is returned as is and no
@@ -431,7 +431,7 @@ namespace Beltatra.FACT.BLL
 
             // A one-element list lets the bulk routine handle a single note.
             BindingList<AlbaranVO> lbrs = new BindingList<AlbaranVO>() { ro.Value };
-            var ro1 = BorradoMasivoPorId(lbrs, p);
+            var ro1 = BorradoMasivoPorId(lbrs, p, _tx);
             if (!ro1.Ok)
             {
                 return ro1;

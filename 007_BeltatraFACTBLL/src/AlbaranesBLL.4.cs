@@ -19,7 +19,7 @@ namespace Beltatra.FACT.BLL {
         /// clears the links that pickups, service calls and consolidated notes hold to it. Outcomes
         /// are reported through _p. The result is always Ok.
         /// </summary>
-        public ResultVO<System.ComponentModel.BindingList<AlbaranVO>> BorradoMasivoPorId(System.ComponentModel.BindingList<AlbaranVO> _Albs, ProgresoVO _p) {
+        public ResultVO<System.ComponentModel.BindingList<AlbaranVO>> BorradoMasivoPorId(System.ComponentModel.BindingList<AlbaranVO> _Albs, ProgresoVO _p, TransaccionVO _tx = null) {
             var res = new System.ComponentModel.BindingList<AlbaranVO>();
             var distbll = new DistribucionesBLL();
             recBll = new RecogidasBLL();
@@ -68,9 +68,9 @@ namespace Beltatra.FACT.BLL {
 
                     }
 
-                    // Each note gets its own transaction, so a failure on one note does not undo
-                    // notes already deleted earlier in the list.
-                    using (var resTx = TransaccionIniciar(System.Data.IsolationLevel.ReadUncommitted, null, true)) {
+                    // Each note gets its own transaction (nested in the caller's when one is given), so a
+                    // failure on one note does not undo notes already deleted earlier in the list.
+                    using (var resTx = TransaccionIniciar(System.Data.IsolationLevel.ReadUncommitted, _tx, true)) {
                         if (!resTx.Ok) {
                             _p.ErrorAdd(mensa + "\r\nError : " + resTx.Message);
                             continue;
