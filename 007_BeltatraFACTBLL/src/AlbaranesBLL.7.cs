@@ -325,6 +325,7 @@ namespace Beltatra.FACT.BLL
                         ArticuloCodigo = primerConsolidado.ArticuloCodigo,
                         Transito = primerConsolidado.Transito,
                         RutaCodigo = primerConsolidado.RutaCodigo,
+                        SabadoEntrega = primerConsolidado.SabadoEntrega,
                     };
 
                     if (_separaPorDep)
