@@ -300,6 +300,8 @@ namespace Beltatra.FACT.BLL
 
             for (int i = 0; i < _T.Campos.Count; i++)
             {
+                if (string.IsNullOrWhiteSpace(_T.Campos[i].Valor) || _T.Campos[i].Valor == UbConstantes.VacioCodigo)
+                    continue;
                 switch (_T.Campos[i].Tipo)
                 {
                     case CampoTipoEn.Texto:
@@ -358,7 +360,8 @@ namespace Beltatra.FACT.BLL
             {
                 case CampoOperadorEn.Default:
                     for (int i = 0; i < Campos.Length; i++)
-                        sql += _TablaNombre + "." + _C.Nombre + " = @" + _C.Nombre + i.ToString() + " OR ";
+                        if (Campos[i] != UbConstantes.VacioCodigo)
+                            sql += _TablaNombre + "." + _C.Nombre + " = @" + _C.Nombre + i.ToString() + " OR ";
                     break;
                 case CampoOperadorEn.Contiene:
                     for (int i = 0; i < Campos.Length; i++)
