@@ -415,21 +415,21 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorArticuloCodigo(_ArticuloCodigo, null);
+            return ((AlbaranesDAL)_dal).AlbaranesContarPorArticuloCodigo(_ArticuloCodigo, _tx);
         }
 
         public /*noevs*/ ResultVO<long> AlbaranesContarPorClienteyDepartamento(string _ClienteCodigo, string _DepartamentoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteyDepartamento(_ClienteCodigo, _DepartamentoCodigo, null);
+            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteyDepartamento(_ClienteCodigo, _DepartamentoCodigo, _tx);
         }
 
         public /*noevs*/  ResultVO<long> AlbaranesContarPorClienteyCeCo(string _ClienteCodigo, string _CeCo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteyCeCo(_ClienteCodigo, _CeCo, null);
+            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteyCeCo(_ClienteCodigo, _CeCo, _tx);
         }
 
 
