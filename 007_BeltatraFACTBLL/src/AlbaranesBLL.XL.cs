@@ -80,7 +80,11 @@ namespace Beltatra.FACT.BLL{
                     dv.EstadoDetalle = _Estado.EstadoDetalle;
                     dv.EstadoFecha = _Estado.EstadoFecha;
                     dv.EstadoFinal = _Estado.EstadoFinal;
-                    dBLL.EstadoCambiar(dv, _tx);
+                    ResultVO re = dBLL.EstadoCambiar(dv, _tx);
+                    if (!re.Ok)
+                    {
+                        return re;
+                    }
                 }
             }
 
