@@ -67,6 +67,8 @@ namespace Beltatra.FACT.DAL
             return InitBase(Conexiones.UbDcCrear(UBT));
 		}
 
+		public ResultVO<long> CuentaArchivosEnGdWCF(TransaccionVO _tx = null) { return ContarRegistrosPorWhere(_tx, "Archivos.EnGdWCF = ?", new object[] { 1 }); }
+
 		public ResultVO<BindingList<ArchivoInfoVO>> ListadoPorServicioAsociado(Int64 _ServicioAsociado, TransaccionVO _tx)
 		{
             return ListadoPor1Campo(_tx, "ServicioAsociado", _ServicioAsociado);

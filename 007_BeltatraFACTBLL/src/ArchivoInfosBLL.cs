@@ -35,7 +35,7 @@ namespace Beltatra.FACT.BLL
         /// <summary>
         /// Same EnGdWCF = 1 filter as ListadoEnGdWCFTop, but it returns only the row count.
         /// </summary>
-        public ResultVO<long> CuentaArchivosEnGdWCF(Commons.Data.TransaccionVO _tx = null) { return ((ArchivoInfosDAL)_dal).ContarRegistrosPorWhere("Archivos.EnGdWCF = ?", new object[] { 1 }); }
+        public ResultVO<long> CuentaArchivosEnGdWCF(Commons.Data.TransaccionVO _tx = null) { return ((ArchivoInfosDAL)_dal).CuentaArchivosEnGdWCF(_tx); }
 
         /// <summary>
         /// The three FTP listings differ only in which flag column is tested against 1.
