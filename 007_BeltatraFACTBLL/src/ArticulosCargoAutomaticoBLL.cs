@@ -85,7 +85,9 @@ namespace Beltatra.FACT.BLL
             var lis = new BindingList<CodDescVO>();
             foreach (var vo in ResBLL.Value)
             {
-                lis.Add(new CodDescVO(vo.Codigo, vo.Nombre));
+                // Only active articles are kept.
+                if (vo.Activo)
+                    lis.Add(new CodDescVO(vo.Codigo, vo.Nombre));
             }
 
             // The message and the last argument are fixed values and do not reflect how many rows
