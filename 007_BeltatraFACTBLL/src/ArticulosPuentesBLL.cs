@@ -118,7 +118,7 @@ namespace Beltatra.FACT.BLL
         /// <returns>Resultado del a operacion con un bindingList de los valores reducidos codigo/descripcion en el parametro Value</returns>
         public ResultVO<BindingList<CodDescVO>> ListadoReducido(bool _Activos)
         {
-            return ArticulosListado(ArticuloTipoEn.Puente, true);
+            return ArticulosListado(ArticuloTipoEn.Puente, _Activos);
         }
 
         /// <summary>
