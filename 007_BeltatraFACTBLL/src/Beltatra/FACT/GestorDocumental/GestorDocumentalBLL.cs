@@ -275,7 +275,7 @@ namespace Beltatra.FACT.GestorDocumental
                 // detail.
                 if (e.Message.Contains("SSL"))
                 {
-                    return new ResultVO<ArchivoInfoVO>(false, s + " Error (1): " + e.InnerException.Message);
+                    return new ResultVO<ArchivoInfoVO>(false, s + " Error (1): " + (e.InnerException != null ? e.InnerException.Message : e.Message));
                 }
 
                 return new ResultVO<ArchivoInfoVO>(false, s + " Error (1): " + e.Message);                
