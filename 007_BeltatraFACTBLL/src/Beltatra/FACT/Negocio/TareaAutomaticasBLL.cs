@@ -29,12 +29,12 @@ namespace Beltatra.FACT.Negocio
         }
 
         /// <summary>
-        /// Finds the next run time from _FechaInicio. A valid _FechaInicio is returned as is,
-        /// before the interval is checked, so even a zero-interval task succeeds then.
+        /// Finds the next run time from _FechaInicio. A valid _FechaInicio not before the first-run
+        /// date is returned as is, before the interval is checked, so even a zero-interval task succeeds then.
         /// </summary>
         public ResultVO<DateTime> CalcularProximaEjecucion(TareaAutomaticaVO _Tarea, DateTime _FechaInicio, bool recursivo = false)
         {
-            if (FechaValida(_FechaInicio, _Tarea))
+            if (FechaValida(_FechaInicio, _Tarea) && _FechaInicio.Ticks >= _Tarea.PrimeraEjecucion.Ticks)
             {
                 return new ResultVO<DateTime>(_FechaInicio, true, "", 1);
             }
@@ -50,6 +50,10 @@ namespace Beltatra.FACT.Negocio
             if (_fecha.Ticks < _Tarea.PrimeraEjecucion.Ticks)
             {
                 _fecha = _Tarea.PrimeraEjecucion;
+                if (FechaValida(_fecha, _Tarea))
+                {
+                    return new ResultVO<DateTime>(_fecha, true, "", 1);
+                }
             }
 
             int cnt = 0;
@@ -87,8 +91,8 @@ namespace Beltatra.FACT.Negocio
             }
             else
             {
-                // This branch is reached only when moving to PrimeraEjecucion made the date valid.
-                // One interval is still added past it.
+                // A date made valid by moving to PrimeraEjecucion is returned above, so this branch
+                // is not normally reached. One interval is added here.
                 _fecha = _fecha.AddHours(_Tarea.Horas);
                 _fecha = _fecha.AddMinutes(_Tarea.Minutos);
                 _fecha = _fecha.AddDays(_Tarea.Dias);
