@@ -90,7 +90,9 @@ namespace Beltatra.FACT.BLL
                 _v.Id = ret2.Value.Id;
                 _v.GUID = ret2.Value.GUID;
 
-                this.Actualizar(_v, null);
+                ResultVO ret3 = this.Actualizar(_v, null);
+                _ret.Ok = ret3.Ok;
+                _ret.Message = ret3.Message;
             }
             return _ret;
         }
@@ -193,10 +195,10 @@ namespace Beltatra.FACT.BLL
                 ManualLados += _Alb.ManualLargo + _Alb.ManualAlto + _Alb.ManualAncho + _Alb.ManualPeso;
                 ManualPeso += _Alb.ListaBultos[0].ManualPeso;
 
-                _Alb.Volumen += Util.Lado2Vol(_Alb.Largo, _Alb.Alto, _Alb.Ancho);
-                _Alb.CentralVolumen += Util.Lado2Vol(_Alb.CentralLargo, _Alb.CentralAlto, _Alb.CentralAncho);
-                _Alb.CubicadoraVolumen += Util.Lado2Vol(_Alb.CubicadoraLargo, _Alb.CubicadoraAlto, _Alb.CubicadoraAncho);
-                _Alb.ManualVolumen += Util.Lado2Vol(_Alb.ManualLargo, _Alb.ManualAlto, _Alb.ManualAncho);
+                _Alb.Volumen = Util.Lado2Vol(_Alb.Largo, _Alb.Alto, _Alb.Ancho);
+                _Alb.CentralVolumen = Util.Lado2Vol(_Alb.CentralLargo, _Alb.CentralAlto, _Alb.CentralAncho);
+                _Alb.CubicadoraVolumen = Util.Lado2Vol(_Alb.CubicadoraLargo, _Alb.CubicadoraAlto, _Alb.CubicadoraAncho);
+                _Alb.ManualVolumen = Util.Lado2Vol(_Alb.ManualLargo, _Alb.ManualAlto, _Alb.ManualAncho);
             }
             else
             {
