@@ -127,6 +127,7 @@ namespace Beltatra.FACT.BLL
                     if (rtoConsulta.Value[i].PlataformaCodigo == listaRuta.Value[j].PlataformaCodigo)
                     {
                         retorno.Value.Add(rtoConsulta.Value[i]);
+                        break;
                     }
                 }
             }
