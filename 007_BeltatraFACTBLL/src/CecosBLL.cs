@@ -207,7 +207,6 @@ namespace Beltatra.FACT.BLL
                 if (!vRes.Ok)
                 {
                     _p.ErrorAdd(vMsg + A.CSistemaControlador[4173] + vRes.Message);
-                    vContCorrectos--;
                 }
                 else
                 {
