@@ -127,7 +127,6 @@ namespace Beltatra.FACT.BLL
                 if (!vRes.Ok)
                 {
                     _p.ErrorAdd(vMsg + A.CSistemaControlador[4173] + vRes.Message);
-                    vContCorrectos--;
                 }
                 else
                 {
