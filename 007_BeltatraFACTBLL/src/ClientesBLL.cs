@@ -93,9 +93,9 @@ namespace Beltatra.FACT.BLL
 
             // The fiscal address carries the razón social and the commercial address carries the
             // commercial name, so each address prints with the matching name.
+            if (!res.Ok) { Console.WriteLine("Error en ClientesBLL.BuscarPorCodigo(): " + res.Message); return res; }
             res.Value.Direccion.Nombre = res.Value.RazonSocial;
             res.Value.DireccionFenlarexl.Nombre = res.Value.NombreFenlarexl;
-            if (!res.Ok) Console.WriteLine("Error en ClientesBLL.BuscarPorCodigo(): " + res.Message);
             return res;
         }
 
@@ -107,6 +107,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO<ClienteVO> BuscarPorCodigoCompleto(string _ClienteCodigo)
         {
             var cres = ((ClientesDAL)_dal).BuscarPorCodigo(_ClienteCodigo);
+            if (!cres.Ok) return cres;
 
             TarifasBLL tbll = new TarifasBLL();
             DescuentoArticuloZonasBLL daazbll = new DescuentoArticuloZonasBLL();
@@ -161,6 +162,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO<ClienteVO> BuscarPortesDebidosPorClienteCodigo(string _ClienteCodigo)
         {
             ResultVO<ClienteVO> cres = ((ClientesDAL)_dal).BuscarPorCodigo(_ClienteCodigo);
+            if (!cres.Ok) return cres;
             TarifasBLL tbll = new TarifasBLL();
             var tres = tbll.BuscarPorCodigoCompleta(cres.Value.TarifaPortesDebidoCodigo);
             if (!tres.Ok)
@@ -681,7 +683,7 @@ namespace Beltatra.FACT.BLL
 
         public ResultVO<DireccionVO> DireccionActiva(string _CodigoCliente, string _CodigoDepartamento = null, TransaccionVO _tx = null)
         {
-            var c = BuscarPorCodigo(_CodigoCliente);
+            var c = BuscarPorCodigo(_CodigoCliente, _tx);
             if (!c.Ok) return new ResultVO<DireccionVO>(c);
             // Id 0 means the code matched no client. The result is then Ok with no address and a
             // count of 0, so callers must check the count rather than Ok.
@@ -1311,7 +1313,7 @@ namespace Beltatra.FACT.BLL
             var cres = new ResultVO<ClienteVO>();
             cres.Ok = true;
 
-            var _Mens = string.Format("Cliente: {0}-{1}", cres.Value.Codigo, cres.Value.RazonSocial);
+            var _Mens = string.Format("Cliente: {0}", _Id);
 
             cres = _dal.BuscarPorId(_Id, _tx);
             if (!cres.Ok)
