@@ -311,7 +311,7 @@ namespace Beltatra.FACT.BLL.Core
             TelmedorLog.Trace($"{this.GetType().FullName}.{System.Reflection.MethodBase.GetCurrentMethod().Name}()");
 
             if (string.IsNullOrWhiteSpace(_Prioridad))
-                _Prioridad = "DCMO";
+                _Prioridad = "0000";
 
 
             List<PMK> lsPesos = new List<PMK>();
