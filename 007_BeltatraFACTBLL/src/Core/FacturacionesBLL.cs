@@ -205,7 +205,7 @@ namespace Beltatra.FACT.BLL.Core {
             }
 
             //3
-            if (string.IsNullOrWhiteSpace(_CliCodI) && string.IsNullOrWhiteSpace(_CliCodO) && _ClientesCodigos.Length > 0
+            if (string.IsNullOrWhiteSpace(_CliCodI) && string.IsNullOrWhiteSpace(_CliCodO) && _ClientesCodigos.Length == 0
                    && _AlbranaI == 0 && _AlbaranO == 0 && !string.IsNullOrWhiteSpace(_Grupo) && _ArticulosCodigos.Length == 0
                 ) {
                 rs = AlbBLL.ListadoPorFechasGrupoFacturados(_FechaI, _FechaO, _Grupo, _Facturados, Excluir_SinLineas, Excluir_Anulados);
@@ -314,6 +314,11 @@ namespace Beltatra.FACT.BLL.Core {
             Beltatra.Commons.Log.TelmedorLog.Trace();
             ResultVO<SociedadVO> rs = new ResultVO<SociedadVO>();
             AlbaranLineasBLL LinBLL = new AlbaranLineasBLL();
+            if (_AlbsLst == null) {
+                rs.Ok = true;
+                rs.Message = "No hay albaranes seleccionados";
+                return rs;
+            }
             if(_p != null) {
                 _p.Contador = 0;
                 _p.Maximo = _AlbsLst.Count;
@@ -346,11 +351,6 @@ namespace Beltatra.FACT.BLL.Core {
                 alb1nums[l.Albaran].Lineas.Add(l);
             }
             rs.Ok = true;
-            if (_AlbsLst == null) {
-                rs.Ok = true;
-                rs.Message = "No hay albaranes seleccionados";
-                return rs;
-            }
             // This check has to stay before the Min and Max on Fecha below, because those throw on
             // an empty sequence.
             if (_AlbsLst.Count < 1) {
