@@ -278,6 +278,7 @@ namespace Beltatra.FACT.BLL.Core
             if (_art != null && _art.Iva == 0)
             {
                 _l.Impuesto = 0;
+                _l.ImpuestoTotal = 0;
             }
 
             // An exempt client clears both the rate and the amount, overriding the article check
