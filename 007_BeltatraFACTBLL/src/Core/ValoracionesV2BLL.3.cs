@@ -284,9 +284,20 @@ namespace Beltatra.FACT.BLL.Core
                     alb.Lineas = lineasCalculables;
 
                     //Valorar Porteador Debido //Valorar porteador
-                    if ((alb.PortesDebido || _ImpuestosyRecargos) &&
-                        !facturaBLL.RecuperarLineasPD(alb, _Ps).Ok)
-                        continue;
+                    if (alb.PortesDebido || _ImpuestosyRecargos)
+                    {
+                        // A failure that already left its alerts or errors in _Ps carries all of
+                        // them in its message, so only a failure that left none is alerted here.
+                        int avisosPrevios = _Ps.AlertasCantidad() + _Ps.ErroresCantidad();
+                        var rpd = facturaBLL.RecuperarLineasPD(alb, _Ps);
+                        if (!rpd.Ok)
+                        {
+                            alb.Valorado = false;
+                            if (_Ps.AlertasCantidad() + _Ps.ErroresCantidad() == avisosPrevios)
+                                _Ps.AlertaAdd($"{prefixAlerta}{rpd.Message}");
+                            continue;
+                        }
+                    }
 
                     //Redondear importes a 2 decimales
                     alb.BaseImponible = System.Math.Round(alb.Lineas.Sum(x => x.PrecioConDescuentos), 2, System.MidpointRounding.AwayFromZero);
