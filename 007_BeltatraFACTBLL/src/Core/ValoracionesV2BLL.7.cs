@@ -94,7 +94,8 @@ namespace Beltatra.FACT.BLL.Core
                 if (kilometrosRestantes <= 0)
                 {
                     // Example: 8 km with a 10 km band gives 8 - 10 = -2, so the line is just
-                    // 20.00.
+                    // 20.00 before any zone discount.
+                    l = DescuentoArticuloZonasBLL.AplicarDescuento(l, _dazs, _alb);
                     return new ResultVO<AlbaranLineaVO>(l, true, "", 1);
 
                 }
