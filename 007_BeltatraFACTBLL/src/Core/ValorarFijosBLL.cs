@@ -66,6 +66,8 @@ namespace Beltatra.FACT.BLL.Core
                         if (!rF.Ok)
                         {
                             _Ps.ErrorAdd(_NomFijo + "No se ha podido crear el albarán del fijo: " + rF.Message);
+                            _NumAlbFijos--;
+                            continue;
                         }
                         else if (rF.Procesados > 0)
                         {
