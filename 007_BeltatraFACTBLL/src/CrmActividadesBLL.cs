@@ -71,14 +71,13 @@ namespace Beltatra.FACT.BLL
                 if (resCont.Ok == false) { _p.Final(); _p.ErrorAdd(sRegistro + "- " + resCont.Message); return; }
                 // An activity still in use is skipped and reported as information, not as an
                 // error.
-                if (resCont.Value > 0) { _p.InfoAdd(string.Format("{0} {1} registros asociados", sRegistro, resCont.Value)); okCnt--; continue; }
+                if (resCont.Value > 0) { _p.InfoAdd(string.Format("{0} {1} registros asociados", sRegistro, resCont.Value)); continue; }
 
                 //Borrado
                 ResultVO result = ((CrmActividadesDAL)_dal).BorrarPorId(_Lst[i].Id);
                 if (result.Ok == false)
                 {
                     _p.ErrorAdd(sRegistro + "- " + result.Message);
-                    okCnt--;
                     continue;
                 }
 
