@@ -80,9 +80,6 @@ namespace Beltatra.FACT.BLL
                 if (_rContarRegistros.Value > 0)
                 {
                     _p.InfoAdd(string.Format("{0}, NO SE VA A BORRAR porque está referenciado en {1} registros de Gestiones", _Idx,_rContarRegistros.Value));
-                    // Skipped and failed items each subtract one. For example, 3 deleted, 1 in use
-                    // and 1 failed reports "Implementados 1".
-                    _NumOperacionesOk--;
                     continue;
                 }
 
@@ -90,7 +87,6 @@ namespace Beltatra.FACT.BLL
                 if (_r.Ok == false)
                 {
                     _p.ErrorAdd(_Idx + " Result Tipo: " + _r.Message);
-                    _NumOperacionesOk--;
                     continue;
                 }
 

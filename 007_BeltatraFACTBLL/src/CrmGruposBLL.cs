@@ -90,7 +90,6 @@ namespace Beltatra.FACT.BLL
                 if (rdad.Value > 0)
                 {
                     _p.InfoAdd(string.Format("{0} tiene {1} registro/s relacionado/s, no se borra.", txtp, rdad.Value));
-                    correcto--;
                     continue;
                 }
 
@@ -99,7 +98,6 @@ namespace Beltatra.FACT.BLL
                 if (!rda.Ok)
                 {
                     _p.ErrorAdd(txtp + ". No se puede borrar: " + rda.Message);
-                    correcto--;
                     continue;
                 }
                 else

@@ -92,7 +92,6 @@ namespace Beltatra.FACT.BLL
                 if (rdad.Value > 0)
                 {
                     _p.InfoAdd(string.Format("{0} tiene {1} registro/s relacionado/s, no se borra.", txtp, rdad.Value));
-                    correcto--;
                     continue;
                 }
 
@@ -101,7 +100,6 @@ namespace Beltatra.FACT.BLL
                 if (!rda.Ok)
                 {
                     _p.ErrorAdd(txtp + ". No se puede borrar: " + rda.Message);
-                    correcto--;
                     continue;
                 }
                 else
