@@ -24,7 +24,7 @@ namespace Beltatra.FACT.BLL
 		public string Msg(DescuentoFacturacionVO _p)
 		{
 			return
-				string.Format("{0}% de Descuento a partir de {1} € con cliente {2}", _p.DesdeImporte, _p.Porcentaje, _p.ClienteCodigo);
+				string.Format("{0}% de Descuento a partir de {1} € con cliente {2}", _p.Porcentaje, _p.DesdeImporte, _p.ClienteCodigo);
 		}
 
 		public ResultVO<DescuentoFacturacionVO> BuscarPorCodigo(string _Codigo)
