@@ -191,17 +191,17 @@ namespace Beltatra.FACT.BLL
 
             sb2.Append(TED(_a.Destinatario.Nombre, "des", 50, true));
             sb2.Append(TED(viadestinatario, "dir", 50, true));
-            sb2.Append(TED(_a.Destinatario.CodigoPostal, "cpd", 5, true));
-            sb2.Append(TED(_a.Destinatario.Poblacion, "loc", 50, true));
+            sb2.Append(TED(codigoPostalDestinatario, "cpd", 5, true));
+            sb2.Append(TED(poblaciondestinatario, "loc", 50, true));
             sb2.Append(TED(_a.Destinatario.Telefono, "tfno", 15, true));
 
-            // "N2" follows the current culture and may include group separators. Any ',' is then
+            // "F2" follows the current culture and has no group separators. Any ',' is then
             // replaced, so under a ',' decimal culture 12.5 becomes "12,50", then "0000012,50",
             // then "0000012.50" when the separator is ".".
-            sb2.Append(TED(entregaCash.ToString("N2").PadLeft(10, '0').Replace(",", _separadorDecimal), "impcob", 10, true));
-            sb2.Append(TED(aduanasDebidos.ToString("N2").PadLeft(10, '0').Replace(",", _separadorDecimal), "aduper", 10, true));
+            sb2.Append(TED(entregaCash.ToString("F2").PadLeft(10, '0').Replace(",", _separadorDecimal), "impcob", 10, true));
+            sb2.Append(TED(aduanasDebidos.ToString("F2").PadLeft(10, '0').Replace(",", _separadorDecimal), "aduper", 10, true));
             sb2.Append(NEC(_a.Bultos, 4));
-            sb2.Append(TED(_a.Peso.ToString("N2").PadLeft(7, '0').Replace(",", _separadorDecimal), "peso", 7, true));
+            sb2.Append(TED(_a.Peso.ToString("F2").PadLeft(7, '0').Replace(",", _separadorDecimal), "peso", 7, true));
             sb2.Append(TED(_a.Remitente.Nombre, "nom", 50, true));
             sb2.Append(TED(_a.Observaciones, "ob", 100, true));
 
