@@ -325,8 +325,8 @@ Ruta~Nombre Remitente~Población Remitente~Dirección Remitente~Código Agencia 
             sb.Append(NEC(_a.Bultos, 3));
             sb.Append(NEC(_a.Valor, 14));
             sb.Append(TED(ParaDepartamentoCodigo, "SFE_Nombre del punto de entrega alternativo", 50, false));
-            sb.Append(TED(string.Empty, "OBSERVACIONES 2", 100, false));
-            sb.Append(TED(_a.Remitente.Contacto, "Nombre del comprador", 100, false));
+            sb.Append(TED(string.Empty, "OBSERVACIONES 2", 2, false));
+            sb.Append(TED(_a.Remitente.Contacto, "Nombre del comprador", 50, false));
             sb.Append(TED(_a.Observaciones, "Comentario Envío", 150, false));
             sb.Append(TED(_a.Referencia1, "Referencia Destinatario", 30, false));
             sb.Append(TED(_a.ClienteCodigo, "Código Cliente", 5, false));
