@@ -119,13 +119,13 @@ namespace Beltatra.FACT.BLL
 			sb.Append(";");
 			sb.Append(r.Referencia);
 			sb.Append(";");
-			sb.Append(r.Origen.Contacto);
+			sb.Append(QuitarSeparadorCsv(r.Origen.Contacto));
 			sb.Append(";");
-			sb.Append(r.Origen.Nombre);
+			sb.Append(QuitarSeparadorCsv(r.Origen.Nombre));
 			sb.Append(";");
-			sb.Append(r.Origen.Direccion);
+			sb.Append(QuitarSeparadorCsv(r.Origen.Direccion));
 			sb.Append(";");
-			sb.Append(r.Origen.Poblacion);
+			sb.Append(QuitarSeparadorCsv(r.Origen.Poblacion));
 			sb.Append(";");
 			sb.Append(r.Origen.CodigoPostal);
 			sb.Append(";");
@@ -141,15 +141,15 @@ namespace Beltatra.FACT.BLL
 			sb.Append(";");
 			sb.Append(r.Origen.SMSNotificar);
 			sb.Append(";");
-			sb.Append(Util.LimpiarCaracteresDeControl(r.Origen.Observaciones));
+			sb.Append(QuitarSeparadorCsv(Util.LimpiarCaracteresDeControl(r.Origen.Observaciones)));
 			sb.Append(";");
-			sb.Append(r.Destino.Contacto);
+			sb.Append(QuitarSeparadorCsv(r.Destino.Contacto));
 			sb.Append(";");
-			sb.Append(r.Destino.Nombre);
+			sb.Append(QuitarSeparadorCsv(r.Destino.Nombre));
 			sb.Append(";");
-			sb.Append(r.Destino.Direccion);
+			sb.Append(QuitarSeparadorCsv(r.Destino.Direccion));
 			sb.Append(";");
-			sb.Append(r.Destino.Poblacion);
+			sb.Append(QuitarSeparadorCsv(r.Destino.Poblacion));
 			sb.Append(";");
 			sb.Append(r.Destino.CodigoPostal);
 			sb.Append(";");
@@ -169,7 +169,7 @@ namespace Beltatra.FACT.BLL
 			sb.Append(";");
 			sb.Append(r.Destino.IdentificacionRequerida);
 			sb.Append(";");
-			sb.Append(Util.LimpiarCaracteresDeControl(r.Destino.Observaciones));
+			sb.Append(QuitarSeparadorCsv(Util.LimpiarCaracteresDeControl(r.Destino.Observaciones)));
 			sb.Append(";");
 			sb.Append(r.AgeOrigen.AgenciaCodigo);
 			sb.Append(";");
@@ -183,6 +183,14 @@ namespace Beltatra.FACT.BLL
 
 
 			return new ResultVO<string>(sb.ToString(), true, "Linea creada", 1);
+		}
+
+		/// <summary>
+		/// Replaces the field separator inside free text so the row keeps its column count.
+		/// </summary>
+		private static string QuitarSeparadorCsv(string s)
+		{
+			return s?.Replace(";", ",");
 		}
 
 
