@@ -62,7 +62,7 @@ namespace Beltatra.FACT.BLL
             strFTP_IN_01.ANCHO = ((int)Math.Floor(_v.Ancho)).ToString("0");
             strFTP_IN_01.ALTO = ((int)Math.Floor(_v.Alto)).ToString("0");
             strFTP_IN_01.LARGO = ((int)Math.Floor(_v.Largo)).ToString("0");
-            strFTP_IN_01.HORA = _v.Creado.ToString("hh:mm:ss");
+            strFTP_IN_01.HORA = _v.Creado.ToString("HH:mm:ss");
             strFTP_IN_01.ANTICIPO = _v.Anticipo.ToString("0.00");
             strFTP_IN_01.ALBARAN_CLIENTE = "N";
             strFTP_IN_01.GESTION_REM = _v.GestionOrigen ? "S" : "N";
