@@ -26,7 +26,7 @@ namespace Beltatra.FACT.BLL
             /* 0. AGENCIA CARGO  Formato A6 - Agencia que paga el portes */
             tourlineSGC.AGENCIA_CARGO1 = TED(_v.AgenciaOrigenCodigo, ' ', 6, true);
             /* 1. Nº ALBARAN Formato N9 */
-            tourlineSGC.ALBARAN = _v.Albaran.ToString("0");
+            tourlineSGC.ALBARAN = _v.Albaran.ToString("000000000");
             /* 2. FECHA ALBARAN Formato F Máscara de aaaammdd  */
             tourlineSGC.FECHA_ALBARAN = _v.Fecha.ToString("yyyyMMdd");
             /* 3. AGENCIA DESTINO Formato A6 Código de la agencia de destino que asigna Tourline */
@@ -58,21 +58,21 @@ namespace Beltatra.FACT.BLL
             /* 16. BULTOS Formato N3 */
             tourlineSGC.BULTOS = NEC(_v.Bultos, 3);
             /* 17. KILOS Formato N5 */
-            tourlineSGC.KILOS = _v.Peso.ToString("0");
+            tourlineSGC.KILOS = _v.Peso.ToString("00000");
             /* 18. MONEDA REEMBOLSO Formato A3 */
             tourlineSGC.MONEDA_REEMB = "EUR";
             /* 19. REEMBOLSO Formato N9.2 - Sin el punto de decimales */
-            tourlineSGC.REEMBOLSOS = _v.Reembolso.ToString("0");
+            tourlineSGC.REEMBOLSOS = (_v.Reembolso * 100).ToString("00000000000");
             /* 20. DESCONOCIDO Formato A30 - Siempre Vacío */
             tourlineSGC.DESCONOCIDO1 = TED("", ' ', 30, false);
             /* 21. MONEDA VALOR MERCANCIA Formato A3 */
             tourlineSGC.MONEDAVM = "EUR";
             /* 22. VALOR DE LA MERCANCIA Formato N9.2 - Sin el punto de decimales */
-            tourlineSGC.VALOR_MERC = _v.Valor.ToString("0");
+            tourlineSGC.VALOR_MERC = (_v.Valor * 100).ToString("00000000000");
             /* 23. MONEDA PORTES DEBIDOS Formato A3 */
             tourlineSGC.MONEDAPD = "EUR";
             /* 24. PORTES DEBIDOS Formato N9.2 - Sin el punto de decimales */
-            tourlineSGC.PORTES_DEBIDOS = _v.Total.ToString("0");
+            tourlineSGC.PORTES_DEBIDOS = (_v.Total * 100).ToString("00000000000");
             /* 25. OBSERVACIONES Formato A100 */
             tourlineSGC.OBSERVACIONES = TED(_v.Observaciones, ' ', 100, false);
             /* 26. DOCUMENTOS Formato A1 -  X Tiene los documentos a recoger 
@@ -81,17 +81,17 @@ namespace Beltatra.FACT.BLL
             /* 27. PAQUETES Formato N3 */
             tourlineSGC.PAQUETES = NEC(_v.Bultos, 3);
             /* 28. ANCHO Formato N5 */
-            tourlineSGC.ANCHO = ((int)Math.Floor(_v.Ancho)).ToString(" ");
+            tourlineSGC.ANCHO = ((int)Math.Floor(_v.Ancho)).ToString("00000");
             /* 29. ALTO Formato N5 */
-            tourlineSGC.ALTO = ((int)Math.Floor(_v.Alto)).ToString(" ");
+            tourlineSGC.ALTO = ((int)Math.Floor(_v.Alto)).ToString("00000");
             /* 30. LARGO Formato N5 */
-            tourlineSGC.LARGO = ((int)Math.Floor(_v.Largo)).ToString(" ");
+            tourlineSGC.LARGO = ((int)Math.Floor(_v.Largo)).ToString("00000");
             /* 31. HORA SALIDA */
             tourlineSGC.HORA = _v.Creado.ToString("HH:mm");
             /* 32. ANTICIPO Formato N9.2 - Sin el punto de decimales */
-            tourlineSGC.ANTICIPO = _v.Anticipo.ToString("0");
+            tourlineSGC.ANTICIPO = (_v.Anticipo * 100).ToString("00000000000");
             /* 33. ALBARAN CLIENTE Formato N9 - Número del Albarán del cliente en su sistema de gestión */
-            tourlineSGC.ALBARAN_CLIENTE = " ";
+            tourlineSGC.ALBARAN_CLIENTE = TED("", ' ', 9, false);
             /* 34. GESTION REMITENTE Formato A1 - X = Gestión a cargo del remitente,
              * _ = Otra situación que no sea a cargo del remitente */
             tourlineSGC.GESTION_REM = _v.GestionOrigen ? "X" : " ";
@@ -105,7 +105,7 @@ namespace Beltatra.FACT.BLL
             /* 38. AGENCIA ORIGEN  Es el código de la Agencia Origen del albarán.  Formato A6 */
             tourlineSGC.AGENCIA_ORIGEN1 = TED(_v.AgenciaOrigenCodigo, ' ', 6, true);
             /* 39. COBRO C CLIENTE Formato N9.2 - Sin el punto de decimales */
-            tourlineSGC.COBRO_C_CLIENTE = _v.CobrarCuentaCliente.ToString("0");
+            tourlineSGC.COBRO_C_CLIENTE = (_v.CobrarCuentaCliente * 100).ToString("00000000000");
             /* 40. AGENCIA CARGO Formato A6 - Agencia que cobra el c/cliente */
             tourlineSGC.AGENCIA_CARGO2 = TED(_v.AgenciaCargoCodigo, ' ', 6, true);
             /* 41. CÓDIGO DEL CLIENTE Formato A5 - Código asignado por Tourline */
@@ -117,17 +117,16 @@ namespace Beltatra.FACT.BLL
             /* 44. REFERENCIA Formato A30 */
             tourlineSGC.REFERENCIA = TED(_v.Referencia1, ' ', 30, false);
             /* 45. RUTA Formato N6 - Ruta logistica asignada por tourline - Siempre ceros  */
-            tourlineSGC.RUTA = "0";
+            tourlineSGC.RUTA = "000000";
             /* 46. FECHA PREVISTA LLEGADA Formato F */
             tourlineSGC.FECHA_LLEGADA = _v.Fecha.ToString("ddMMyyyy");
             /* 47. FECHA PREVISTA REPARTO Formato F */
             tourlineSGC.FECHA_REPARTO = _v.Fecha.ToString("ddMMyyyy");
 
             // Field order here is the record layout. Fields are joined with no separators, so
-            // reordering, dropping or resizing one shifts every field after it. Fields built with
-            // ToString("0") or ToString("HH:mm") take the width of their value, so the line length
-            // varies with the data. For example, Albaran 1234 adds four characters and Albaran
-            // 98765 adds five.
+            // reordering, dropping or resizing one shifts every field after it. Numeric fields are
+            // zero-padded to their layout width. For example, Albaran 1234 is written as
+            // 000001234.
             return
             tourlineSGC.AGENCIA_CARGO1 +
             tourlineSGC.ALBARAN +
