@@ -425,7 +425,7 @@ namespace Beltatra.FACT.BLL {
                 // Summaries with the same VAT code merge into the first one; that object belongs
                 // to the loaded invoice and is changed in place.
                 foreach (var sRes in factura.SubResumenes) {
-                    string codIVa = sRes.CodIVA.ToString();
+                    string codIVa = (sRes.CodIVA ?? "").ToString();
                     if (!subResumenesAgruByIva.ContainsKey(codIVa)) {
                         subResumenesAgruByIva[codIVa] = sRes;
                     } else {
