@@ -422,7 +422,7 @@ namespace Beltatra.FACT.BLL
             //REFERENCIA 1
             sb.Append(TED(_a.Referencia1, "REFERENCIA 1", 30, false));
             //ADMISIÓN TELEFÓNICA
-            sb.Append(TED(_a.Remitente.Nombre, "ADMISION TELEFONICA", 1, false));
+            sb.Append(TED("N", "ADMISION TELEFONICA", 1, false));
             //IMPORTE REEEMBOLSO
             sb.Append(NEC(_a.BaseImponible, 12));
             //IMPORTE PORTES A COBRAR EN DESTINO
