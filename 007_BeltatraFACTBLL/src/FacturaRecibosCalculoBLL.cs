@@ -131,6 +131,10 @@ namespace Beltatra.FACT.BLL
                     W.Add(FechaValida5(F, N3));
                 }
 
+                if (W.Count == 0)
+                {
+                    W.Add(UltimoDiaMes());
+                }
                 // La fecha más Cercana
                 W.Sort();
 
@@ -161,6 +165,10 @@ namespace Beltatra.FACT.BLL
                 if (Nd.Count <= 0)
                 {
                     Nd.Add(1);
+                }
+                while (Nd.Count < 3)
+                {
+                    Nd.Add(0);
                 }
 
                 bool uno = false;
