@@ -149,9 +149,9 @@ namespace Beltatra.FACT.BLL
                 // Solo aceptamos albaranes que sean al destinatario del cliente y destinados a la sociedad pasada por parametro
                 if (!string.IsNullOrEmpty(_SociedadCod))
                 {
-                    // Every note's client must resolve to a loaded record here, because the lookup
-                    // dereferences it without a check.
-                    var q1 = Albs2_filtered.Where(x => df.dicClientes[x.ClienteCodigo].SociedadCodigo != _SociedadCod).Count();
+                    // Notes whose client was not loaded are left to the filter below, which
+                    // skips them.
+                    var q1 = Albs2_filtered.Where(x => df.dicClientes[x.ClienteCodigo] is object && df.dicClientes[x.ClienteCodigo].SociedadCodigo != _SociedadCod).Count();
                     if (q1 > 0)
                     {
                         return new ResultVO<List<FacturaVO>>(false, Resources.msgEstaMALAgrupandoPorSociedad, 0);
@@ -401,6 +401,10 @@ namespace Beltatra.FACT.BLL
                                     if (_NumeroInicial > 0)
                                     {
                                         var vrGetNum = SociBLL.FacturaNumeroSiguienteTX(fac.SociedadCodigo, tr, _NumeroInicial);
+                                        if (!vrGetNum.Ok)
+                                        {
+                                            return new ResultVO<List<FacturaVO>>(vrGetNum);
+                                        }
                                         // The counter service may return a bare sequence value.
                                         // Values under 1,000,000 get the year prefix, as in the
                                         // loop below.
@@ -437,7 +441,7 @@ namespace Beltatra.FACT.BLL
                                         if (!vrGetNum.Ok)
                                         {
                                             _p1.ErrorAdd(vrGetNum.Message);
-                                            continue;
+                                            return new ResultVO<List<FacturaVO>>(vrGetNum);
                                         }
 
                                         // 20-02-18 quito el formato de número de factura, la combinación año + número de zeros sigue siendo conflictiva
@@ -458,7 +462,7 @@ namespace Beltatra.FACT.BLL
                                 // start number. Clearing it sends every later group through the
                                 // counter loop below.
                                 _NumeroInicial = 0;
-                                var vrBorrarSubs1 = FacSBll.Borrar(fac.Numero, tr);
+                                var vrBorrarSubs1 = FacSBll.Borrar(fac.SociedadCodigo, fac.Numero, tr);
                                 if (!vrBorrarSubs1.Ok)
                                 {
                                     _p1.ErrorAdd(vrBorrarSubs1.Message);
@@ -923,6 +927,10 @@ namespace Beltatra.FACT.BLL
                 if (_fac.Albaranes is null)
                 {
                     _fac.Albaranes = new BindingList<AlbaranVO>();
+                }
+                else
+                {
+                    _fac.Albaranes.Clear();
                 }
 
                 // Llenamos los datos de la factura de SOCIEDAD
@@ -1642,7 +1650,7 @@ namespace Beltatra.FACT.BLL
                     }
 
                     var nAlb = alb.Albaran.ToString().PadLeft(10, '0');
-                    if (!df.dicClientes.ContainsKey(alb.ClienteCodigo))
+                    if (!df.dicClientes.ContainsKey(alb.ClienteCodigo) || df.dicClientes[alb.ClienteCodigo] is null)
                     {
                         _p1.AlertaAdd("Saltando   " + nAlb + "... Cliente: " + alb.ClienteCodigo + " NO OPERABLE CON ESTE CONFIGURACIÓN!!"); // No facturamos nada sobre este cliente
                         continue;
@@ -1866,6 +1874,11 @@ namespace Beltatra.FACT.BLL
                 if (SociBLL is null)
                 {
                     SociBLL = new SociedadesBLL();
+                }
+
+                if (_Ps is null)
+                {
+                    _Ps = new ProgresoVO();
                 }
 
                 TelmedorLog.Info(string.Format(Resources.msgFacturandoConLosSiguientesParametrosNumeroFacturaInicialYAnoDeLaFactura, _NumeroInicial, _Fecha), null);
