@@ -277,6 +277,8 @@ namespace Beltatra.FACT.BLL
             }
 
             result = ((FacturasDAL)_dal).ListadocPorFechasClientes(_FechaI, _FechaO, _ClientesCodigos);
+            if (result.Ok)
+                result.Value = new BindingList<FacturaVO>(result.Value.Where(x => _Sociedades.Contains(x.SociedadCodigo)).ToList());
             return result;
         }
 
@@ -529,6 +531,7 @@ namespace Beltatra.FACT.BLL
             TelmedorLog.Trace(Beltatra.Commons.Tools.Constantes.BLL_TRACE_001);
             ResultVO<BindingList<IdCodVO>> result = new ResultVO<BindingList<IdCodVO>>();
             result.Ok = true;
+            result.Value = new BindingList<IdCodVO>();
 
             _p.Porcentaje = 0;
             _p.Contador = 0;
