@@ -60,7 +60,7 @@ namespace Beltatra.FACT.BLL
             {
                 PolicyIdentifier = "http://www.facturae.es/politica_de_firma_formato_facturae/politica_de_firma_formato_facturae_v3_1.pdf",
                 PolicyHash = "Ohixl6upD6av8N7pEvDABhEL6hM=",
-                PolicyDigestAlgorithm = DigestMethod.SHA256
+                PolicyDigestAlgorithm = DigestMethod.SHA1
                 ,
                 PolicyUri = "http://www.facturae.es/politica_de_firma_formato_facturae/politica_de_firma_formato_facturae_v3_1.pdf"
             };
@@ -104,7 +104,7 @@ namespace Beltatra.FACT.BLL
             {
                 PolicyIdentifier = "http://www.facturae.es/politica_de_firma_formato_facturae/politica_de_firma_formato_facturae_v3_1.pdf",
                 PolicyHash = "Ohixl6upD6av8N7pEvDABhEL6hM=",
-                PolicyDigestAlgorithm = DigestMethod.SHA256
+                PolicyDigestAlgorithm = DigestMethod.SHA1
                 ,
                 PolicyUri = "http://www.facturae.es/politica_de_firma_formato_facturae/politica_de_firma_formato_facturae_v3_1.pdf"
             };
