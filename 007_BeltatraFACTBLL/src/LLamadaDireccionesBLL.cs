@@ -254,7 +254,7 @@ namespace Beltatra.FACT.BLL
 
         public virtual ResultVO ActualizarOrden(long _Id, int _Orden, TransaccionVO _tx = null)
         {
-            return ((LLamadaDireccionesDAL)_dal).ActualizarOrden(_Id, _Orden);
+            return ((LLamadaDireccionesDAL)_dal).ActualizarOrden(_Id, _Orden, _tx);
         }
 
         public virtual ResultVO ActualizarKms(long _Id, decimal _Kms, TransaccionVO _tx = null)
@@ -472,7 +472,6 @@ namespace Beltatra.FACT.BLL
                 if (!Next_rs.Ok)
                 {
                     _p.ErrorAdd(msg + " - " + Next_rs.Message);
-                    Cant -= 1;
                 }
                 else
                 {
@@ -547,7 +546,6 @@ namespace Beltatra.FACT.BLL
                 if (!Next_rs.Ok)
                 {
                     _p.ErrorAdd(msg + " - " + Next_rs.Message);
-                    Cant -= 1;
                 }
                 else
                 {
@@ -585,7 +583,6 @@ namespace Beltatra.FACT.BLL
                 if (!Next_rs.Ok)
                 {
                     _p.ErrorAdd(msg + " - " + Next_rs.Message);
-                    Cant -= 1;
                 }
                 else
                 {
@@ -642,7 +639,6 @@ namespace Beltatra.FACT.BLL
                 if (!Next_rs.Ok)
                 {
                     _p.ErrorAdd(msg + " - " + Next_rs.Message);
-                    Cant -= 1;
                     continue;
                 }
                 Cant += 1;
