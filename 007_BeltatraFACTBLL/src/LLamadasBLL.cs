@@ -267,7 +267,7 @@ namespace Beltatra.FACT.BLL
                 if (!direccionesP.Ok) { _p.ErrorAdd(strMsg + ":" + direccionesP.Message); continue; }
                 if (direccionesP.Value > 0) { _p.ErrorAdd(strMsg + string.Format(" - Hay {0} direcciones que no están finalizadas no se puede cerrar la llamada", direccionesP.Value)); continue; }
                 ResultVO resEditar = ((LLamadasDAL)_dal).FinalizarPorId(_Lst[i].Id);
-                if (!resEditar.Ok) { _p.ErrorAdd(strMsg + " - " + resEditar.Message); _servicioscontador--; continue; }
+                if (!resEditar.Ok) { _p.ErrorAdd(strMsg + " - " + resEditar.Message); continue; }
                 _servicioscontador++;
                 _p.InfoAdd(strMsg + " - Actualizado mensajero");
             }
@@ -794,6 +794,8 @@ namespace Beltatra.FACT.BLL
                             ResultVO<LLamadaVO> resLLamada = GrabarDesdeUrbanoServicioFijo(o, DateTime.Now.Date);
                             if (!resLLamada.Ok) { return resLLamada; }
                             llamada = resLLamada.Value;
+                            if (!dictLLamadaSrv.ContainsKey(CliCodigo)) { dictLLamadaSrv.Add(CliCodigo, new List<LLamadaVO>()); }
+                            dictLLamadaSrv[CliCodigo].Add(llamada);
                         }
                     }
                     else
@@ -998,7 +1000,7 @@ namespace Beltatra.FACT.BLL
                 int com = _l.Observaciones.IndexOf("Esta recogida contiene ");
                 string texto = _l.Observaciones.Substring(com);
                 int final = texto.IndexOf('.');
-                string textomodificar = texto.Substring(0, final + 1);
+                string textomodificar = final >= 0 ? texto.Substring(0, final + 1) : texto;
                 _l.Observaciones = _l.Observaciones.Replace(textomodificar, "").Trim();
                 if (!String.IsNullOrEmpty(_l.Observaciones)) { _l.Observaciones += " "; }
             }
@@ -1152,7 +1154,7 @@ namespace Beltatra.FACT.BLL
             };
             o.ServicioFecha = o.ServicioFecha;
             o.ServicioHora = _U.ServicioHora; ;
-            o.ServicioHoraLimite = _U.ServicioHora;
+            o.ServicioHoraLimite = _U.ServicioHoraLimite;
             o.Minutos = _U.Minutos;
             o.Restante = _U.Restante;
             o.Observaciones = _U.Observaciones;
