@@ -300,11 +300,11 @@ namespace Beltatra.FACT.BLL
 
             // With no prefix match, the country's own zone is used. If that is empty and the
             // country exists (Id not 0), the country code is returned instead.
-            PaisVO pv = PaisesBLL.BuscarPaisPorISO3(_Pais);
+            PaisVO pv = PaisesBLL.BuscarPaisPorISO3(p);
             ret.Value = pv.Zona;
             if (string.IsNullOrEmpty(pv.Zona))
             {
-                if (pv.Id != 0) ret.Value = _Pais;
+                if (pv.Id != 0) ret.Value = p;
             }
             return ret;
 
@@ -429,9 +429,6 @@ namespace Beltatra.FACT.BLL
                 if (!local.Ok)
                 {
                     _p.ErrorAdd(Msg + ": " + local.Message);
-                    // Failures subtract from the total. For example, 5 deletions with 2 failures
-                    // report 3.
-                    correctos -= 1;
                 }
                 else
                 {
@@ -464,9 +461,6 @@ namespace Beltatra.FACT.BLL
                 if (!local.Ok)
                 {
                     _p.ErrorAdd(Msg + ": " + local.Message);
-                    // The reported number is successes minus failures. For example, 4 successes
-                    // and 1 failure report 3.
-                    ok -= 1;
                 }
                 else
                 {
@@ -498,7 +492,6 @@ namespace Beltatra.FACT.BLL
                 if (!local.Ok)
                 {
                     _p.ErrorAdd(Msg + ": " + local.Message);
-                    ok -= 1;
                 }
                 else
                 {
@@ -551,8 +544,6 @@ namespace Beltatra.FACT.BLL
                 if (!local.Ok)
                 {
                     _p.ErrorAdd(Mensaje + ": " + local.Message);
-                    // Reported count is successes minus failures, as in the other bulk methods.
-                    ok -= 1;
                 }
                 else
                 {
