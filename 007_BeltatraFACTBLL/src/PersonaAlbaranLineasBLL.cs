@@ -193,6 +193,7 @@ namespace Beltatra.FACT.BLL
                 }
             }
 
+            ret.Ok = true;
             if (!string.IsNullOrWhiteSpace(sErr))
             {
                 ret.Ok = false;
