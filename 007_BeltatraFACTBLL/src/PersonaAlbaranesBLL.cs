@@ -98,7 +98,6 @@ namespace Beltatra.FACT.BLL
                     if (!resListado.Ok)
                     {
                         _p.ErrorAdd(Informacion + " - " + resListado.Message);
-                        contAcumulado--;
                     }
                     else
                     {
@@ -140,6 +139,7 @@ namespace Beltatra.FACT.BLL
             {
                 res.Ok = false;
                 res.Message = resGrabarPadre.Message;
+                if (ExisteTrasaccion) { TransaccionFinalizar(false, _tx); }
                 return res;
             }
             res.Ok = true;
@@ -232,6 +232,7 @@ namespace Beltatra.FACT.BLL
             {
                 res.Ok = false;
                 res.Message = resGrabarPadre.Message;
+                if (ExisteTrasaccion) { TransaccionFinalizar(false, _tx); }
                 return res;
             }
             res.Ok = true;
@@ -399,7 +400,6 @@ namespace Beltatra.FACT.BLL
                     if (!resListado2.Ok)
                     {
                         _p.ErrorAdd(Informacion + " - " + resListado2.Message);
-                        contAcumulado--;
                     }
                     else
                     {
@@ -499,7 +499,6 @@ namespace Beltatra.FACT.BLL
                     if (!resListado2.Ok)
                     {
                         _p.ErrorAdd(Informacion + " - " + resListado2.Message);
-                        contAcumulado--;
                     }
                     else
                     {
@@ -730,7 +729,6 @@ namespace Beltatra.FACT.BLL
                     if (!resListado.Ok)
                     {
                         _p.ErrorAdd(Informacion + " - " + resListado.Message);
-                        contAcumulado--;
                     }
                     else
                     {
