@@ -62,6 +62,7 @@ namespace Beltatra.FACT.BLL
             _p.Contador = 0;
             _p.Maximo = _lst.Count;
             int iCnt = 0;
+            bool bFallo = false;
             // A single collections BLL is reused for every advance.
             PersonaAnticipoCobrosBLL AnticipoCobrosBLL = new PersonaAnticipoCobrosBLL();
             using (ResultVO<TransaccionVO> resTx = TransaccionIniciar(IsolationLevel.ReadUncommitted, null, true))
@@ -94,6 +95,7 @@ namespace Beltatra.FACT.BLL
                         ResultVO aux = Borrar(_lst[i].Id, resTx.Value);
                         if (!aux.Ok)
                         {
+                            bFallo = true;
                             _p.ErrorAdd(sMsg + ":" + aux.Message);
                         }
                         else
@@ -103,16 +105,16 @@ namespace Beltatra.FACT.BLL
                         }
                     }
                 }
-                // The flag passed is true whatever failed in the loop. iCnt counts only the
-                // advances whose own delete succeeded.
-                ResultVO resFin = TransaccionFinalizar(true, resTx.Value);
+                // The flag passed is false when an advance failed after its collections were deleted.
+                // iCnt counts only the advances whose own delete succeeded.
+                ResultVO resFin = TransaccionFinalizar(!bFallo, resTx.Value);
                 if (!resFin.Ok)
                 {
                     _p.ErrorAdd("Error:" + resFin.Message);
                 }
                 else
                 {
-                    _p.InfoAdd("Ok. Anticipos borrados: " + iCnt.ToString());
+                    _p.InfoAdd("Ok. Anticipos borrados: " + (bFallo ? 0 : iCnt).ToString());
                 }
             }
             _p.Final();
