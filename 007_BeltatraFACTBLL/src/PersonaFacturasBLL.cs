@@ -301,6 +301,12 @@ namespace Beltatra.FACT.BLL
                         {
                             // Actualizamos la factura y ponemos su suma de las bases de sus albaranes
                             ResultVO ResFacturaTotalActualizar = FacturaTotalActualizar(ft.Numero, tx.Value);
+                            if(!ResFacturaTotalActualizar.Ok)
+                            {
+                                _p.ErrorAdd(texto_base + " " + ResFacturaTotalActualizar.Message);
+                                _p.Final();
+                                break;
+                            }
                         }
                         Guardados++;
                         _p.InfoAdd(texto_base + " Ok");
@@ -308,7 +314,13 @@ namespace Beltatra.FACT.BLL
                 }
                 // Every break in the loop lands here, so invoices saved before an error or a
                 // cancel are finalized with true together with the rest.
-                TransaccionFinalizar(true, tx.Value);
+                ResultVO ResFinalizar = TransaccionFinalizar(true, tx.Value);
+                if(!ResFinalizar.Ok)
+                {
+                    _p.ErrorAdd(ResFinalizar.Message);
+                    _p.Final();
+                    return;
+                }
             }
             _p.InfoAdd("Facturas generadas con exito: " + Guardados.ToString());
             _p.Final();
