@@ -56,6 +56,12 @@ namespace Beltatra.FACT.BLL.Personal
                 }
 
                 ResultVO<LLamadaVO> rstLlm = llmsBll.BuscarPorNumero(_o.NumeroProcedencia, null);
+                if (!rstLlm.Ok || rstLlm.Value == null)
+                {
+                    rstGnr.Ok = false;
+                    rstGnr.Message = rstLlm.Message;
+                    return rstGnr;
+                }
                 // This returns a new unsaved, unpriced line. Valorar must be run on it to get
                 // lines and a total.
                 return LLamada2PersonaAlbaran(_Per, rstLlm.Value);
@@ -746,10 +752,6 @@ namespace Beltatra.FACT.BLL.Personal
                 if (!rstVal.Ok)
                 {
                     _p.ErrorAdd(dmo + " > ERROR: " + rstVal.Message);
-                    // Valuation failures subtract from the count, save failures leave it
-                    // unchanged, and only saved lines add one. For example, 5 saved and 2 failed
-                    // valuations report 3.
-                    val -= 1;
                     continue;
                 }
 
