@@ -105,7 +105,6 @@ namespace Beltatra.FACT.BLL
                 if (!_r.Ok)
                 {
                     _p.ErrorAdd(infoBorrando + " ERROR: " + _r.Message);
-                    borrados--;
                 }
                 else
                 {
@@ -133,7 +132,7 @@ namespace Beltatra.FACT.BLL
         public override ResultVO<PesoPrecioVO> Grabar(PesoPrecioVO _d, TransaccionVO _tx = null)
         {
             ResultVO<PesoPrecioVO> existe = Existe(_d.TarifaCodigo, _d.ArticuloCodigo, _d.ZonaOrigenCodigo, _d.ZonaDestinoCodigo,
-                (int)_d.Transito, _d.Peso, _d.Id, _tx);
+                (int)_d.Transito, _d.Peso > 999999999 ? 999999999 : _d.Peso, _d.Id, _tx);
             if (!existe.Ok)
                 return existe;
 
