@@ -291,12 +291,12 @@ namespace Beltatra.FACT.BLL
         // 10/08/2023 borrar poblaciones de ruta
         public ResultVO BorrarPoblacionesAutomaticasDeRuta(int _RutaCodigo, PlataformaEn _plataforma, TransaccionVO _tx = null)
         {
-            return ((PoblacionRutasDAL)_dal).BorrarPoblacionesAutomaticasDeRuta(_RutaCodigo, null);
+            return ((PoblacionRutasDAL)_dal).BorrarPoblacionesAutomaticasDeRuta(_RutaCodigo, _tx);
         }
 
         public ResultVO BorrarPoblacionesManualesDeRuta(int _RutaCodigo, PlataformaEn _plataforma, TransaccionVO _tx = null)
         {
-            return ((PoblacionRutasDAL)_dal).BorrarPoblacionesManualesDeRuta(_RutaCodigo, null);
+            return ((PoblacionRutasDAL)_dal).BorrarPoblacionesManualesDeRuta(_RutaCodigo, _tx);
         }
 
 
