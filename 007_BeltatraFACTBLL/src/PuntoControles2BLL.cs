@@ -185,7 +185,7 @@ namespace Beltatra.FACT.BLL
                 {
                     cp = _CodigoBarra.Substring(0, 5);
                     bulto = _CodigoBarra.Substring(5, 3);
-                    rutaCodigo = _CodigoBarra.Substring(8, 12);
+                    rutaCodigo = _CodigoBarra.Substring(8, 7);
                     destino = "DoesPasports";
                 }
                 else if (_CodigoBarra.Length == 25 && _CodigoBarra.StartsWith("406"))
@@ -850,11 +850,21 @@ namespace Beltatra.FACT.BLL
         }
 
         /// <summary>
-        /// Uses AlbBll and PunConBll without creating them, so another public method must have run
-        /// first. The recorded barcode is the note's expedition number.
+        /// Creates AlbBll and PunConBll when missing. The recorded barcode is the note's expedition
+        /// number.
         /// </summary>
         public void PuntoControlCrear(long _Alb, int _Bulto)
         {
+            if (AlbBll == null)
+            {
+                AlbBll = new AlbaranesBLL();
+            }
+
+            if (this.PunConBll == null)
+            {
+                this.PunConBll = new PuntoControlesBLL();
+            }
+
             var rsR = AlbBll.BuscarPorAlbaran(_Alb);
             if (!rsR.Ok)
             {
