@@ -115,6 +115,12 @@ namespace Beltatra.FACT.BLL
             }
 
             ResultVO<BindingList<LecturaControlVO>> ent = ((PuntoControlesDAL)_dal).ListadoLecturasControlPorFecha(_Fecha);
+            if (!ent.Ok)
+            {
+                res.Ok = false;
+                res.Message = ent.Message;
+                return res;
+            }
             for (int i = 0; i < ent.Value.Count; i++)
             {
                 LeidosContar(ent.Value[i], BulALb);
@@ -248,6 +254,12 @@ namespace Beltatra.FACT.BLL
 
             ResultVO<BindingList<LecturaControlVO>> ent =
                 ((PuntoControlesDAL)_dal).ListadoLecturasControlPorFechaYCliente(_Fecha, _ClienteCodigo);
+            if (!ent.Ok)
+            {
+                res.Ok = false;
+                res.Message = ent.Message;
+                return res;
+            }
 
             for (int i = 0; i < ent.Value.Count; i++)
             {
