@@ -188,6 +188,15 @@ namespace Beltatra.FACT.BLL
 
             //COGER RECOGIDA
             rRes = ((RecogidasDAL)_dal).BuscarPorRecogida(_RecogidaNumero, _tx);
+            if (!rRes.Ok)
+                return rRes;
+            // Id 0 is how the lookup signals a pickup that does not exist.
+            if (rRes.Value.Id == 0)
+            {
+                rRes.Ok = false;
+                rRes.Message = "Recogida no encontrada:" + _RecogidaNumero.ToString();
+                return rRes;
+            }
 
             //PEDIR NUMERO
             ResultVO<long> sNiu = ContadorSiguienteNumero();
@@ -490,7 +499,6 @@ namespace Beltatra.FACT.BLL
                 if (rVal.Ok == false)
                 {
                     _p.ErrorAdd(sMen + " Error Borrando: " + rVal.Message);
-                    Correctos--;
 
                 }
                 else
@@ -978,7 +986,7 @@ namespace Beltatra.FACT.BLL
                                                  , _rutaSeleccionadaAuto
                                                  , 0
                                                  , false
-                                                 , true, true
+                                                 , true, _TrabajarEnBD
                                                  , false);
 
                             continue;
@@ -1100,7 +1108,7 @@ namespace Beltatra.FACT.BLL
                                                  , _rutaSeleccionadaAuto
                                                  , 0
                                                  , false
-                                                 , true, true
+                                                 , true, _TrabajarEnBD
                                                  , false);
 
                             continue;
