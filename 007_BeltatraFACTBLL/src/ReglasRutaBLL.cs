@@ -286,8 +286,10 @@ namespace Beltatra.FACT.BLL
             var lstreglas = rsr.Value.OrderBy(o => o.Prioridad).ToList();
             var rs = new BindingList<CanalizacionVO>();
             ReglaRutaVO rrEncontrada = null;
+            ReglaRutaVO rrAplicada = null;
             foreach (var c in _Canalizaciones)
             {
+                rrEncontrada = null;
                 foreach (var r in lstreglas)
                 {
                     if ((r.RestriccionDePuente && _Tipo == AlbaranTipoEn.Envio)
@@ -390,6 +392,8 @@ namespace Beltatra.FACT.BLL
                         }
                     }
                 }
+                if (rrEncontrada != null)
+                    rrAplicada = rrEncontrada;
                 // A channel is kept when it has no fixed route, when no rule matched, or when the
                 // matching rule assigns the channel's own route. A rule pointing to another route
                 // drops it.
@@ -441,9 +445,9 @@ namespace Beltatra.FACT.BLL
             }
             // Failure is reported only when a rule matched but no channel survived. With no
             // matching rule, an empty list is a success.
-            if (rrEncontrada != null && rs.Count == 0 && _Canalizaciones.Count > 0)
+            if (rrAplicada != null && rs.Count == 0 && _Canalizaciones.Count > 0)
             {
-                return new ResultVO<BindingList<CanalizacionVO>>(false, "No hay agencia que aplicar para la regla " + rrEncontrada.Nombre + "", 0);
+                return new ResultVO<BindingList<CanalizacionVO>>(false, "No hay agencia que aplicar para la regla " + rrAplicada.Nombre + "", 0);
             }
             return new ResultVO<BindingList<CanalizacionVO>>(rs, true, "", 1);
         }
@@ -496,7 +500,6 @@ namespace Beltatra.FACT.BLL
                 if (!rs.Ok)
                 {
                     _p.ErrorAdd(sMsgF + ": " + rs.Message);
-                    c--;
                     continue;
                 }
                 c++;
@@ -544,7 +547,6 @@ namespace Beltatra.FACT.BLL
                 if (!rs.Ok)
                 {
                     _p.ErrorAdd(sMsgF + ": " + rs.Message);
-                    c--;
                     continue;
                 }
                 c++;
