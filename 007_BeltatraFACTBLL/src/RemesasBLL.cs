@@ -154,6 +154,7 @@ namespace Beltatra.FACT.BLL
                         // A new remittance was saved and the counter moved, so the offset restarts
                         // from the new counter.
                         grupos = 0;
+                        _result.Ok = true;
                     }
 
                 }
@@ -412,7 +413,7 @@ namespace Beltatra.FACT.BLL
             // deleting the header does not change r.Ok.
             if (r.Ok)
             {
-                var _r2 = _dal.BorrarPorId(_r.Id, null);
+                var _r2 = _dal.BorrarPorId(_r.Id, _tx);
                 if (!_r2.Ok)
                 {
                     _p.ErrorAdd(Msg(_r) + ": " + _r2.Message);
