@@ -200,7 +200,7 @@ namespace Beltatra.FACT.BLL
                 // The reset is saved before the counter is asked for a number. If saving fails, no
                 // number is handed out.
                 lResultRuta.Value.AlbaranContador = lResultRuta.Value.AlbaranDesde;
-                var lResultGrabar = Grabar(lResultRuta.Value, null);
+                var lResultGrabar = Grabar(lResultRuta.Value, _tx);
                 if (! lResultGrabar.Ok)
                     return new ResultVO<long>(false, "Error guardar contador de albaranes ruta. " + lResultGrabar.Message, 0);
             }
