@@ -455,6 +455,7 @@ namespace Beltatra.FACT.BLL
             RutasDAL _RutasDAL = new RutasDAL();
 
             //Si no tenemos una transacción, iniciamos una
+            bool _TxPropia = false;
             if (_tx == null)
             {
                 ResultVO<TransaccionVO> _vr = _AgenciaRutasDAL.TransaccionIniciar(System.Data.IsolationLevel.ReadUncommitted, true);
@@ -464,6 +465,7 @@ namespace Beltatra.FACT.BLL
                 }
 
                 _tx = _vr.Value;
+                _TxPropia = true;
             }
 
             ResultVO _r = new ResultVO();
@@ -473,6 +475,7 @@ namespace Beltatra.FACT.BLL
             ResultVO<BindingList<RutaVO>> _Res = _RutasDAL.ListadoPorPlataformaCodigo(_Ruta.PlataformaCodigo, _tx);
             if (!_Res.Ok)
             {
+                if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                 return new ResultVO(false, "No se han podido buscar las rutas en PropagarCanalizaciones: " + _Res.Message, 0, default(ResultVoTipoEn));
             }
 
@@ -491,6 +494,7 @@ namespace Beltatra.FACT.BLL
                     _r = _AgenciaRutasDAL.BorrarAgenciasAutomaticas(rut.RutaCodigo, _tx);
                     if (!_r.Ok)
                     {
+                        if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                         return new ResultVO(false, "No se han podido borrar las agencias en PropagarCanalizaciones: " + _r.Message, 0, default(ResultVoTipoEn));
                     }
 
@@ -498,6 +502,7 @@ namespace Beltatra.FACT.BLL
                     _r = _AgenciaRutasDAL.CopiarAgenciasDeRuta(_Ruta.RutaCodigo, rut.RutaCodigo, _tx);
                     if (!_r.Ok)
                     {
+                        if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                         return new ResultVO(false, "No se han podido copiar las agencias en PropagarCanalizaciones: " + _r.Message, 0, default(ResultVoTipoEn));
                     }
                 }
@@ -519,6 +524,7 @@ namespace Beltatra.FACT.BLL
                     _r = _PoblacionRutasDAL.BorrarPoblacionesAutomaticasDeRuta(rut.RutaCodigo, _tx);
                     if (!_r.Ok)
                     {
+                        if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                         return new ResultVO(false, "No se han podido borrar las agencias en PropagarCanalizaciones: " + _r.Message, 0, default(ResultVoTipoEn));
                     }
 
@@ -527,6 +533,7 @@ namespace Beltatra.FACT.BLL
                     _r = _PoblacionRutasDAL.CopiarPoblacionesAutomaticasDeRuta(_Ruta.RutaCodigo, rut.RutaCodigo, _tx);
                     if (!_r.Ok)
                     {
+                        if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                         return new ResultVO(false, "No se han podido copiar las agencias en PropagarCanalizaciones: " + _r.Message, 0, default(ResultVoTipoEn));
                     }
                 }
@@ -547,6 +554,7 @@ namespace Beltatra.FACT.BLL
                     _r = _CallejeroRutasDAL.BorrarPorRutaYPlataforma(rut.RutaCodigo,_Ruta.PlataformaCodigo, _tx);
                     if (!_r.Ok)
                     {
+                        if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                         return new ResultVO(false, "No se han podido borrar las poblaciones en PropagarCanalizaciones: " + _r.Message, 0, default(ResultVoTipoEn));
                     }
 
@@ -555,6 +563,7 @@ namespace Beltatra.FACT.BLL
                     _r = _CallejeroRutasDAL.CopiarCallesDeRuta(_Ruta.RutaCodigo, rut.RutaCodigo, _tx);
                     if (!_r.Ok)
                     {
+                        if (_TxPropia) _AgenciaRutasDAL.TransaccionFinalizar(false, _tx);
                         return new ResultVO(false, "No se han podido borrar las poblaciones en PropagarCanalizaciones: " + _r.Message, 0, default(ResultVoTipoEn));
                     }
                 }
@@ -1099,6 +1108,7 @@ namespace Beltatra.FACT.BLL
             if (!cfg_r.Ok)
             {
                 Metricas.Log("La comprobacion de configuracion artégida ha fallado: " + cfg_r.Message, "");
+                return;
             }
             Metricas.Log("AlbaranA4Formato = " + cfg_r.Value.AlbaranA4Formato.ToString(), "");
             Metricas.Log("FacturaDetallePDFFormato = " + cfg_r.Value.FacturaDetallePDFFormato.ToString(), "");
