@@ -39,7 +39,7 @@ namespace Beltatra.FACT.BLL
                 return r;
             }
             // Las palabras son los terminos de busqueda
-            Palabras = _Palabras.Trim().Split(' ');
+            Palabras = _Palabras.Trim().Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             // controles adicionales
             if (Palabras == null)
             {
