@@ -235,7 +235,6 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd(r.Message);
-                    ProcesadosTone--;
                 }
                 else
                 {
@@ -303,7 +302,7 @@ namespace Beltatra.FACT.BLL
                 if (!rt.Ok)
                 {
                     _p.ErrorAdd(rt.Message);
-                    ProcesadosTone--;
+                    continue;
                 }
                 _VOs[i].Transito = rt.Value;
 
@@ -311,7 +310,6 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd(r.Message);
-                    ProcesadosTone--;
                 }
                 else
                 {
@@ -331,7 +329,7 @@ namespace Beltatra.FACT.BLL
                         if (!rtp.Ok)
                         {
                             _p.ErrorAdd(rtp.Message);
-                            ProcesadosTone--;
+                            continue;
                         }
                         _VOs[i].Pesos[ip].Transito = rtp.Value;
                         ResultVO rp = pBLL.Actualizar(_VOs[i].Pesos[ip], _tx);
