@@ -47,7 +47,7 @@ namespace Beltatra.FACT.BLL {
             // given. An empty array gives Ok with an empty list.
             foreach (string _CodigoTarifa in _TarifaCodigo)
             {
-                var r = ((TarifaLocalCargosDAL)_dal).ListadoPorTarifaCodigoValoresYNombre(_CodigoTarifa);
+                var r = ((TarifaLocalCargosDAL)_dal).ListadoPorTarifaCodigo(_CodigoTarifa, _tx);
                 // The first failing code ends the loop. Its result is returned, and rows gathered
                 // for earlier codes are dropped.
                 if (!r.Ok)
@@ -205,7 +205,6 @@ namespace Beltatra.FACT.BLL {
                 if (!rE.Ok)
                 {
                     _p.ErrorAdd(" --- FALLO - Intentando borrar. " + rE.Message);
-                    _contador--;
                     continue;
                 }
                 ActualizaTS(_VOs[i].TarifaCodigo, _tx);
@@ -235,7 +234,6 @@ namespace Beltatra.FACT.BLL {
                 if (!rE.Ok)
                 {
                     _p.ErrorAdd(" --- FALLO - Aplicar porcentaje. " + rE.Message);
-                    _contador--;
                     continue;
                 }
                 ActualizaTS(_Tarifas[i].TarifaCodigo, _tx);
