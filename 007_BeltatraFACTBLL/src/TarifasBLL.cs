@@ -137,6 +137,13 @@ namespace Beltatra.FACT.BLL
             }
 
             ResultVO<TarifaVO> res = ((TarifasDAL)_dal).BuscarPorCodigo(_TarifaCodigo, _tx);
+            if (!res.Ok) return res;
+            if (res.Value == null)
+            {
+                res.Ok = false;
+                res.Message = string.Format("La tarifa {0} no existe.", _TarifaCodigo);
+                return res;
+            }
 
             TarifaLineasBLL tlBLL = new TarifaLineasBLL();
             ResultVO<BindingList<TarifaLineaVO>> resTL = tlBLL.ListadoPorTarifaCodigoYPesos(_TarifaCodigo, _tx);
@@ -341,7 +348,14 @@ namespace Beltatra.FACT.BLL
 
             // The stored rate is read before the transaction opens, possibly from the cache. Its
             // Ids are used to match incoming rows to existing ones.
-            TarifaVO tarOB = bll.BuscarPorCodigoCompletayCargos(_tar.Codigo).Value;
+            ResultVO<TarifaVO> resOB = bll.BuscarPorCodigoCompletayCargos(_tar.Codigo);
+            if (!resOB.Ok || resOB.Value == null)
+            {
+                res.Ok = false;
+                res.Message = "Error: " + resOB.Message;
+                return res;
+            }
+            TarifaVO tarOB = resOB.Value;
             // Reads in this transaction use ReadUncommitted isolation.
             using (ResultVO<TransaccionVO> resT = TransaccionIniciar(System.Data.IsolationLevel.ReadUncommitted, null, true))
             {
@@ -486,6 +500,7 @@ namespace Beltatra.FACT.BLL
             {
                 _p.ErrorAdd(resBDPPBLL.Message);
                 _p.Contador = _p.Maximo;
+                return resBDPPBLL;
             }
             else
             {
