@@ -431,7 +431,7 @@ namespace Beltatra.FACT.BLL
             {
                 if (_p.EsCancelar)
                 {
-                    break;
+                    return _R;
                 }
                 _p.Contador++;
                 bool _NoHayErrorEnTramos = true;
@@ -445,6 +445,7 @@ namespace Beltatra.FACT.BLL
                     {
                         _p.ErrorAdd(_tt.Message);
                         _NoHayErrorEnTramos=false;
+                        _NoHayErrorEnLineas=false;
                     }else{
                     _km++;
                     _p.InfoAdd("    KM Tramo borrado: "+t.KmTramo.ToString());
@@ -472,6 +473,7 @@ namespace Beltatra.FACT.BLL
 
 
             }
+            bool _NoHayErrorEnCabecera = true;
             //Si se han borrado las líneas, borrar cabecera
             if (_NoHayErrorEnLineas == true)
             {
@@ -481,6 +483,7 @@ namespace Beltatra.FACT.BLL
                 {
                     _p.ErrorAdd(_ttar.Message);
                     _R.Ok = false;
+                    _NoHayErrorEnCabecera = false;
                 }
                 else
                 {
@@ -500,7 +503,7 @@ namespace Beltatra.FACT.BLL
             }
             
             //INFORMACIÓN DE RESULTADO
-            _R.Ok=true;
+            _R.Ok=_NoHayErrorEnLineas && _NoHayErrorEnCabecera;
             // These totals count successful deletions only.
             string info = $"Borrado completado: Líneas: {_lin.ToString()} - kmTramos: {_km.ToString()}";
             _p.InfoAdd(info);
