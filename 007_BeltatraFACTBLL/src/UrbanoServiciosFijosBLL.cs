@@ -86,6 +86,8 @@ namespace Beltatra.FACT.BLL
 
             TimeSpan t = DateTime.Now - i;
             string s = string.Format("GrabarUrbanoServicioFijosListado From: {0} To {1} Time: {2}", i, DateTime.Now, t.ToString("c"));
+            rs.Ok = sErr.Length == 0;
+            rs.Message = sErr;
             return rs;
         }
 
@@ -143,7 +145,6 @@ namespace Beltatra.FACT.BLL
                     if (!rs.Ok)
                     {
                         _p.ErrorAdd(s + ": " + rs.Message);
-                        n--;
                         continue;
                     }
                     else
