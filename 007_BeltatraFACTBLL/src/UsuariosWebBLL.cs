@@ -82,7 +82,6 @@ namespace Beltatra.FACT.BLL
                 if (!resBbdd.Ok)
                 {
                     _p.ErrorAdd(msg + "  ERROR: " + resBbdd.Message);
-                    ok--;
                     continue;
                 }
                 else
@@ -115,7 +114,6 @@ namespace Beltatra.FACT.BLL
                 if (!resBbdd.Ok)
                 {
                     _p.ErrorAdd(msg + "  ERROR: " + resBbdd.Message);
-                    ok--;
                     continue;
                 }
                 else
