@@ -420,7 +420,7 @@ namespace Beltatra.FACT.BLL
                                             using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.RecogidaFueraPlazaExcesoCodigo); }
                                             using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.RecogidaFueraPlazaExcesoPrecio); cell.ApplyFormatting(importes); }
                                             using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.RecogidaFueraPlazaExcesoMultiplo); cell.ApplyFormatting(importes); }
-                                            using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.CargoLibre2ExcesoCobrarDesde1); cell.ApplyFormatting(enteros); }
+                                            using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.RecogidaFueraPlazaExcesoCobrarDesde1); cell.ApplyFormatting(enteros); }
                                             using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.InterciudadCodigo); }
                                             using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.InterciudadPrecio); cell.ApplyFormatting(importes); }
                                             using (IXlCell cell = row.CreateCell(n++)) { cell.Value = XlVariantValue.FromObject(TL.InterciudadExcesoCodigo); }
