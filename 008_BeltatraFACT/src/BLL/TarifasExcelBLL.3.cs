@@ -157,10 +157,10 @@ namespace Beltatra.FACT.BLL
                                     break;
                                 }
 
-                                if (!EsColumnaKilo(workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim()))
-                                    mens_errores.Add(string.Format(R(80392), workbook.Worksheets[0].Rows[i].Heading, workbook.Worksheets[0].Columns[j].Heading, workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim()));
+                                if (!EsColumnaKilo(workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim()))
+                                    mens_errores.Add(string.Format(R(80392), workbook.Worksheets[0].Rows[i].Heading, workbook.Worksheets[0].Columns[j].Heading, workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim()));
                                 else
-                                    lista_zonas.Add(workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim());
+                                    lista_zonas.Add(workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim());
                             }
 
                         }
@@ -181,17 +181,17 @@ namespace Beltatra.FACT.BLL
                                 {
                                     // Non-empty zone names in columns A and B must match a
                                     // ZonaVO.Nombre from the zone listing, both sides trimmed.
-                                    if (!workbook.Worksheets[0].Cells[i, j].Value.IsEmpty && workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim() != string.Empty)
-                                        if (rzonas.Value.ToList().Find(x => x.Nombre.Trim() == workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim()) == null)
-                                            mens_errores.Add(string.Format(R(80532), workbook.Worksheets[0].Rows[i].Heading, workbook.Worksheets[0].Columns[j].Heading, workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim()));
+                                    if (!workbook.Worksheets[0].Cells[i, j].Value.IsEmpty && workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim() != string.Empty)
+                                        if (rzonas.Value.ToList().Find(x => x.Nombre.Trim() == workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim()) == null)
+                                            mens_errores.Add(string.Format(R(80532), workbook.Worksheets[0].Rows[i].Heading, workbook.Worksheets[0].Columns[j].Heading, workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim()));
                                 }
                                 else if (j == 1)
                                 {
-                                    if (!workbook.Worksheets[0].Cells[i, j].Value.IsEmpty && workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim() != string.Empty)
-                                        if (rzonas.Value.ToList().Find(x => x.Nombre.Trim() == workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim()) == null)
-                                            mens_errores.Add(string.Format(R(80680), workbook.Worksheets[0].Rows[i].Heading, workbook.Worksheets[0].Columns[j].Heading, workbook.Worksheets[0].Cells[i, j].Value.TextValue.Trim()));
+                                    if (!workbook.Worksheets[0].Cells[i, j].Value.IsEmpty && workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim() != string.Empty)
+                                        if (rzonas.Value.ToList().Find(x => x.Nombre.Trim() == workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim()) == null)
+                                            mens_errores.Add(string.Format(R(80680), workbook.Worksheets[0].Rows[i].Heading, workbook.Worksheets[0].Columns[j].Heading, workbook.Worksheets[0].Cells[i, j].Value.ToString().Trim()));
                                 }
-                                else if (j + 2 < lista_zonas.Count)
+                                else
                                 {
                                     if (!workbook.Worksheets[0].Cells[i, j].Value.IsEmpty && workbook.Worksheets[0].Cells[i, j].Value != null)
                                     {
