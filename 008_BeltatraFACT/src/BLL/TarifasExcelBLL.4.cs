@@ -211,11 +211,11 @@ namespace Beltatra.FACT.BLL
                         string articuloNombre = string.Empty;
                         TransitoTipoEn transitoTipo = TransitoTipoEn.MsgTransitoNormal;
 
-                        if (!ws.Cells[i, 0].Value.IsEmpty && ws.Cells[i, 0].Value.TextValue.Trim() != string.Empty)
-                            nroCliente = ws.Cells[i, 0].Value.TextValue.Trim();
+                        if (!ws.Cells[i, 0].Value.IsEmpty && ws.Cells[i, 0].Value.ToString().Trim() != string.Empty)
+                            nroCliente = ws.Cells[i, 0].Value.ToString().Trim();
 
-                        if (!ws.Cells[i, 1].Value.IsEmpty && ws.Cells[i, 1].Value.TextValue.Trim() != string.Empty)
-                            articuloNombre = ws.Cells[i, 1].Value.TextValue.Trim();
+                        if (!ws.Cells[i, 1].Value.IsEmpty && ws.Cells[i, 1].Value.ToString().Trim() != string.Empty)
+                            articuloNombre = ws.Cells[i, 1].Value.ToString().Trim();
 
                         // Origin "NORMAL" gives normal transit. Otherwise destination "NORMAL"
                         // gives express. Anything else gives next-day. Both are compared
