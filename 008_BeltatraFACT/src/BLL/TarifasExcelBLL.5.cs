@@ -56,9 +56,9 @@ namespace Beltatra.FACT.BLL
                 string codigo = kvp.Value;
 
                 #region PARAMETROS NO CONTROLADOS
-                if (nombreColumna == COL_COBRAR_DESDE_EXCESO_RFP) tl.RecogidaFueraPlazaExcesoCodigo = codigo;
-                if (nombreColumna == COL_COBRAR_DESDE_EXCESO_INT) tl.InterciudadExcesoCodigo = codigo;
-                if (nombreColumna == COL_COBRAR_DESDE_EXCESO_LIBRE_2) tl.CargoLibre2ExcesoCodigo = codigo;
+                if (nombreColumna == COL_COBRAR_DESDE_EXCESO_RFP && !columnasCodigos.ContainsKey(COL_EXCESO_RFP)) tl.RecogidaFueraPlazaExcesoCodigo = codigo;
+                if (nombreColumna == COL_COBRAR_DESDE_EXCESO_INT && !columnasCodigos.ContainsKey(COL_EXCESO_INT)) tl.InterciudadExcesoCodigo = codigo;
+                if (nombreColumna == COL_COBRAR_DESDE_EXCESO_LIBRE_2 && !columnasCodigos.ContainsKey(COL_EXCESO_LIBRE_2)) tl.CargoLibre2ExcesoCodigo = codigo;
                 if (nombreColumna == COL_INTERCIUDAD) tl.InterciudadCodigo = codigo;
                 if (nombreColumna == COL_KILOMETRO) tl.KilometrosCodigo = codigo;
                 if (nombreColumna == COL_LIBRE_1) tl.CargoLibre1Codigo = codigo;
@@ -75,9 +75,9 @@ namespace Beltatra.FACT.BLL
 
                 if (nombreColumna == COL_EXCESO_INT) tl.InterciudadExcesoCodigo = codigo;
                 if (nombreColumna == COL_EXCESO_LIBRE_2) tl.CargoLibre2ExcesoCodigo = codigo;
-                // Both this line and the COBRAR_DESDE_EXCESO_RFP line write
-                // RecogidaFueraPlazaExcesoCodigo, and the entry the dictionary enumerates last
-                // wins. The same holds for the INT and LIBRE_2 pairs.
+                // The COBRAR_DESDE_EXCESO_RFP line writes RecogidaFueraPlazaExcesoCodigo only
+                // when this column is absent, so this column's code is kept. The same holds for
+                // the INT and LIBRE_2 pairs.
                 if (nombreColumna == COL_EXCESO_RFP) tl.RecogidaFueraPlazaExcesoCodigo = codigo;
 
             }
