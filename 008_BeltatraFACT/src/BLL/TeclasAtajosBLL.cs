@@ -111,50 +111,50 @@ namespace Beltatra.FACT.BLL
             // Call this after the buttons and keys have been assigned, because it reads them only
             // once. With ShowAlways, the tips also appear while the form is not the active window.
             tt.ShowAlways = true;
-            // The check is on the key entry, not on the button.
-            if (_abrir != null)
+            // The check is on both the key entry and the button.
+            if (_abrir != null && this.BAbrir != null)
             {
                 // Text is the name joined to Keys.ToString() with no separator, e.g. "Abrir" + F2
                 // gives "AbrirF2", and Control | S gives "AbrirS, Control".
                 tt.SetToolTip(this.BAbrir, "Abrir" + _abrir.Tecla.ToString());
             }
-            if (_actualizar != null)
+            if (_actualizar != null && this.BActualizar != null)
             {
                 tt.SetToolTip(this.BActualizar, "Actualizar" + _actualizar.Tecla.ToString());
             }
-            if (_anular != null)
+            if (_anular != null && this.BAnular != null)
             {
                 tt.SetToolTip(this.BAnular, "Anular" + _anular.Tecla.ToString());
             }
-            if (_ayuda != null)
+            if (_ayuda != null && this.BAyuda != null)
             {
                 tt.SetToolTip(this.BAyuda, "Ayuda" + _ayuda.Tecla.ToString());
             }
-            if (_borrar != null)
+            if (_borrar != null && this.BBorrar != null)
             {
                 tt.SetToolTip(this.BBorrar, "Borrar" + _borrar.Tecla.ToString());
             }
-            if (_buscar != null)
+            if (_buscar != null && this.BBuscar != null)
             {
                 tt.SetToolTip(this.BBuscar, "Buscar" + _buscar.Tecla.ToString());
             }
-            if (_cerrar != null)
+            if (_cerrar != null && this.BCerrar != null)
             {
                 tt.SetToolTip(this.BCerrar, "Cerrar" + _cerrar.Tecla.ToString());
             }
-            if (_grabar != null)
+            if (_grabar != null && this.BGrabar != null)
             {
                 tt.SetToolTip(this.BGrabar, "Grabar" + _grabar.Tecla.ToString());
             }
-            if (_imprimir != null)
+            if (_imprimir != null && this.BImprimir != null)
             {
                 tt.SetToolTip(this.BImprimir, "Imprimir" + _imprimir.Tecla.ToString());
             }
-            if (_nuevo != null)
+            if (_nuevo != null && this.BNuevo != null)
             {
                 tt.SetToolTip(this.BNuevo, "Nuevo" + _nuevo.Tecla.ToString());
             }
-            if (_valorar != null)
+            if (_valorar != null && this.BValorar != null)
             {
                 tt.SetToolTip(this.BValorar, "Valorar" + _valorar.Tecla.ToString());
             }
