@@ -46,6 +46,8 @@ namespace Beltatra.Commons.Controles
         public void Valor(decimal _p)
         {
             textEditValor.Text = _p.ToString(FormatoDecimal);
+            // As after a result, a separator already shown stops another from being appended.
+            DecimalContador = textEditValor.Text.Contains(SeparadorDecimal) ? 1 : 0;
         }
         public CalculadoraIVACtrl()
         {
@@ -143,7 +145,7 @@ namespace Beltatra.Commons.Controles
             if (boton.Text == SeparadorDecimal && DecimalContador < 1)
             {
                 DecimalContador++;
-                textEditValor.Text = textEditValor.Text + boton.Text;
+                textEditValor.Text = (textEditValor.Text.Length == 0 ? "0" : textEditValor.Text) + boton.Text;
             }
 
             if (boton.Text != SeparadorDecimal)
@@ -198,7 +200,7 @@ namespace Beltatra.Commons.Controles
                     OpResult = Math.Round(OpResult, 2, MidpointRounding.AwayFromZero);
                     Lg(string.Format("{0} * {1} = {2}", Val, Val2, OpResult));
                     break;
-                case "/":
+                case "÷":
                     OpResult = Val / Val2;
                     OpResult = Math.Round(OpResult, 2, MidpointRounding.AwayFromZero);
                     Lg(string.Format("{0} / {1} = {2}", Val, Val2, OpResult));
@@ -223,7 +225,7 @@ namespace Beltatra.Commons.Controles
 
             // This records whether the shown result already holds a separator, so another cannot
             // be appended.
-            if (OpResult.ToString().Contains(SeparadorDecimal))
+            if (OpResult.ToString(FormatoDecimal).Contains(SeparadorDecimal))
             {
                 DecimalContador = 1;
             }
