@@ -566,7 +566,7 @@ namespace Beltatra.Commons.Dvx
             this.buttonMarzo.Size = new System.Drawing.Size(19, 20);
             this.buttonMarzo.TabIndex = 4;
             this.buttonMarzo.TabStop = false;
-            this.buttonMarzo.Text = "May";
+            this.buttonMarzo.Text = "Mar";
             // 
             // buttonFebrero
             // 
