@@ -53,6 +53,7 @@ namespace Beltatra.Commons.Dvx {
 		void FilaSeleccionada() {
 			// Takes the last entry of the selected handles, so with several rows selected
 			// Seleccion is the most recently added one.
+			if (GV.SelectedRowsCount == 0) { return; }
 			int Position = GV.GetSelectedRows()[GV.SelectedRowsCount - 1];
             Seleccion = (T)GV.GetRow(Position);
             if (Seleccion == null) { return; }
@@ -174,7 +175,7 @@ namespace Beltatra.Commons.Dvx {
 			// Each call adds another handler, so call it once per grid.
 			GV.CustomColumnDisplayText += (object sender, CustomColumnDisplayTextEventArgs e) => {
 				if (e.Column.FieldName == "FechaRecibida") {
-					e.DisplayText = string.Format("dd/MM/yyyy HH:mm", e.Value);
+					e.DisplayText = string.Format("{0:dd/MM/yyyy HH:mm}", e.Value);
 				}
 
 			};
