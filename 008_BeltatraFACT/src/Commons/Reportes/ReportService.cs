@@ -92,6 +92,7 @@ namespace Commons.Reportes
 			{
 				string msg =
 				  string.Format(StringTable.Get(4205), printer);
+				throw new InvalidOperationException(msg);
 			}
 			else
 			{

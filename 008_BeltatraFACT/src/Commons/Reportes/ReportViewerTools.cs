@@ -109,7 +109,16 @@ namespace Commons.Reportes
 					using (ReportService Service = new ReportService())
 					{
 						Service.Export(Rv.LocalReport);
-						Service.Print(Impresora, DocumentoNombre);
+						try
+						{
+							Service.Print(Impresora, DocumentoNombre);
+						}
+						catch (InvalidOperationException e)
+						{
+							// Print throws when the printer is not valid: nothing was printed.
+							myResultVO.Message = e.Message;
+							return myResultVO;
+						}
 					}
 				}
 			}
