@@ -94,17 +94,15 @@ namespace Beltatra.FACT.Ctrls
 			bll = new Beltatra.FACT.BLL.AlbaranCamposRequeridosesBLL();
 			var r = bll.BuscarPorId(1);
 			if (!r.Ok) { DevExpress.XtraEditors.XtraMessageBox.Show(r.Message, "", MessageBoxButtons.OK,MessageBoxIcon.Error); }
-			Poner(r.Value);
+			Poner(r.Ok ? r.Value : _valor);
 		}
 		Beltatra.FACT.VO.AlbaranCamposRequeridosVO _valor = new Beltatra.FACT.VO.AlbaranCamposRequeridosVO();
 		public Beltatra.FACT.VO.AlbaranCamposRequeridosVO Valor
 		{
 			get 
 			{
-				// Leer updates p. The object returned here shows the checkbox states only when it
-				// is the same instance as p, which holds after the setter has run.
-				Leer();
-				return _valor; 
+				// Leer updates p and returns it, so the object returned here shows the checkbox states.
+				return Leer(); 
 			}
 			set 
 			{ 
