@@ -12,17 +12,26 @@ namespace Beltatra.FACT.Ctrls
     {
         public event Action<BultoVO> AlCambiar;
         BultoVO b;
+        bool poniendo;
         public BultoVO Bulto
         {
             get
             {
-                Leer();
+                if (!poniendo) Leer();
                 return b;
             }
             set
             {
                 b = value;
-                Poner();
+                poniendo = true;
+                try
+                {
+                    Poner();
+                }
+                finally
+                {
+                    poniendo = false;
+                }
             }
         }
 
