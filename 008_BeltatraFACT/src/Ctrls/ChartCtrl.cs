@@ -204,7 +204,10 @@ namespace Beltatra.FACT.Ctrls
             using (MemoryStream Streaem = new MemoryStream())
             {
                 chart.ExportToImage(Streaem, format);
-                image = Image.FromStream(Streaem);
+                using (Image temp = Image.FromStream(Streaem))
+                {
+                    image = new Bitmap(temp);
+                }
             }
             return image;
         }
