@@ -273,10 +273,10 @@ namespace Beltatra.FACT.Ctrls
         private void Poner()
 		{
 			// A null input gets an empty CliDireccionVO so Valor() always has an object to fill.
-			// The text boxes keep their current contents.
+			// The text boxes are then filled from that empty object.
 			if(d ==  null)
 				d =	new CliDireccionVO();
-			else
+			if (d != null)
 			{
 				TextBoxNombre.Text = d.Contacto;
 				TextBoxProvincia.Text = d.Provincia;
