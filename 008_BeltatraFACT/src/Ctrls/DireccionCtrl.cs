@@ -518,7 +518,7 @@ namespace Beltatra.FACT.Ctrls
 			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxZona.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxZona.Properties).Appearance.Options.UseFont = true;
 			TextBoxZona.Properties.Mask.EditMask = "99999";
-			TextBoxZona.Properties.Mask.MaskType = global::DevExpress.XtraEditors.Mask.MaskType.RegEx;
+			TextBoxZona.Properties.Mask.MaskType = global::DevExpress.XtraEditors.Mask.MaskType.None;
 			TextBoxZona.Properties.MaxLength = 5;
 			((global::System.Windows.Forms.Control)TextBoxZona).Size = new global::System.Drawing.Size(47, 22);
 			((global::System.Windows.Forms.Control)TextBoxZona).TabIndex = 8;
@@ -595,7 +595,7 @@ namespace Beltatra.FACT.Ctrls
 			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPais.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
 			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPais.Properties).Appearance.Options.UseFont = true;
 			textEditPais.Properties.Mask.EditMask = "99999";
-			textEditPais.Properties.Mask.MaskType = global::DevExpress.XtraEditors.Mask.MaskType.RegEx;
+			textEditPais.Properties.Mask.MaskType = global::DevExpress.XtraEditors.Mask.MaskType.None;
 			textEditPais.Properties.MaxLength = 3;
 			((global::System.Windows.Forms.Control)textEditPais).Size = new global::System.Drawing.Size(32, 22);
 			((global::System.Windows.Forms.Control)textEditPais).TabIndex = 9;
