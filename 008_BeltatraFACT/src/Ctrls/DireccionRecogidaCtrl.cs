@@ -13,6 +13,7 @@ namespace Beltatra.FACT.Ctrls
         public Action AlCanalizar;
         bool Origen = false;
         string cp = string.Empty;
+        bool canalizarEnlazado = false;
         public DireccionRecogidaCtrl()
         {
             InitializeComponent();
@@ -161,8 +162,10 @@ namespace Beltatra.FACT.Ctrls
 
         private void lblCntrlDPais_VisibleChanged(object sender, EventArgs e)
         {
-            // Handlers are attached each time the label's visibility changes, and earlier ones are
-            // never removed, so after two changes one click calls Go twice.
+            // Handlers are attached once, the first time the label's visibility changes.
+            if (canalizarEnlazado)
+                return;
+            canalizarEnlazado = true;
             simpleButtonCanalizarPoblacion.Click += (origen, args) =>
             {
                 Go();
