@@ -61,10 +61,11 @@ namespace Beltatra.FACT.Ctrls
             Item.CecoCodigo = codigosCtrlCECO.Valor;
             Item.ClientesCodigos = gruposCtrlClientes.Valores();
             Item.BaseDatosAgruparMeseAnos = checkEditMesesAnos.Checked;
-            // Only the position is read, not the item's Value. Position 0 maps to true, so
-            // reordering the items in InitializeComponent changes the meaning of both flags.
+            // Only the position is read, not the item's Value. Position 0 maps to true for
+            // Facturados and position 1 for RegionsOrigen, so reordering the items in
+            // InitializeComponent changes the meaning of both flags.
             Item.Facturados = radioGroupFacturacion.SelectedIndex == 0 ? true : false;
-            Item.RegionsOrigen = radioGroupRegiones.SelectedIndex == 0 ? true : false;
+            Item.RegionsOrigen = radioGroupRegiones.SelectedIndex == 1 ? true : false;
 
             return Item;
         }
@@ -92,7 +93,7 @@ namespace Beltatra.FACT.Ctrls
             // SelectedIndexChanged is wired in InitializeComponent. Changing the index here can
             // already raise AlConsultar if a listener subscribed before Ini.
             radioGroupFacturacion.SelectedIndex = _Facturados ? 0 : 1;
-            radioGroupRegiones.SelectedIndex = _RegionesOrigen ? 0 : 1;
+            radioGroupRegiones.SelectedIndex = _RegionesOrigen ? 1 : 0;
 
             //Eventos de fechas:
             fechasCtrl2.AlSeleccionar += new Action<DateTime, DateTime>((a, b) => { AlConsultar?.Invoke(Leer()); });
