@@ -483,6 +483,7 @@ namespace Beltatra.FACT.Ctrls
             ccMercanciaAltoValor.SoloLectura = _soloLectura;
             ccMercanciaBajoValor.SoloLectura = _soloLectura;
             ccMercanciaT2LF.SoloLectura = _soloLectura;
+            ccLibreFijo.SoloLectura = _soloLectura;
         }
     }
 }
