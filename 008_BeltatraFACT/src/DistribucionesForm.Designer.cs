@@ -981,7 +981,7 @@ Beltatra.FACT.Forms.Distribucion {
             // colRechazoFechaHora
             // 
             this.colRechazoFechaHora.Caption = "Fecha/hora rechazo";
-            this.colRechazoFechaHora.FieldName = "Rechazo";
+            this.colRechazoFechaHora.FieldName = "RechazoFechaHora";
             this.colRechazoFechaHora.Name = "colRechazoFechaHora";
             this.colRechazoFechaHora.Visible = true;
             this.colRechazoFechaHora.VisibleIndex = 39;
