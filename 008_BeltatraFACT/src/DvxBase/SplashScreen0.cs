@@ -17,6 +17,7 @@ namespace Beltatra.FACT.DvxBase
         /// </summary>
         public SplashScreen0()
         {
+            InitializeComponent();
         }
 
         /// <summary>
