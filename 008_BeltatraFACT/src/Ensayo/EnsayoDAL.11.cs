@@ -20,8 +20,11 @@ namespace Beltatra.FACT.Ensayo
             int NumeroPruebas = 20000;
             // The progress object is read and written on every pass, and cancellation is checked
             // once per note.
-            _Prgs.Mensaje = "Generando Albaranes...";
-            _Prgs.Maximo = NumeroPruebas;
+            if (_Prgs != null)
+            {
+                _Prgs.Mensaje = "Generando Albaranes...";
+                _Prgs.Maximo = NumeroPruebas;
+            }
             int serv = 0;
             int kiloTest = 0;
             int cp = 0;
@@ -38,9 +41,10 @@ namespace Beltatra.FACT.Ensayo
                 try
                 {
                     int i = size;
-                    _Prgs.Mensaje = "Generando Amnifiestos " + i + " ... de " + NumeroPruebas;
+                    if (_Prgs != null)
+                        _Prgs.Mensaje = "Generando Amnifiestos " + i + " ... de " + NumeroPruebas;
 
-                    if (_Prgs.EsCancelar)
+                    if (_Prgs != null && _Prgs.EsCancelar)
                         return new ResultVO<BindingList<AlbaranVO>>(false, "Cancelado por usuario", 0);
                     AlbaranVO alb = new AlbaranVO();
                     alb.Destinatario = new DireccionVO();
@@ -225,13 +229,15 @@ namespace Beltatra.FACT.Ensayo
                 {
                     // A failing note is recorded and skipped, and the loop goes on with the next
                     // index.
-                    _Prgs.ErrorAdd(e.Message);
+                    if (_Prgs != null)
+                        _Prgs.ErrorAdd(e.Message);
                 }
                 finally
                 {
                     // This runs on the cancellation return too, so the counter advances for the
                     // cancelled note as well.
-                    _Prgs.Contador += 1;
+                    if (_Prgs != null)
+                        _Prgs.Contador += 1;
                 }
             };
 
@@ -272,7 +278,7 @@ namespace Beltatra.FACT.Ensayo
 
             var regla = new ReglaVO(codd, descri, TareaProcesoEn.Todos, TareaModoEn.Todos, 0, "", campos,
                 cambios, false);
-            var campo = new ReglaCampoVO(0, codd, "DestinatarioPoblacion", CampoTipoEn.TEXTO, 5, "ES09402384", CampoOperadorEn.IGUAL);
+            var campo = new ReglaCampoVO(0, codd, "ClienteCodigo", CampoTipoEn.TEXTO, 5, "ES09402384", CampoOperadorEn.IGUAL);
             var campo3 = new ReglaCampoVO(0, codd, "DestinatarioProvincia", CampoTipoEn.TEXTO, 5, "ZARAG", CampoOperadorEn.IGUAL);
             campos.Add(campo);
             campos.Add(campo3);
