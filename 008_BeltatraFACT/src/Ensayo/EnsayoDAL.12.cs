@@ -288,6 +288,7 @@ namespace Beltatra.FACT.Ensayo
             ReglasConsultasAMG.Add(Regla0003());
             ReglasConsultasAMG.Add(Regla0004());
             ReglasConsultasAMG.Add(Regla0005());
+            ReglasConsultasAMG.Add(Regla0006());
             ReglasConsultasAMG.Add(Consulta0001());
             ReglasConsultasAMG.Add(Consulta0002());
             ReglasConsultasAMG.Add(Consulta0003());
