@@ -106,11 +106,14 @@ namespace Beltatra.FACT.Ensayo
                                     // index runs from 0 to 6. All chunks share this index and the
                                     // other two, so which entry a note gets depends on run order,
                                     // not on its number.
-                                    albaran.ArticuloCodigo = ServiciosNacionalesTest[ArtiSalto];
-                                    ArtiSalto++;                                    
+                                    lock (Re)
+                                    {
+                                        albaran.ArticuloCodigo = ServiciosNacionalesTest[ArtiSalto];
+                                        ArtiSalto++;                                    
 
-                                    if (ArtiSalto > 6)
-                                        ArtiSalto = 0;
+                                        if (ArtiSalto > 6)
+                                            ArtiSalto = 0;
+                                    }
 
                                     albaran.Referencia1 = "EnsayoRef1" + i.ToString();
                                     albaran.Referencia2 = "EnsayoRef2" + i.ToString();
@@ -132,17 +135,20 @@ namespace Beltatra.FACT.Ensayo
 
 
                                     albaran.Destinatario.Direccion = fin.ToString() + " Mayor, 67";
-                                    albaran.Destinatario.CodigoPostal = pobst[PoblaSalto].CodigoPostal;
-                                    albaran.Destinatario.Poblacion = pobst[PoblaSalto].Poblacion;
-                                    albaran.Destinatario.Provincia = pobst[PoblaSalto].ProvinciaCodigo;
-                                    albaran.Destinatario.Pais = pobst[PoblaSalto].PaisISO3;
-                                    // Observaciones carries the test distance so it can be checked
-                                    // against the destination.
-                                    albaran.Observaciones = "Comentario De Prueba. Distancia es: " + pobst[PoblaSalto].Kilometros;
-                                    PoblaSalto++;
+                                    lock (Re)
+                                    {
+                                        albaran.Destinatario.CodigoPostal = pobst[PoblaSalto].CodigoPostal;
+                                        albaran.Destinatario.Poblacion = pobst[PoblaSalto].Poblacion;
+                                        albaran.Destinatario.Provincia = pobst[PoblaSalto].ProvinciaCodigo;
+                                        albaran.Destinatario.Pais = pobst[PoblaSalto].PaisISO3;
+                                        // Observaciones carries the test distance so it can be checked
+                                        // against the destination.
+                                        albaran.Observaciones = "Comentario De Prueba. Distancia es: " + pobst[PoblaSalto].Kilometros;
+                                        PoblaSalto++;
 
-                                    if (PoblaSalto > 49)
-                                        PoblaSalto = 0;
+                                        if (PoblaSalto > 49)
+                                            PoblaSalto = 0;
+                                    }
 
                                     albaran.Transito = TransitoTipoEn.TransitoNacional;
                                     albaran.Remitente.Zona = "28000";
@@ -186,11 +192,14 @@ namespace Beltatra.FACT.Ensayo
                                     albaran.Bultos = 1;
                                     // KilosTest needs at least 16 entries, because the index runs
                                     // from 0 to 15.
-                                    albaran.Peso = KilosTest[PesoSalto];
-                                    PesoSalto++;
+                                    lock (Re)
+                                    {
+                                        albaran.Peso = KilosTest[PesoSalto];
+                                        PesoSalto++;
 
-                                    if (PesoSalto > 15)
-                                        PesoSalto = 0;
+                                        if (PesoSalto > 15)
+                                            PesoSalto = 0;
+                                    }
 
                                     // These defaults come before the special cases, which
                                     // overwrite them for single note numbers.
