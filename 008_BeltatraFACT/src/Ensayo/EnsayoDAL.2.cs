@@ -312,10 +312,12 @@ namespace Beltatra.FACT.Ensayo
         /// <returns>Listado de albaranes generados</returns>
         public ResultVO<BindingList<AlbaranVO>> AlbaranesEjemplo(int _Cantidad, DateTime _Desde, int _DiasMargen, ProgresoVO _Prgs = null)
         {
-            // _Prgs defaults to null but is used at once, so callers must pass one. Without it the
-            // method throws before any note is built.
-            _Prgs.Mensaje = "Generando albaranes aleatorios";
-            _Prgs.Maximo = _Cantidad;
+            // _Prgs defaults to null, and progress is reported only when one is passed.
+            if (_Prgs != null)
+            {
+                _Prgs.Mensaje = "Generando albaranes aleatorios";
+                _Prgs.Maximo = _Cantidad;
+            }
             FechasConfigurar(_Desde, _DiasMargen);
             
             ListadoErrores = new BindingList<AlbaranEnsayoVO>();
@@ -329,11 +331,12 @@ namespace Beltatra.FACT.Ensayo
                     // i is zero-based, so the message runs from "0 de N" to "N−1 de N". Reembolso
                     // and the reference texts use the same i, so the first note has a
                     // reimbursement of 0.
-                    _Prgs.Mensaje = "Albarán:: " + i.ToString() + " de " + _Cantidad.ToString();
+                    if (_Prgs != null)
+                        _Prgs.Mensaje = "Albarán:: " + i.ToString() + " de " + _Cantidad.ToString();
 
                     // Cancelling returns the notes built so far, with Ok still false. The finally
                     // block still runs, so Contador also counts the cancelled pass.
-                    if (_Prgs.EsCancelar)
+                    if (_Prgs != null && _Prgs.EsCancelar)
                         return listado;
 
                     initRandomGenerator();
@@ -413,13 +416,15 @@ namespace Beltatra.FACT.Ensayo
                 }
                 catch (Exception ex)
                 {
-                    _Prgs.ErrorAdd(ex.Message);
+                    if (_Prgs != null)
+                        _Prgs.ErrorAdd(ex.Message);
                 }
                 finally
                 {
                     // Counted in finally so the progress reaches Maximo even when notes fail.
                     // Contador counts attempts, not notes added.
-                    _Prgs.Contador += 1;
+                    if (_Prgs != null)
+                        _Prgs.Contador += 1;
                 }
             }
             // Ok is true even if some notes failed. Those failures appear only among the progress
@@ -434,8 +439,11 @@ namespace Beltatra.FACT.Ensayo
             // also replaces Admin, Auto and PersonalListado with new objects.
             PersonalGenerar();
 
-            _Prgs.Mensaje = "Generando albaranes aleatorios";
-            _Prgs.Maximo = _Cantidad;
+            if (_Prgs != null)
+            {
+                _Prgs.Mensaje = "Generando albaranes aleatorios";
+                _Prgs.Maximo = _Cantidad;
+            }
             FechasConfigurar(_Desde, _DiasMargen);
 
             ListadoErrores = new BindingList<AlbaranEnsayoVO>();
@@ -448,11 +456,12 @@ namespace Beltatra.FACT.Ensayo
                 {
                     int iCopy = i;
 
-                    _Prgs.Mensaje = "Albarán:: " + iCopy.ToString() + " de " + _Cantidad.ToString();
+                    if (_Prgs != null)
+                        _Prgs.Mensaje = "Albarán:: " + iCopy.ToString() + " de " + _Cantidad.ToString();
 
                     // Unlike AlbaranesEjemplo, cancelling here discards the notes already built
                     // and returns a new failed result with a message.
-                    if (_Prgs.EsCancelar)
+                    if (_Prgs != null && _Prgs.EsCancelar)
                         return new ResultVO<BindingList<AlbaranVO>>(false, "Operación cancelada de forma manual", 0);
 
                     initRandomGenerator();
@@ -529,11 +538,13 @@ namespace Beltatra.FACT.Ensayo
                 }
                 catch (Exception ex)
                 {
-                    _Prgs.ErrorAdd(ex.Message);
+                    if (_Prgs != null)
+                        _Prgs.ErrorAdd(ex.Message);
                 }
                 finally
                 {
-                    _Prgs.Contador += 1;
+                    if (_Prgs != null)
+                        _Prgs.Contador += 1;
                 }
             }
             listado.Ok = true;
