@@ -70,16 +70,16 @@ namespace Beltatra.FACT.Ensayo
                 // Items are saved one by one in code order. An exception from any save leaves the
                 // earlier items saved, and the catch block reports the failure.
                 res = bll.Grabar(artVo);
-                res = bll.Grabar(art2Vo);
-                res = bll.Grabar(art3Vo);
-                res = bll.Grabar(art4Vo);
-                res = bll.Grabar(art5Vo);
-                res = bll.Grabar(art6Vo);
-                res = bll.Grabar(art7Vo);
-                res = bll.Grabar(art8Vo);
-                res = bll.Grabar(art9Vo);
-                res = bll.Grabar(art10Vo);
-                res = bll.Grabar(art11Vo);
+                if (res.Ok) res = bll.Grabar(art2Vo);
+                if (res.Ok) res = bll.Grabar(art3Vo);
+                if (res.Ok) res = bll.Grabar(art4Vo);
+                if (res.Ok) res = bll.Grabar(art5Vo);
+                if (res.Ok) res = bll.Grabar(art6Vo);
+                if (res.Ok) res = bll.Grabar(art7Vo);
+                if (res.Ok) res = bll.Grabar(art8Vo);
+                if (res.Ok) res = bll.Grabar(art9Vo);
+                if (res.Ok) res = bll.Grabar(art10Vo);
+                if (res.Ok) res = bll.Grabar(art11Vo);
             }
 
             catch (Exception ex)
@@ -127,11 +127,11 @@ namespace Beltatra.FACT.Ensayo
                 art6Vo = new ArticuloVO("0018", "Entrega en Recogida", "54001514", ArticuloTipoEn.CargoAutomatico, false, false, false, "Entrega en Recogida");
 
                 res = bll.Grabar(artVo);
-                res = bll.Grabar(art2Vo);
-                res = bll.Grabar(art3Vo);
-                res = bll.Grabar(art4Vo);
-                res = bll.Grabar(art5Vo);
-                res = bll.Grabar(art6Vo);
+                if (res.Ok) res = bll.Grabar(art2Vo);
+                if (res.Ok) res = bll.Grabar(art3Vo);
+                if (res.Ok) res = bll.Grabar(art4Vo);
+                if (res.Ok) res = bll.Grabar(art5Vo);
+                if (res.Ok) res = bll.Grabar(art6Vo);
             }
 
             catch (Exception ex)
@@ -181,11 +181,11 @@ namespace Beltatra.FACT.Ensayo
                 art6Vo = new ArticuloVO("0024", "Entrega en Recogida", "54001514", ArticuloTipoEn.CargoAutomatico, false, false, false, "Entrega en Recogida");
 
                 res = bll.Grabar(artVo);
-                res = bll.Grabar(art2Vo);
-                res = bll.Grabar(art3Vo);
-                res = bll.Grabar(art4Vo);
-                res = bll.Grabar(art5Vo);
-                res = bll.Grabar(art6Vo);
+                if (res.Ok) res = bll.Grabar(art2Vo);
+                if (res.Ok) res = bll.Grabar(art3Vo);
+                if (res.Ok) res = bll.Grabar(art4Vo);
+                if (res.Ok) res = bll.Grabar(art5Vo);
+                if (res.Ok) res = bll.Grabar(art6Vo);
             }
 
             catch (Exception ex)
@@ -234,11 +234,11 @@ namespace Beltatra.FACT.Ensayo
                 art6Vo = new ArticuloVO("0036", "Unit Load Device - Manual", "54001514", ArticuloTipoEn.CargoManual, false, false, false, "");
 
                 res = bll.Grabar(artVo);
-                res = bll.Grabar(art2Vo);
-                res = bll.Grabar(art3Vo);
-                res = bll.Grabar(art4Vo);
-                res = bll.Grabar(art5Vo);
-                res = bll.Grabar(art6Vo);
+                if (res.Ok) res = bll.Grabar(art2Vo);
+                if (res.Ok) res = bll.Grabar(art3Vo);
+                if (res.Ok) res = bll.Grabar(art4Vo);
+                if (res.Ok) res = bll.Grabar(art5Vo);
+                if (res.Ok) res = bll.Grabar(art6Vo);
              }
 
             catch (Exception ex)
