@@ -92,7 +92,7 @@ namespace Beltatra.FACT.Ensayo
             // TotalMinutes and TotalSeconds are each the full elapsed time, not minutes plus
             // remaining seconds. For example, 90 s prints "1.5 minutos 90 segundos".
             String s = string.Format("Inicio={0} Fin={1} {2} {3} minutos {4} segundos",TInicio,FFin,span.ToString(@"dd\.hh\:mm\:ss"),sw.Elapsed.TotalMinutes,sw.Elapsed.TotalSeconds);
-            XtraMessageBox.Show(s,"Tiempos", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            XtraMessageBox.Show(s + msgs,"Tiempos", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // After the summary the button stays off, so a form instance runs the test only once.
             buttonObtenerNumeros.Enabled = false;
             
@@ -209,9 +209,10 @@ namespace Beltatra.FACT.Ensayo
                 var Result1 = bllContador.AlbaranNumeroObtener();
                 if (!Result1.Ok)
                 {
-                    // A failed draw does not stop the loop. Its message is appended, and
-                    // Result1.Value is still reported below.
+                    // A failed draw does not stop the loop. Its message is appended for the
+                    // summary, and nothing is reported for it.
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 // With iCantidad = 1000, i = 500 gives 50, and the last pass (i = 999) gives 99.
@@ -264,6 +265,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -303,6 +305,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -342,6 +345,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -381,6 +385,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -420,6 +425,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -459,6 +465,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -498,6 +505,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -537,6 +545,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
@@ -576,6 +585,7 @@ namespace Beltatra.FACT.Ensayo
                 if (!Result1.Ok)
                 {
                     msgs += "\r\n" + Result1.Message;
+                    continue;
                 }
 
                 int percent = i * 100 / iCantidad;
