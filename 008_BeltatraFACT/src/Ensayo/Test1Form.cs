@@ -149,9 +149,9 @@ namespace Beltatra.FACT.Ensayo
                 if (ContadorTodos % 100 == 0)
                     pz.Contador = ContadorTodos;
                 ResultVO<long> rcont = AlbBLL.ContadorSiguienteNumero(null);
-                if (!rcont.Ok) { pz.ErrorAdd(rcont.Message); return; }
+                if (!rcont.Ok) { pz.ErrorAdd(rcont.Message); SCWC(null); return; }
 
-                if (lstAlbaran[i] == null) { pz.ErrorAdd("lstAlbaran[" + i.ToString()+"] = null"); return; }
+                if (lstAlbaran[i] == null) { pz.ErrorAdd("lstAlbaran[" + i.ToString()+"] = null"); SCWC(null); return; }
                 lstAlbaran[i].Albaran = rcont.Value;
             }
 
@@ -218,11 +218,11 @@ namespace Beltatra.FACT.Ensayo
                 try
                 {
                     // --
-                    if (pz.EsCancelar) return;
+                    if (pz.EsCancelar) { SCWC(null); return; }
 
                     ResultVO<long> rcont = AlbBLL.ContadorSiguienteNumero(null);
-                    if (!rcont.Ok) { pz.ErrorAdd(rcont.Message); return; }
-                    if (lstAlbaran[i] == null) { pz.ErrorAdd("lstAlbaran[" + i.ToString() + "] = null"); return; }
+                    if (!rcont.Ok) { pz.ErrorAdd(rcont.Message); SCWC(null); return; }
+                    if (lstAlbaran[i] == null) { pz.ErrorAdd("lstAlbaran[" + i.ToString() + "] = null"); SCWC(null); return; }
                     lstAlbaran[i].Albaran = rcont.Value;
 
                     pz.Mensaje =
