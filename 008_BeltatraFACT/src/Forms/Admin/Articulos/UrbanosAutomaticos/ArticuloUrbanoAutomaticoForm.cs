@@ -178,6 +178,7 @@ namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
         private bool Validar()
         {
             bool rpta = true;
+            if (this.p == null) return false;
 
             //valores
             Leer();
@@ -211,7 +212,7 @@ namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
                 if (_e.Ok == false)
                 {
                     XtraMessageBox.Show(_e.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return rpta;
+                    return false;
                 }
 
                 // A nonzero Id in the result means the code is already taken. The message names
@@ -308,6 +309,7 @@ namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
         {
             // When this setting is off, the form closes without comparing anything.
             if (u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios == false) return;
+            if (this.p == null) return;
 
             // Leer copies the screen into p so the comparison with Clon sees the pending edits.
             this.Leer();
@@ -332,6 +334,7 @@ namespace Beltatra.FACT.Forms.Admin.Articulos.UrbanosAutomaticos
                     }
 
                     this.Grabar();
+                    if (Util.ComparacionBaseVO(this.p, this.Clon).Ok == false) e.Cancel = true;
                 }
             }
         } 
