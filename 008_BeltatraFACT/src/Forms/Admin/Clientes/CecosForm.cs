@@ -92,7 +92,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             Gt = new CecosFormGridTools();
             Gt.Ini(gridViewB, ListadoB, u.c.AdminGrdiCopiar);
             // Entrar opens a modal dialog, so SeleccionB is set only after it closes. SeleccionB
-            // holds the last row entered, not the highlighted one.
+            // is also updated whenever a row is highlighted.
             Gt.AlEntrar += _O =>
             {
                 Entrar(_O);
@@ -100,6 +100,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             };
             Gt.AlSeleccionar += _O =>
             {
+                SeleccionB = _O;
                 barStaticItemSID.Caption = _O.Id.ToString();
                 barStaticItemSCadena.Caption = _O.Nombre.ToString();
             };
@@ -236,6 +237,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
         /// </summary>
         public override void Nuevo()
         {
+            if (gtCli.Seleccion == null) return;
             var _O = new CecoVO();
             // A new cost centre belongs to the selected customer, so a customer must be selected.
             _O.ClienteCodigo = gtCli.Seleccion.Codigo;
@@ -320,6 +322,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
 
         private void barButtonItemImportar_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (gtCli.Seleccion == null) return;
             var f = new CecosImportarForm();
             // Imported cost centres go to the selected customer.
             f.Ini(gtCli.Seleccion.Codigo);
