@@ -302,7 +302,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             // With no invoice email, the address email is used instead and electronic invoicing is
             // switched on, so a customer with any address email always ends up invoiced
             // electronically.
-            if (string.IsNullOrEmpty(p.FacturaEmail))
+            if (string.IsNullOrEmpty(p.FacturaEmail) && !string.IsNullOrEmpty(p.Direccion.Email))
             {
                 p.FacturaEmail = p.Direccion.Email;
                 p.FacturaElectronica = true;
