@@ -119,7 +119,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
                 // Images over 600 px in either dimension are scaled to fit a 600×600 box; smaller
                 // ones are kept as loaded.
                 if (im.Width > 600 || im.Height > 600) pictureEditLogo.Image = (System.Drawing.Image)SB2.Commons.Tools.Winforms.UtilWF.BitMapScale(im, 600, 600);
-                else pictureEditLogo.Image = im;
+                else pictureEditLogo.Image = new System.Drawing.Bitmap(im);
                 ims.Close();
                 // The change flag is set only after a successful load; on any error a message is
                 // shown and the flag keeps its value.
@@ -384,7 +384,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
 
         private void barButtonItemFenlarexlBorrar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            if (checkBoxFacturaSinDepartamentos.Checked) checkBoxFacturaPorDepartamento.Checked = false;
+            FenlarexlJefeVentasBorrar();
         }
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
