@@ -657,7 +657,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes {
             // 
             this.TextBoxCuentaContable.Location = new System.Drawing.Point(11, 524);
             this.TextBoxCuentaContable.Name = "TextBoxCuentaContable";
-            this.TextBoxCuentaContable.Properties.Mask.EditMask = "########################";
+            this.TextBoxCuentaContable.Properties.Mask.EditMask = "[0-9]*";
             this.TextBoxCuentaContable.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.TextBoxCuentaContable.Properties.MaxLength = 12;
             this.TextBoxCuentaContable.Size = new System.Drawing.Size(81, 20);
