@@ -186,7 +186,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
 
 		~ClientesForm()
 		{
-			Listado.Clear(); 
+			Listado = null; 
 			GC.Collect(0, GCCollectionMode.Forced);
 		}
 
