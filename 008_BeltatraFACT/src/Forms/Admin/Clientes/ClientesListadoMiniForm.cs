@@ -209,6 +209,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
 
             Listado.Add(cli);
             if (AlEntrar != null) AlEntrar(cli);
+            Seleccion = cli;
             DialogResult = DialogResult.OK;
         }
     }
