@@ -227,6 +227,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
 
             if (p.RemesaNumero != 0)
             {
+                textEditRemesa.Text = p.RemesaNumero.ToString();
                 textEditRemesa.Visible = true;
                 labelControlRemesa.Visible = true;
             }
