@@ -263,6 +263,10 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
 		private bool Validar()
 		{
 			bool result = true;
+			if (p == null)
+			{
+				return false;
+			}
 			Leer();
 			if (!p.ClienteCodigo.EsNada() && !p.ArticuloCodigo.EsNada() && !p.ZonaOrigenCodigo.EsNada() && !p.ZonaDestinoCodigo.EsNada())
 			{
@@ -272,7 +276,7 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
 				if (!resultVO.Ok)
 				{
 					XtraMessageBox.Show(this, resultVO.Message, A.c7ae400d240fecd0ccc4e74637e4bef4d.c94489100c05bdb603aa34fa429768ac0(8749), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					return result;
+					return false;
 				}
 				if (resultVO.Value.Id != 0L)
 				{
@@ -285,14 +289,14 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
 					EP.SetError(codigosCtrlArticulo.TextBoxCodigo, "");
 				}
 				// Uses the same error provider on the article box as the duplicate check, so
-				// whichever SetError runs last decides what is shown.
+				// it only clears the box when no duplicate was found.
 				ResultVO<DescuentoArticuloZonaVO> resultVO2 = Bl.ArticualoPermiteDescuento(p);
 				if (!resultVO2.Ok)
 				{
 					EP.SetError(codigosCtrlArticulo.TextBoxCodigo, resultVO2.Message);
 					result = false;
 				}
-				else
+				else if (result)
 				{
 					EP.SetError(codigosCtrlArticulo.TextBoxCodigo, "");
 				}
@@ -386,7 +390,7 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
 		/// </summary>
 		protected override void OnClosing(CancelEventArgs e)
 		{
-			if (u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
+			if (u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios && p != null)
 			{
 				Leer();
 				ResultVO resultVO = Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon);
@@ -400,6 +404,10 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
 					else
 					{
 						Grabar();
+						if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon).Ok)
+						{
+							e.Cancel = true;
+						}
 					}
 				}
 			}
