@@ -125,7 +125,7 @@ namespace Beltatra.FACT.Forms.Admin.Descuentos
             // Nothing is queried when no client is selected or its code is blank or whitespace.
             if (GtA.Seleccion == null || string.IsNullOrWhiteSpace(GtA.Seleccion.Codigo))
             {
-                ListadoB = new BindingList<DescuentoArticuloZonaVO>();
+                ListadoB.Clear();
             }
             else
             {
