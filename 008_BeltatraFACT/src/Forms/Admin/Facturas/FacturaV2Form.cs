@@ -536,6 +536,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
                 else
                 {
                     ret.MsgE("Datos");
+                    return;
                 }
                 // The customer is looked up by the ClienteCodigo of the invoice just loaded. If
                 // the lookup fails, Cli keeps its previous value: on first load that is the empty
