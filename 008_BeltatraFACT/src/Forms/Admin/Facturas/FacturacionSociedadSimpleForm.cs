@@ -306,7 +306,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
                 if (!_Res.Ok)
                 {
                     XtraMessageBox.Show(_Res.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return Ok;
+                    return false;
                 }
 
                 if (_Res.Value)
