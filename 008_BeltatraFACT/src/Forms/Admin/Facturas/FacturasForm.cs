@@ -484,6 +484,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
         {
             TelmedorLog.Trace("Inicio");
 
+            if (Gt.Seleccion == null) return;
             LineasForm f = new LineasForm();
             f.Ini(Gt.Seleccion.Numero, Gt.Seleccion.SociedadCodigo, LineasVerEn.Factura);
             f.Owner = this;
@@ -1007,7 +1008,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             SCWC(bindingSourceInfo);
 
             //Mostramos los errores:
-            if (Pr.ErroresCantidad() > 1) XtraMessageBox.Show(this, Pr.Errores(), U.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            if (Pr.ErroresCantidad() > 0) XtraMessageBox.Show(this, Pr.Errores(), U.Error, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
