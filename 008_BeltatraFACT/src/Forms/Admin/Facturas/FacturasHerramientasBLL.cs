@@ -650,9 +650,9 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
                     serializer.Serialize(file, factura);
                     file.Close();
                 }
-                catch (Exception)
+                catch (Exception err)
                 {
-                    return new ResultVO<BindingList<long>>();
+                    return new ResultVO<BindingList<long>>(false, err.Message, 0);
                 }
                 #endregion
             }
