@@ -168,10 +168,24 @@ namespace Beltatra.FACT.Forms.Admin.Facturas {
       acre.IBAN = soc.Direccion.BancoCuenta;
       acre.BIC = soc.Direccion.BancoBIC;
       acre.Deudores = Recibos2Deudors( ListadoEmpresa );
+      if( AcreFrm.Visible ) AcreFrm = NuevoAcreFrm();
       AcreFrm.Ini( acre );
       AcreFrm.Show();
 
       return res;
+    }
+    /// <summary>
+    /// Creates another step-two form, set up like the one prepared at load.
+    /// </summary>
+    private SEPAp2Form NuevoAcreFrm() {
+      SEPAp2Form frm = new SEPAp2Form();
+      frm.Owner = base.Owner;
+      frm.Parent = base.Parent;
+      frm.StartPosition = FormStartPosition.CenterScreen;
+      frm.Shown += ( a , b ) => {
+        base.Close();
+      };
+      return frm;
     }
     /// <summary>
     /// Cuts the string to at most v2 characters; shorter strings come back unchanged.
