@@ -174,16 +174,30 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             SepaAcreedor.CIF = Acreedor.CIF;
             SepaAcreedor.AcreedorIdentificador = SepaBll.AcreedorIdentificadorEspaña(SepaAcreedor.CIF, Acreedor.CanalSepa);
             SepaAcreedor.PagoInformacionId = Longitud(RemesasNumros(Lst), 35);
-            SepaAcreedor.FechaCobro = _Listado[0].Vencimiento;
+            SepaAcreedor.FechaCobro = Lst[0].Vencimiento;
             SepaAcreedor.Pais = "ES";
             SepaAcreedor.AcreedorDireccion = Acreedor.Direccion.Direccion + ", " + Acreedor.Direccion.Poblacion + ", " + Acreedor.Direccion.CodigoPostal;
             SepaAcreedor.IBAN = Acreedor.Direccion.BancoCuenta;
             SepaAcreedor.BIC = Acreedor.Direccion.BancoBIC;
             SepaAcreedor.Deudores = Recibos2Deudors(Lst, Acreedor.RazonSocial);
+            // A company after the first gets its own next-step form.
+            if (AcreFrm.Visible) AcreFrm = NuevoAcreFrm();
             AcreFrm.Ini(SepaAcreedor);
             AcreFrm.Show();
 
             return Res;
+        }
+
+        private SEPAp2Form NuevoAcreFrm()
+        {
+            SEPAp2Form Frm = new SEPAp2Form();
+            Frm.Owner = Owner;
+            Frm.Parent = Parent;
+            Frm.StartPosition = FormStartPosition.CenterScreen;
+            Frm.Shown += (a, b) => {
+                Close();
+            };
+            return Frm;
         }
 
         /// <summary>
