@@ -181,6 +181,7 @@ namespace Beltatra.FACT.Forms.Admin.Grupos
 
         private void FormularioAbrir()
         {
+            if (GtA.Seleccion == null) return;
             Beltatra.FACT.BLL.ClientesBLL blCli = new Beltatra.FACT.BLL.ClientesBLL();
 
             BindingList<Cli2VO> lst = new BindingList<Cli2VO>();
@@ -213,7 +214,7 @@ namespace Beltatra.FACT.Forms.Admin.Grupos
                     InfoB();
                 };
                 this.SCWF(pV, this.bindingSourceInfo);
-                bl2.GrabarMasico(lstNuevo, pV);
+                (bl2 ?? (bl2 = new GrupoLineasBLL())).GrabarMasico(lstNuevo, pV);
 
 
 
@@ -277,6 +278,7 @@ namespace Beltatra.FACT.Forms.Admin.Grupos
 
         private void barButtonItemNuevoManual_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (GtA.Seleccion == null) return;
             GrupoLineaVO Larg = new GrupoLineaVO();
             Larg.ClienteCodigo = GtA.Seleccion.Codigo;
             Larg.ClienteNombre = GtA.Seleccion.Nombre;
@@ -310,11 +312,12 @@ namespace Beltatra.FACT.Forms.Admin.Grupos
                 if (this.SplScnM.IsSplashFormVisible) { this.SCWC(this.bindingSourceInfo); }
             };
             this.SCWF(pV, this.bindingSourceInfo);
-            bl2.BorradoMasivoPorId(lstIntegrantes, pV);
+            (bl2 ?? (bl2 = new GrupoLineasBLL())).BorradoMasivoPorId(lstIntegrantes, pV);
         }
 
         private void barButtonItemPegarCodigos_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (GtA.Seleccion == null) return;
             BindingList<GrupoLineaVO> Lst3 = new BindingList<GrupoLineaVO>();
             var f = new GruposCodigosPegarForm();
             f.Owner = this;
@@ -329,7 +332,7 @@ namespace Beltatra.FACT.Forms.Admin.Grupos
                     InfoB();
                 };
                 this.SCWF(pV, this.bindingSourceInfo);
-                bl2.GrabarMasico(Lst3, pV);
+                (bl2 ?? (bl2 = new GrupoLineasBLL())).GrabarMasico(Lst3, pV);
 
 
 
