@@ -137,6 +137,8 @@ namespace Beltatra.FACT.Forms.Admin
         private bool Validar()
         {
             bool flag = true;
+            if (this.p == null)
+                return false;
             this.Leer();
             if (string.IsNullOrWhiteSpace(this.p.Codigo))
             {
@@ -194,6 +196,8 @@ namespace Beltatra.FACT.Forms.Admin
             NotaForm notaForm = new NotaForm();
             // Notes are keyed by the record's GUID and open as a modal dialog centred on this
             // form.
+            if (this.p == null)
+                return;
             notaForm.Ini(this.p.GUID);
             notaForm.Owner = (Form) this;
             notaForm.StartPosition = FormStartPosition.CenterParent;
@@ -206,7 +210,7 @@ namespace Beltatra.FACT.Forms.Admin
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
-            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios || this.p == null)
                 return;
             // Leer copies the editors into p, so the comparison below sees the current edits
             // against the snapshot from the last load or save.
@@ -215,13 +219,17 @@ namespace Beltatra.FACT.Forms.Admin
             if (!resultVo.Ok)
             {
                 // Answering No closes the form and discards the edits. Answering Yes keeps the
-                // form open only if validation fails.
+                // form open if validation or saving fails.
                 if (XtraMessageBox.Show(100244.T(), 100279.T(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                     return;
                 if (!this.Validar())
                     e.Cancel = true;
                 else
+                {
                     this.Grabar();
+                    if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO((object) this.p, (object) this.Clon).Ok)
+                        e.Cancel = true;
+                }
             }
         }
 
