@@ -150,6 +150,7 @@ namespace Beltatra.FACT.Forms.Admin.Impuestos
         private bool Validar()                                                                //Método que comprueba la validez de del detalle
         {
             bool Ok = true;
+            if (p == null) return false;
 
             Leer();
 
@@ -205,6 +206,7 @@ namespace Beltatra.FACT.Forms.Admin.Impuestos
         {
             Admin.Notas.NotaForm Form = new Admin.Notas.NotaForm();
             // Notes are tied to the record's GUID, so p must already be loaded.
+            if (p == null) return;
             Form.Ini(p.GUID);
             Form.Owner = this;
             Form.StartPosition = FormStartPosition.CenterParent;
@@ -217,7 +219,7 @@ namespace Beltatra.FACT.Forms.Admin.Impuestos
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
-            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios || p == null) return;
             Leer();
             ResultVO Rdo = Util.ComparacionBaseVO(p, Clon);
             if (!Rdo.Ok)
@@ -232,6 +234,8 @@ namespace Beltatra.FACT.Forms.Admin.Impuestos
                         return;
                     }
                     Grabar();
+                    // If saving did not go through, Clon still differs from p and the form stays open.
+                    if (!Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
                 }
             }
         }
