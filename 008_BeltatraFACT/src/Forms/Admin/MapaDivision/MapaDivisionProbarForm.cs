@@ -129,12 +129,12 @@ namespace Beltatra.FACT.Forms.Admin.MapaDivision
             }
 
             ResultVO<CodDescVO> ret8 = bll.Valorar(textEditCPMI01.Text, textEditCPMI02.Text);
-            if (ret7.Ok)
-                textEditCPMIResultado.Text = ret7.Value;
+            if (ret8.Ok)
+                textEditCPMIResultado.Text = ret8.Value.Codigo;
             else
             {
                 textEditCPMIResultado.Text = string.Empty;
-                labelControlCPMIR1.Text = ret1.Message;
+                labelControlCPMIR1.Text = ret8.Message;
             }
 
         }
