@@ -298,6 +298,7 @@ namespace Beltatra.FACT.Forms.Admin.MapaDivision
         private void barButtonItemImportanciaCambiar_ItemClick(object sender, ItemClickEventArgs e)
         {
             int iImportancia = 0;
+            bool bImportanciaElegida = false;
             var frm1 = new MapaDivisionImportanciaCambiarForm();
             frm1.Owner = this;
             frm1.StartPosition = FormStartPosition.CenterParent;
@@ -306,9 +307,11 @@ namespace Beltatra.FACT.Forms.Admin.MapaDivision
                 // Captured by the lambda. It keeps its initial 0 unless the dialog raises the
                 // event before closing.
                 iImportancia = _o;
+                bImportanciaElegida = true;
             };
             frm1.ShowDialog();
 
+            if (!bImportanciaElegida) return;
             ImportanciaCambiar(iImportancia);
         }
 
