@@ -149,7 +149,7 @@ namespace Beltatra.FACT.Forms.Admin.MapaDivision
                 if(!R.Ok)
                 {
                     XtraMessageBox.Show(R.Message, Mensajes.Informe, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return ok;
+                    return false;
                 }
 
                 // A non-zero Id in the result means another zone holds this code. The error marker
@@ -252,6 +252,8 @@ namespace Beltatra.FACT.Forms.Admin.MapaDivision
                     }
 
                     Grabar();
+                    if(!Util.ComparacionBaseVO(p, Clon).Ok)
+                        e.Cancel = true;
                 }
             }
         }
