@@ -267,8 +267,9 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
         }
         private void memoEditDescripcion_Leave(object sender, EventArgs e)
         {
-            if (this.labelControlCaracteres.Text.Length <= 256) return;
-            this.labelControlCaracteres.Text = this.labelControlCaracteres.Text.Substring(0, 256);
+            if (this.memoEditDescripcion.Text.Length <= 256) return;
+            this.memoEditDescripcion.Text = this.memoEditDescripcion.Text.Substring(0, 256);
+            Contar();
         }
         private void barButtonItemImprimir_ItemClick(object sender, ItemClickEventArgs e)
         {
