@@ -152,10 +152,13 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
             Ct.Add(dateEditCobroFecha.dateEditFecha , 1, "\"Fecha cobro\"", true);
             Ct.Add(textEditCobroDescripcion, 2, "\"Descripción cobro\"", true);
 
-            // For Devolución only the return date and description are required, as fields 3 and 4.
+            // For Devolución and the departures and arrivals registers only the return date and
+            // description are required, as fields 3 and 4.
             // Every other type also requires the payment fields as 3 and 4, which moves the return
             // fields to 5 and 6.
-            if (p.OtraGetionTipo == OtraGetionTipoEn.Devolucion)
+            if (p.OtraGetionTipo == OtraGetionTipoEn.Devolucion
+                || p.OtraGetionTipo == OtraGetionTipoEn.RegistroSalidas
+                || p.OtraGetionTipo == OtraGetionTipoEn.RegistroLlegadas)
             {
                 Ct.Add(dateEditAnulacionFecha.dateEditFecha, 3, "\"Fecha devolución\"", true);
                 Ct.Add(textEditAnulacionDescripcion, 4, "\"Descripción devolución\"", true);
