@@ -166,6 +166,7 @@ namespace Beltatra.FACT.Forms.Admin
         bool Validar()
         {
             Boolean Ok = true;
+            if (p == null) return false;
             // Leer runs first so the duplicate check below uses the code currently typed, together
             // with the Id of the record being edited.
             Leer();
@@ -239,6 +240,7 @@ namespace Beltatra.FACT.Forms.Admin
 
         private void barButtonItemNotas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (p == null) return;
             Beltatra.FACT.Forms.Admin.Notas.NotaForm form = new Notas.NotaForm();
             form.Ini(p.GUID);
             form.Owner = this;
@@ -248,6 +250,7 @@ namespace Beltatra.FACT.Forms.Admin
 
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
+            if (p == null) return;
             VO.PagoFormaVO pVO = Leer();
             // Leer has just copied the controls into p, so any difference from Clon means the user
             // edited something since loading or the last save.
@@ -264,6 +267,8 @@ namespace Beltatra.FACT.Forms.Admin
                         return;
                     }
                     Grabar();
+                    if (this.DialogResult != DialogResult.OK)
+                        e.Cancel = true;
                 }
             }
         }
