@@ -68,7 +68,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
             EP = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider();
 
             Datos();
-            Validar();
+            if (p != null) Validar();
 
             if (!u.c.Usuario.Administrador) 
             {
@@ -111,6 +111,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
 
         public override void Grabar()
         {
+            if (p == null) return;
             Leer();
             if (Ct.ErroresListado.Count > 0) 
             {
@@ -489,6 +490,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
 
         private void barButtonItemNotas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (p == null) return;
             NotaForm frmForm = new NotaForm();
 
             frmForm.Ini(p.GUID);
@@ -599,6 +601,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            if (p == null) return;
             Leer();
 
             //Comparamos
@@ -614,6 +617,11 @@ namespace Beltatra.FACT.Forms.Admin.Personal
                     }
 
                     this.Grabar();
+
+                    if (!t.Util.ComparacionBaseVO(p, Clon).Ok)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
 
