@@ -308,6 +308,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
             if (aGt.Seleccion == null) return;
             if (aGt.Seleccion.Id < 1) return;
             if (aGt.Seleccion.AnticipoNumero < 1) return;
+            if (gtC.Seleccion == null) return;
 
             EntrarCobro(aGt.Seleccion, gtC.Seleccion);
         }
