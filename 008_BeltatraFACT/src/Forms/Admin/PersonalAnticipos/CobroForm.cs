@@ -120,7 +120,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
 
 
             //----Grabar-----
-            if (!Validar()) return;
+            if (p == null || !Validar()) return;
             var r = Bl.Grabar(p);
             if (r.Ok)
             {
@@ -154,6 +154,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
 
         private PersonaAnticipoCobroVO Leer()
         {
+            if (p == null) return null;
 
             p.Concepto = Util.LimpiarNivel2(textEditConcepto.Text);
             p.Importe = spinEditImporte.Value;
@@ -189,6 +190,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalAnticipos
 
         private void barButtonItemNotas_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (p == null) return;
             NotaForm f = new NotaForm();
             // Notes are tied to the repayment through p.GUID. The notes window opens modally,
             // centred on this form.
