@@ -734,7 +734,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 	    /// </summary>
 	    private void Activos()
 	    {
-		    if (LecturaSolo) return;
+		    if (LecturaSolo && p.PersonaFactura < 1) return;
 		    if (Modo == FormularioModoEn.Nuevo) return;
 		    if (Modo == FormularioModoEn.Modificar && p.PersonaFactura < 1) return;
 			if (Modo == FormularioModoEn.SoloLectura && !LecturaSolo)
@@ -950,7 +950,12 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
                         e.Cancel = true;
                         return;
                     }
+                    var clonAntes = Clon;
                     Grabar();
+                    if (ReferenceEquals(Clon, clonAntes))
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }
