@@ -104,7 +104,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
                     L.Cantidad = Listado[i].Cantidad;
                     L.ArticuloCodigo = Listado[i].ArticuloCodigo;
                     L.ArticuloNombre = Listado[i].ArticuloNombre;
-                    L.Precio = (decimal)L.Cantidad;
+                    L.Precio = Listado[i].Precio;
                     Resultado.Add(L);
                 }
             }
