@@ -154,9 +154,9 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
                 case FacturaDirectorioEstructuraEn.PersonaCodigo_Anio_Quincena:
                     rta = string.Format("{0}\\{1}\\{2}\\{3}\\",
                             new object[] { _factura.PersonaCodigo,
-                                           _factura.Fecha.Year,
                                            _factura.Fecha.ToString("yyyy"),
-                                           _factura.Fecha.ToString("MM")
+                                           _factura.Fecha.ToString("MM"),
+                                           (_factura.Fecha.Day <= 15 ? 1 : 2)
                                          });
                     break;
                 // Any other value falls back to the same layout as PersonaCodigo.
