@@ -410,7 +410,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
             // The lines must be attached before printing, or the note would print without them.
             _o.Lineas = rl.Value;
 
-            ResultVO r = PersonaAlbaranImprimirBLL.PersonaAlbaranImprimir(this.Gt.Seleccion, false,  this);
+            ResultVO r = PersonaAlbaranImprimirBLL.PersonaAlbaranImprimir(this.Gt.Seleccion, v,  this);
 
             if (!r.Ok)
             {
@@ -532,7 +532,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 
             this.ClientesNombres();
 
-            if (TelmedorForms.c.ClientesLst.ContainsKey(_p.ClienteCodigo))
+            if (TelmedorForms.c.ClientesLst != null && TelmedorForms.c.ClientesLst.ContainsKey(_p.ClienteCodigo))
                 _p.ClienteNombre = ((CliVO)TelmedorForms.c.ClientesLst[_p.ClienteCodigo]).RazonSocial;
 
             return _p;
