@@ -45,7 +45,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
 
 
 
-                if (e.Column.FieldName == "Factura")
+                if (e.Column.FieldName == "PagoFormaCodigo")
                 {
                     string CC = View.GetRowCellDisplayText(e.RowHandle, View.Columns[e.Column.FieldName]);
                     if (Esta(CC))
