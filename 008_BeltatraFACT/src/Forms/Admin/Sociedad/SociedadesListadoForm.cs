@@ -115,8 +115,9 @@ namespace Beltatra.FACT.Forms.Admin.Sociedad
         private void ListadoMiniForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Load reads these values back the next time the window opens.
-            u.s.VenSociedadListado.Tamano = this.Size;
-            u.s.VenSociedadListado.Ubicacion = this.Location;
+            bool minimizada = this.WindowState == FormWindowState.Minimized;
+            u.s.VenSociedadListado.Tamano = minimizada ? this.RestoreBounds.Size : this.Size;
+            u.s.VenSociedadListado.Ubicacion = minimizada ? this.RestoreBounds.Location : this.Location;
             BeltatraApp.SettingsGrabar();
         }
     }
