@@ -424,6 +424,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             bool Ok = true;
 
+            if (p == null) return false;
+
             Leer();
 
             if (string.IsNullOrWhiteSpace(codigosGestorArticulos.Descripcion))
@@ -621,6 +623,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
+            if (p == null) return;
+
             Leer();
 
             ResultVO a = Util.Comparacion(p, Clon);
@@ -637,6 +641,10 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                     // Grabar runs the full save path. After a successful save Clon matches p, so
                     // this prompt does not reappear.
                     Grabar();
+                    if (DialogResult != System.Windows.Forms.DialogResult.OK)
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }
