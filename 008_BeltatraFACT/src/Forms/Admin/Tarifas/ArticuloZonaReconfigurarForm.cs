@@ -122,6 +122,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 else
                 {
                     R.MsgE("Tarifas Lineas Buscar");
+                    return;
                 }
                 // This key-only copy holds the codes the line had when loaded, so the weight
                 // prices are fetched under the old codes before the user changes them.
@@ -229,6 +230,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             // Leer writes the control values straight into p and sets Activo, so every validation
             // also updates the line being edited, even when it fails.
+            if (this.p == null) return false;
             bool OK = true; TarifaLineaVO l;
             l = this.Leer();
             if (string.IsNullOrWhiteSpace(this.codigosGestorArticulos.Descripcion))
@@ -254,7 +256,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 var R2 = this.Bl.Existe(p.TarifaCodigo, p.ArticuloCodigo, p.ZonaOrigenCodigo, p.ZonaDestinoCodigo, p.Transito, p.Id);
                 if (!R2.Ok) {
                     MessageBox.Show(R2.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return OK;
+                    return false;
                 }
                 // A nonzero id means another line already has the same tariff, item, zones and
                 // transit.
@@ -304,8 +306,16 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
         private void barButtonItemGrabarYContinuar_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // This path goes straight to the existence check. It does not recompute the transit
-            // type or run the field and duplicate checks that Grabar() runs.
+            // This path recomputes the transit type and runs the same field and duplicate checks
+            // that Grabar() runs before the existence check.
+            this.Transito();
+            if (this.Ct.ErroresListado.Count > 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show(this.Ct.CMsg, "Atención",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (!this.Validar()) return;
             var R = this.Bl.BuscarTarifaLineaExiste(this.Leer());
             if (!R.Ok)
             {
