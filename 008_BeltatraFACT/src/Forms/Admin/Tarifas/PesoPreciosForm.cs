@@ -103,6 +103,7 @@ public class PesoPreciosForm : BaseForm
 			p.ZonaOrigenCodigo = _TarifaLinea.ZonaOrigenCodigo;
 			p.ZonaDestinoCodigo = _TarifaLinea.ZonaDestinoCodigo;
 			p.Transito = _TarifaLinea.Transito;
+			p.Activo = true;
 		}
 	}
 
@@ -178,8 +179,8 @@ public class PesoPreciosForm : BaseForm
 	{
 		p.Peso = spinEditPeso.Value;
 		p.Precio = spinEditPrecio.Value;
-		// Activo is always saved as true.
-		p.Activo = true;
+		// Activo is taken from the status bar check.
+		p.Activo = barCheckItemActivo.Checked;
 		return p;
 	}
 
@@ -227,6 +228,8 @@ public class PesoPreciosForm : BaseForm
 			spinEditPrecio.EditValue = 0;
 			this.Cambio?.Invoke(obj: false);
 			Go(0L, TarifaLinea);
+			// The next step starts active again, as Go sets it.
+			barCheckItemActivo.Checked = p.Activo;
 			spinEditPeso.Focus();
 		}
 		else
