@@ -162,7 +162,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             p = _p;
             tarifCargosAdicCtrl.Poner(_p);
             // The default is written into p itself, after the control has been filled.
-            if (string.IsNullOrWhiteSpace(p.PesosMedidasPrioridad)) p.PesosMedidasPrioridad = "PESO-MEDIDAS";
+            if (string.IsNullOrWhiteSpace(p.PesosMedidasPrioridad)) p.PesosMedidasPrioridad = "0000";
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         /// </summary>
         private TarifaVO Leer()
         {
-            if (string.IsNullOrWhiteSpace(p.BasadaEn) && p.Id > 0)
+            if (p != null && string.IsNullOrWhiteSpace(p.BasadaEn) && p.Id > 0)
             {
                 p = tarifCargosAdicCtrl.Valor();
             }
@@ -262,6 +262,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                         return;
                     }
                     Grabar();
+                    if (!Util.Comparacion(p, Clon).Ok)
+                        e.Cancel = true;
                 }
             }
         }
