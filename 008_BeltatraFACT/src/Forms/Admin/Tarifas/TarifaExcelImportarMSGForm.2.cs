@@ -350,6 +350,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 return;
             var codigovinculoFACT = (sender as LookUpEdit).EditValue;
             var nombreVinculoFACT = (sender as LookUpEdit).Text;
+            if (codigovinculoFACT == null || nombreVinculoFACT == null)
+                return;
             ActualizarCargoAutomaticoFijoTarifa(codigovinculoFACT.ToString(), nombreVinculoFACT.ToString(),cargoSeleccionadoFijo.CargoMSG);
         }
 
@@ -427,6 +429,9 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             if (form.ShowDialog() == DialogResult.OK)
             {
                 RefrescarComboZonas();
+                // The combo is a new editor, so it needs the change handler that Load gave the
+                // old one.
+                repositoryItemsZonasFACT.EditValueChanged += RepositoryItemsZonasFACT_EditValueChanged;
             }
         }
 

@@ -87,6 +87,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 // Reloads the combos only when the new charge was saved, so that it can be chosen
                 // at once.
                 this.RefrescarComboCargosManuales();
+                this.repositoryItemsCargosManuales.EditValueChanged += RepositoryItemsCargosManuales_EditValueChanged;
             }
         }
 
@@ -99,6 +100,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             if (form.ShowDialog() == DialogResult.OK)
             {
                 this.RefrescarComboCargosAutomaticos();
+                this.repositoryItemLookUpEditCargoFACT.EditValueChanged += RepositoryItemLookUpEditCargoFACT_EditValueChanged;
             }
         }
 
