@@ -10,9 +10,9 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
     public partial class TarifaExcelImportarMSGForm2 : BaseForm
     {
         /// <summary>
-        /// The row handle is used directly as the list index, which matches only while the view is
-        /// not sorted, filtered or grouped. DataSource must be a List&lt;ArticuloZonaConcepto&gt;
-        /// or the cast throws.
+        /// These editors sit on the second grid, so its focused row handle is mapped to its list
+        /// index, and sorting, filtering or grouping the view does not change the record written.
+        /// DataSource must be a List&lt;ArticuloZonaConcepto&gt; or the cast throws.
         /// </summary>
         private void RepositoryItemLookUpEditExcCargoLibre2_EditValueChanged(object sender, EventArgs e)
         {
@@ -21,16 +21,16 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
             string text = (sender as DevExpress.XtraEditors.LookUpEdit).Text;
 
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].ExcCargoLibre2Cod = val.ToString();
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].ExcCargoLibre2Nombre = text.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].ExcCargoLibre2Cod = Convert.ToString(val);
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].ExcCargoLibre2Nombre = text.ToString();
         }
 
         private void RepositoryItemLookUpEditExcCargLibre2MSG_EditValueChanged(object sender, System.EventArgs e)
         {
-            // EditValue must not be null here, since ToString on it throws once the selection is
-            // cleared.
+            // EditValue is null once the selection is cleared, and is then stored as an empty
+            // string.
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].ExcCargoLibre2MSG = val.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].ExcCargoLibre2MSG = Convert.ToString(val);
         }
 
         private void RepositoryItemLookUpEditCargoLibre2_EditValueChanged(object sender, EventArgs e)
@@ -38,14 +38,14 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
             string text = (sender as DevExpress.XtraEditors.LookUpEdit).Text;
 
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].CargoLibre2Cod = val.ToString();
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].CargoLibre2Nombre = text.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].CargoLibre2Cod = Convert.ToString(val);
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].CargoLibre2Nombre = text.ToString();
         }
 
         private void RepositoryItemLookUpEditCargLibre2MSG_EditValueChanged(object sender, System.EventArgs e)
         {
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].CargoLibre2MSG = val.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].CargoLibre2MSG = Convert.ToString(val);
         }
 
         private void RepositoryItemLookUpEditCargoLibre1_EditValueChanged(object sender, EventArgs e)
@@ -53,8 +53,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
             string text = (sender as DevExpress.XtraEditors.LookUpEdit).Text;
 
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].CargoLibre1Cod = val.ToString();
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].CargoLibre1Nombre = text.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].CargoLibre1Cod = Convert.ToString(val);
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].CargoLibre1Nombre = text.ToString();
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // The focused handle indexes the bound list here too, under the same row rule as the
             // code handlers.
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].CargoLibre1MSG = val.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].CargoLibre1MSG = Convert.ToString(val);
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemLookUpEditInterCdadMSG_EditValueChanged(object sender, System.EventArgs e)
         {
             object val = (sender as DevExpress.XtraEditors.LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo.DataSource)[this.gridViewVinculoArticulo.FocusedRowHandle].InterciudadMSG = val.ToString();
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].InterciudadMSG = Convert.ToString(val);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemCalcEditCubicaje_EditValueChanged(object sender, EventArgs e)
         {
             object val = (sender as DevExpress.XtraEditors.CalcEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.FocusedRowHandle].Cubicaje = Convert.ToDecimal(val);
+            ((List<ArticuloZonaConcepto>)this.gridViewVinculoArticulo2.DataSource)[this.gridViewVinculoArticulo2.GetDataSourceRowIndex(this.gridViewVinculoArticulo2.FocusedRowHandle)].Cubicaje = Convert.ToDecimal(val);
         }
     }
 }
