@@ -185,6 +185,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                     || this.gridViewVinculoArticulo2.FocusedColumn.Name == this.gridColumnConceptoCargoLibre2.Name
                     || this.gridViewVinculoArticulo2.FocusedColumn.Name == this.gridColumnConceptoCargoLibre2MSG.Name
                     || this.gridViewVinculoArticulo2.FocusedColumn.Name == this.gridColumnConceptoExcCargoLibre2.Name
+                    || this.gridViewVinculoArticulo2.FocusedColumn.Name == this.gridColumnConceptoExcCargoLibre2MSG.Name
                     || this.gridViewVinculoArticulo2.FocusedColumn.Name == this.gridColumnConceptoCubicaje.Name
                     || this.gridViewVinculoArticulo2.FocusedColumn.Name == this.gridColumnConceptoCombustible.Name
                 ))
