@@ -360,10 +360,9 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         }
 
         /// <summary>
-        /// Writes both the selected code and its display text into the item at the first grid's
-        /// focused row handle, which is used directly as the list index. That index points at the
-        /// right item only while the grid shows the list in its own order. A cleared lookup leaves
-        /// EditValue null, and ToString then throws.
+        /// Writes both the selected code and its display text into the item behind the focused row
+        /// of the grid that holds the editor (here the first), whose handle is mapped to its list
+        /// index so sorting and filtering do not matter. A cleared lookup stores a null code.
         /// </summary>
         private void RepositoryItemLookUpEditSabado_EditValueChanged(object sender, EventArgs e)
         {
@@ -371,31 +370,30 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // being edited, which is why it is cast to LookUpEdit and not to the repository item.
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].SabadoCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].SabadoNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].SabadoCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].SabadoNombre = nombre.ToString();
 
         }
 
         /// <summary>
-        /// The MSG handlers store only the code, not the display text. They index by the first
-        /// grid's focused row even when the edit comes from the second grid, so both grids must
-        /// have the same row focused.
+        /// The MSG handlers store only the code, not the display text. Each indexes by the focused
+        /// row of the grid its column is on, so the two grids need not have the same row focused.
         /// </summary>
         private void RepositoryItemLookUpEditSabadoMSG_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].SabadoMSG = valor.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].SabadoMSG = valor?.ToString();
         }
         /// <summary>
         /// This follows the same pattern as the Saturday handler, writing the code and display text
-        /// into the focused item. A null EditValue throws in the same way.
+        /// into the focused item. A null EditValue clears the code in the same way.
         /// </summary>
         private void RepositoryItemLookUpEditRecogFueraPlaza_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].RecogFueraPlazaCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].RecogFueraPlazaNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].RecogFueraPlazaCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].RecogFueraPlazaNombre = nombre.ToString();
 
         }
 
@@ -405,7 +403,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemLookUpEditRecogFueraPlazaMSG_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].RecogFueraPlazaMSG = valor.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].RecogFueraPlazaMSG = valor?.ToString();
         }
 
         /// <summary>
@@ -416,8 +414,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].RecCombustibleCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].RecCombustibleNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].RecCombustibleCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].RecCombustibleNombre = nombre.ToString();
 
         }
 
@@ -427,7 +425,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemLookUpEditRecCombustMSG_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].RecCombustibleMSG = valor.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].RecCombustibleMSG = valor?.ToString();
         }
         /// <summary>
         /// This stores the kilometres code and display text, using the same focused-row indexing.
@@ -436,8 +434,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].KilometrosCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].KilometrosNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].KilometrosCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].KilometrosNombre = nombre.ToString();
         }
 
         /// <summary>
@@ -446,18 +444,18 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemLookUpEditKilometrosMSG_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].KilometrosMSG = valor.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].KilometrosMSG = valor?.ToString();
         }
         /// <summary>
-        /// This stores the intercity code and display text. No MSG counterpart handler appears
-        /// among these handlers.
+        /// This stores the intercity code and display text; its column is on the second grid. No
+        /// MSG counterpart handler appears among these handlers.
         /// </summary>
         private void RepositoryItemLookUpEditInterciudad_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].InterciudadCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].InterciudadNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo2.DataSource)[gridViewVinculoArticulo2.GetDataSourceRowIndex(gridViewVinculoArticulo2.FocusedRowHandle)].InterciudadCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo2.DataSource)[gridViewVinculoArticulo2.GetDataSourceRowIndex(gridViewVinculoArticulo2.FocusedRowHandle)].InterciudadNombre = nombre.ToString();
         }
      
 
@@ -468,8 +466,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcesoSobreTramosCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcesoSobreTramosNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].ExcesoSobreTramosCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].ExcesoSobreTramosNombre = nombre.ToString();
         }
 
         /// <summary>
@@ -479,8 +477,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcRecogFueraPlazaCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcRecogFueraPlazaNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].ExcRecogFueraPlazaCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].ExcRecogFueraPlazaNombre = nombre.ToString();
         }
 
         /// <summary>
@@ -489,7 +487,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemLookUpEditExcRecogFueraPlazaMSG_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcRecogFueraPlazaMSG = valor.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.GetDataSourceRowIndex(gridViewVinculoArticulo.FocusedRowHandle)].ExcRecogFueraPlazaMSG = valor?.ToString();
         }
      
         /// <summary>
@@ -499,8 +497,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         {
             object valor = (sender as LookUpEdit).EditValue;
             string nombre = (sender as LookUpEdit).Text;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcInterciudadCod = valor.ToString();
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcInterciudadNombre = nombre.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo2.DataSource)[gridViewVinculoArticulo2.GetDataSourceRowIndex(gridViewVinculoArticulo2.FocusedRowHandle)].ExcInterciudadCod = valor?.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo2.DataSource)[gridViewVinculoArticulo2.GetDataSourceRowIndex(gridViewVinculoArticulo2.FocusedRowHandle)].ExcInterciudadNombre = nombre.ToString();
         }
 
         /// <summary>
@@ -509,7 +507,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void RepositoryItemLookUpEditExcesoInterCdadMSG_EditValueChanged(object sender, EventArgs e)
         {
             object valor = (sender as LookUpEdit).EditValue;
-            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo.DataSource)[gridViewVinculoArticulo.FocusedRowHandle].ExcInterciudadMSG = valor.ToString();
+            ((List<ArticuloZonaConcepto>)gridViewVinculoArticulo2.DataSource)[gridViewVinculoArticulo2.GetDataSourceRowIndex(gridViewVinculoArticulo2.FocusedRowHandle)].ExcInterciudadMSG = valor?.ToString();
         }
     }
 }
