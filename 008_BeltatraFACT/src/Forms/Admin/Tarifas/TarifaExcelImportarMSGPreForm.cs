@@ -309,6 +309,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // changed.
             if (frm.ShowDialog() != DialogResult.OK)
             {
+                this.tarifas = (List<TarifaVinculo>)this.gridControlTarifas.DataSource;
             }
             else
             {
