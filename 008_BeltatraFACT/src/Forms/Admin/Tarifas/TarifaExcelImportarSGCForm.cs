@@ -514,7 +514,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas {
                     TLiness.Add(this.Tarifa.Lineas[i]);
                 } else if (this.Tarifa.Lineas[i].Transito == TransitoTipoEn.Interciudad && this.Tarifa.Lineas[i].ZonaDestinoCodigo == u.c.TarifaLineaZonaVacia) {
                     TLiness.Add(this.Tarifa.Lineas[i]);
-                } else if (this.Tarifa.Lineas[i].Transito == TransitoTipoEn.Puente && (this.Tarifa.Lineas[i].ZonaOrigenCodigo != u.c.TarifaLineaZonaVacia || this.Tarifa.Lineas[i].ZonaDestinoCodigo != u.c.TarifaLineaZonaVacia)) {
+                } else if (this.Tarifa.Lineas[i].Transito == TransitoTipoEn.Puente && (this.Tarifa.Lineas[i].ZonaOrigenCodigo != u.c.TarifaLineaZonaVacia && this.Tarifa.Lineas[i].ZonaDestinoCodigo != u.c.TarifaLineaZonaVacia)) {
                     TLiness.Add(this.Tarifa.Lineas[i]);
                 } else {
                     continue;
