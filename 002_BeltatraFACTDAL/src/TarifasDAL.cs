@@ -1181,7 +1181,7 @@ namespace Beltatra.FACT.DAL
     {
       // Finds another tariff with the same code. Passing a record's own Id keeps that record out
       // of the match.
-      return BuscarPorWhere("Codigo={0} And Id<>{1}", new object[] { _Codigo, _Id });
+      return BuscarPorWhere("Codigo=@{0} And Id<>@{1}", new object[] { _Codigo, _Id });
     }
 
     #region Personalizadas (Hotel, Residencia...)

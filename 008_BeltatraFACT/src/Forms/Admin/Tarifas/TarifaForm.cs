@@ -120,6 +120,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             else
             {
                 Ok.MsgE("366D2-B35DA");
+                p = new TarifaVO();
+                Clonar(p);
             }
         }
 
@@ -350,7 +352,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 if (!Encontrado.Ok)
                 {
                     MessageBox.Show(Encontrado.Message, "366D2-916E3", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return Ok;
+                    return false;
                 }
                 else if (Encontrado.Value.Id != 0)
                 {
@@ -468,7 +470,10 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                         e.Cancel = true;
                         return;
                     }
+                    TarifaVO ClonAntes = Clon;
                     Grabar();
+                    if (ReferenceEquals(Clon, ClonAntes))
+                        e.Cancel = true;
                 }
             }
 
