@@ -573,6 +573,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         }
         private void barButtonItemTarBorrar_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (gtTarifa.Seleccion == null) return;
             var cod = gtTarifa.Seleccion.Codigo;
             var tot = gtTarifa.SeleccionadosListado().Count;
 
@@ -620,6 +621,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
         private void barButtonItemTarVer_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (gtTarifa.Seleccion == null) return;
             var frm = new Forms.Ventas.TarifaOfertaPostConfigForm();
             frm.Owner = this;
             frm.StartPosition = FormStartPosition.CenterParent;
@@ -631,6 +633,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
         private void barButtonItemTarImprimir_ItemClick(object sender, ItemClickEventArgs e)
         {
+            if (gtTarifa.Seleccion == null) return;
             var frm = new Forms.Ventas.TarifaOfertaPostConfigForm();
             frm.Owner = this;
             frm.StartPosition = FormStartPosition.CenterParent;
