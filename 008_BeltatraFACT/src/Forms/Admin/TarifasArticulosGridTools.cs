@@ -59,9 +59,11 @@ namespace Beltatra.FACT.Forms.Admin
 
                 if (e.Column.FieldName == "Car_Tra_Tip_Cod") {
                     var Valor = View.GetRowCellDisplayText(e.RowHandle, View.Columns[e.Column.FieldName]);
-                    // The display text must be a TransitoTipoEn member name. Types without a case
-                    // below keep the default appearance.
-                    TransitoTipoEn Tipo = (TransitoTipoEn)Enum.Parse(typeof(TransitoTipoEn), Valor);
+                    // The display text is matched against TransitoTipoEn member names. Text that
+                    // matches none, and types without a case below, keep the default appearance.
+                    TransitoTipoEn Tipo;
+                    if (!Enum.TryParse(Valor, out Tipo))
+                        return;
                     switch (Tipo) {
                         case TransitoTipoEn.Linea:
                             e.Appearance.ForeColor = Color.Black;
