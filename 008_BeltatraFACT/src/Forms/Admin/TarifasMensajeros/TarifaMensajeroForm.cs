@@ -239,7 +239,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 				if (!r.Ok)
 				{
 					XtraMessageBox.Show( this, r.Message, MSG_AVISO, MessageBoxButtons.OK, MessageBoxIcon.Error );
-					return ok;
+					return false;
 				}
 
 				// A nonzero Id means the lookup returned a sheet already holding this code.
@@ -330,6 +330,8 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 
 		protected override void OnClosing( System.ComponentModel.CancelEventArgs e )
 		{
+			if (p == null) return;
+
 			// Reads the controls into p first, so the comparison sees what is currently on screen.
 			Leer();
 
@@ -349,6 +351,11 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 					}
 
 					Grabar();
+
+					if (!Util.ComparacionBaseVO(p, Clon).Ok)
+					{
+						e.Cancel = true;
+					}
 				}
 			}
 		}
