@@ -156,7 +156,7 @@ public class TarifaMensajeroUrbanoLineaForm : BaseForm {
 			var rExiste = Bl.Existe(p.TarifaCodigo, p.VehiculoCodigo, p.ArticuloCodigo, p.ElementoCodigo, p.Id);
 			if(!rExiste.Ok) {
 				XtraMessageBox.Show(this, rExiste.Message, "Atención", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				return ok;
+				return false;
 			}
 			// A non-zero Id means another row already has this rate, vehicle, article and element.
 			if(rExiste.Value.Id != 0) {
@@ -221,6 +221,7 @@ public class TarifaMensajeroUrbanoLineaForm : BaseForm {
 	/// check cancels the close.
 	/// </summary>
 	protected override void OnClosing(CancelEventArgs e) {
+		if(p == null) return;
 		Leer();
 		var r = Util.ComparacionBaseVO(p, Clon, new[] { nameof(p.Creado), nameof(p.Modificado), nameof(p.Activo) });
 		if(! r.Ok) {
@@ -231,7 +232,7 @@ public class TarifaMensajeroUrbanoLineaForm : BaseForm {
 					return;
 				}
 				Grabar();
-
+				if(! Util.ComparacionBaseVO(p, Clon, new[] { nameof(p.Creado), nameof(p.Modificado), nameof(p.Activo) }).Ok) e.Cancel = true;
 			}
 		}
 	}
