@@ -140,7 +140,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
                 if (!tp.Ok)
                 {
                     XtraMessageBox.Show(tp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return ok;
+                    return false;
                 }
 
                 // Existe returns an object whose Id is 0 when no tariff uses the code. Any other
