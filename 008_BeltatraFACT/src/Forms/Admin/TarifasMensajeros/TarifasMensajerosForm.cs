@@ -287,9 +287,9 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
         void TarifaNueva()
         {
             TarifaMensajeroVO O = new TarifaMensajeroVO();
-            // The new rate carries the selected rate's code into the editor. It is opened through
-            // the TarifaMensajeroVO overload of EntrarTarifa.
-            O.TarifaMensajeroCodigo = MenGt.Seleccion.TarifaCodigo;
+            // The new rate carries the selected rate's code, when one is selected, into the editor.
+            // It is opened through the TarifaMensajeroVO overload of EntrarTarifa.
+            O.TarifaMensajeroCodigo = MenGt.Seleccion?.TarifaCodigo;
             EntrarTarifa(O);
         }
 
@@ -378,6 +378,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 
         void TarifaMensajeroLineaNuevo()
         {
+            if (MenGt.Seleccion == null) return;
             TarifaMensajeroUrbanoLineaVO O = new TarifaMensajeroUrbanoLineaVO();
             // A new urban line is tied to the selected rate through its code.
             O.TarifaCodigo = MenGt.Seleccion.TarifaCodigo;
@@ -604,6 +605,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
 
         private void barButtonItemNacionalNuevo_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (MenGt.Seleccion == null) return;
             TarifaMensajeroNacionalLineaVO O = new TarifaMensajeroNacionalLineaVO();
             O.TarifaCodigo = MenGt.Seleccion.TarifaCodigo;
             EntrarNacLin(O);
