@@ -253,9 +253,11 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
       if (string.IsNullOrWhiteSpace(ArticuloCodigo))
         return;
 
+      Leer();
+
       for (int k = 0; k < Vehiculos.Count; k++)
       {
-        // Element codes come from p as loaded by Datos, not from the code controls. A blank or
+        // Element codes come from p as read from the code controls by Leer. A blank or
         // whitespace code adds no line for any vehicle.
         if (!string.IsNullOrWhiteSpace(p.DireccionCodigo))
         {
