@@ -104,7 +104,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
                 if (!veTarifaExiste.Ok)
                 {
                     XtraMessageBox.Show(veTarifaExiste.Message, Ctx[TXT_AVISO_TITLE], MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return r;
+                    return false;
                 }
                 
                 // A non-zero Id means a rate already uses this code. The error stays on the field
