@@ -153,6 +153,36 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaTarifaSinPrioridadDePesosYMedidasFacturaElMayorPeso()
+        {
+            // A tariff saved with no priority: the valuation passes the empty text.
+            var alb = new AlbaranVO { Peso = 8, Alto = 50, Ancho = 40, Largo = 60 };
+            var pmk = new AlbaranPrioridadMedidasPesosBLL().Go(alb, 250, 100, "");
+            Assert.Equal(PesoTipoEn.MayorPeso, pmk.Prioridad);
+            Assert.Equal(30m, alb.PesoVolumetrico);
+        }
+
+        [Fact]
+        public void RecalcularLosBultosDeUnAlbaranDeUnBultoNoAcumulaElVolumen()
+        {
+            var alb = new AlbaranVO { Bultos = 1, ListaBultos = new System.ComponentModel.BindingList<BultoVO> { new BultoVO { Largo = 10, Alto = 20, Ancho = 30, Peso = 5 } } };
+            var bll = new BultosBLL();
+            bll.RecalcularBultos(alb);
+            bll.RecalcularBultos(alb);
+            Assert.Equal(6000m, alb.Volumen);
+        }
+
+        [Fact]
+        public void UnaTareaAutomaticaNoSeEjecutaAntesDeSuPrimeraEjecucion()
+        {
+            var primera = DateTime.Today.AddDays(5).AddHours(9);
+            var tarea = new TareaAutomaticaVO { PrimeraEjecucion = primera, Dias = 1 };
+            var r = new Beltatra.FACT.Negocio.TareaAutomaticasBLL().CalcularProximaEjecucion(tarea, DateTime.Now);
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal(primera, r.Value);
+        }
+
+        [Fact]
         public void LosRecibosDeUnaFacturaAplazadaVencenEnElDiaDeCobroTrasCadaPlazo()
         {
             var cliente = new ClienteVO { CobroAplazado = true, CobroPlazos = 2, CobroFrecuencia = 30, CobroDias = "10" };
