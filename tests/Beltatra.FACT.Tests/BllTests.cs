@@ -193,6 +193,43 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LosRecibosConDiasDeCobroRepetidosOSobrantesTienenVencimiento()
+        {
+            // "10;10;20" leaves two distinct days: the 14 February instalment goes to the 20th.
+            var aplazado = new ClienteVO { CobroAplazado = true, CobroPlazos = 1, CobroFrecuencia = 30, CobroDias = "10;10;20" };
+            Assert.Equal(new[] { new DateTime(2024, 2, 20) }, new FacturaRecibosCalculoBLL().Calcular(aplazado, new DateTime(2024, 1, 15)));
+
+            // Four days are more than the three slots: the last day of the month, as with none.
+            var normal = new ClienteVO { CobroDias = "5;10;15;20" };
+            Assert.Equal(new[] { new DateTime(2024, 1, 31) }, new FacturaRecibosCalculoBLL().Calcular(normal, new DateTime(2024, 1, 15)));
+        }
+
+        [Fact]
+        public void LasLineasTourlineLlevanImportesEnCentimosYLaHoraEn24Horas()
+        {
+            var albaran = new AlbaranVO
+            {
+                Albaran = 1234, Fecha = new DateTime(2024, 3, 5), Creado = new DateTime(2024, 3, 5, 15, 30, 0), Reembolso = 12.34m, Peso = 3,
+                Remitente = new DireccionVO { Nombre = "Remite" }, Destinatario = new DireccionVO { Nombre = "Destino" },
+            };
+            var otro = new AlbaranVO
+            {
+                Albaran = 98765, Fecha = albaran.Fecha, Creado = albaran.Creado, Reembolso = 5, Peso = 120, Ancho = 40,
+                Remitente = new DireccionVO { Nombre = "Remite" }, Destinatario = new DireccionVO { Nombre = "Destino" },
+            };
+            var lista = new System.ComponentModel.BindingList<AlbaranVO> { albaran, otro };
+
+            // Tourline 2/28/2004: every line has the same width whatever its numbers, and the cash
+            // on delivery goes zero-padded without the decimal point.
+            var lineas = new ExportacionesBLL().Validar(lista, ExportacionFormatosEn.Tourline_Data_2_28_2004).Value.Lineas;
+            Assert.Equal(lineas[0].Length, lineas[1].Length);
+            Assert.Matches("EUR0+1234", lineas[0]);
+
+            // FTP-IN-01 writes the hour of creation on the 24-hour clock.
+            Assert.Contains("15:30:00", new ExportacionesBLL().Tourline_FTP_IN_01_Txt_Linea(albaran));
+        }
+
+        [Fact]
         public void AlImportarDePlataformaLosCodigosDeClienteQuedanSinCerosALaIzquierda()
         {
             var filas = new System.ComponentModel.BindingList<AlbaranTmpVO>
