@@ -403,6 +403,15 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LaFacturaDePersonalSeArchivaEnSuQuincena()
+        {
+            // The folder layout "code, year, fortnight" (PersonaFacturaImprimirForm): code, year, month, first or second half.
+            var o = new PersonaFacturaImprimirVO();
+            o.Ini(new PersonaFacturaVO { PersonaCodigo = "P1", PersonaNombre = "N", Fecha = new DateTime(2026, 3, 20) }, "C:\\Facturas", FacturaDirectorioEstructuraEn.PersonaCodigo_Anio_Quincena);
+            Assert.Equal("C:\\Facturas\\P1\\2026\\03\\2\\", o.FacturasDirectorioPersona);
+        }
+
+        [Fact]
         public void UnArticuloDeMensajerosSeGrabaDesdeSuVentana()
         {
             using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Mensajeros.ArticulosMensajerosForm()))
