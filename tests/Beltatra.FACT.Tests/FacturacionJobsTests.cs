@@ -131,6 +131,52 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnTramoDePesoDesmarcadoComoActivoSeGrabaInactivo()
+        {
+            var linea = new TarifaLineaVO { TarifaCodigo = "TJ8", ArticuloCodigo = "AJ8", ZonaOrigenCodigo = "ZJ1", ZonaDestinoCodigo = "ZJ2", Transito = TransitoTipoEn.Nacional };
+            using (var f = new PesoPreciosForm())
+            {
+                // As TarifasForm.PesoPreciosEntrar(0) opens it for a new step of the line.
+                f.Go(0, linea);
+                f.Show();
+                Esperar(500);
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPeso").Value = 5;
+                Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditPrecio").Value = 12;
+                Campo<DevExpress.XtraBars.BarCheckItem>(f, "barCheckItemActivo").Checked = false;
+                f.Grabar();
+                Esperar(200);
+
+                Assert.True(f.p.Id > 0, string.Join(" | ", mensajes));
+                var guardado = new PesoPreciosBLL().BuscarPorId(f.p.Id);
+                Assert.True(guardado.Ok, guardado.Message);
+                Assert.Equal(5m, guardado.Value.Peso);
+                Assert.False(guardado.Value.Activo);
+            }
+        }
+
+        [Fact]
+        public void CombinarUnaTarifaUrbanaTomaLosElementosEscritos()
+        {
+            Assert.True(new VehiculosBLL().Grabar(new VehiculoVO { Codigo = "VJ8", Descripcion = "Furgon", Activo = true }).Ok);
+            using (var f = new Beltatra.FACT.Forms.Admin.TarifasUrbanos.TarifaUrbanoCombinarForm())
+            {
+                List<TarifaUrbanoLineaVO> lineas = null;
+                f.AlCombinar += (s, l) => lineas = l;
+                f.Ini(0);
+                f.Show();
+                Esperar(500);
+                Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlArticulo").Valor = "AJ8";
+                Campo<Beltatra.FACT.Ctrls.CodigosCtrl>(f, "codigosCtrlDireccion").Valor = "DJ8";
+                var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1");
+                vista.SelectRow(Enumerable.Range(0, vista.RowCount).First(i => ((VehiculoVO)vista.GetRow(i)).Codigo == "VJ8"));
+                Releer(f, "Combinar");
+
+                Assert.NotNull(lineas);
+                Assert.Contains(lineas, x => x.VehiculoCodigo == "VJ8" && x.ArticuloCodigo == "AJ8" && x.ElementoCodigo == "DJ8");
+            }
+        }
+
+        [Fact]
         public void UnaTarifaSaleEnTarifasDeCargos()
         {
             var tarifa = new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ115", Nombre = "Tarifa del trabajo 115", Activo = true });
