@@ -177,6 +177,18 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnTramoDePesoPorEncimaDelMaximoNoSeGrabaDosVeces()
+        {
+            // PesoPreciosBLL.Grabar stores a weight above 999999999 as 999999999: the second save
+            // of the same bracket is a duplicate of the first.
+            var bll = new PesoPreciosBLL();
+            Func<PesoPrecioVO> tramo = () => new PesoPrecioVO { TarifaCodigo = "TJ116", ArticuloCodigo = "A116", ZonaOrigenCodigo = "Z1", ZonaDestinoCodigo = "Z2", Transito = TransitoTipoEn.Salida, Peso = 1500000000m, Precio = 5 };
+            var primero = bll.Grabar(tramo());
+            Assert.True(primero.Ok, primero.Message);
+            Assert.False(bll.Grabar(tramo()).Ok);
+        }
+
+        [Fact]
         public void UnaTarifaSaleEnTarifasDeCargos()
         {
             var tarifa = new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ115", Nombre = "Tarifa del trabajo 115", Activo = true });
