@@ -181,6 +181,22 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LasPoblacionesBorradasEnUnaTransaccionDeshechaSiguenEnLaRuta()
+        {
+            var bll = new Beltatra.FACT.BLL.PoblacionRutasBLL();
+            Assert.True(bll.Grabar(new PoblacionRutaVO { RutaCodigo = 710, CodigoPostal = "28002", PoblacionNombre = "MADRID", Manual = false }).Ok);
+            Assert.True(bll.Grabar(new PoblacionRutaVO { RutaCodigo = 710, CodigoPostal = "28003", PoblacionNombre = "MADRID", Manual = true }).Ok);
+            using (var tx = bll.TransaccionIniciar())
+            {
+                Assert.True(tx.Ok, tx.Message);
+                Assert.True(bll.BorrarPoblacionesAutomaticasDeRuta(710, PlataformaEn.Ninguno, tx.Value).Ok);
+                Assert.True(bll.BorrarPoblacionesManualesDeRuta(710, PlataformaEn.Ninguno, tx.Value).Ok);
+                Assert.True(bll.TransaccionFinalizar(false, tx.Value).Ok);
+            }
+            Assert.Equal(2, bll.ListadoDesdeHastaPorRutaCodigo(710, 710).Value.Count);
+        }
+
+        [Fact]
         public void ProvinciasDaDeAltaUnaProvincia()
         {
             ProvinciasForm provincias = Abrir<ProvinciasForm>();
