@@ -224,6 +224,31 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnDescuentoRepetidoSeRechazaDiciendoPorQue()
+        {
+            Assert.True(new ArticulosBLL().Grabar(new ArticuloVO { Codigo = "AJ129", Nombre = "Artículo 129", Tipo = ArticuloTipoEn.NORMAL, Activo = true }).Ok);
+            using (var lista = Abrir(new DescuentosArticulosZonasForm()))
+            {
+                // The same discount of client CJ129 (article AJ129, every zone) is made twice.
+                foreach (var esperado in new[] { DialogResult.OK, DialogResult.None })
+                    using (var f = new DescuentoArticuloZonaForm())
+                    {
+                        f.Ini(0, "CJ129");
+                        Dialogo(lista, f);
+                        ((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlArticulo")).Valor = "AJ129";
+                        ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditZonaOrigenTodas")).Checked = true;
+                        ((DevExpress.XtraEditors.CheckEdit)Editor(f, "checkEditZonaDestinoTodas")).Checked = true;
+                        ((DevExpress.XtraEditors.SpinEdit)Editor(f, "spinEditPorcentaje")).Value = 10;
+                        f.Grabar();
+                        Assert.Equal(esperado, f.DialogResult);
+                        // The second is refused, and its article box says why.
+                        if (esperado == DialogResult.None)
+                            Assert.NotEmpty(((ErrorProvider)Campo(f, "EP")).GetError(((Beltatra.FACT.Ctrls.CodigosCtrl)Editor(f, "codigosCtrlArticulo")).TextBoxCodigo));
+                    }
+            }
+        }
+
+        [Fact]
         public void RemesasSeAbreSinErrores()
         {
             using (var f = Abrir(new RemesasForm()))
