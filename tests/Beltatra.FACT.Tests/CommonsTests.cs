@@ -83,5 +83,41 @@ namespace Beltatra.FACT.Tests
             Actualizador.Parametros = null;
             Assert.Equal(Actualizador.ESTABLE, Actualizador.ObtenerPublicacion());
         }
+
+        [Fact]
+        public void CalculadoraIVA_DivideYNoRepiteElSeparador()
+        {
+            using (var c = new Beltatra.Commons.Controles.CalculadoraIVACtrl())
+            {
+                // The buttons as their Click handlers take them.
+                void Pulsar(string _Boton, string _Metodo) =>
+                    c.GetType().GetMethod(_Metodo, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(c, new object[] { Sesion.Campo(c, _Boton), System.EventArgs.Empty });
+                decimal resultado = -1;
+                c.AlResultado += r => resultado = r;
+
+                Pulsar("b1", "boton_click"); Pulsar("b0", "boton_click");
+                Pulsar("bDividir", "Operador_click");
+                Pulsar("b4", "boton_click");
+                Pulsar("bIgual", "Igual_click");
+                Assert.Equal(2.5m, resultado);
+                // The result shows its separator: another one is not appended.
+                Pulsar("bDecimal", "boton_click");
+                Assert.Equal(2.5m, c.Valor());
+
+                // A separator typed first stands for "0,".
+                Pulsar("bLimpiarTodo", "LimpiarTodo_click");
+                Pulsar("bDecimal", "boton_click");
+                Assert.Equal(0m, c.Valor());
+                Pulsar("b5", "boton_click");
+                Assert.Equal(0.5m, c.Valor());
+
+                // A pasted amount (TarifaProbarForm) shows its separator too.
+                Pulsar("bLimpiarTodo", "LimpiarTodo_click");
+                c.Valor(12.5m);
+                Pulsar("bDecimal", "boton_click");
+                Assert.Equal(12.5m, c.Valor());
+            }
+        }
     }
 }
