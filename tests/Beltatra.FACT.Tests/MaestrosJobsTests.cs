@@ -454,5 +454,23 @@ namespace Beltatra.FACT.Tests
             }
             Assert.Contains(new ClientesBLL().ListadoReducido(true).Value, x => x.Codigo == c);
         }
+
+        /// <summary>
+        /// ClienteForm gives its address control a client's address, or null when the client has
+        /// none: the next client then gets an empty address, not the fields of the one before.
+        /// </summary>
+        [Fact]
+        public void UnaDireccionNulaNoSeLlevaLosDatosDelClienteAnterior()
+        {
+            using (var ctrl = new Beltatra.FACT.Ctrls.CliDireccionCtrl())
+            {
+                ctrl.Valor(new CliDireccionVO { Contacto = "Ana", Email = "ana@correo.example", Poblacion = "Teruel" });
+                ctrl.Valor(null);
+                CliDireccionVO d = ctrl.Valor();
+                Assert.True(string.IsNullOrEmpty(d.Contacto), d.Contacto);
+                Assert.True(string.IsNullOrEmpty(d.Email), d.Email);
+                Assert.True(string.IsNullOrEmpty(d.Poblacion), d.Poblacion);
+            }
+        }
     }
 }
