@@ -200,6 +200,58 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>
+        /// Importar Excel [FACT] (TarifaExcelImportarFACTForm) reads a sheet laid out as
+        /// TarifasExcelBLL.ImportarExcelFACT checks it: title, headers, the weight and code row,
+        /// the lines and the three charge titles. Zones are often numbers, and a price that is no
+        /// number is refused.
+        /// </summary>
+        [Fact]
+        public void UnExcelDeTarifaConZonasNumericasSeImporta()
+        {
+            foreach (var z in new[] { "81", "82" })
+                Assert.True(new ZonasBLL().Grabar(new ZonaVO { Codigo = z, Nombre = z, Activo = true }).Ok);
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "tarifa" + Guid.NewGuid().ToString("N") + ".xlsx");
+            void Hoja(object _Precio)
+            {
+                var libro = new NPOI.XSSF.UserModel.XSSFWorkbook();
+                var hoja = libro.CreateSheet("Tarifa");
+                void Poner(int _f, int _c, object _v)
+                {
+                    var celda = (hoja.GetRow(_f) ?? hoja.CreateRow(_f)).CreateCell(_c);
+                    if (_v is string t) celda.SetCellValue(t); else celda.SetCellValue(Convert.ToDouble(_v));
+                }
+                Poner(0, 0, "Tarifa:"); Poner(0, 1, "TX4");
+                Poner(2, 0, "ART1");
+                Poner(3, 3, "IMPORTE META CONEXION RI"); Poner(3, 4, "COBRAR DESDE");
+                Poner(4, 2, "5 KM"); Poner(4, 3, "RFPX"); Poner(4, 4, "OTRO");
+                Poner(5, 0, 81); Poner(5, 1, 82); Poner(5, 2, _Precio);
+                Poner(8, 0, "Cargos Manuales");
+                Poner(11, 0, "Cargos Automaticos Porcentuales");
+                Poner(14, 0, "Cargos Automaticos Fijos");
+                using (var fs = System.IO.File.Create(archivo)) libro.Write(fs, false);
+            }
+            try
+            {
+                Hoja(10);
+                var r = new TarifasExcelBLL().ImportarExcelFACT(archivo);
+                Assert.True(r.Ok, r.Message);
+                TarifaLineaVO linea = r.Value.Lineas.Single();
+                Assert.Equal("81", linea.ZonaOrigenCodigo);
+                Assert.Equal("82", linea.ZonaDestinoCodigo);
+                // The code under the excess column is kept, whatever the COBRAR DESDE column holds.
+                Assert.Equal("RFPX", linea.RecogidaFueraPlazaExcesoCodigo);
+                Assert.Equal(10m, linea.Pesos.Single(p => p.Peso == 5m).Precio);
+
+                Hoja("diez");
+                Assert.False(new TarifasExcelBLL().ImportarExcelFACT(archivo).Ok);
+            }
+            finally
+            {
+                System.IO.File.Delete(archivo);
+            }
+        }
+
         [Fact]
         public void UnDescuentoPorArticuloYZonaSeGrabaYSuClienteSaleEnLaLista()
         {
