@@ -359,9 +359,9 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
                 if (!r.Ok)
                 {
                     XtraMessageBox.Show(this, r.Message, Uc.cNombreApp, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    // When the lookup itself fails, the message is shown and ok is returned as it
-                    // stands, so the account check below does not run on this pass.
-                    return ok;
+                    // When the lookup itself fails, the message is shown and false is returned, so the
+                    // account check below does not run on this pass.
+                    return false;
                 }
                 // A result with a non-zero Id is treated as a clash with an existing customer
                 // code.
