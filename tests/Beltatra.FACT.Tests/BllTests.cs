@@ -183,6 +183,19 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaLineaDeArticuloSinIvaNoSumaElImpuestoQueTraia()
+        {
+            // A line valued before at 21 % (100 + 21) whose article is now exempt.
+            var valoracion = new ValoracionesBLL();
+            valoracion.ArticulosEImpuestosListado["EXE"] = new Articulo2VO { Codigo = "EXE", Iva = 0 };
+            var linea = new AlbaranLineaVO { ArticuloCodigo = "EXE", Cantidad = 1, Precio = 100, Impuesto = 21, ImpuestoTotal = 21 };
+            valoracion.AlbaranLineaCalcular(linea, false);
+
+            Assert.Equal(0m, linea.ImpuestoTotal);
+            Assert.Equal(100m, linea.Total);
+        }
+
+        [Fact]
         public void LosRecibosDeUnaFacturaAplazadaVencenEnElDiaDeCobroTrasCadaPlazo()
         {
             var cliente = new ClienteVO { CobroAplazado = true, CobroPlazos = 2, CobroFrecuencia = 30, CobroDias = "10" };
