@@ -196,6 +196,26 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaLineaUrbanaDeKilometrosQueCabeEnSuTramoLlevaElDescuentoDeZona()
+        {
+            // 8 km fit the 10 km band of 20.00; the client has 10 % off the kilometre article.
+            var linea = new TarifaUrbanoLineaVO { ElementoCodigo = "KM", Precio = 1.10m };
+            linea.Tramos.Add(new TarifaUrbanoKmTramoVO { KmTramo = 10, Precio = 20 });
+            var tarifa = new TarifaUrbanoVO();
+            tarifa.Lineas.Add(linea);
+            var articulos = new System.Collections.Generic.Dictionary<string, ArticuloVO> { ["KM"] = new ArticuloVO { Codigo = "KM", Nombre = "Km" } };
+            var descuentos = new System.ComponentModel.BindingList<DescuentoArticuloZonaVO> { new DescuentoArticuloZonaVO("C1", "KM", "", "", 10, false, false) };
+            var albaran = new AlbaranVO { ServicioOrigenVo = new LLamadaVO() };
+
+            // As ValorarUrbano calls it for the kilometres of a service.
+            var calcular = typeof(ValoracionesV2BLL).GetMethod("CalcularKmYExcesoUrbano", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var r = (ResultVO<AlbaranLineaVO>)calcular.Invoke(new ValoracionesV2BLL(), new object[] { LineaAlbaranTipo.EnSpeedy, albaran, null, tarifa, "KM", articulos, descuentos, 8m });
+
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal(18m, r.Value.PrecioConDescuentos);
+        }
+
+        [Fact]
         public void LosRecibosDeUnaFacturaAplazadaVencenEnElDiaDeCobroTrasCadaPlazo()
         {
             var cliente = new ClienteVO { CobroAplazado = true, CobroPlazos = 2, CobroFrecuencia = 30, CobroDias = "10" };
