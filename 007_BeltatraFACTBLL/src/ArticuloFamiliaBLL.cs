@@ -42,7 +42,7 @@ namespace Beltatra.FACT.BLL
                 string msg = string.Format("Artículo {0} : {1} ", _v[i].Codigo, _v[i].Nombre);
 
                 ResultVO res = ((ArticuloFamiliasDAL)_dal).BorrarPorId(_v[i].Id);
-                if (!res.Ok) { _p.ErrorAdd(msg + "Error al borrar " + res.Message); numOK--; }
+                if (!res.Ok) { _p.ErrorAdd(msg + "Error al borrar " + res.Message); }
                 else { numOK++; _p.InfoAdd(msg + "BORRADO OK"); }
             }
             _p.InfoAdd("Total de artículos borrados : " + numOK.ToString());
