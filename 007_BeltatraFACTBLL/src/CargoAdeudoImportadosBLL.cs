@@ -69,9 +69,6 @@ public class CargoAdeudoImportadosBLL : Commons.BLL.BaseBLL<CargoAdeudoImportado
             if (!r.Ok)
             {
                 _p.ErrorAdd(item + tkn.Tkn(4173) + r.Message);
-                // A failure subtracts from total, so the final figure is successes minus failures:
-                // 5 deleted and 2 failed report 3.
-                total--;
                 continue;
             }
             total++;
