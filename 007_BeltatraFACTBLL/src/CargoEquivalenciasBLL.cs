@@ -116,7 +116,6 @@ namespace Beltatra.FACT.BLL
                 if (!rv.Ok)
                 {
                     _p.ErrorAdd(rutaPara + ": "+rv.Message);
-                    cont--;
                     continue;
                 }
                 else
@@ -193,7 +192,6 @@ namespace Beltatra.FACT.BLL
                 if (!rv.Ok)
                 {
                     _p.ErrorAdd(rutaPara + ": "+rv.Message);
-                    cont--;
                     continue;
                 }
                 else
