@@ -106,7 +106,6 @@ namespace Beltatra.FACT.BLL
                 if (result.Ok == false)
                 {
                     _p.ErrorAdd(sRegistro + " " + result.Message);
-                    okCnt--;
                     continue;
                 }
 
@@ -174,7 +173,6 @@ namespace Beltatra.FACT.BLL
                 if (result.Ok == false)
                 {
                     _p.ErrorAdd(sRegistro + " " + result.Message);
-                    okCnt--;
                     continue;
                 }
 
