@@ -204,9 +204,6 @@ namespace Beltatra.FACT.BLL
 				if (!resul.Ok)
 				{
 					_p.ErrorAdd(titulo + " Error:" + resul.Message);
-					// Each failure subtracts one, so the total below is successes minus failures,
-					// e.g. 3 deleted and 1 refused reports 2.
-					numOK--;
 				}
 				else
 				{
