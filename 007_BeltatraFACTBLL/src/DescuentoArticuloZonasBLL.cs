@@ -233,7 +233,6 @@ namespace Beltatra.FACT.BLL
                 if (!res.Ok)
                 {
                     _p.ErrorAdd(s + ", " + res.Message);
-                    k--;
                 }
                 else
                 {
@@ -267,7 +266,6 @@ namespace Beltatra.FACT.BLL
                 if (!res.Ok)
                 {
                     _p.ErrorAdd(s + ", " + res.Message);
-                    k--;
                 }
                 else
                 {
