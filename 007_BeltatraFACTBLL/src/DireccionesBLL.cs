@@ -123,7 +123,6 @@ namespace Beltatra.FACT.BLL
 				if (!Rslt.Ok)
 				{
 					_p.ErrorAdd(ClienteCodigo + "Error: " + Rslt.Message);
-					NRows--;
 				}
 				else
 				{
