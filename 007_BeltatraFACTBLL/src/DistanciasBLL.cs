@@ -609,9 +609,6 @@ namespace Beltatra.FACT.BLL
                 if (!rt.Ok)
                 {
                     _p.ErrorAdd(msg + " No actualizado:" + rt.Message);
-                    // Failures subtract from the counter, so the reported figure is successes
-                    // minus failures. With 5 updated and 2 failed it reports "Actualizados:3".
-                    numActualizados--;
                     continue;
                 }
                 
