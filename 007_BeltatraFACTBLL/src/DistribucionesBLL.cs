@@ -176,7 +176,6 @@ namespace Beltatra.FACT.BLL
                 if (!rAsig.Ok)
                 {
                     _p.ErrorAdd(strMsg + ". Error al intentar eliminar. " + rAsig.Message);
-                    cont--;
                     continue;
                 }
                 cont++;
@@ -226,7 +225,6 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd(strMsg + ". Error al intentar Guardar. " + r.Message);
-                    cont--;
                     continue;
                 }
                 cont++;
