@@ -104,9 +104,6 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd(msgDet + @" Error: " + r.Message);
-                    // A failure decrements the count. The reported total is therefore successes
-                    // minus failures, for example 5 deleted and 2 failed report 3.
-                    okContador--;
                 }
                 else
                 {
