@@ -60,7 +60,6 @@ namespace Beltatra.FACT.BLL
                 if (_r.Ok == false)
                 {
                     _p.ErrorAdd(_det + IdiomasClass.AutomaticLanguage(4173) + _r.Message);
-                    okTotal--;
                     continue;
                 }
 
