@@ -158,7 +158,6 @@ namespace Beltatra.FACT.BLL
                 if (!aux.Ok)
                 {
                     _p.ErrorAdd(sMsg + ". Error al grabar: " + aux.Message);
-                    iCnt--;
                 }
                 else
                 {
