@@ -394,14 +394,9 @@ namespace Beltatra.FACT.BLL
 
                                             // Borrado por Id.
                                             var r2 = ((BaseDAL<PersonaVO>)_dal).BorrarPorId(_lst[n].Id, _tx);
-                                            // Each success adds one to nOK and each failure
-                                            // subtracts one, so the reported total is successes
-                                            // minus failures. For example, 5 deleted and 2 failed
-                                            // reports 3.
                                             if (!r2.Ok)
                                             {
                                                 _p.ErrorAdd(Msg + " ==> NO borrado: " + r2.Message);
-                                                nOK--;
                                             }
                                             else
                                             {
@@ -461,12 +456,9 @@ namespace Beltatra.FACT.BLL
 
                     // Cambio por Id.
                     var r2 = ((PersonalDAL)_dal).TarifaFenlarexlCambiarPorId(_lst[n].Id, _Codigo, null);
-                    // As in the bulk delete, a failure subtracts one from nOK, so the total line
-                    // shows successes minus failures.
                     if (!r2.Ok)
                     {
                         _p.ErrorAdd(Msg + " ==> NO borrado: " + r2.Message);
-                        nOK--;
                     }
                     else
                     {
@@ -521,7 +513,6 @@ namespace Beltatra.FACT.BLL
                     if (!r2.Ok)
                     {
                         _p.ErrorAdd(Msg + " ==> NO borrado: " + r2.Message);
-                        nOK--;
                     }
                     else
                     {
@@ -574,7 +565,6 @@ namespace Beltatra.FACT.BLL
                     if (!r2.Ok)
                     {
                         _p.ErrorAdd(Msg + " ==> NO borrado: " + r2.Message);
-                        nOK--;
                     }
                     else
                     {
@@ -624,12 +614,9 @@ namespace Beltatra.FACT.BLL
 
                     // Cambio por Id.
                     var r2 = ((PersonalDAL)_dal).VehiculoCambiarPorId(_lst[n].Id, _Codigo, null);
-                    // Failures subtract from nOK here too, so the final total can be zero or
-                    // negative when most changes fail.
                     if (!r2.Ok)
                     {
                         _p.ErrorAdd(Msg + " ==> NO borrado: " + r2.Message);
-                        nOK--;
                     }
                     else
                     {
