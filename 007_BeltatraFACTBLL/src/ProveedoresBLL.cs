@@ -94,9 +94,6 @@ namespace Beltatra.FACT.BLL
                 if (!resultado.Ok)
                 {
                     _p.ErrorAdd(mensaje + " no se ha podido borrar -." + resultado.Message);
-                    // Failures subtract from parcial, so the summary shows deletions minus
-                    // failures: 5 deleted and 2 failed log 3.
-                    parcial--;
                 }
                 else
                 {
