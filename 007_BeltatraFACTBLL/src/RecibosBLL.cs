@@ -282,7 +282,6 @@ namespace Beltatra.FACT.BLL
                 if (!_rbr.Ok)
                 {
                     _p.ErrorAdd(msg + " - " + _rbr.Message);
-                    contadorInfo--;
                     continue;
                 }
                 contadorInfo++;
