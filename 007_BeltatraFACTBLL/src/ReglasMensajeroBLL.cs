@@ -255,9 +255,6 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd($"{msg} => {r.Message}");
-                    // The total is successes minus failures. For example, 5 deleted and 2 failed
-                    // reports 3.
-                    cnt--;
                 }
                 else
                 {
@@ -307,9 +304,7 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd($"{msg} => {r.Message}");
-                    // Each save is separate. A failure does not undo earlier inserts, and the
-                    // total counts a failure as minus one.
-                    cnt--;
+                    // Each save is separate. A failure does not undo earlier inserts.
                 }
                 else
                 {
