@@ -201,7 +201,6 @@ namespace Beltatra.FACT.BLL
                 if (!r.Ok)
                 {
                     _p.ErrorAdd(mensaje + ": Error: " + r.Message);
-                    contador--;
                 }
                 else
                 {
