@@ -73,7 +73,6 @@ namespace Beltatra.FACT.BLL
                 if (!_res_l.Ok)
                 {
                     _p.ErrorAdd(msg + TelmedorD.Get(": error") + _res_l.Message);
-                    n--;
                 }
                 else
                 {
@@ -117,7 +116,6 @@ namespace Beltatra.FACT.BLL
                 if (!_res_l.Ok)
                 {
                     _p.ErrorAdd(msg + TelmedorD.Get(": error: ") + _res_l.Message);
-                    n--;
                 }
                 else
                 {
