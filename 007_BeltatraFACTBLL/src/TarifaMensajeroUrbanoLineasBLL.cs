@@ -99,7 +99,6 @@ namespace Beltatra.FACT.BLL
                 if (!Rt.Ok)
                 {
                     _p.ErrorAdd(Aux + " : " + Rt.Message);
-                    n--;
                     continue;
                 }
                 n++;
@@ -155,7 +154,6 @@ namespace Beltatra.FACT.BLL
                 if (!Resp.Ok)
                 {
                     _p.ErrorAdd(Aux + " : " + Resp.Message);
-                    n--;
                     continue;
                 }
                 n++;
