@@ -77,7 +77,6 @@ namespace Beltatra.FACT.BLL
                 if (!Rt.Ok)
                 {
                     _p.ErrorAdd(Aux + " : " + Rt.Message);
-                    n--;
                     continue;
                 }
                 n++;
