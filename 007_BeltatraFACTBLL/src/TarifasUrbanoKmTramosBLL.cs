@@ -118,9 +118,6 @@ namespace Beltatra.FACT.BLL
                 if (!res.Ok)
                 {
                     _p.ErrorAdd(_Proceso + "Err:" + res.Message);
-                    // The reported count is saves minus failures, so 5 saved and 2 failed reports
-                    // 3.
-                    OK--;
                 }
                 else
                 {
@@ -170,8 +167,6 @@ namespace Beltatra.FACT.BLL
                 if (!res.Ok)
                 {
                     _p.ErrorAdd(_Proceso + "Err:" + res.Message);
-                    // As in TramosGrabar, each failure lowers the reported count by one.
-                    OK--;
                 }
                 else
                 {
