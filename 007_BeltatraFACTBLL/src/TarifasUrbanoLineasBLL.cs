@@ -102,7 +102,6 @@ namespace Beltatra.FACT.BLL
                 if (!res.Ok)
                 {
                     _p.ErrorAdd(_Proceso + "Err:" + res.Message);
-                    OK--;
                 }
                 else
                 {
@@ -161,8 +160,6 @@ namespace Beltatra.FACT.BLL
                 if (!res.Ok)
                 {
                     _p.ErrorAdd(_Proceso + "Err:" + res.Message);
-                    // Failed saves subtract from the count, so 4 saved and 1 failed reports 3.
-                    OK--;
                 }
                 else
                 {
