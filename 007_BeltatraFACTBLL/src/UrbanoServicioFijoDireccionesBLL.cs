@@ -111,7 +111,6 @@ namespace Beltatra.FACT.BLL
                 if (!Next_rs.Ok)
                 {
                     _p.ErrorAdd(msg + " - " + Next_rs.Message);
-                    Cant -= 1;
                     continue;
                 }
                 Cant += 1;
