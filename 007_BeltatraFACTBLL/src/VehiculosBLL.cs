@@ -52,7 +52,6 @@ namespace Beltatra.FACT.BLL
                 if (!resBbdd.Ok)
                 {
                     _p.ErrorAdd(msg + "  ERROR: " + resBbdd.Message);
-                    ok--;
                     continue;
                 }
                 else
