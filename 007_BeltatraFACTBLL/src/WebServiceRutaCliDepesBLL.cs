@@ -278,9 +278,6 @@ namespace Beltatra.FACT.BLL
                 if (!_r.Ok)
                 {
                     _p.ErrorAdd(_Msg + Mensajeria.Get(Librerias.ZonasBLLBorradoMasivoPorId_ERR001) + _r.Message);
-                    // A failed delete subtracts from the total. The reported figure is successes
-                    // minus failures, so 3 deleted and 2 failed reports 1.
-                    _Ok--;
                     continue;
                 }
                 _Ok++;
