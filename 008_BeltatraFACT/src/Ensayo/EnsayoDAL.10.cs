@@ -249,193 +249,193 @@ namespace Beltatra.FACT.Ensayo
                     // call gets null as its second argument, the same as the listing call above.
                     result = resultado.Grabar(MDU1, null);
 
-                    result = resultado.Grabar(MDU2, null);
+                    if (result.Ok) result = resultado.Grabar(MDU2, null);
 
-                    result = resultado.Grabar(MDU3, null);
+                    if (result.Ok) result = resultado.Grabar(MDU3, null);
 
-                    result = resultado.Grabar(MDU4, null);
+                    if (result.Ok) result = resultado.Grabar(MDU4, null);
 
-                    result = resultado.Grabar(MDU5, null);
+                    if (result.Ok) result = resultado.Grabar(MDU5, null);
 
-                    result = resultado.Grabar(MDU6, null);
+                    if (result.Ok) result = resultado.Grabar(MDU6, null);
 
-                    result = resultado.Grabar(MDU7, null);
+                    if (result.Ok) result = resultado.Grabar(MDU7, null);
 
-                    result = resultado.Grabar(MDU8, null);
+                    if (result.Ok) result = resultado.Grabar(MDU8, null);
 
-                    result = resultado.Grabar(MDU9, null);
+                    if (result.Ok) result = resultado.Grabar(MDU9, null);
 
-                    result = resultado.Grabar(MDU10, null);
+                    if (result.Ok) result = resultado.Grabar(MDU10, null);
 
-                    result = resultado.Grabar(MDU11, null);
+                    if (result.Ok) result = resultado.Grabar(MDU11, null);
 
-                    result = resultado.Grabar(MDU12, null);
+                    if (result.Ok) result = resultado.Grabar(MDU12, null);
 
-                    result = resultado.Grabar(MDU13, null);
+                    if (result.Ok) result = resultado.Grabar(MDU13, null);
 
-                    result = resultado.Grabar(MDU14, null);
+                    if (result.Ok) result = resultado.Grabar(MDU14, null);
 
-                    result = resultado.Grabar(MDU15, null);
+                    if (result.Ok) result = resultado.Grabar(MDU15, null);
 
-                    result = resultado.Grabar(MDU16, null);
+                    if (result.Ok) result = resultado.Grabar(MDU16, null);
 
-                    result = resultado.Grabar(MDU17, null);
+                    if (result.Ok) result = resultado.Grabar(MDU17, null);
 
-                    result = resultado.Grabar(MDU18, null);
+                    if (result.Ok) result = resultado.Grabar(MDU18, null);
 
-                    result = resultado.Grabar(MDU19, null);
+                    if (result.Ok) result = resultado.Grabar(MDU19, null);
 
-                    result = resultado.Grabar(MDU20, null);
+                    if (result.Ok) result = resultado.Grabar(MDU20, null);
 
-                    result = resultado.Grabar(MDU21, null);
+                    if (result.Ok) result = resultado.Grabar(MDU21, null);
 
-                    result = resultado.Grabar(MDU22, null);
+                    if (result.Ok) result = resultado.Grabar(MDU22, null);
 
-                    result = resultado.Grabar(MDU23, null);
+                    if (result.Ok) result = resultado.Grabar(MDU23, null);
 
-                    result = resultado.Grabar(MDU24, null);
+                    if (result.Ok) result = resultado.Grabar(MDU24, null);
 
-                    result = resultado.Grabar(MDU25, null);
+                    if (result.Ok) result = resultado.Grabar(MDU25, null);
 
-                    result = resultado.Grabar(MDU26, null);
+                    if (result.Ok) result = resultado.Grabar(MDU26, null);
 
-                    result = resultado.Grabar(MDU27, null);
+                    if (result.Ok) result = resultado.Grabar(MDU27, null);
 
-                    result = resultado.Grabar(MDU28, null);
+                    if (result.Ok) result = resultado.Grabar(MDU28, null);
 
-                    result = resultado.Grabar(MDU29, null);
+                    if (result.Ok) result = resultado.Grabar(MDU29, null);
 
-                    result = resultado.Grabar(MDU30, null);
+                    if (result.Ok) result = resultado.Grabar(MDU30, null);
 
-                    result = resultado.Grabar(MDU31, null);
+                    if (result.Ok) result = resultado.Grabar(MDU31, null);
 
-                    result = resultado.Grabar(MDU32, null);
+                    if (result.Ok) result = resultado.Grabar(MDU32, null);
 
-                    result = resultado.Grabar(MDU33, null);
+                    if (result.Ok) result = resultado.Grabar(MDU33, null);
 
-                    result = resultado.Grabar(MDU34, null);
+                    if (result.Ok) result = resultado.Grabar(MDU34, null);
 
-                    result = resultado.Grabar(MDU35, null);
+                    if (result.Ok) result = resultado.Grabar(MDU35, null);
 
-                    result = resultado.Grabar(MDU36, null);
+                    if (result.Ok) result = resultado.Grabar(MDU36, null);
 
-                    result = resultado.Grabar(MDU37, null);
+                    if (result.Ok) result = resultado.Grabar(MDU37, null);
 
-                    result = resultado.Grabar(MDU38, null);
+                    if (result.Ok) result = resultado.Grabar(MDU38, null);
 
-                    result = resultado.Grabar(MDU39, null);
+                    if (result.Ok) result = resultado.Grabar(MDU39, null);
 
-                    result = resultado.Grabar(MDU40, null);
+                    if (result.Ok) result = resultado.Grabar(MDU40, null);
 
-                    result = resultado.Grabar(MDU41, null);
+                    if (result.Ok) result = resultado.Grabar(MDU41, null);
 
-                    result = resultado.Grabar(MDU42, null);
+                    if (result.Ok) result = resultado.Grabar(MDU42, null);
 
-                    result = resultado.Grabar(MDU43, null);
+                    if (result.Ok) result = resultado.Grabar(MDU43, null);
 
-                    result = resultado.Grabar(MDU44, null);
+                    if (result.Ok) result = resultado.Grabar(MDU44, null);
 
-                    result = resultado.Grabar(MDU45, null);
+                    if (result.Ok) result = resultado.Grabar(MDU45, null);
 
-                    result = resultado.Grabar(MDU46, null);
+                    if (result.Ok) result = resultado.Grabar(MDU46, null);
 
-                    result = resultado.Grabar(MDU47, null);
+                    if (result.Ok) result = resultado.Grabar(MDU47, null);
 
-                    result = resultado.Grabar(MDU48, null);
+                    if (result.Ok) result = resultado.Grabar(MDU48, null);
 
-                    result = resultado.Grabar(MDU49, null);
+                    if (result.Ok) result = resultado.Grabar(MDU49, null);
 
-                    result = resultado.Grabar(MDU50, null);
+                    if (result.Ok) result = resultado.Grabar(MDU50, null);
 
-                    result = resultado.Grabar(MDU51, null);
+                    if (result.Ok) result = resultado.Grabar(MDU51, null);
 
-                    result = resultado.Grabar(MDU52, null);
+                    if (result.Ok) result = resultado.Grabar(MDU52, null);
 
-                    result = resultado.Grabar(MDU53, null);
+                    if (result.Ok) result = resultado.Grabar(MDU53, null);
 
-                    result = resultado.Grabar(MDU54, null);
+                    if (result.Ok) result = resultado.Grabar(MDU54, null);
 
-                    result = resultado.Grabar(MDU55, null);
+                    if (result.Ok) result = resultado.Grabar(MDU55, null);
 
-                    result = resultado.Grabar(MDU56, null);
+                    if (result.Ok) result = resultado.Grabar(MDU56, null);
 
-                    result = resultado.Grabar(MDU57, null);
+                    if (result.Ok) result = resultado.Grabar(MDU57, null);
 
-                    result = resultado.Grabar(MDU58, null);
+                    if (result.Ok) result = resultado.Grabar(MDU58, null);
 
-                    result = resultado.Grabar(MDU59, null);
+                    if (result.Ok) result = resultado.Grabar(MDU59, null);
 
-                    result = resultado.Grabar(MDU60, null);
+                    if (result.Ok) result = resultado.Grabar(MDU60, null);
 
-                    result = resultado.Grabar(MDU61, null);
+                    if (result.Ok) result = resultado.Grabar(MDU61, null);
 
-                    result = resultado.Grabar(MDU62, null);
+                    if (result.Ok) result = resultado.Grabar(MDU62, null);
 
-                    result = resultado.Grabar(MDU63, null);
+                    if (result.Ok) result = resultado.Grabar(MDU63, null);
 
-                    result = resultado.Grabar(MDU64, null);
+                    if (result.Ok) result = resultado.Grabar(MDU64, null);
 
-                    result = resultado.Grabar(MDU65, null);
+                    if (result.Ok) result = resultado.Grabar(MDU65, null);
 
-                    result = resultado.Grabar(MDU66, null);
+                    if (result.Ok) result = resultado.Grabar(MDU66, null);
 
-                    result = resultado.Grabar(MDU67, null);
+                    if (result.Ok) result = resultado.Grabar(MDU67, null);
 
-                    result = resultado.Grabar(MDU68, null);
+                    if (result.Ok) result = resultado.Grabar(MDU68, null);
 
-                    result = resultado.Grabar(MDU69, null);
+                    if (result.Ok) result = resultado.Grabar(MDU69, null);
 
-                    result = resultado.Grabar(MDU70, null);
+                    if (result.Ok) result = resultado.Grabar(MDU70, null);
 
-                    result = resultado.Grabar(MDU71, null);
+                    if (result.Ok) result = resultado.Grabar(MDU71, null);
 
-                    result = resultado.Grabar(MDU72, null);
+                    if (result.Ok) result = resultado.Grabar(MDU72, null);
 
-                    result = resultado.Grabar(MDU73, null);
+                    if (result.Ok) result = resultado.Grabar(MDU73, null);
 
-                    result = resultado.Grabar(MDU74, null);
+                    if (result.Ok) result = resultado.Grabar(MDU74, null);
 
-                    result = resultado.Grabar(MDU75, null);
+                    if (result.Ok) result = resultado.Grabar(MDU75, null);
 
-                    result = resultado.Grabar(MDU76, null);
+                    if (result.Ok) result = resultado.Grabar(MDU76, null);
 
-                    result = resultado.Grabar(MDU77, null);
+                    if (result.Ok) result = resultado.Grabar(MDU77, null);
 
-                    result = resultado.Grabar(MDU78, null);
+                    if (result.Ok) result = resultado.Grabar(MDU78, null);
 
-                    result = resultado.Grabar(MDU79, null);
+                    if (result.Ok) result = resultado.Grabar(MDU79, null);
 
-                    result = resultado.Grabar(MDU80, null);
+                    if (result.Ok) result = resultado.Grabar(MDU80, null);
 
-                    result = resultado.Grabar(MDU81, null);
+                    if (result.Ok) result = resultado.Grabar(MDU81, null);
 
-                    result = resultado.Grabar(MDU82, null);
+                    if (result.Ok) result = resultado.Grabar(MDU82, null);
 
-                    result = resultado.Grabar(MDU83, null);
+                    if (result.Ok) result = resultado.Grabar(MDU83, null);
 
-                    result = resultado.Grabar(MDU84, null);
+                    if (result.Ok) result = resultado.Grabar(MDU84, null);
 
-                    result = resultado.Grabar(MDU85, null);
+                    if (result.Ok) result = resultado.Grabar(MDU85, null);
 
-                    result = resultado.Grabar(MDU86, null);
+                    if (result.Ok) result = resultado.Grabar(MDU86, null);
 
-                    result = resultado.Grabar(MDU87, null);
+                    if (result.Ok) result = resultado.Grabar(MDU87, null);
 
-                    result = resultado.Grabar(MDU88, null);
+                    if (result.Ok) result = resultado.Grabar(MDU88, null);
 
-                    result = resultado.Grabar(MDU89, null);
+                    if (result.Ok) result = resultado.Grabar(MDU89, null);
 
-                    result = resultado.Grabar(MDU90, null);
+                    if (result.Ok) result = resultado.Grabar(MDU90, null);
 
-                    result = resultado.Grabar(MDU91, null);
+                    if (result.Ok) result = resultado.Grabar(MDU91, null);
 
-                    result = resultado.Grabar(MDU92, null);
+                    if (result.Ok) result = resultado.Grabar(MDU92, null);
 
-                    result = resultado.Grabar(MDU93, null);
+                    if (result.Ok) result = resultado.Grabar(MDU93, null);
 
-                    result = resultado.Grabar(MDU94, null);
+                    if (result.Ok) result = resultado.Grabar(MDU94, null);
 
-                    result = resultado.Grabar(MDU95, null);
+                    if (result.Ok) result = resultado.Grabar(MDU95, null);
                 }
             }
             catch (Exception ex)
