@@ -27,10 +27,8 @@ namespace Beltatra.FACT.Ensayo
                         new System.ComponentModel.BindingList<VO.DescuentoArticuloZonaVO>();
 
                     System.ComponentModel.BindingList<VO.ClienteVO> clientes = ClientesGenerador();
-                    for (int i = 0; i < clientes.Count; i++)
+                    for (int i = 0; i < clientes.Count && res.Ok; i++)
                     {
-                        // Each save result replaces res, so the method reports only the last save.
-                        // An earlier failure is hidden if a later save succeeds.
                         res = bll.Grabar(clientes[i]);
                     }
                 }
@@ -61,7 +59,7 @@ namespace Beltatra.FACT.Ensayo
 
                     if (Dir1 == null) DatosIni();
                     System.ComponentModel.BindingList<VO.ZonaVO> zonas = bll.ZonasyColoresDefecto();
-                    for (int i = 0; i < zonas.Count; i++)
+                    for (int i = 0; i < zonas.Count && res.Ok; i++)
                     {
                         res = bll.Grabar(zonas[i]);
                     }
@@ -132,11 +130,10 @@ namespace Beltatra.FACT.Ensayo
                     var impVo2 = new VO.ImpuestoVO("IM16", "Impuestos generales.", 18);
                     var impVo3 = new VO.ImpuestoVO("IM21", "Impuestos reequivalencia.", 21);
                     var impVo4 = new VO.ImpuestoVO("IM50", "50 por ciento no deducibe veh. mixto.", 50);
-                    // Only the result of the last of these four saves is returned.
                     res = bll.Grabar(impVo);
-                    res = bll.Grabar(impVo2);
-                    res = bll.Grabar(impVo3);
-                    res = bll.Grabar(impVo4);
+                    if (res.Ok) res = bll.Grabar(impVo2);
+                    if (res.Ok) res = bll.Grabar(impVo3);
+                    if (res.Ok) res = bll.Grabar(impVo4);
                 }
             }
             catch (System.Exception e)
@@ -164,12 +161,11 @@ namespace Beltatra.FACT.Ensayo
                     var vo4 = new VO.PagoFormaVO("Tarjeta", "Tarj. debit/cred.", true);
                     // Otros is the only payment method created with the flag set to false.
                     var vo5 = new VO.PagoFormaVO("Otros","Otros", false);
-                    // Only the result of the last of these five saves is returned.
                     res = bll.Grabar(vo);
-                    res = bll.Grabar(vo2);
-                    res = bll.Grabar(vo3);
-                    res = bll.Grabar(vo4);
-                    res = bll.Grabar(vo5);
+                    if (res.Ok) res = bll.Grabar(vo2);
+                    if (res.Ok) res = bll.Grabar(vo3);
+                    if (res.Ok) res = bll.Grabar(vo4);
+                    if (res.Ok) res = bll.Grabar(vo5);
                 }
             }
             catch (System.Exception e)
@@ -256,15 +252,14 @@ namespace Beltatra.FACT.Ensayo
                 var naranjas = new VO.ArticuloVO("NR_20_12", "Naranjas 20x12 (10 kg)", "IM21", VO.ArticuloTipoEn.T09, false, false, false, "");
                 var peOtraRuta = new VO.ArticuloVO("P_RUTOT", "Portes desde otra ruta.", "IM21", VO.ArticuloTipoEn.T09, false, false, false, "");
                 var NaranjasL5200 = new VO.ArticuloVO("NR_L52", "Portes de agua.", "IM21", VO.ArticuloTipoEn.T09, false, false, false, "");
-                // Only the result of the last save reaches the caller.
                 res = bll.Grabar(famArt);
-                res = bll.Grabar(famArt3);
-                res = bll.Grabar(deAgua);
-                res = bll.Grabar(deHielo);
-                res = bll.Grabar(peItalia);
-                res = bll.Grabar(naranjas);
-                res = bll.Grabar(peOtraRuta);
-                res = bll.Grabar(NaranjasL5200);
+                if (res.Ok) res = bll.Grabar(famArt3);
+                if (res.Ok) res = bll.Grabar(deAgua);
+                if (res.Ok) res = bll.Grabar(deHielo);
+                if (res.Ok) res = bll.Grabar(peItalia);
+                if (res.Ok) res = bll.Grabar(naranjas);
+                if (res.Ok) res = bll.Grabar(peOtraRuta);
+                if (res.Ok) res = bll.Grabar(NaranjasL5200);
             }
             catch (System.Exception e)
             {
@@ -296,11 +291,11 @@ namespace Beltatra.FACT.Ensayo
                     // on the instances returned by Grabar rather than the unsaved ones.
                     res = bll.Grabar(TAR01);
                     if (res.Ok) TAR01 = res.Value;
-                    res = bll.Grabar(TAR02);
+                    if (res.Ok) res = bll.Grabar(TAR02);
                     if (res.Ok) TAR02 = res.Value;
-                    res = bll.Grabar(TAR03);
+                    if (res.Ok) res = bll.Grabar(TAR03);
                     if (res.Ok) TAR03 = res.Value;
-                    res = bll.Grabar(TAR04);
+                    if (res.Ok) res = bll.Grabar(TAR04);
                     if (res.Ok) TAR04 = res.Value;
                 }
             }
