@@ -302,6 +302,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
+            if (p == null) return;
             Leer();
             var r = Util.ComparacionBaseVO(p, Clon);
             if (!r.Ok)
@@ -312,6 +313,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
                     var v = Validar();
                     if (!v) { e.Cancel = true; return; }
                     Grabar();
+                    if (!Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
                 }
             }
         }
