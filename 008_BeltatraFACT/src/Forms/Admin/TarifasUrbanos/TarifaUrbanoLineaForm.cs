@@ -260,6 +260,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         protected override void OnClosing(CancelEventArgs e)
         {
             //grabacion en Closing si hay cambios en el objeto
+            if (p == null) return;
             Leer();
             // Changes to Modificado, Activo or Borrado alone never trigger the prompt, so toggling
             // the Activo check and closing discards that change silently.
@@ -278,6 +279,8 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 
                     //no cancelar y si grabar si ok
                     Grabar();
+                    if (!Util.ComparacionBaseVO(p, Clon, new string[] { "Modificado", "Activo", "Borrado" }).Ok)
+                        e.Cancel = true;
                 }
             }
 
