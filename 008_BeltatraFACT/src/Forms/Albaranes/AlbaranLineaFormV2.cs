@@ -224,7 +224,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 
 		#region Tratamiento de líneas de albarán
 
-		// Según el tipo de albarán: si es local asigna el listado de cargos manuales y el nivel inicial; en otro caso muestra todos los artículos e inicia los eventos.
+		// Según el tipo de albarán: si es local asigna el listado de cargos manuales y el nivel inicial; en otro caso muestra todos los artículos. En ambos casos inicia los eventos.
 		private void Nuevo_Ini()
 		{
 			if (AlTip == AlbaranCoberturaEn.Local)
@@ -232,6 +232,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 				Ini_Local();
 				Lin.Nivel = AlbaranLineaNivelEn.RESTO;
 				Poner(Lin);
+				Common_ini();
 			}
 			else
 			{
