@@ -48,12 +48,12 @@ namespace Beltatra.FACT.Forms.Albaranes
         internal static void GenerarReporte(ReportViewerModoEn _Modo, BindingList<AlbaranVO> _DgColeccion, ProgresoVO _Prgs = null)
         {
             // Contador climbs to Maximo, the document count, unless a cancel stops the loop early.
-            _Prgs.Maximo = _DgColeccion.Count;
+            if (_Prgs != null) _Prgs.Maximo = _DgColeccion.Count;
 
             foreach (AlbaranVO albaran in _DgColeccion)
             {
-                if (_Prgs.EsCancelar) break;
-                _Prgs.Contador += 1;
+                if (_Prgs != null && _Prgs.EsCancelar) break;
+                if (_Prgs != null) _Prgs.Contador += 1;
                 string doc = $@"NºId: {albaran.Id} Alb:{albaran.Albaran} Cliente: {albaran.ClienteCodigo}";
 
                 AlbaranReportForm fnvo = new AlbaranReportForm();
@@ -67,14 +67,14 @@ namespace Beltatra.FACT.Forms.Albaranes
 
                 if (!r.Ok)
                 {
-                    _Prgs.ErrorAdd(r.Message);
+                    _Prgs?.ErrorAdd(r.Message);
                 }
 
             }
             
 
             // Set on every exit, whether the loop was cancelled or ran to the end.
-            _Prgs.EsCancelar = true;
+            if (_Prgs != null) _Prgs.EsCancelar = true;
 
         }
 
