@@ -338,6 +338,11 @@ namespace Beltatra.FACT.Forms.Albaranes
                         }
                     }
                 }
+                else
+                {
+                    Pro.ErrorAdd(Rb.Message);
+                    XtraMessageBox.Show(Rb.Message, MENSAJES.ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             // The listing reloads even after a failed consolidation, so the grid always shows the
             // stored state.
