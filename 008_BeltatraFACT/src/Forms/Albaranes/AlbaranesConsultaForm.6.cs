@@ -212,7 +212,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             //colCreado
             //
             colCreado.Caption = "Creado";
-            colCreado.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm";
+            colCreado.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
             colCreado.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             colCreado.FieldName = "Creado";
             colCreado.Name = "colCreado";
@@ -222,7 +222,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             //
 
             colModificado.Caption = "Modificado";
-            colModificado.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm";
+            colModificado.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
             colModificado.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             colModificado.FieldName = "Modificado";
             colModificado.Name = "colModificado";
@@ -321,7 +321,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             //colEstadoFecha
             //
             colEstadoFecha.Caption = "Estado.F";
-            colEstadoFecha.DisplayFormat.FormatString = "dd/MM/yyyy hh:mm";
+            colEstadoFecha.DisplayFormat.FormatString = "dd/MM/yyyy HH:mm";
             colEstadoFecha.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             colEstadoFecha.FieldName = "EstadoFecha";
             colEstadoFecha.Name = "colEstadoFecha";
