@@ -501,6 +501,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 			r.TablaNombre = "AlbaranFacturaLinea";
 			r.ConsultaSolo = true;
 			Commons.VO.ReglaCampoVO c = new Commons.VO.ReglaCampoVO();
+			c.Nombre = "Total";
 			c.Tipo = Commons.VO.CampoTipoEn.Numero;
 			c.Operador = Bl.S2En(comboBoxEditTotalLinea.Text);
 			c.Valor = spinEditTotalLinea.Value.ToString();
