@@ -177,7 +177,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 			    }
 		    };
 
-		    var pro = c.ProIni();
+		    var pro = p;
             SCWF(pro, bindingSourceInfo);
 		    var r = PlaBll.AlbaranesTransmitir(result.Value,pro);
             SCWC(bindingSourceInfo);
