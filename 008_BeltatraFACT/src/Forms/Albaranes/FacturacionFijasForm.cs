@@ -276,7 +276,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             if (!R.Ok)
             {
                 XtraMessageBox.Show(R.Message, Dv.ErrorValidar, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return Ok;
+                return false;
             }
 
             // A nonzero Id in the result means the code is already in use, so the code field gets
