@@ -18,6 +18,9 @@ namespace Beltatra.FACT.Forms.Albaranes
         private AlbaranLineasBLL LiBll;
         private AlbaranLineasGridTools gtLins;
         private BindingList<AlbaranLineaVO> Lineas;
+        private long Numero;
+        private string SociedadCodigo;
+        private LineasVerEn Modo;
 
         public LineasForm() : base(Beltatra.Commons.Dvx.DvxFormTipoEn.Complejo)
         {
@@ -39,6 +42,9 @@ namespace Beltatra.FACT.Forms.Albaranes
         {
             LiBll = new AlbaranLineasBLL();
             Lineas = new BindingList<AlbaranLineaVO>();
+            Numero = _Numero;
+            SociedadCodigo = _SociedadCodigo;
+            Modo = _Modo;
 
             gtLins = new AlbaranLineasGridTools();
             gtLins.Ini(gridViewLineas, Lineas,
@@ -92,7 +98,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 
         private void simpleButtonActualizar_Click(object sender, EventArgs e)
         {
-            Datos(0, "", LineasVerEn.Fecha);
+            Datos(Numero, SociedadCodigo, Modo);
         }
 
         private void simpleButtonExportar_Click(object sender, EventArgs e)
