@@ -135,6 +135,7 @@ namespace Beltatra.FACT.Forms.Albaranes
             ResultVO r = oBll.RecanalizarAlbaranes(Albs, oPro, checkEditForzarAgenciaOrigen.Checked, checkEditForzarAgenciaDestino.Checked, idRuta1, idRuta2, checkEditReemplazarCP.Checked, idRuta1==0, true, false, false);
 
             SCWC(Bs);
+            if (!r.Ok) { DevExpress.XtraEditors.XtraMessageBox.Show(r.Message, "Error recanalizando albaranes", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand); return; }
          }
     }
 }
