@@ -46,7 +46,7 @@ namespace Beltatra.FACT.Forms.Albaranes
                 // Counts items started, including ones whose report fails.
                 if (_Ps != null)
                     _Ps.Contador++;
-                string DocumentoNombre = string.Format("TarifaEtqNombre", Alb.Id, Alb.Codigo, Alb.Nombre);
+                string DocumentoNombre = string.Format("TarifaEtqNombre_{0}_{1}_{2}", Alb.Id, Alb.Codigo, Alb.Nombre);
 
                 TarifaReportForm Rpf = new TarifaReportForm(Alb, DocumentoNombre, _Modo);
                 ResultVO Res = Rpf.Rvtls.Go(Rpf);
