@@ -299,7 +299,7 @@ namespace Beltatra.FACT.Forms.Articulos
 
         protected override void OnClosing(CancelEventArgs e)
         {
-            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios || p == null) return;
 
             // Leer copies the controls into p first, so the comparison with Clon sees unsaved
             // edits. Clon is refreshed after every load and save, so only changes since then
@@ -313,12 +313,13 @@ namespace Beltatra.FACT.Forms.Articulos
                     //Validar datos
                     if (!Validar())
                     {
-                        // Closing is cancelled only when validation fails, which keeps the form
-                        // open with the error marks showing.
+                        // Closing is cancelled when validation or saving fails, which keeps the
+                        // form open with the error marks showing.
                         e.Cancel = true;
                         return;
                     }
                     Grabar();
+                    if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
                 }
             }
         }
