@@ -260,7 +260,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
         /// </summary>
         protected override void OnClosing( CancelEventArgs e )
         {
-            if ( !u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios ) return;
+            if ( !u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios || p == null ) return;
             Leer();
             var Rd = Util.ComparacionBaseVO( p, Clon );
             if (Rd.Ok == false)
@@ -274,6 +274,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                         return;
                     }
                     Grabar();
+                    if ( !Util.ComparacionBaseVO( p, Clon ).Ok ) e.Cancel = true;
                 }
             }
         }
@@ -404,7 +405,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
             // 
             this.checkBoxNoAplicaSeguro.Location = new System.Drawing.Point(112, 151);
             this.checkBoxNoAplicaSeguro.Name = "checkBoxNoAplicaSeguro";
-            this.checkBoxNoAplicaSeguro.Properties.Caption = "Aplica Seguro";
+            this.checkBoxNoAplicaSeguro.Properties.Caption = "No Aplica Seguro";
             this.checkBoxNoAplicaSeguro.Size = new System.Drawing.Size(109, 20);
             this.checkBoxNoAplicaSeguro.TabIndex = 4;
             // 
@@ -586,7 +587,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
             // 
             this.checkEditNoAplicarDescuento.Location = new System.Drawing.Point(112, 176);
             this.checkEditNoAplicarDescuento.Name = "checkEditNoAplicarDescuento";
-            this.checkEditNoAplicarDescuento.Properties.Caption = "Aplica Descuentos";
+            this.checkEditNoAplicarDescuento.Properties.Caption = "No Aplica Descuentos";
             this.checkEditNoAplicarDescuento.Size = new System.Drawing.Size(157, 20);
             this.checkEditNoAplicarDescuento.TabIndex = 95;
             // 
@@ -594,7 +595,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
             // 
             this.checkEditNoCobrarCombustible.Location = new System.Drawing.Point(248, 176);
             this.checkEditNoCobrarCombustible.Name = "checkEditNoCobrarCombustible";
-            this.checkEditNoCobrarCombustible.Properties.Caption = "Aplica Cargo por combustible";
+            this.checkEditNoCobrarCombustible.Properties.Caption = "No Aplica Cargo por combustible";
             this.checkEditNoCobrarCombustible.Size = new System.Drawing.Size(186, 20);
             this.checkEditNoCobrarCombustible.TabIndex = 108;
             // 
