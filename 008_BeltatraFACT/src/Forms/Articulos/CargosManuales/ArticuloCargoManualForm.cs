@@ -250,7 +250,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosManuales
         protected override void OnClosing(CancelEventArgs e)
         {
             // When this setting is off, the form closes without checking for pending changes.
-            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios || p == null) return;
             Leer();
             // The record is read from the controls first and then compared with the snapshot in
             // Clon. A result that is not Ok means the fields differ, and the user is asked whether
@@ -263,13 +263,15 @@ namespace Beltatra.FACT.Forms.Articulos.CargosManuales
                 {
                     // If the fields fail validation, the close is cancelled so the dialog stays
                     // open with the error marks showing. Otherwise Grabar runs and the form
-                    // closes.
+                    // closes only if the record was saved.
                     if (!Validar())
                     {
                         e.Cancel = true;
                         return;
                     }
                     Grabar();
+                    if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon).Ok)
+                        e.Cancel = true;
                 }
             }
         }
