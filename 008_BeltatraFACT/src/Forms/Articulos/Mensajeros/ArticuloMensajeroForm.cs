@@ -256,7 +256,7 @@ namespace Beltatra.FACT.Forms.Articulos.Mensajeros
         /// </summary>
         protected override void OnClosing(CancelEventArgs e)
         {
-            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios || p == null) return;
             Leer();
             ResultVO Res = Util.ComparacionBaseVO(p, Clon);
             if (!Res.Ok)
@@ -270,6 +270,8 @@ namespace Beltatra.FACT.Forms.Articulos.Mensajeros
                     }
                     
                     Grabar();
+                    if (!Util.ComparacionBaseVO(p, Clon).Ok)
+                        e.Cancel = true;
                 }
             }
         }
