@@ -174,6 +174,7 @@ namespace Beltatra.FACT.Forms.Articulos.Puentes
     private bool Validar()
     {
       bool ok = true;
+      if (p == null) return false;
       // This refreshes p from the controls, so Existe receives the current code and the item's own
       // Id.
       Leer();
@@ -206,7 +207,7 @@ namespace Beltatra.FACT.Forms.Articulos.Puentes
         if (!r.Ok)
         {
           XtraMessageBox.Show(r.Message, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-          return ok;
+          return false;
         }
         // A non-zero Id in the result means another item already uses this code.
         if (r.Value.Id != 0)
@@ -225,7 +226,7 @@ namespace Beltatra.FACT.Forms.Articulos.Puentes
         if (!ri.Ok)
         {
           XtraMessageBox.Show(ri.Message, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-          return ok;
+          return false;
         }
         // An Id below 1 means no tax record has this code.
         if (ri.Value.Id < 1)
@@ -284,6 +285,7 @@ namespace Beltatra.FACT.Forms.Articulos.Puentes
       // With this setting off, the form closes without comparing, and any unsaved edits are
       // dropped.
       if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+      if (p == null) return;
 
       // Leer copies the on-screen values into p first, so the comparison sees the user's edits
       // rather than the loaded values.
@@ -301,6 +303,7 @@ namespace Beltatra.FACT.Forms.Articulos.Puentes
             return;
           }
           Grabar();
+          if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
         }
       }
     }
