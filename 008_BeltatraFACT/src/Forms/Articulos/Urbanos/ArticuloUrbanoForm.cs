@@ -136,6 +136,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
         private bool Validar()
         {
             bool Ok = true;
+            if (p == null) return false;
             
             // Leer fills p from the editors so the server checks below use what is on screen, not
             // the loaded values.
@@ -170,7 +171,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
                 if (!ResultExisteCodigo.Ok)
                 {
                     XtraMessageBox.Show(ResultExisteCodigo.Message, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return Ok;
+                    return false;
                 }
                 // Any match with a non-zero Id counts as a clash, and its code, name and type are
                 // shown in the error.
@@ -189,7 +190,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
                 if (!ResultImpuestoPorCodigo.Ok)
                 {
                     XtraMessageBox.Show(ResultImpuestoPorCodigo.Message, "Advertencia", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return Ok;
+                    return false;
                 }
                 // An Id below 1 means the typed tax code matched no tax.
                 if (ResultImpuestoPorCodigo.Value.Id < 1)
@@ -240,6 +241,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
         {
             // With this setting off, the dialog closes without comparing or prompting.
             if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios) return;
+            if (p == null) return;
             Leer();
             // Leer has just copied the editors into p, so any difference from Clon, the copy taken
             // at load or last save, means there are unsaved edits.
@@ -256,6 +258,7 @@ namespace Beltatra.FACT.Forms.Articulos.Urbanos
                         return;
                     }
                     Grabar();
+                    if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
                 }
             }
         }
