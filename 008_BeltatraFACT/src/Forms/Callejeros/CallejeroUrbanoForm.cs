@@ -116,6 +116,11 @@ namespace Beltatra.FACT.Forms.Callejeros
                                                         && x.Entidad.RemoveDiacritics().Contains(_Entidad)).ToList();
                 viaVOBindingSource.DataSource = tmp;
             }
+            else if (string.IsNullOrWhiteSpace(_Dom) && !string.IsNullOrWhiteSpace(_CP) && string.IsNullOrWhiteSpace(_Entidad))
+            {
+                tmp = Herramientas.CallejeroCache.Where(x => x.CodigoPostal.Contains(_CP)).ToList();
+                viaVOBindingSource.DataSource = tmp;
+            }
             else
             {
                 viaVOBindingSource.DataSource = Herramientas.CallejeroCache;
