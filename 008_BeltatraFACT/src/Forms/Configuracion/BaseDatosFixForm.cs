@@ -70,7 +70,7 @@ namespace Beltatra.FACT.Forms.Configuracion
         /// <summary>
         /// Each key appends the name of its KeyCode. A letter adds one character, but other keys
         /// add their whole name, for example "ShiftKey". The comparison runs before the length
-        /// check. The buffer is cleared once it holds more than five characters.
+        /// check. The buffer is cleared once it holds more than seven characters.
         /// </summary>
         private void BaseDatosFixForm_KeyDown(object sender, KeyEventArgs e)
         {
@@ -78,7 +78,7 @@ namespace Beltatra.FACT.Forms.Configuracion
             // Exact, case-sensitive comparison against the whole buffer.
             if (palabraClave == "BELTATRA")
                 Habilitado(true);
-            if (palabraClave.Length > 5) palabraClave = String.Empty;
+            if (palabraClave.Length > 7) palabraClave = String.Empty;
         }
 
         /// <summary>
