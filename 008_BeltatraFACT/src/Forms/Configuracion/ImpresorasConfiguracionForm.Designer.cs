@@ -117,7 +117,7 @@ namespace Beltatra.FACT.Forms.Configuracion {
       // 
       // label3
       // 
-      this.label3.Location=new System.Drawing.Point(25, 64);
+      this.label3.Location=new System.Drawing.Point(25, 38);
       this.label3.Name="label3";
       this.label3.Size=new System.Drawing.Size(89, 13);
       this.label3.TabIndex=38;
@@ -125,7 +125,7 @@ namespace Beltatra.FACT.Forms.Configuracion {
       // 
       // label2
       // 
-      this.label2.Location=new System.Drawing.Point(34, 38);
+      this.label2.Location=new System.Drawing.Point(34, 64);
       this.label2.Name="label2";
       this.label2.Size=new System.Drawing.Size(78, 13);
       this.label2.TabIndex=37;
