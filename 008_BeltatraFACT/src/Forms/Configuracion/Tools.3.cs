@@ -1345,13 +1345,15 @@ namespace Beltatra.FACT.Forms.Configuracion
                 });
 
                 // Result types are written only when their table is empty. Every entry in the
-                // list, in order, goes through Grabar.
+                // list with a non-empty code, in order, goes through Grabar.
                 CrmGestionResultadoTiposBLL tmpBLL5 = new CrmGestionResultadoTiposBLL();
                 ResultVO<System.ComponentModel.BindingList<CrmGestionResultadoTipoVO>> RegistrosCRM5 = tmpBLL5.Listado();
                 if (RegistrosCRM5.Ok && RegistrosCRM5.Value.Count == 0)
                 {
                     for (int i = 0; i < Listado5.Count; i++)
                     {
+                        if (string.IsNullOrEmpty(Listado5[i].Codigo))
+                            continue;
                         tmpBLL5.Grabar(Listado5[i]);
                     }
                 }
