@@ -134,6 +134,7 @@ namespace Beltatra.FACT.Forms.Distribucion
             {
                 XtraMessageBox.Show(this, r.Message, Id.InformacionTxt,
                  MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
             p = r.Value;
