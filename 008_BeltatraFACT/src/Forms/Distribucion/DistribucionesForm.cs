@@ -235,8 +235,9 @@ namespace Beltatra.FACT.Forms.Distribucion
                 RelojActualizar.Reset();
                 Recuperando = false;
             }
-            catch
+            catch (Exception ex)
             {
+                XtraMessageBox.Show(this, ex.Message, "Telmedor", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 RelojActualizar.Reset();
                 Recuperando = false;
             }
@@ -370,6 +371,7 @@ namespace Beltatra.FACT.Forms.Distribucion
             // The list reloads only when the delete's progress reports Fin.
             p.Fin += () => {
                 Datos();
+                SCWC(bindingSourceInfo);
             };
             SCWF(p, bindingSourceInfo);
             bll.BorradoMasivoPorId(Gt.SeleccionadosListado(), p);
@@ -618,6 +620,7 @@ namespace Beltatra.FACT.Forms.Distribucion
                 {
                     err.ErrorAdd(ok.Value[i]);
                 }
+                XtraMessageBox.Show(this, string.Join(Environment.NewLine, ok.Value), "Telmedor", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             // This message shows whether or not printing failed.
             XtraMessageBox.Show(this, "Finalizado : comprueba que no hayan aparecido errores.", "Telmedor", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -634,6 +637,7 @@ namespace Beltatra.FACT.Forms.Distribucion
                 {
                     err.ErrorAdd(ok.Value[i]);
                 }
+                XtraMessageBox.Show(this, string.Join(Environment.NewLine, ok.Value), "Telmedor", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             XtraMessageBox.Show(this, "Finalizado : comprueba que no hayan aparecido errores.", "Telmedor", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
