@@ -330,7 +330,10 @@ namespace Beltatra.FACT.Forms.Exportar
 
         private void simpleButtonExportar_Click(object sender, EventArgs e)
         {
-            XtraMessageBox.Show(this, "Importante, luego del proceso de Exportación se are un reinicio de registro de grupo de clientes, los códigos de los albaranes, fechas de, Recogida, Reparto, Grupo, Código de cliente, Nombre de cliente de destino, Dirección de destino, Sociedad, Mensajero, Fecha de entrega, Nombre del destinario, Firma. \r\nPreparar envíos por el cambio de estado de los albaranes. \r\n Continuar ?", "Proceso Exportación", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            if (XtraMessageBox.Show(this, "Importante, luego del proceso de Exportación se are un reinicio de registro de grupo de clientes, los códigos de los albaranes, fechas de, Recogida, Reparto, Grupo, Código de cliente, Nombre de cliente de destino, Dirección de destino, Sociedad, Mensajero, Fecha de entrega, Nombre del destinario, Firma. \r\nPreparar envíos por el cambio de estado de los albaranes. \r\n Continuar ?", "Proceso Exportación", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Asterisk) != DialogResult.Yes)
+            {
+                return;
+            }
 
             // Paths shorter than three characters are rejected. "C:" fails this check, while "C:\"
             // passes.
