@@ -85,7 +85,7 @@ namespace Beltatra.FACT.Forms.Google
             if (!Validar()) return;
             // Results from the previous search are dropped before the query, so a failed or empty
             // query leaves no rows behind.
-            Listado.Clear();
+            bindingSource1.Clear();
             // Pobl is only set by the postal code Leave handler, after a 5-character code
             // resolves. Otherwise it keeps its earlier value, which starts empty.
             var r = Gbll.Direccion(ViaI, DirI, textBoxNumero.Text, Cp, Pobl, textBoxPais.Text);
@@ -107,7 +107,7 @@ namespace Beltatra.FACT.Forms.Google
             for (int I = 0; I < r.results.Length; I++)
             {
                 GoogleDireccionVO V = Gbll.Descomponer(r.results[I].address_components);
-                Listado.Add(V);
+                bindingSource1.Add(V);
             }
         }
 
