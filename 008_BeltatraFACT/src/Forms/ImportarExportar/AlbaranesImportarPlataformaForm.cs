@@ -326,7 +326,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             u.s.VenAlbsImportarPlataforma.Ubicacion = this.Location;
             // The agency box value is kept in the settings along with the window size and
             // location.
-            u.s.AgenciaCodigoImportar = barEditItemAgenciaCodigo.EditValue.ToString();
+            u.s.AgenciaCodigoImportar = Convert.ToString(barEditItemAgenciaCodigo.EditValue);
 
             BeltatraApp.SettingsGrabar();
         }
@@ -350,6 +350,8 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         //! ABRIR EXCEL
         private void AbrirElExcel()
         {
+            if (Listado == null) return;
+
             // An agency must be entered before the file dialog opens.
             if (barEditItemAgenciaCodigo.EditValue == null || string.IsNullOrWhiteSpace(barEditItemAgenciaCodigo.EditValue.ToString()))
             {
@@ -370,8 +372,8 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             LimpiarValores();
 
             //! ABRIR EL EXCEL
-            ExcelHojas01();
             AgenciaCodigo = barEditItemAgenciaCodigo.EditValue.ToString();
+            ExcelHojas01();
             if (string.IsNullOrWhiteSpace(AgenciaCodigo))
             {
                 XtraMessageBox.Show("Debe informar la agencia a la que pertenecen los albaranes y presionar el botón !Proceder", "Agencia a cargar no informada", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -494,6 +496,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         //! #COMPUESTO Establece las zonas
         private void ZonasEstablecer()
         {
+            if (Listado == null) return;
             ProgresoVO p = u.c.ProIni();
             SCWF(p, bindingSourceInfo);
 
@@ -514,6 +517,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         //! #COMPUESTO
         private void CompletarDatosEnBlanco(bool _GrabarEnBD = true)
         {
+            if (Listado == null) return;
             ProgresoVO p = u.c.ProIni();
             SCWF(p, bindingSourceInfo);
 
@@ -563,6 +567,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             // whitespace) only warn, and the user may go on. Import, both removal buttons and both
             // re-rating buttons call this first.
             bool ret = true;
+            if (Listado == null) return false;
 
             if (Listado.Count < 1)
             {
@@ -627,6 +632,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         //! BORRAR REGISTROS
         private void barButtonItemBorar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+            if (Listado == null) return;
             // Rows are removed one at a time through Gt, in selection order.
             for (int i = 0; i < Gt.Seleccionados.Count; i++)
             {
@@ -731,6 +737,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
         private void EliminarCerosIzquierdaCodCliente()
         {
+            if (Listado == null) return;
             ProgresoVO p = u.c.ProIni();
             SCWF(p, bindingSourceInfo);
 
