@@ -50,8 +50,9 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 {
                     string im = View.GetRowCellDisplayText(e.RowHandle, View.Columns[e.Column.FieldName]);
 
-                    TransitoTipoEn ConvertirICmg = (TransitoTipoEn)Enum.Parse(typeof(TransitoTipoEn), im);
+                    TransitoTipoEn ConvertirICmg;
 
+                    if (Enum.TryParse(im, out ConvertirICmg))
                     switch (ConvertirICmg)
                     {
                         case TransitoTipoEn.Normal:
