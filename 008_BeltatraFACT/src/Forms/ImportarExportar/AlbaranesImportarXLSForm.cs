@@ -577,7 +577,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             // The combo text must match the designer item strings exactly, or no conversion runs.
             // A conversion that fails leaves Referencia1 as it was, so the reference is never
             // blanked.
-            if (comboBoxEditRef1BC.Text == "GTIN-12 / UPC-A" || comboBoxEditRef1BC.Text == "GLN" || comboBoxEditRef1BC.Text == "SSCC")
+            if (comboBoxEditRef1BC.Text == "GTIN-12 / UPC-A" || comboBoxEditRef1BC.Text == "GLN")
             {
                 foreach (AlbaranVO alb in Ia.Albaranes)
                 {
@@ -609,7 +609,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     if (r.Ok) alb.Referencia1 = r.Value;
                 }
             }
-            if (comboBoxEditRef1BC.Text == "GTIN-17 / SSCC")
+            if (comboBoxEditRef1BC.Text == "GTIN-17 / SSCC" || comboBoxEditRef1BC.Text == "SSCC")
             {
                 foreach (AlbaranVO alb in Ia.Albaranes)
                 {
