@@ -213,7 +213,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 if (DistribuidorMismo(lst.Value))
                 {
                     //Si lo es selecciona el primero ya que es igual y no hay que mirar mas
-                    if (lst.Value.Count == 1)
+                    if (lst.Value.Count > 0)
                         Destino(_a, lst.Value[0]);
                 }
                 else if (_Formulario)
@@ -268,7 +268,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 if (DistribuidorMismo(lst.Value))
                 {
                     //Si lo es selecciona el primero ya que es igual y no hay que mirar mas
-                    if (lst.Value.Count == 1)
+                    if (lst.Value.Count > 0)
                         Origen(_a, lst.Value[0]);
                 }
                 else if (_Formulario)
@@ -762,7 +762,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 if (DistribuidorMismo(lst.Value))
                 {
                     //Si lo es selecciona el primero ya que es igual y no hay que mirar mas
-                    if (lst.Value.Count == 1)
+                    if (lst.Value.Count > 0)
                         Destino(_a, lst.Value[0]);
                 }
                 else if (_Formulario)
@@ -830,7 +830,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 if (DistribuidorMismo(lst.Value))
                 {
                     //Si lo es selecciona el primero ya que es igual y no hay que mirar mas
-                    if (lst.Value.Count == 1)
+                    if (lst.Value.Count > 0)
                         Origen(_a, lst.Value[0]);
                 }
                 else if (_Formulario)
