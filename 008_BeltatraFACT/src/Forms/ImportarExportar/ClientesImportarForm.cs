@@ -309,16 +309,15 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 if (ColExiste("Movil", r.Value)) o.Direccion.Movil = row["Movil"].ToString();
 
 
-                if (ColExiste("PoblacionFenlarexl", r.Value)) o.DireccionFenlarexl.Poblacion = row["Poblacion"].ToString();
-                if (ColExiste("PaisFenlarexl", r.Value)) o.DireccionFenlarexl.Pais = row["Pais"].ToString();
+                if (ColExiste("PoblacionFenlarexl", r.Value)) o.DireccionFenlarexl.Poblacion = row["PoblacionFenlarexl"].ToString();
+                if (ColExiste("PaisFenlarexl", r.Value)) o.DireccionFenlarexl.Pais = row["PaisFenlarexl"].ToString();
                 if (ColExiste("CodigoPostalFenlarexl", r.Value)) o.DireccionFenlarexl.CodigoPostal = row["CodigoPostalFenlarexl"].ToString();
-                if (ColExiste("CodigoPostalFenlarexl", r.Value)) o.DireccionFenlarexl.CodigoPostal = row["CodigoPostal"].ToString();
-                if (ColExiste("ViaFenlarexl", r.Value)) o.DireccionFenlarexl.Via = row["Via"].ToString();
-                if (ColExiste("DireccionFenlarexl", r.Value)) o.DireccionFenlarexl.Direccion = row["Direccion"].ToString();
-                if (ColExiste("NumeroFenlarexl", r.Value)) o.DireccionFenlarexl.Numero = row["Numero"].ToString();
-                if (ColExiste("TelefonoFenlarexl", r.Value)) o.DireccionFenlarexl.Telefono = row["Telefono"].ToString();
-                if (ColExiste("IdifcacionFenlarexl", r.Value)) o.DireccionFenlarexl.Identificacion = row["NIF"].ToString();
-                if (ColExiste("MovilFenlarexl", r.Value)) o.DireccionFenlarexl.Movil = row["Movil"].ToString();
+                if (ColExiste("ViaFenlarexl", r.Value)) o.DireccionFenlarexl.Via = row["ViaFenlarexl"].ToString();
+                if (ColExiste("DireccionFenlarexl", r.Value)) o.DireccionFenlarexl.Direccion = row["DireccionFenlarexl"].ToString();
+                if (ColExiste("NumeroFenlarexl", r.Value)) o.DireccionFenlarexl.Numero = row["NumeroFenlarexl"].ToString();
+                if (ColExiste("TelefonoFenlarexl", r.Value)) o.DireccionFenlarexl.Telefono = row["TelefonoFenlarexl"].ToString();
+                if (ColExiste("IdifcacionFenlarexl", r.Value)) o.DireccionFenlarexl.Identificacion = row["IdifcacionFenlarexl"].ToString();
+                if (ColExiste("MovilFenlarexl", r.Value)) o.DireccionFenlarexl.Movil = row["MovilFenlarexl"].ToString();
 
                 // The country is inferred only when the sheet left it blank. For example, "28013"
                 // gives España, "7000" gives Andorra, and "FR123" gives Francia. The three tests
