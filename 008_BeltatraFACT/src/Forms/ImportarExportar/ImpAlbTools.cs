@@ -541,6 +541,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 r = CompatibilidadConfirmar(ConfigConv);
                 if (!r.Ok)
                 {
+                    PuedeContar = true;
                     return r;
                 }
                 var Con = ConfigConv;
@@ -903,7 +904,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             FilaId = e.RowIndex;
             if (ColumnaId >= 0)
             {
-                ColumnaTipo = _Dg.Columns[ColumnaId].GetType();
+                ColumnaTipo = _Dg.Columns[ColumnaId].ValueType;
                 ColumnaNombre = _Dg.Columns[ColumnaId].Name;
 
             }
@@ -1140,9 +1141,9 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
         /// <summary>
         /// Renames the column currently named _ColNmReal to _ColNom. Nothing happens when the grid
-        /// has no columns or no column has that name. A known shipment field gets its width and the
-        /// linked header colour, then the method returns. Any other name is remembered in
-        /// ColumnasListado instead.
+        /// has no columns or no column has that name. The rename is remembered in ColumnasListado.
+        /// A known shipment field gets its width and the linked header colour, then the method
+        /// returns.
         /// </summary>
         internal void CambioNombre(string _ColNom, string _ColNmReal)
         {
@@ -1156,6 +1157,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
                 _Dg.Columns[_ColNmReal].HeaderText = _ColNom;
                 _Dg.Columns[_ColNmReal].Name = _ColNom;
+                MemorizarColumna(_ColNmReal, _ColNom);
 
                 if (_ColNom == AlbEn.Albaran.ToString())
                 {
@@ -1685,7 +1687,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 Reemp = _Ree;
                 TodaCol = _Tot;
             };
-            if (f.ShowDialog() == DialogResult.OK)
+            if (f.ShowDialog() == DialogResult.OK && !string.IsNullOrEmpty(Busca))
             {
                 using (WaitCursor wait = new WaitCursor())
                 {
@@ -2160,7 +2162,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         /// Chooses the check from the column name. Fecha is checked as a date, Bultos and both
         /// postal codes as whole numbers, amounts and measures as decimals, and every other column
         /// as non-empty text. Each check touches only linked columns with string cells and parses
-        /// with the current culture. A postal code such as "08001" passes as a whole number. Each
+        /// with the current culture; Fecha also accepts yyyyMMdd. A postal code such as "08001" passes as a whole number. Each
         /// call recounts errors unless PuedeContar is false.
         /// </summary>
         void ValidarCelda(int Ci, int Ri)
@@ -2217,7 +2219,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             if (_c.ValueType == typeof(string))
             {
                 DateTime entero;
-                if ((_c.Value == null || string.IsNullOrWhiteSpace(_c.Value.ToString())) || !DateTime.TryParse(_c.Value.ToString(), out entero))
+                if ((_c.Value == null || string.IsNullOrWhiteSpace(_c.Value.ToString())) || (!DateTime.TryParse(_c.Value.ToString(), out entero) && !DateTime.TryParseExact(_c.Value.ToString(), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out entero)))
                 {
                     _c.Style.BackColor = ErrorColor;
                     _c.ErrorText = "Debe de ser un DIA valido";
@@ -2927,7 +2929,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                 foreach (DataGridViewRow SelectedRow in SelectedRows)
                 {
 
-                    _excelRegistros.Rows.RemoveAt(SelectedRow.Index);
+                    _excelRegistros.Rows.Remove(((DataRowView)SelectedRow.DataBoundItem).Row);
                 }
                 _Dg.Refresh();
             };
