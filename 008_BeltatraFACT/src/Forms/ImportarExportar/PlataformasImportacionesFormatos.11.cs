@@ -134,7 +134,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
                     al.AnticipoFacturar = false;
                     al.Reembolso = Ubc.ADecimal(dr["Contrareembolso"].ToString(),"");
-                    al.RetornoCon = (dr["Retorno"].ToString().ToLower() == "SI") ? true : false;
+                    al.RetornoCon = (dr["Retorno"].ToString().ToLower() == "si") ? true : false;
                     // The charge agency and the origin agency come from the route, not from the
                     // file.
                     al.AgenciaCargoCodigo = Rut.AgenciaCodigo;
