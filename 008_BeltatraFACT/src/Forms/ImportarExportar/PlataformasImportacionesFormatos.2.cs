@@ -90,7 +90,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     // Each side is the cube root of the volume times 100, as if the parcel were a
                     // cube. For example, 0.027 gives 0.3, so height, width and length are all 30.
                     var Cm = Math.Pow(Vo, (double)1/3);
-                    var Cen = Ubc.ADecimalIC((Cm * 100).ToString());
+                    var Cen = Ubc.ADecimalIC((Cm * 100).ToString(System.Globalization.CultureInfo.InvariantCulture));
                     A.CentralAlto = Cen;
                     A.CentralAncho = Cen;
                     A.CentralLargo = Cen;
