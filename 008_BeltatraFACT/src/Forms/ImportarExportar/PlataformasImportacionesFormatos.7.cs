@@ -29,9 +29,9 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     _o.ArticuloCodigo = dr["Forma entrega codigo"].ToString();
                     _o.Referencia1 = dr["TAAN CONSIGNATARIO REF0"].ToString();
 
-                    string _nombre = Ubc.AEntero(dr["Nombre"].ToString(), "").ToString("");
-                    string _domicilio = Ubc.AEntero(dr["Domicilio"].ToString(), "").ToString("");
-                    string _localidad = Ubc.AEntero(dr["Población"].ToString(), "").ToString("");
+                    string _nombre = dr["Nombre"].ToString();
+                    string _domicilio = dr["Domicilio"].ToString();
+                    string _localidad = dr["Población"].ToString();
 
                     _o.Referencia2 = dr["Código barras Expedición"].ToString();
                     _o.Fecha = Ubc.AFecha(dr["Fecha"].ToString(), "").Date;
