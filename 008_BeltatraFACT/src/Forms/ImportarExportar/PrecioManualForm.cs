@@ -86,6 +86,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             if (!resCt.Ok)
             {
                 XtraMessageBox.Show(resCt.Message, Commons.Core.Msg.UPS, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                checkEditTarifaIncluir.Checked = false;
                 return;
             }
             labelControlTarifaCodigo.Text = resCt.Value.TarifaCodigo;
@@ -95,6 +96,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             if (!resTl.Ok)
             {
                 XtraMessageBox.Show(resTl.Message, Commons.Core.Msg.UPS, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                checkEditTarifaIncluir.Checked = false;
                 return;
             }
             // Id 0 means this tariff has no price for the article yet, so a new record is filled
