@@ -37,16 +37,16 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             foreach (DataGridViewRow dgr in _Dg.Rows)
             {
                 AlbaranVO albaran = new AlbaranVO();
-                // When both id columns exist, this value is overwritten by the `_V_ALBARANID`
+                // When both id cells hold values, this value is overwritten by the `_V_ALBARANID`
                 // block below, so that column wins. Swapping the two blocks would change which id
                 // a row gets.
-                if (ExisteCol("_V_ALBARAN_ID"))
+                if (ExisteCol("_V_ALBARAN_ID") && dgr.Cells["_V_ALBARAN_ID"].Value != null)
                 {
                     albaran.Id = dgr.Cells["_V_ALBARAN_ID"].Value.ToString().ALong();
                 }
                 // This variant trims the cell text before converting it. The `_V_ALBARAN_ID`
                 // variant above does not.
-                if (ExisteCol("_V_ALBARANID"))
+                if (ExisteCol("_V_ALBARANID") && dgr.Cells["_V_ALBARANID"].Value != null)
                 {
                     albaran.Id = dgr.Cells["_V_ALBARANID"].Value.ToString().Trim().ALong();
                 }
