@@ -1388,8 +1388,14 @@ namespace Beltatra.FACT.Forms.Imprimir
 
             #region destinatario
 
-            // The main recipient is only trimmed. Copy addresses are checked with EmailValido, and
+            // The main recipient must be present and pass EmailValido, or the mail is not sent.
+            // Copy addresses are checked with EmailValido, and
             // an invalid one is reported and left out while the mail still goes.
+            if (string.IsNullOrWhiteSpace(_f.ClienteEmail) || !Telmedor.Tools.Tools.EmailValido(_f.ClienteEmail.Trim()))
+            {
+                _p.ErrorAdd(_f.Fact.ClienteCodigo + " Email a cliente no válido: " + _f.ClienteEmail);
+                return;
+            }
             mail.DestinatarioAgregar(_f.ClienteEmail.Trim());
             if (!string.IsNullOrWhiteSpace(_f.CorreoMensaje))
             {
