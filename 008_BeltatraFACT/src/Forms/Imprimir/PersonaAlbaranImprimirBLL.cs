@@ -42,7 +42,7 @@ namespace Beltatra.FACT.Forms.Imprimir
                 // D6 pads the number with zeros to six digits. For example, code P12 and note 345
                 // give "Reporte P12-000345". Numbers with more digits are kept whole.
                 Report0.Name = "Reporte " + _Alb.PersonaCodigo + "-" + _Alb.PersonaAlbaran.ToString("D6");
-                Report0.Ini(_Alb);
+                ResultVO _ini0 = Report0.Ini(_Alb);
                 if (_Imprimir == true)
                 {
                     ResultVO _vo = Report0.Ini(_Alb);
@@ -54,6 +54,7 @@ namespace Beltatra.FACT.Forms.Imprimir
                 }
                 else
                 {
+                    if (_ini0.Ok == false) { _RestVO.Ok = false; _RestVO.Message = "Imprimiendo el informe del albarán (PA)" + _ini0.Message; return _RestVO; }
                     DevExpress.XtraReports.UI.ReportPrintTool _Tool0 = new DevExpress.XtraReports.UI.ReportPrintTool(Report0, false);
                     _Tool0.ShowPreview();
                 }
@@ -86,7 +87,7 @@ namespace Beltatra.FACT.Forms.Imprimir
                 // Same naming rule as the delivery note: invoice 7 of P12 gives "Reporte
                 // P12-000007".
                 Report0.Name = "Reporte " + _Fact.PersonaCodigo + "-" + _Fact.Numero.ToString("D6");
-                Report0.Ini(_Fact, true, true, 140, 140);
+                ResultVO _ini0 = Report0.Ini(_Fact, true, true, 140, 140);
 
                 // Only Imprimir and Ver produce output. Any other action builds the report, shows
                 // nothing and still returns Ok true.
@@ -99,6 +100,7 @@ namespace Beltatra.FACT.Forms.Imprimir
                 }
                 else if (_A == FacturaAccionEn.Ver)
                 {
+                    if (_ini0.Ok == false) { _RestVO.Ok = false; _RestVO.Message = "Imprimiendo el informe de la factura (PF)" + _ini0.Message; return _RestVO; }
                     DevExpress.XtraReports.UI.ReportPrintTool _Tool0 = new DevExpress.XtraReports.UI.ReportPrintTool(Report0, false);
                     _Tool0.ShowPreview();
                 }
