@@ -148,7 +148,7 @@ namespace Beltatra.FACT.Forms.ImprimirCorreos {
 			textEdit1.Properties.MaxLength = 1;
 			textEdit1.Size = new Size(28, 20);
 			textEdit1.TabIndex = 3;
-			textEdit1.Visible = false;
+			textEdit1.Visible = true;
 			textEdit1.KeyDown += textEdit1_KeyDown;
 			// 
 			// labelControl1
