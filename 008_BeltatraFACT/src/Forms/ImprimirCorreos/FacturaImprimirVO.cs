@@ -177,7 +177,8 @@ namespace Beltatra.FACT.Forms.ImprimirCorreos
         }
 
         /// <summary>
-        /// Returns a path relative to the base folder that always ends in a backslash. Any layout
+        /// Returns a path relative to the base folder that ends in a backslash, or is empty for the
+        /// single shared folder. Any layout
         /// not listed falls back to the Por_Codigo form.
         /// </summary>
         private string FacturaDirectorioEstructura(FacturaVO _factura)
@@ -198,8 +199,8 @@ namespace Beltatra.FACT.Forms.ImprimirCorreos
                     directorio = _factura.ClienteCodigo + @"\" + _factura.Fecha.ToString("MM") + "-" + _factura.Fecha.ToString("yyyy") + @"\";
                     break;
                 case FacturaDirectorioEstructuraEn.Todos_En_Un_Directorio:
-                    // Gives "code\yyyy\MM-yyyy\".
-                    directorio = string.Format(@"{0}\{1}\{2}-{3}\", _factura.ClienteCodigo, _factura.Fecha.Year, _factura.Fecha.ToString("MM"), _factura.Fecha.ToString("yyyy"));
+                    // All invoices go straight into the base folder.
+                    directorio = string.Empty;
                     break;
                 default:
                     directorio = _factura.ClienteCodigo + @"\";
