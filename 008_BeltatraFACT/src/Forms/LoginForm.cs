@@ -256,7 +256,7 @@ namespace Beltatra.FACT.Forms
 						u.c.Usuario = val2.Value;
 						Privilegios();
 						u.r.InfoAdd(text3);
-						Informacion(text3);
+						memoEditInfo.Text = text3;
 						Recordar();
 						this.Ok?.Invoke(true);
 						Beltatra.Commons.Log.TelmedorLog.Info("Login: " + text3);
@@ -564,7 +564,7 @@ namespace Beltatra.FACT.Forms
 						u.c.Usuario = val4.Value;
 						Privilegios();
 						u.r.InfoAdd(text3);
-						Informacion(text3);
+						memoEditInfo.Text = text3;
 						Recordar();
 						this.Ok?.Invoke(true);
 						Beltatra.Commons.Log.TelmedorLog.Info("Login: " + text3);
