@@ -129,7 +129,7 @@ namespace Beltatra.FACT.Forms
                 ResultVO<PersonaVO> rsp = b.BuscarPorCodigo(usrLogged.Usuario.Codigo, null);
                 if (!rsp.Ok)
                 {
-
+                    return rsp;
                 }
                 usrLogged.Usuario = rsp.Value;
                 usrLogged.HayConexion = true;
