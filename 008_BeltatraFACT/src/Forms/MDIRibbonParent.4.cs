@@ -401,11 +401,13 @@ namespace Beltatra.FACT.Forms
 
             fm.Ini(_Id, grabarYContinuar, grabarYContinuarCliDep, _CodCli, _CodDep, _CodCeco, _CodArt, _ModificarDep, _ModificarCeco);
 
-            // Only the saved record is taken from the event. Whether to repeat is decided by this
-            // call's own arguments, not by the flags the event passes in.
+            // The saved record and the repeat flags are taken from the event, so the choice made
+            // in the dialog decides whether to repeat.
             fm.AlGrabar += (x, _grabarYContinuar, _grabarYContinuarCliDep) =>
             {
                 ll = x;
+                grabarYContinuar = _grabarYContinuar;
+                grabarYContinuarCliDep = _grabarYContinuarCliDep;
             };
             // ShowDialog blocks until the dialog closes, so ll is read below only after any save
             // has run.
