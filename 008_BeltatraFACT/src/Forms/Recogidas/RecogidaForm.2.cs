@@ -166,11 +166,11 @@ namespace Beltatra.FACT.Forms.Recogidas
             _Rec.CecoCodigo = codigosCtrlCeCos.Valor;
             _Rec.VehiculoCodigo = codigosCtrlVehiculos.Valor;
             _Rec.ClienteReferencia = textEditClienteReferencia.Text;
-            // Each time editor must hold a DateTime. Unboxing a null EditValue throws.
-            _Rec.HoraMaxima = (DateTime)timeEditHoraMaxima.EditValue;
-            _Rec.HoraMaxima2 = (DateTime)timeEditHoraMaxima2.EditValue;
-            _Rec.HoraMinima = (DateTime)timeEditHoraMinima.EditValue;
-            _Rec.HoraMinima2 = (DateTime)timeEditHoraMinima2.EditValue;
+            // An empty time editor gives the default DateTime.
+            _Rec.HoraMaxima = (timeEditHoraMaxima.EditValue as DateTime?) ?? default(DateTime);
+            _Rec.HoraMaxima2 = (timeEditHoraMaxima2.EditValue as DateTime?) ?? default(DateTime);
+            _Rec.HoraMinima = (timeEditHoraMinima.EditValue as DateTime?) ?? default(DateTime);
+            _Rec.HoraMinima2 = (timeEditHoraMinima2.EditValue as DateTime?) ?? default(DateTime);
             _Rec.GestionDestino = checkEditGestionDestino.Checked;
             _Rec.GestionOrigen = checkEditGestionOrigen.Checked;
             _Rec.DuaValor = (decimal)spinEditDuaValor.Value;
