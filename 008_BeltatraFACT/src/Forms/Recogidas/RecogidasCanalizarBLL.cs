@@ -210,7 +210,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             {
                 if (DistribuidorMismo(resultado.Value))
                 {
-                    if (resultado.Value.Count == 1) Destino(_a, resultado.Value[0]);
+                    Destino(_a, resultado.Value[0]);
                     return;
                 }
 
@@ -274,7 +274,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             {
                 if (DistribuidorMismo(resultado.Value))
                 {
-                    if (resultado.Value.Count == 1) Origen(_a, resultado.Value[0]);
+                    Origen(_a, resultado.Value[0]);
                     return;
                 }
 
