@@ -241,6 +241,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             s2.Fin += () =>
             {
                 Datos();
+                SCWC(bindingSourceInfo);
             };
             SCWF(s2, bindingSourceInfo);
             this.bll.BorradoMasivoPorId(Lst, s2);
