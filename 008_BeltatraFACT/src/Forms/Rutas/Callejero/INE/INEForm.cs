@@ -75,7 +75,8 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero.INE {
 
             // Upgrade carries user settings over from a previous application version, so it must
             // run before the saved directory is read.
-            Properties.Settings.Default.Upgrade();
+            if (string.IsNullOrWhiteSpace(Properties.Settings.Default.INEFDirectorio))
+                Properties.Settings.Default.Upgrade();
             Properties.Settings.Default.Reload();
             this.textEditINEDir.Text = Properties.Settings.Default.INEFDirectorio;
             CaAr.Dir = Properties.Settings.Default.INEFDirectorio;
@@ -135,8 +136,7 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero.INE {
             if (string.IsNullOrWhiteSpace(_CP) && string.IsNullOrWhiteSpace(_Dom) && string.IsNullOrWhiteSpace(_Entidad)) return;
             if (Calles == null) return;
 
-            // Only five combinations have a branch; postal code alone or locality alone falls to
-            // the final else and shows the whole list.
+            // Every non-empty combination has a branch; the final else shows the whole list.
             if (!string.IsNullOrWhiteSpace(_Dom) && string.IsNullOrWhiteSpace(_CP) && string.IsNullOrWhiteSpace(_Entidad)) {
                 tmp = Calles.Where(x => x.Domicilio.Contains(_Dom)).ToList();
                 viaVOBindingSource.DataSource = tmp;
@@ -151,6 +151,12 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero.INE {
                 viaVOBindingSource.DataSource = tmp;
             } else if (!string.IsNullOrWhiteSpace(_Dom) && !string.IsNullOrWhiteSpace(_CP) && !string.IsNullOrWhiteSpace(_Entidad)) {
                 tmp = Calles.Where(x => x.Domicilio.Contains(_Dom) && x.CodigoPostal.Contains(_CP)  && x.Entidad.Contains(_Entidad)).ToList();
+                viaVOBindingSource.DataSource = tmp;
+            } else if (string.IsNullOrWhiteSpace(_Dom) && !string.IsNullOrWhiteSpace(_CP) && string.IsNullOrWhiteSpace(_Entidad)) {
+                tmp = Calles.Where(x => x.CodigoPostal.Contains(_CP)).ToList();
+                viaVOBindingSource.DataSource = tmp;
+            } else if (string.IsNullOrWhiteSpace(_Dom) && string.IsNullOrWhiteSpace(_CP) && !string.IsNullOrWhiteSpace(_Entidad)) {
+                tmp = Calles.Where(x => x.Entidad.Contains(_Entidad)).ToList();
                 viaVOBindingSource.DataSource = tmp;
             } else {
                 viaVOBindingSource.DataSource = Calles;
@@ -218,7 +224,7 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero.INE {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Tienes que especificar un archivo", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            string fi = CaAr.Dir + "\\" + CaAr.Archivo;
+            string fi = CaAr.Dir + "\\" + CaAr.Archivo.LimpiarAcentos();
             if (!File.Exists(fi)) {
                 DevExpress.XtraEditors.XtraMessageBox.Show($"El archivo [{fi}] no existe", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -303,7 +309,7 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero.INE {
                 int i = path.LastIndexOf('\\');
                 CaAr.Archivo = path.Substring(i).Replace("\\", "").Replace("-", "");
 
-                CaAr.Archivo = "Domicilio_" + CaAr.Archivo + "_.OBJ";
+                CaAr.Archivo = ("Domicilio_" + CaAr.Archivo + "_.OBJ").LimpiarAcentos();
                 System.Console.WriteLine(CaAr.Archivo);
                 return true;
             } else
