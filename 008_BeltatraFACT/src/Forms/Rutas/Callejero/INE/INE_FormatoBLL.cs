@@ -123,8 +123,6 @@ namespace Beltatra.FACT.Forms.Rutas.Callejero.INE
                         ListadoVias[i].ViaNombre.StartsWith(ListadoTramos[q].ViaNombreRecortada)
                     )
                     {
-                        NumeroParInferior = 9999;
-                        NumeroImparInferior = 9999;
                         ListadoVias[i].Tramos.Add(ListadoTramos[q]);
                         // Overwritten on each match. A street with no matching section keeps an
                         // empty postal code and all ranges at zero.
