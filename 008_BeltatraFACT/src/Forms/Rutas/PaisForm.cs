@@ -322,6 +322,10 @@ namespace Beltatra.FACT.Forms.Rutas
             if (!u.s.MostrarMensajesAlertaAntesSalirSinGrabarCambios)
                 return;
 
+            // Nothing was loaded, so there are no edits to compare.
+            if (p == null)
+                return;
+
             // Pulls the current edits into p so the comparison against Clon sees them.
             Leer();
 
@@ -344,6 +348,10 @@ namespace Beltatra.FACT.Forms.Rutas
 
                     //Grabamos
                     Grabar();
+
+                    // Keeps the form open when the record could not be saved.
+                    if (DialogResult != DialogResult.OK)
+                        e.Cancel = true;
                 }
             }
         }
