@@ -122,6 +122,7 @@ namespace Beltatra.FACT.Forms.Rutas
             bool vld = true;
             // Copies the editors into p first, so both lookups check what is on screen rather than
             // the values loaded from the database.
+            if (p == null) return false;
             Leer();
 
             ResultVO<ProvinciaVO> RdoCodigo = Bl.Existe(p.ProvinciaCodigo, p.Id);
