@@ -236,6 +236,11 @@ namespace Beltatra.FACT.Forms.Rutas
             ReglaRutaVO U2 = gridView1.GetRow(i-1) as ReglaRutaVO;
             if (U2 == null || U == null) return;
             ResultVO Res = bll.PrioridadIntercambiar(U, U2);
+            if (!Res.Ok)
+            {
+                XtraMessageBox.Show(Res.Message, "Avisos und...", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            Datos();
 
         }
 
@@ -252,6 +257,11 @@ namespace Beltatra.FACT.Forms.Rutas
             ReglaRutaVO U2 = gridView1.GetRow(i+1) as ReglaRutaVO;
             if (U2 == null || U == null) return;
             ResultVO Res = bll.PrioridadIntercambiar(U, U2);
+            if (!Res.Ok)
+            {
+                XtraMessageBox.Show(Res.Message, "Avisos und...", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+            Datos();
         }
 
         private void barButtonItemClientesAsignacionMasiva_ItemClick(object sender, ItemClickEventArgs e)
