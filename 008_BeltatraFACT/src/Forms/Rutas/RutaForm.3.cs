@@ -259,7 +259,7 @@ namespace Beltatra.FACT.Forms.Rutas
                 if (imagen.Width > 600 || imagen.Height > 600)
                     pictureEditLogo.Image = SB2.Commons.Tools.Winforms.UtilWF.BitMapScale(imagen, 600, 600);
                 else
-                    pictureEditLogo.Image = imagen;
+                    pictureEditLogo.Image = new System.Drawing.Bitmap(imagen);
 
                 fileStreamImagen.Close();
                 // LogoCambio is only set once the image has loaded and been assigned; a file that
