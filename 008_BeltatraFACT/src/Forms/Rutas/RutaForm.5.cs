@@ -83,8 +83,11 @@ namespace Beltatra.FACT.Forms.Rutas
 
             ResultVO<RutaVO> r = PlataformaCanBLL.LimpiarDatoCanalizaciones(ruta, pro);
             if (!r.Ok)
+            {
                 XtraMessageBox.Show(r.Message, Messages.ERROR_title,
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
 
             // Both ruta and the editors take the returned values, so the form and the route object
             // agree afterwards.
