@@ -122,6 +122,7 @@ namespace Beltatra.FACT.Forms.Rutas
                 // A saved equivalence keeps its route article. Only the local article, the flags
                 // and the active state can still change.
                 codigosCtrlArticulosRuta.Enabled = false;
+                codigosCtrlRutas.Enabled = false;
             }
 
             codigosCtrlArticuloLocal.Valor = p.ArticuloLocalCodigo;
