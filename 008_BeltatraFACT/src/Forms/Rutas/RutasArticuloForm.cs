@@ -194,6 +194,10 @@ namespace Beltatra.FACT.Forms.Rutas
 		private bool Validar()
 		{
 			bool result = true;
+			if (p == null)
+			{
+				return false;
+			}
 			// Reads the editors first so the duplicate check uses what is on screen, not what was
 			// loaded.
 			Leer();
