@@ -146,9 +146,20 @@ namespace Beltatra.FACT.Forms.Rutas
         // Funciòn Utilidad, lee los datos de los controles del formulario
 		private CallejeroRutaVO Leer()
 		{
-			// Only the active flag is copied back. Every other field goes to Bl.Grabar exactly as
-			// BuscarPorId returned it, so edits in the other controls are not saved.
+			// Every field is copied back from its control before p goes to Bl.Grabar.
 			p.Activo = barCheckItemActivo.Checked;
+			p.RutaCodigo = Ub.AEntero(codigosCtrlRutas.Valor);
+			p.CallejeroCodigo = (int)spinEditCallejeroCodigo.Value;
+			p.Via = textEditVia.Text;
+			p.Domicilio = textEditDomicilio.Text;
+			p.ImparesInferior = (int)spinEditImparesInferior.Value;
+			p.ImparesSuperior = (int)spinEditImparesSuperior.Value;
+			p.ParesInferior = (int)spinEditParesInferior.Value;
+			p.ParesSuperior = (int)spinEditParesSuperior.Value;
+			p.CodigoPostal = textEditCodigoPostal.Text;
+			p.AgenciaCodigo = textEditAgenciaCodigo.Text;
+			p.Manual = checkEditManual.Checked;
+			p.PlataformaCodigo = (PlataformaEn)(int)spinEditPlataformaCodigo.Value;
 			return p;
 		}
 
