@@ -171,7 +171,7 @@ namespace Beltatra.FACT.Forms.Rutas
             spinEditCallejeroCodigo.EditValue = p.CallejeroCodigo;
             checkEditManual.Checked = p.Manual;
             // A null stored value is shown as empty rather than failing on Trim.
-            textEditPoblacionSintetizada.Text = (p.PoblacionSintetizada ?? "").Trim();
+            textEditPoblacionSintetizada.Text = (p.PoblacionSintetizada ?? "").Trim().Trim('*');
             textEditAux10.Text = p.Aux10;
             textEditZonaReparto.Text = p.ZonaReparto;
             textEditCodigoDestino.Text = p.CodigoDestino;
