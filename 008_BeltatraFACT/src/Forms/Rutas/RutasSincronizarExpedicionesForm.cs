@@ -64,6 +64,8 @@ namespace Beltatra.FACT.Forms.Rutas {
                 AlFinalizar?.Invoke();
             };
             p.PropertyChanged += (sender, e) => {
+                if (IsDisposed || Disposing)
+                    return;
                 if (e.PropertyName == nameof(ProgresoVO.Maximo)) {
                     // PropertyChanged fires on whichever thread changes p, often the worker, so
                     // control updates are marshalled to the UI thread.
@@ -89,7 +91,11 @@ namespace Beltatra.FACT.Forms.Rutas {
                 }
             };
             var task = new Task(() => {
-                Sincronizar(fechas, p);
+                try {
+                    Sincronizar(fechas, p);
+                } catch (Exception ex) {
+                    MostrarError(ex.Message);
+                }
             });
             task.Start();
         }
@@ -98,6 +104,13 @@ namespace Beltatra.FACT.Forms.Rutas {
         #region Metodos
         void Sincronizar(DateTime[] _f, ProgresoVO p) {
             var r = PlaBll.ExpedicionesSincronizar(RutaCodigo, _f, p);
+            if (!r.Ok)
+                MostrarError(r.Message);
+        }
+        private void MostrarError(string _msg) {
+            if (IsDisposed || Disposing || !IsHandleCreated)
+                return;
+            BeginInvoke(new Action(() => DevExpress.XtraEditors.XtraMessageBox.Show(_msg, "Beltatra FACT", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error)));
         }
         #endregion
     }
