@@ -115,6 +115,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
         private bool Validar()
         {
             bool b = true;
+            if (p == null) return false;
             // Leer copies every control into p first, so the duplicate and distance checks see
             // what is on screen, and p is changed even when validation fails.
             Leer();
