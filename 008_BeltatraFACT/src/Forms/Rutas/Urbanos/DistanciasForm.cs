@@ -108,6 +108,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
       {
         this.barStaticItemSeleccionados.Caption = _Os.Count.ToString();
       };
+      this.Datos();
     }
 
     /// <summary>
@@ -351,7 +352,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
       // The handler is attached before PaisCambiar starts, so the list is reloaded even if the
       // rename finishes before the call returns.
       p1.Fin += () => { this.Datos(); };
-      SCWF(p1, this.bindingSourceInfo);
+      SCWF(p1);
       // The selection is read again here; it is the same set counted in the confirmation because
       // the modal message box blocks any change.
       bll.PaisCambiar(Gt.SeleccionadosListado(), codigo, PaisCambiarCualEn.Izquierda, p1);
@@ -377,7 +378,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
       if (XtraMessageBox.Show(this, m, cac.da.CWXX.cSTIE, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { return; }
       var p1 = u.c.ProIni();
       p1.Fin += () => { this.Datos(); };
-      SCWF(p1, this.bindingSourceInfo);
+      SCWF(p1);
       bll.PaisCambiar(Gt.SeleccionadosListado(), codigo, PaisCambiarCualEn.Derecha, p1);
     }
     
@@ -401,7 +402,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
       if (XtraMessageBox.Show(this, m, cac.da.CWXX.cSTIE, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.No) { return; }
       var p1 = u.c.ProIni();
       p1.Fin += () => { this.Datos(); };
-      SCWF(p1, this.bindingSourceInfo);
+      SCWF(p1);
       bll.PaisCambiar(Gt.SeleccionadosListado(), codigo, PaisCambiarCualEn.Ambos, p1);
     }
 
