@@ -154,6 +154,7 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
         bool Validar()
         {
             bool ok = true;
+            if (p == null) return false;
             // Leer copies the controls into p first, so the duplicate check sees what is on screen
             // rather than what was loaded.
             Leer();
