@@ -83,22 +83,22 @@ namespace Beltatra.FACT.Forms
 						int i = n.IndexOf("Servidor: ");
 						int l = n.IndexOf(";   Informacion:");
 						v.Servidor = n.Substring(i, l - i).Trim();
-						v.Servidor = v.Servidor.Substring(2);
+						v.Servidor = v.Servidor.Substring("Servidor:".Length).Trim();
 
 						i = n.IndexOf(";   Informacion:");
 						l = n.IndexOf(";   Usuario: ");
 						v.Informacion = n.Substring(i, l - i).Trim();
-						v.Informacion = v.Informacion.Substring(2);
+						v.Informacion = v.Informacion.Substring(";   Informacion:".Length).Trim();
 
 						i = n.IndexOf(";   Usuario: ");
 						l = n.IndexOf(";   Clave: ");
 						v.Usuario = n.Substring(i, l - i).Trim();
-						v.Usuario = v.Usuario.Substring(2);
+						v.Usuario = v.Usuario.Substring(";   Usuario:".Length).Trim();
 
 						i = n.IndexOf(";   Clave: ");
 						// Clave runs to the end of the line.
 						v.Clave = n.Substring(i).Trim();
-						v.Clave = v.Clave.Substring(2);
+						v.Clave = v.Clave.Substring(";   Clave:".Length).Trim();
 
 						Listado.Add(v);
 					}
