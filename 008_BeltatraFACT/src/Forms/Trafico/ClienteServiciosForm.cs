@@ -178,7 +178,7 @@ namespace Beltatra.FACT.Forms.Trafico
 
             // Rows are copied one by one into the bound list rather than swapping the field, which
             // would leave the grid showing the old list.
-            for ( int i = 0; i < rsUrb.Value.Count; i++ )
+            for ( int i = 0; rsUrb.Ok && i < rsUrb.Value.Count; i++ )
             {
                 Urbanos.Add(rsUrb.Value[i]);
             }
@@ -191,7 +191,7 @@ namespace Beltatra.FACT.Forms.Trafico
                 XtraMessageBox.Show(rsEnv.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            for ( int i = 0; i < rsEnv.Value.Count; i++ )
+            for ( int i = 0; rsEnv.Ok && i < rsEnv.Value.Count; i++ )
             {
                 Envios.Add(rsEnv.Value[i]);
             }
@@ -204,7 +204,7 @@ namespace Beltatra.FACT.Forms.Trafico
                 XtraMessageBox.Show(rsRec.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
-            for ( int i = 0; i < rsRec.Value.Count; i++ )
+            for ( int i = 0; rsRec.Ok && i < rsRec.Value.Count; i++ )
             {
                 Recogidas.Add(rsRec.Value[i]);
             }
