@@ -627,7 +627,7 @@ namespace Beltatra.FACT.Forms.Trafico
         {
             if (!colClienteNombre.Visible) return _p;
             ClientesNombres();
-            if (u.c.ClientesLst.ContainsKey(_p.ClienteCodigo)) _p.ClienteNombre = u.c.ClientesLst[_p.ClienteCodigo].RazonSocial;
+            if (u.c.ClientesLst != null && u.c.ClientesLst.ContainsKey(_p.ClienteCodigo)) _p.ClienteNombre = u.c.ClientesLst[_p.ClienteCodigo].RazonSocial;
             return _p;
         }
 
