@@ -388,7 +388,7 @@ namespace Beltatra.FACT.Forms.Trafico
         void Leer()
         {
             if (p == null) p= new LLamadaDireccionVO();
-            p.DirTipo = (LLamadaTipoEn)comboBoxEditDirTipo.SelectedItem;
+            if (comboBoxEditDirTipo.SelectedItem is LLamadaTipoEn) p.DirTipo = (LLamadaTipoEn)comboBoxEditDirTipo.SelectedItem;
             p.Nombre = TextBoxEmpresa.Text;
             p.Contacto = TextBoxPersonaContacto.Text;
             p.Via = TextBoxVia.Text;
@@ -407,16 +407,17 @@ namespace Beltatra.FACT.Forms.Trafico
             p.ServicioHora = timeEditServicioHora.Time;
             p.ServicioHoraLimite = timeEditServicioHoraLimite.Time;
 
+            bool finalizadaAntes = Clon != null && Clon.Finalizada;
             p.Finalizada = checkEditFinalizada.Checked;
-            // The completion time is not read from the time editor. Each save stamps the current
-            // clock onto the fixed date 1900-01-01 and drops the seconds. For example, saving at
-            // 14:37:52 stores 1900-01-01 14:37:00, so re-saving a finished address moves its time
-            // to "now".
+            // An address that was already finished when loaded keeps the time from the time editor. A newly
+            // finished one stamps the current clock. Either is put on the fixed date 1900-01-01
+            // and drops the seconds. For example, finishing at 14:37:52 stores 1900-01-01 14:37:00.
             if (p.Finalizada)
             {
+                DateTime h = finalizadaAntes ? timeEditFinalizadaFechaHora.Time : DateTime.Now;
                 p.FinalizadaHora = new DateTime(1900, 1, 1
-                                                , DateTime.Now.Hour
-                                                , DateTime.Now.Minute, 0);
+                                                , h.Hour
+                                                , h.Minute, 0);
                 
             }
             else
