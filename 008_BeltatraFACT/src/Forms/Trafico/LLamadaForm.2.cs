@@ -101,6 +101,7 @@ namespace Beltatra.FACT.Forms.Trafico
             if (LecturaSolo)
             {
                 base.DialogResult = DialogResult.OK;
+                return new ResultVO(true, "");
             }
 
 
@@ -270,11 +271,12 @@ namespace Beltatra.FACT.Forms.Trafico
             var Rs = CliBll.BuscarPorCodigo(p.ClienteCodigo);
             if (!Rs.Ok)
             {
+                Cli = null;
                 Rs.MsgE();
                 return;
             }
 
-            // If the lookup fails, Cli keeps its previous value and the controls are not enabled.
+            // If the lookup fails, Cli is emptied and the controls are not enabled.
             Cli = Rs.Value;
             ControlesActivo(true);
 
