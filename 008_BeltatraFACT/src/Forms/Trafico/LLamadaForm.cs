@@ -602,6 +602,7 @@ namespace Beltatra.FACT.Forms.Trafico
             if (!pr.Ok)
             {
                 pr.MsgE($"Recuperando la llamada internamente. {nl}No existe la llamada, es que se he borrado de otro puesto?");
+                p = new LLamadaVO();
                 return;
             }
             p = pr.Value;
