@@ -194,7 +194,8 @@ namespace Beltatra.FACT.Forms.Trafico
 
         private void LLamadaForm_Shown(object sender, EventArgs e)
         {
-            Validar();
+            if (p != null)
+                Validar();
         }
 
         private void codigosCtrlCliente_Cambio(string _CodigoTmp, string _Descripcion)
@@ -261,6 +262,7 @@ namespace Beltatra.FACT.Forms.Trafico
             if (r2.Ok)
             {
                  this.p = r2.Value;
+                 this.Id = this.p.Id;
                  Clonar(p);
             }
             else
@@ -371,6 +373,7 @@ namespace Beltatra.FACT.Forms.Trafico
             if (this.LecturaSolo)
             {
                 this.DialogResult = DialogResult.OK;
+                return;
             }
 
             // The controls are read into p before the Ct errors are checked, so the checks and the
@@ -474,6 +477,7 @@ namespace Beltatra.FACT.Forms.Trafico
             var rCli = this.CliBll.BuscarPorCodigo(p.ClienteCodigo);
             if (!rCli.Ok)
             {
+                Cli = null;
                 rCli.MsgE();
                 return;
             }
@@ -905,6 +909,9 @@ namespace Beltatra.FACT.Forms.Trafico
                     }
 
                     this.Grabar();
+
+                    if (!Util.ComparacionBaseVO(this.p, Clon).Ok)
+                        e.Cancel = true;
                 }
             }
         }
