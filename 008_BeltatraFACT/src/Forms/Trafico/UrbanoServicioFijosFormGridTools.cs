@@ -90,7 +90,7 @@ namespace Beltatra.FACT.Forms.Trafico
             if (e.Column.FieldName == "ConexMensajeError" && e.ListSourceRowIndex != DevExpress.XtraGrid.GridControl.InvalidRowHandle)
             {
                 var val = View.GetListSourceRowCellValue(e.ListSourceRowIndex, e.Column.FieldName);
-                if (val.ToString() == "Linea Disponible")
+                if (Convert.ToString(val) == "Linea Disponible")
                 {
                     // Only the shown text changes, and the stored value stays "Linea Disponible".
                     e.DisplayText = "Mantenimiento";
