@@ -72,7 +72,7 @@ namespace Beltatra.FACT.Forms.Trafico
                 if (e.ListSourceRowIndex != int.MinValue)
                 {
                     object val = view.GetListSourceRowCellValue(e.ListSourceRowIndex, e.Column.FieldName);
-                    if (val.ToString() == "B")
+                    if (val != null && val.ToString() == "B")
                     {
                         e.DisplayText = "Dar de Baja";
                     }
