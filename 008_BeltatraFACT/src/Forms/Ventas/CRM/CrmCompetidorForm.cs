@@ -214,6 +214,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
         protected override void OnClosing(CancelEventArgs e)
         {
             // Leer copies the current field values into p before comparing it with Clon.
+            if (p == null) { return; }
             Leer();
             ResultVO r1 = Util.ComparacionBaseVO(p, Clon);
             if (!r1.Ok)
@@ -222,12 +223,13 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
                 {
                     if (!Validar())
                     {
-                        // Only a failed Validar cancels the close. Declining the prompt or running
-                        // Grabar lets the form close.
+                        // A failed Validar or an unsuccessful Grabar cancels the close. Declining
+                        // the prompt lets the form close.
                         e.Cancel = true;
                         return;
                     }
                     Grabar();
+                    if (!Util.ComparacionBaseVO(p, Clon).Ok) { e.Cancel = true; }
                 }
             }
         }
