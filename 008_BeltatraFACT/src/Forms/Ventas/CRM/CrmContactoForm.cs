@@ -172,6 +172,8 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
             bool isValid = true;
 
 
+            if (p == null) return false;
+
             // Copies the fields into p. Because Ct calls this whenever a field is left, p follows
             // the edits as they happen.
             Leer();
@@ -242,6 +244,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            if (p == null) return;
             Leer();
             // Leer must run first: it copies the edited fields into p, so the comparison is
             // against the snapshot taken after the last load or save. A failed result means the
@@ -260,6 +263,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
                     // Grabar sets DialogResult and re-clones on success, so the close goes on
                     // without asking again.
                     Grabar();
+                    if (!Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
                 }
 
             }
