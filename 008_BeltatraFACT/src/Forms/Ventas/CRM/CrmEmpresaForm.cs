@@ -31,7 +31,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
 
         /// <summary>
         /// The record being edited. It is set only by Datos and by a successful save. If the lookup
-        /// by id fails it stays null, while Load, Shown and the list refreshes all read p.Id.
+        /// by id fails it stays null; Load then skips the lists and Shown skips the view count.
         /// </summary>
         CrmEmpresaVO p = null;
         CrmEmpresaVO Clon = null;
@@ -237,6 +237,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
         {
             Size = u.s.VenCrmEmpresa.Tamano;
             Location = u.s.VenCrmEmpresa.Ubicacion;
+            if (p == null) return;
 
             gstBLL = new CrmGestionesBLL();
             CrmGestionListado = new BindingList<CrmGestionVO>();
@@ -268,6 +269,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
         {
             // Runs once per window instance, after Load. The Visto caption was filled by Poner
             // before this call, so it shows the count read before this view was added.
+            if (p == null) return;
             Bl.VistoIncrementar(p.Id);
         }
 
