@@ -251,6 +251,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
     /// </summary>
     protected override void OnClosing(CancelEventArgs e)
     {
+      if (p == null) return;
       Leer();
 
       var vResult = Util.ComparacionBaseVO(p, Clon);
@@ -272,6 +273,10 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
 
           // A successful save retakes the snapshot, so the form does not ask again.
           Grabar();
+
+          // A save that did not happen leaves p different from the snapshot, so the form stays open.
+          if (!Util.ComparacionBaseVO(p, Clon).Ok)
+            e.Cancel = true;
         }
       }
     }
