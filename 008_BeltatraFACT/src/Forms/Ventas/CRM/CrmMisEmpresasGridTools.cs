@@ -55,7 +55,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
             if (e.Column.FieldName == Resx.StP && !(e.ListSourceRowIndex == DevExpress.XtraGrid.GridControl.InvalidRowHandle))
             {
                 var cellValue = view.GetListSourceRowCellValue(e.ListSourceRowIndex, e.Column.FieldName);
-                if (cellValue.ToString().EndsWith(Resx.LineaSAP))
+                if (cellValue != null && cellValue.ToString().EndsWith(Resx.LineaSAP))
                 {
                     // Only the shown text is blanked; the underlying cell value stays as it is.
                     e.DisplayText = string.Empty;
