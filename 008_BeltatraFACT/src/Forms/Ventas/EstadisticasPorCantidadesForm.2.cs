@@ -245,7 +245,7 @@ namespace Beltatra.FACT.Forms.Ventas
         }
         private void simpleButtonArticulos_Click(object sender, EventArgs e)
         {
-            u.s.ArchivoAbrirAlExportar = gridControlPortesDebidos.Exportar(this, "Estadisticas-articulos", u.s.ArchivoAbrirAlExportar);
+            u.s.ArchivoAbrirAlExportar = gridControl1.Exportar(this, "Estadisticas-articulos", u.s.ArchivoAbrirAlExportar);
         }
         private void simpleButtonTransitos_Click(object sender, EventArgs e)
         {
