@@ -369,7 +369,7 @@ namespace Beltatra.FACT.Forms.Ventas
         }
         private void simpleButtonArticulos_Click(object sender, EventArgs e)
         {
-            u.s.ArchivoAbrirAlExportar = GridExportarTools.Exportar(gridControlPortesDebidos, this, Is.Msg("EstadisticasPorMesesForm.EstadisticasArticulosXlsx"), u.s.ArchivoAbrirAlExportar);
+            u.s.ArchivoAbrirAlExportar = GridExportarTools.Exportar(gridControl1, this, Is.Msg("EstadisticasPorMesesForm.EstadisticasArticulosXlsx"), u.s.ArchivoAbrirAlExportar);
         }
         private void simpleButtonTransitos_Click(object sender, EventArgs e)
         {
