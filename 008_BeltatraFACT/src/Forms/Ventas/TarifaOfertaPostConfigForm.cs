@@ -192,7 +192,7 @@ namespace Beltatra.FACT.Forms.Ventas
 
             p.LogoIncluir = checkEditLogotipoIncluir.Checked;
             p.FondoIncluir = checkEditFondoIncluir.Checked;
-            p.ImagenFondo = CO.OfertaFondo;
+            if (CO != null) p.ImagenFondo = CO.OfertaFondo;
             p.UrbanosIncluir = checkEditUrbanos.Checked;
             p.CondicionesIncluir = checkEditCondiciones.Checked;
             p.NotasServiciosIncluir = checkEditNotasIncluir.Checked;
