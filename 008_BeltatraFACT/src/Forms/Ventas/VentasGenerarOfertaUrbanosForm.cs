@@ -337,6 +337,9 @@ namespace Beltatra.FACT.Forms.Ventas
             else
             {
                 TarifaUrbanoVO v = p;
+                var idAnterior = v.Id;
+                var codigoAnterior = v.TarifaUrbanoCodigo;
+                var nombreAnterior = v.TarifaUrbanoNombre;
                 // Id 0, together with the new code and name, is sent to Grabar for the new tariff.
                 v.Id = 0;
                 v.TarifaUrbanoCodigo = TarifaCodigo;
@@ -344,6 +347,9 @@ namespace Beltatra.FACT.Forms.Ventas
                 var r = TarBll.Grabar(v);
                 if (!r.Ok)
                 {
+                    v.Id = idAnterior;
+                    v.TarifaUrbanoCodigo = codigoAnterior;
+                    v.TarifaUrbanoNombre = nombreAnterior;
                     MessageBox.Show(this, r.Message, "USUARIOS", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 else
