@@ -89,6 +89,7 @@ public partial class ClientesWebForm : BaseForm {
         // replaced by an empty one.
         if (gtCli.Seleccion == null || string.IsNullOrWhiteSpace(gtCli.Seleccion.Codigo)) {
             ListadoB = new BindingList<UsuarioWebVO>();
+            bindingSourceB.DataSource = ListadoB;
         } else {
             var res = new ResultVO<BindingList<UsuarioWebVO>>();
             using (new WaitCursor(this)) {
@@ -123,6 +124,7 @@ public partial class ClientesWebForm : BaseForm {
     }
 
     private void barButtonItemAbrir_ItemClick(object sender, ItemClickEventArgs e) {
+        if (Gt.Seleccion == null) return;
         Entrar(Gt.Seleccion);
     }
 
@@ -131,6 +133,7 @@ public partial class ClientesWebForm : BaseForm {
     }
 
     public override void Nuevo() {
+        if (gtCli.Seleccion == null) return;
         var u = new UsuarioWebVO();
         // A new account takes the code of the selected client.
         u.ClienteCodigo = gtCli.Seleccion.Codigo;
