@@ -230,7 +230,7 @@ namespace Telmedor.Controles
                                 // Any choice other than Verdadero filters on "<> 1".
                                 t = (FDC.Text == "Verdadero") ? " = 1" : " <> 1";
                             }
-                            ConsultaCrear(FDC.Name, t, " ");
+                            ConsultaCrear(FDC.Name, t, "AND");
                         }
                         else if (Filtros[i].Tipo.BaseType == typeof(System.Enum))
                         {
@@ -239,7 +239,7 @@ namespace Telmedor.Controles
                             int valorEnum = (int)Enum.Parse(Filtros[i].Tipo, FDC.Text.Replace(' ', '_'), true);
 
                             string ID = valorEnum.ToString();
-                            ConsultaCrear(FDC.Name, ID, " ");
+                            ConsultaCrear(FDC.Name, " = " + ID, "AND");
                         }
                     }
                 }
@@ -254,7 +254,7 @@ namespace Telmedor.Controles
 
                     if (numeric)
                     {
-                        ConsultaCrear(FDC.Name, val.ToString("G", System.Globalization.CultureInfo.InvariantCulture), "AND");
+                        ConsultaCrear(FDC.Name, " = " + val.ToString("G", System.Globalization.CultureInfo.InvariantCulture), "AND");
                     }
                 }
                 else if (FDC.GetType().ToString() == "System.Windows.Forms.MaskedTextBox")
@@ -287,7 +287,7 @@ namespace Telmedor.Controles
             if (Valor.Length > 0)
             {
                 Campo = Campo.Replace("_Filtro", "");
-                _consulta += " " + Campo + " " + Operador + " " + Valor;
+                _consulta += " " + Operador + " " + Campo + " " + Valor;
             }
         }
 
