@@ -112,6 +112,7 @@ namespace Telmedor.Controles
             };
 
             _GV._DataGrid1.RowEnter += new DataGridViewCellEventHandler(RowEnter);
+            _GV._DataGrid1.RowEnter += delegate (object sender, DataGridViewCellEventArgs e) { Dentro = true; };
 
             _GV._DataGrid1.DoubleClick += delegate (object sender, EventArgs e)
             {
