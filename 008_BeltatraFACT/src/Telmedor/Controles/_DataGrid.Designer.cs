@@ -61,7 +61,7 @@ namespace Telmedor.Controles {
             if (GetCellCount(DataGridViewElementStates.Selected) > 0) {
                 try {
                     if (GetCellCount(DataGridViewElementStates.Selected)==1)
-                        Clipboard.SetDataObject((SelectedCells[0].Value).ToString());
+                        Clipboard.SetDataObject(Convert.ToString(SelectedCells[0].Value));
                     else
                     Clipboard.SetDataObject(GetClipboardContent(), true);    // copia en memoria todas las columnas, incluidos siempre los encabezados (true)
                 }
@@ -73,7 +73,8 @@ namespace Telmedor.Controles {
 
         public void CopiarCelda() {
             try {
-                Clipboard.SetDataObject((CurrentCell.Value).ToString());
+                if (CurrentCell == null) return;
+                Clipboard.SetDataObject(Convert.ToString(CurrentCell.Value));
             }
             catch (System.Runtime.InteropServices.ExternalException) {
             }
@@ -92,7 +93,7 @@ namespace Telmedor.Controles {
                         if (prop.GetValue(rec) == null) dr[prop.Name] = 0;
                         else dr[prop.Name] = prop.GetValue(rec);
                     else
-                    dr[prop.Name] = prop.GetValue(rec);
+                    dr[prop.Name] = prop.GetValue(rec) ?? DBNull.Value;
                 }
                 dtReturn.Rows.Add(dr);
             }
@@ -110,7 +111,7 @@ namespace Telmedor.Controles {
                 if (prop.PropertyType == typeof(decimal?)) dt.Columns.Add(prop.Name, typeof(decimal)); 
                 else if (prop.PropertyType == typeof(int?)) dt.Columns.Add(prop.Name, typeof(int));
                 else if (prop.PropertyType == typeof(long?)) dt.Columns.Add(prop.Name, typeof(long));                
-                else dt.Columns.Add(prop.Name, prop.PropertyType);
+                else dt.Columns.Add(prop.Name, Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType);
             }         
             return dt;
 
