@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Globalization;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -501,6 +502,14 @@ namespace Telmedor.Controles
         }
 
         /// <summary>
+        /// Devuelve el valor para la consulta: el texto tal cual para "like" y el número en formato invariante para el resto
+        /// </summary>
+        private static string ValorNumerico(string metodo, string texto, decimal valor)
+        {
+            return metodo.Contains("like") ? texto : valor.ToString(CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
         /// Lanza la consulta definida anteriormente con el valor
         /// </summary>
         private void DecimalCambio()
@@ -508,11 +517,11 @@ namespace Telmedor.Controles
             decimal temp;
             // decimal.TryParse, which uses the current culture, only decides whether to update.
             // Empty or partial input such as "-" leaves the previous filter. When the text does
-            // parse, the box text itself is inserted into the expression, not temp.
+            // parse, temp goes into the expression in invariant form; "Like" takes the box text.
             if (decimal.TryParse(txtbFiltroDecimal.Text, out temp))
             {
                 // Guardamos en el string a lanzar
-                string query = string.Format(DecimalMetodoFiltro, txtbFiltroDecimal.Name, txtbFiltroDecimal.Text);
+                string query = string.Format(DecimalMetodoFiltro, txtbFiltroDecimal.Name, ValorNumerico(DecimalMetodoFiltro, txtbFiltroDecimal.Text, temp));
 
                 // Lanzamos la consulta
                 _DataGrid1._DataView.RowFilter = query;
@@ -637,18 +646,18 @@ namespace Telmedor.Controles
         /// <param name="e">Evento</param>
         private void tFilBool_CheckedChanged(object sender, EventArgs e)
         {
-            // Checked gives the rows where the column equals 1, and unchecked gives the rows where
-            // it equals 0, so unchecking does not remove the filter. No filter exists until the
+            // Checked gives the rows where the column is true, and unchecked gives the rows where
+            // it is false, so unchecking does not remove the filter. No filter exists until the
             // box is first toggled, because it starts unchecked and the template starts empty.
             if (tFilBool.Checked)
             {
                 // Asignamos la query del string
-                BooleanoMetodoFiltro = "({0} = 1)";
+                BooleanoMetodoFiltro = "({0} = true)";
             }
             else
             {
                 // Asignamos la query del string
-                BooleanoMetodoFiltro = "({0} = 0)";
+                BooleanoMetodoFiltro = "({0} = false)";
             }
 
             // Lanzamos el cambio
@@ -722,7 +731,8 @@ namespace Telmedor.Controles
             if (txtbFiltroFecha.Text != "")
             {
                 // Guardamos en el string a lanzar
-                string query = string.Format(FechaMetodoFiltro, txtbFiltroFecha.Name, txtbFiltroFecha.Text);
+                string valor = FechaMetodoFiltro.Contains("#") ? txtbFiltroFecha.Value.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) : txtbFiltroFecha.Text;
+                string query = string.Format(FechaMetodoFiltro, txtbFiltroFecha.Name, valor);
 
                 // Lanzamos la consulta
                 _DataGrid1._DataView.RowFilter = query;
@@ -775,9 +785,9 @@ namespace Telmedor.Controles
             switch (comboBoxFechaFiltro.Text)
             {
 
-                // Date values go between # marks as date literals. {1} is the picker's displayed
-                // text, so the picker's format decides how the literal reads. "Like" instead
-                // matches on the column's text form.
+                // Date values go between # marks as date literals. For these {1} is the picker's
+                // date in invariant month/day/year form. "Like" instead matches the column's text
+                // form against the picker's displayed text.
                 case ">":
                     // Asignamos la query del string
                     FechaMetodoFiltro = "({0} > #{1}#)";
@@ -873,7 +883,7 @@ namespace Telmedor.Controles
             if (decimal.TryParse(txtbFiltroDouble.Text, out temp))
             {
                 // Guardamos en el string a lanzar
-                string query = string.Format(DoubleMetodoFiltro, txtbFiltroDouble.Name, txtbFiltroDouble.Text);
+                string query = string.Format(DoubleMetodoFiltro, txtbFiltroDouble.Name, ValorNumerico(DoubleMetodoFiltro, txtbFiltroDouble.Text, temp));
 
                 // Lanzamos la consulta
                 _DataGrid1._DataView.RowFilter = query;
@@ -1020,7 +1030,7 @@ namespace Telmedor.Controles
             if (decimal.TryParse(txtbFiltroFlotante.Text, out temp))
             {
                 // Guardamos en el string a lanzar
-                string query = string.Format(FlotanteMetodoFiltro, txtbFiltroFlotante.Name, txtbFiltroFlotante.Text);
+                string query = string.Format(FlotanteMetodoFiltro, txtbFiltroFlotante.Name, ValorNumerico(FlotanteMetodoFiltro, txtbFiltroFlotante.Text, temp));
 
                 // Lanzamos la consulta
                 _DataGrid1._DataView.RowFilter = query;
@@ -1270,6 +1280,7 @@ namespace Telmedor.Controles
             DataTable tabla = new DataTable();
             foreach (PropertyInfo pinfo in row1.GetType().GetProperties())
             {
+                if (pinfo.GetIndexParameters().Length > 0) continue;
                 DataColumn c = new DataColumn();
                 c.ColumnName = pinfo.Name;
                 // A Nullable<T> property becomes a column of type T that accepts nulls. For
@@ -1295,6 +1306,7 @@ namespace Telmedor.Controles
                 // not matter.
                 foreach (PropertyInfo pinfo in row1.GetType().GetProperties())
                 {
+                    if (pinfo.GetIndexParameters().Length > 0) continue;
                     r[pinfo.Name] = pinfo.GetValue(row, null) ?? DBNull.Value;
                 }
                 tabla.Rows.Add(r);
@@ -1317,6 +1329,7 @@ namespace Telmedor.Controles
             // with its columns, and properties declared only by a subtype of T are left out.
             foreach (PropertyInfo pinfo in typeof(T).GetProperties())
             {
+                if (pinfo.GetIndexParameters().Length > 0) continue;
                 DataColumn c = new DataColumn();
                 c.ColumnName = pinfo.Name;
                 if (pinfo.PropertyType.IsGenericType && pinfo.PropertyType.GetGenericTypeDefinition() == typeof(Nullable<>))
@@ -1336,7 +1349,8 @@ namespace Telmedor.Controles
                 DataRow r = tabla.NewRow();
                 foreach (PropertyInfo pinfo in typeof(T).GetProperties())
                 {
-                    r[pinfo.Name] = pinfo.GetValue(item);
+                    if (pinfo.GetIndexParameters().Length > 0) continue;
+                    r[pinfo.Name] = pinfo.GetValue(item) ?? DBNull.Value;
                 }
                 tabla.Rows.Add(r);
             }
