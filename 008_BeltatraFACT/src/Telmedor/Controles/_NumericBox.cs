@@ -38,10 +38,10 @@ namespace Telmedor.Controles
         private void _NumericBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // A '.' key is replaced by the culture's currency decimal separator. Under the
-            // invariant culture, or where that separator is a comma, the key passes through.
+            // invariant culture, or where that separator is a period, the key passes through.
             if (e.KeyChar == '.' && !(Thread.CurrentThread.CurrentCulture == CultureInfo.InvariantCulture))
             {
-                if (CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator != ",")
+                if (CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator != ".")
                 {
                     SendKeys.Send(CultureInfo.CurrentCulture.NumberFormat.CurrencyDecimalSeparator);
                     e.Handled = true;
