@@ -35,10 +35,9 @@ namespace Telmedor.GoogleMaps.Api
                 }
             if (!string.IsNullOrWhiteSpace(_Dir)) 
                 {
-                    // Null parts join as empty text, giving double spaces. The values go into the
-                    // query unencoded, so an '&', '#' or '+' inside them changes how the query is
-                    // read.
-                    _Dir = "?address=" + _Via + " " + _Dir + " " + _Num  + " " + _Ciudad;
+                    // Null parts join as empty text, giving double spaces. The joined address is
+                    // escaped before it goes into the query.
+                    _Dir = "?address=" + Uri.EscapeDataString(_Via + " " + _Dir + " " + _Num  + " " + _Ciudad);
                 }
             if (!string.IsNullOrWhiteSpace(_CodPost))
                 {
@@ -103,11 +102,11 @@ namespace Telmedor.GoogleMaps.Api
                     return _Resultado_;
                 }
                 if (!string.IsNullOrWhiteSpace(_ODir)) {
-                    _ODir = "?origins=" + _OVia + " " + _ODir + " " + _ONum;
+                    _ODir = "?origins=" + Uri.EscapeDataString(_OVia + " " + _ODir + " " + _ONum + " " + _OCodPost);
                 }
                 if (!string.IsNullOrWhiteSpace(_DDir))
                 {
-                    _DDir = "&destinations=" + _DVia + " " + _DDir + " " + _DNum;
+                    _DDir = "&destinations=" + Uri.EscapeDataString(_DVia + " " + _DDir + " " + _DNum + " " + _DCodPost);
                 }
                 string _Modo_ = "&mode=driving";
                 // Any DistanciaModoEn value not listed below falls back to driving.
@@ -170,9 +169,8 @@ namespace Telmedor.GoogleMaps.Api
             internal GoogleDireccionVO Descomponer(address_component[] r)
             {
             GoogleDireccionVO _Retorno = new GoogleDireccionVO();
-            // With fewer than six components, every field stays "" even when the address has a
-            // locality or country. Null r throws.
-            if (r.Length < 6)
+            // With no components, every field stays "". Null r throws.
+            if (r.Length == 0)
             {
                 return _Retorno;
             }
