@@ -63,9 +63,9 @@ namespace Telmedor.Tools
             {
                 ErrorConversion = "La Fecha utilizada para la conversión [" + _Fecha;
                 ErrorConversionListado.Add(ErrorConversion);
+                _Retorno = Telmedor.VO.Constantes.FechaBaseSQL;
             }
-            // When parsing fails, TryParse leaves _Retorno at DateTime.MinValue, and that is what
-            // is returned, not FechaBaseSQL.
+            // When parsing fails, FechaBaseSQL is returned instead of DateTime.MinValue.
             return _Retorno;
             }
 
