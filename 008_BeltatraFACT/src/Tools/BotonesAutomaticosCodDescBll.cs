@@ -25,6 +25,7 @@ namespace Beltatra.FACT.Tools
         /// <param name="_CodigosPreferidos">Se le pasará un array con los codigos que se desean poner los primeros</param>
         public void Ini(PanelControl _Panel, List<CodDescVO> _Listado, string[] _CodigosPreferidos, Form _Padre,int X,int Y)
         {            
+            foreach (var b in Btns) { b.Parent?.Controls.Remove(b); b.Dispose(); }
             Btns.Clear();            
             // Only the first call hooks KeyDown on the form. Later calls reuse that handler, and a
             // different form passed then is not hooked.
@@ -87,8 +88,9 @@ namespace Beltatra.FACT.Tools
         private List<CodDescVO> Preferidos(List<CodDescVO> _Listado, string[] _CodigosPreferidos)
         {
             // Null or empty preferred codes return the same list. Otherwise preferred items are
-            // removed from the caller's list before the merged list is built.
+            // removed from a copy of the caller's list before the merged list is built.
             if (_CodigosPreferidos == null || _CodigosPreferidos.Length < 1) return _Listado;
+            _Listado = new List<CodDescVO>(_Listado);
             // Preferred items come first in array order and the rest keep their order: A, B, C
             // with "B" gives B, A, C.
             List<CodDescVO> listaPrioritario = new List<CodDescVO>();
