@@ -349,7 +349,6 @@ namespace Beltatra.FACT.Tools
                 var Rss = ReglaFiltroBll.CanalizacionReFiltrar(_o, Alb);
                 if (Rss.Ok && Rss.Value != null)
                     Origen(Rss.Value);
-                Origen(_o);
             };
             F.FormClosed += (a, b) => { F = null; };
             F.ShowDialog();
