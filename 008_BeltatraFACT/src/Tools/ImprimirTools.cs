@@ -458,6 +458,8 @@ namespace Beltatra.FACT.Tools {
                     ResultVO re2 = ImprimirTxtCodigo(r4.Value[t].Codigo, u.s.ImpresoraTermicaNombre, r4.Value[t].Nombre);
                 }
             }
+            re.Ok = true;
+            re.Message = "";
             r4.Value.Clear();
             r4.Dispose();
 
@@ -522,6 +524,8 @@ namespace Beltatra.FACT.Tools {
                     ResultVO re2 = ImprimirTxtCodigo(r4.Value[t].Codigo, u.s.ImpresoraTermicaNombre, r4.Value[t].Nombre);
                 }
             }
+            re.Ok = true;
+            re.Message = "";
             r4.Value.Clear();
             r4.Dispose();
 
