@@ -263,7 +263,7 @@ namespace Beltatra.FACT.Tools
 
                 // The column count is the widest row's LastCellNum, which is one past the last
                 // cell index: a row with cells in A to D gives 4.
-                for (int j = 0; j < rowCount; j++)
+                for (int j = 0; j <= rowCount; j++)
                 {
                     HSSFRow row = (HSSFRow)sheet.GetRow(j);
                     if (row != null && colCount < row.LastCellNum)
@@ -856,7 +856,7 @@ namespace Beltatra.FACT.Tools
                                     // Negative values switch to the red style.
                                     if (HCelda.NumericCellValue < 0)
                                     {
-                                        HCelda.CellStyle = Style_Negativo;
+                                        HCelda.CellStyle = Style_Numero_Dec_neg;
                                     }
                                     break;
                                 }
