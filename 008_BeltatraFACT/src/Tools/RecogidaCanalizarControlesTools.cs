@@ -229,7 +229,7 @@ namespace Beltatra.FACT.Tools
                     foreach (CanalizacionVO can in _c1.Value)
                         if (can.RutaCodigo == Rec.RutaCodigo)
                         {
-                            Destino(_c1.Value[0]);
+                            Destino(can);
                             return;
                         }
                 }
@@ -333,7 +333,7 @@ namespace Beltatra.FACT.Tools
                     foreach (CanalizacionVO can in _c.Value)
                         if (can.RutaCodigo == Rec.RutaCodigo)
                         {
-                            Destino(_c.Value[0]);
+                            Destino(can);
                             return;
                         }
                 }
