@@ -276,9 +276,9 @@ namespace Beltatra.FACT.VO
                         Re.Mensaje = "" + token + " ha Cancelado Envio";
                     }
 
-                    if (e.Error != null)
+                    else if (e.Error != null)
                     {
-                        Re.Ok = true;
+                        Re.Ok = false;
                         Re.Mensaje = "" + token + " Ok OJO svr extremadamente lento Validar la comunicación de internet  por favor:" + e.Error.Message;
                     }
                     else
@@ -293,7 +293,7 @@ namespace Beltatra.FACT.VO
                 // SendAsync runs on a pool task and WaitOne blocks, with no timeout, until the
                 // SendCompleted handler sets the event. The handler writes into Re, so Re is read
                 // only after the wait.
-                Task.Factory.StartNew(() => Serv.SendAsync(MailMensa, userState));
+                Task.Factory.StartNew(() => Serv.SendAsync(MailMensa, userState)).GetAwaiter().GetResult();
                 m.WaitOne();
             }
             catch (SmtpException ex)
@@ -334,7 +334,7 @@ namespace Beltatra.FACT.VO
             // adjuntos
             for (short i = 0; i < _E.Adjuntos.Count; i++)
             {
-                mCorreo.Attachments.Add(new Email.Net.Common.MessageParts.Attachment(_E.Adjuntos[i], new Email.Net.Common.ContentType("text", "x-vcalendar")));
+                mCorreo.Attachments.Add(new Email.Net.Common.MessageParts.Attachment(_E.Adjuntos[i], new Email.Net.Common.ContentType("application", "octet-stream")));
             }
             AlternateViews2(mCorreo);
             return mCorreo;
@@ -449,18 +449,18 @@ namespace Beltatra.FACT.VO
             objsb.AppendLine("VERSION:2.0");
             objsb.AppendLine("METHOD:REQUEST");
             objsb.AppendLine("BEGIN:VEVENT");
-            // The time is printed as stored, with no conversion to UTC, and T and Z are literal
-            // text. A value at 14:30:05 ends in T143005Z.
-            objsb.AppendLine(string.Format("DTSTART:{0:yyyyMMddTHHmmssZ}", this.DateTimeStart));
-            objsb.AppendLine(string.Format("DTSTAMP:{0:yyyyMMddTHHmmssZ}", this.DateTimeStamp));
-            objsb.AppendLine(string.Format("DTEND:{0:yyyyMMddTHHmmssZ}", this.DateTimeEnd));
+            // The time is converted to UTC before printing, and T and Z are literal
+            // text. A UTC value at 14:30:05 ends in T143005Z.
+            objsb.AppendLine(string.Format("DTSTART:{0:yyyyMMddTHHmmssZ}", this.DateTimeStart.ToUniversalTime()));
+            objsb.AppendLine(string.Format("DTSTAMP:{0:yyyyMMddTHHmmssZ}", this.DateTimeStamp.ToUniversalTime()));
+            objsb.AppendLine(string.Format("DTEND:{0:yyyyMMddTHHmmssZ}", this.DateTimeEnd.ToUniversalTime()));
             objsb.AppendLine("LOCATION: " + this.Cliente);
             // A fresh GUID on every call makes each send a new calendar event rather than an
             // update of an earlier one.
             objsb.AppendLine(string.Format("UID:{0}", Guid.NewGuid()));
-            objsb.AppendLine(string.Format("DESCRIPTION:{0}", _Msg.Body));
-            objsb.AppendLine(string.Format("X-ALT-DESC;FMTTYPE=text/html:{0}", _Msg.Body));
-            objsb.AppendLine(string.Format("SUMMARY:{0}", _Msg.Subject));
+            objsb.AppendLine(string.Format("DESCRIPTION:{0}", EscaparTexto(_Msg.Body)));
+            objsb.AppendLine(string.Format("X-ALT-DESC;FMTTYPE=text/html:{0}", EscaparTexto(_Msg.Body)));
+            objsb.AppendLine(string.Format("SUMMARY:{0}", EscaparTexto(_Msg.Subject)));
             objsb.AppendLine(string.Format("ORGANIZER:MAILTO:{0}", _Msg.From.Address));
             // Only the first To address becomes the attendee.
             objsb.AppendLine(string.Format("ATTENDEE;CN=\"{0}\";RSVP=TRUE:mailto:{1}", _Msg.To[0].DisplayName, _Msg.To[0].Address));
@@ -486,14 +486,14 @@ namespace Beltatra.FACT.VO
             objsb.AppendLine("VERSION:2.0");
             objsb.AppendLine("METHOD:REQUEST");
             objsb.AppendLine("BEGIN:VEVENT");
-            objsb.AppendLine(string.Format("DTSTART:{0:yyyyMMddTHHmmssZ}", this.DateTimeStart));
-            objsb.AppendLine(string.Format("DTSTAMP:{0:yyyyMMddTHHmmssZ}", this.DateTimeStamp));
-            objsb.AppendLine(string.Format("DTEND:{0:yyyyMMddTHHmmssZ}", this.DateTimeEnd));
+            objsb.AppendLine(string.Format("DTSTART:{0:yyyyMMddTHHmmssZ}", this.DateTimeStart.ToUniversalTime()));
+            objsb.AppendLine(string.Format("DTSTAMP:{0:yyyyMMddTHHmmssZ}", this.DateTimeStamp.ToUniversalTime()));
+            objsb.AppendLine(string.Format("DTEND:{0:yyyyMMddTHHmmssZ}", this.DateTimeEnd.ToUniversalTime()));
             objsb.AppendLine("LOCATION: " + this.Cliente);
             objsb.AppendLine(string.Format("UID:{0}", Guid.NewGuid()));
-            objsb.AppendLine(string.Format("DESCRIPTION:{0}", _Msg.Text));
-            objsb.AppendLine(string.Format("X-ALT-DESC;FMTTYPE=text/html:{0}", _Msg.Text));
-            objsb.AppendLine(string.Format("SUMMARY:{0}", _Msg.Subject));
+            objsb.AppendLine(string.Format("DESCRIPTION:{0}", EscaparTexto(_Msg.Text)));
+            objsb.AppendLine(string.Format("X-ALT-DESC;FMTTYPE=text/html:{0}", EscaparTexto(_Msg.Text)));
+            objsb.AppendLine(string.Format("SUMMARY:{0}", EscaparTexto(_Msg.Subject)));
             objsb.AppendLine(string.Format("ORGANIZER:MAILTO:{0}", _Msg.From.Address));
             objsb.AppendLine(string.Format("ATTENDEE;CN=\"{0}\";RSVP=TRUE:mailto:{1}", _Msg.To[0].DisplayName, _Msg.To[0].Address));
             objsb.AppendLine("BEGIN:VALARM");
@@ -504,6 +504,13 @@ namespace Beltatra.FACT.VO
             objsb.AppendLine("END:VEVENT");
             objsb.AppendLine("END:VCALENDAR");
             return objsb.ToString();
+        }
+
+        private static string EscaparTexto(string _Texto)
+        {
+            if (_Texto == null)
+                return "";
+            return _Texto.Replace("\\", "\\\\").Replace(";", "\\;").Replace(",", "\\,").Replace("\r\n", "\\n").Replace("\r", "\\n").Replace("\n", "\\n");
         }
 
         private Telmedor.ResultadoVo EnviarConCredenciales465y587(MailMessage _Mm)
@@ -555,9 +562,9 @@ namespace Beltatra.FACT.VO
                         Re.Mensaje = "" + token + " ha Cancelado Envio";
                     }
 
-                    if (e.Error != null)
+                    else if (e.Error != null)
                     {
-                        Re.Ok = true;
+                        Re.Ok = false;
                         Re.Mensaje = "" + token + " Ok OJO svr extremadamente lento Validar la comunicación de internet  por favor:" + e.Error.Message;
                     }
                     else
@@ -571,7 +578,7 @@ namespace Beltatra.FACT.VO
                 };
                 // Same wait as in EnviarConCredenciales. The method returns only after
                 // SendCompleted has filled Re.
-                Task.Factory.StartNew(() => Serv.SendAsync(MailMensa, userState));
+                Task.Factory.StartNew(() => Serv.SendAsync(MailMensa, userState)).GetAwaiter().GetResult();
                 m.WaitOne();
             }
             catch (SmtpException ex)
