@@ -19,6 +19,6 @@ namespace Telmedor
             Mensaje = _Mensaje;
         }
         [DataMember]
-        public T Dato { get { return (T)Datos; } set { Datos = value; } }
+        public T Dato { get { return Datos == null ? default(T) : (T)Datos; } set { Datos = value; } }
     }
 }
