@@ -114,7 +114,7 @@ namespace Beltatra.Commons.Convertidores
             System.Globalization.NumberStyles.Any, CultureInfo.InvariantCulture, out r);
 
             // A result of 0 comes from both a failed parse and a literal "0". Either way the text
-            // is retried through ADecimalIC, which strips ',' and '.' before parsing and records
+            // is retried through ADecimalIC, which parses with the invariant culture and records
             // an error if that also fails.
             if (r != 0)
                 return r;
@@ -156,8 +156,7 @@ namespace Beltatra.Commons.Convertidores
 
         public decimal ADecimal(string _Decimal, string _CampoNombre = "")
         {
-            // As in AEntero, "3,50" becomes 350.
-            _Decimal = _Decimal.Replace(",", "").Replace(".", "");
+            // Separators are read by the current culture, not removed.
             decimal a;
             if (decimal.TryParse(_Decimal, out a))
             {
@@ -173,7 +172,6 @@ namespace Beltatra.Commons.Convertidores
 
         public double ADouble(string _Double, string _CampoNombre = "")
         {
-            _Double = _Double.Replace(",", "").Replace(".", "");
             double a;
             if (double.TryParse(_Double, out a))
             {
@@ -189,9 +187,8 @@ namespace Beltatra.Commons.Convertidores
 
         public decimal ADecimalIC(string _Decimal, string _CampoNombre = "")
         {
-            // Separators are stripped before the invariant parse, so "1.5" becomes 15.
+            // The invariant parse reads "." as the decimal point, so "1.5" becomes 1.5.
             // NumberStyles.Any still allows signs, currency symbols and exponents.
-            _Decimal = _Decimal.Replace(",", "").Replace(".", "");
             decimal a;
             if (decimal.TryParse(_Decimal,
             System.Globalization.NumberStyles.Any, CultureInfo.InvariantCulture, out a))
