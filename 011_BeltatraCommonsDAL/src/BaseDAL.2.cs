@@ -109,10 +109,10 @@ namespace Beltatra.Commons.DAL
             try
             {
                 string sql = SQLQuery(CualEn.Seleccion, false, 0);
-                // Only whether _cantidad is positive matters here; zero or a negative value gives
+                // A positive _cantidad limits the rows returned; zero or a negative value gives
                 // the same query as ListadoPorActivo.
                 if (_cantidad > 0)
-                    sql = SQLQuery(CualEn.Seleccion, false, 1);
+                    sql = SQLQuery(CualEn.Seleccion, false, _cantidad);
 
                 if (_Activo != null)
                 {
