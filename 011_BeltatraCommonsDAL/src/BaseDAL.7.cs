@@ -338,8 +338,8 @@ namespace Beltatra.Commons.DAL
             try
             {
                 // _CAMPO is placed into the text unparameterized and must be a column name, e.g.
-                // "ID" gives "SELECT MAX(ID) AS MAXIMO FROM ".
-                String Query1 = "SELECT MAX(" + _CAMPO + ") AS MAXIMO FROM ";
+                // "ID" gives "SELECT MAX(ID) AS MAXIMO FROM <table>".
+                String Query1 = "SELECT MAX(" + _CAMPO + ") AS MAXIMO FROM " + TablaNombre();
                 using (ResultVO<TransaccionVO> oRxTx = DataController.TransaccionIniciar2(_tx))
                 {
                     if (!oRxTx.Ok) { return new ResultVO<Int64>(oRxTx); }
