@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Globalization;
 using System.Linq;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Log;
@@ -316,7 +317,7 @@ namespace Beltatra.Commons.DAL
                 }
                 else if (tipoParametro == typeof(short) || tipoParametro == typeof(int) || tipoParametro == typeof(long) || tipoParametro == typeof(Decimal) || tipoParametro == typeof(Double) || tipoParametro == typeof(float) || tipoParametro == typeof(byte) || tipoParametro == typeof(UInt16) || tipoParametro == typeof(UInt32) || tipoParametro == typeof(UInt64) || tipoParametro == typeof(SByte))
                 {
-                    valorParametro = parametro.ToString() ?? "";
+                    valorParametro = Convert.ToString(parametro, CultureInfo.InvariantCulture) ?? "";
                     _Query = _Query.Replace(NomParametro, (string)valorParametro);
                 }
                 else if (tipoParametro == typeof(DateTime))
