@@ -288,7 +288,7 @@ namespace Beltatra.Commons.Data
                 else
                 {
                     // A finished transaction has no connection, so only the transaction and scope
-                    // objects are disposed and Cnn is left untouched.
+                    // objects are disposed here and Cnn, unless shared, is released below.
                     if (Tx != null)
                     {
                         Tx.Dispose();
@@ -299,6 +299,11 @@ namespace Beltatra.Commons.Data
                         this.TxScope = null;
                     }
                 }
+            }
+            // The shared static connection stays open for its other users.
+            if (this.Cnn != null && this.Cnn != UbDataController.staticCnn)
+            {
+                this.Cnn.Dispose();
             }
             // Also covers a scope with no SqlTransaction. Disposing a TransactionScope that was
             // never completed rolls back its work.
