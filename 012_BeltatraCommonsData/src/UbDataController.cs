@@ -304,7 +304,7 @@ namespace Beltatra.Commons.Data
             #region Probar la autenticación en SQL Server
             try
             {
-                using (ResultVO<SqlConnection> resCnn = CreateConnection(true, _TimeOut))
+                using (ResultVO<SqlConnection> resCnn = CreateConnection(true, _TimeOut, false))
                 {
                     if (!resCnn.Ok)
                     {
@@ -314,9 +314,8 @@ namespace Beltatra.Commons.Data
                     {
                         resCnn.Value.Open();
                     }
-                    // If the shared static connection was open, CreateConnection handed it back
-                    // here and this Close shuts it. The next stage then opens a fresh connection,
-                    // and that one becomes the shared one.
+                    // The shared static connection is not requested here, so this Close only
+                    // shuts a connection opened for this check.
                     resCnn.Value.Close();
                 }
             }
@@ -347,7 +346,7 @@ namespace Beltatra.Commons.Data
             #region Probar conexión a Base de datos.
             try
             {
-                using (ResultVO<SqlConnection> resCnn = CreateConnection(false, _TimeOut))
+                using (ResultVO<SqlConnection> resCnn = CreateConnection(false, _TimeOut, false))
                 {
                     if (!resCnn.Ok)
                     {
@@ -683,11 +682,7 @@ namespace Beltatra.Commons.Data
                         }
                         Col.Default = rdr["COLUMN_DEFAULT"].ToString().ToUpperInvariant().Trim();
                         Col.Nullable = Conv.ABool(rdr["IS_NULLABLE"].ToString());
-                        // nvarchar y nchar multiplica por 2 el valor de la columna
-                        if (Col.Tipo == "NVARCHAR" || Col.Tipo == "NCHAR" || Col.Tipo == "NTEXT")
-                        {
-                            Col.Longitud = Col.Longitud / 2;
-                        }
+                        // INFORMATION_SCHEMA ya da la longitud en caracteres para nvarchar y nchar
                         
                         if (!dictTablas.ContainsKey(tabla))
                         {
@@ -845,7 +840,7 @@ namespace Beltatra.Commons.Data
             {
                 if (Cadena[i].Trim().Length > 0)
                 {
-                    Comienzo = (i == 0 ? "" : Or);
+                    Comienzo = (Query.EndsWith(" (") ? "" : Or);
                     Query += ""+Comienzo + " " + Campo + "='" + Cadena[i].Replace("'", "''") + "'";
                 }
             }
@@ -866,7 +861,7 @@ namespace Beltatra.Commons.Data
             {
                 if (Cadena[i].Trim().Length > 0)
                 {
-                    Comienzo = (i == 0 ? "" : Or);
+                    Comienzo = (Query.EndsWith(" (") ? "" : Or);
                     // OperadorComparativo is inserted as given between the field and the quoted
                     // value. For example, ">=" with "5" gives " ID >='5'".
                     Query += String.Format("{0} {1} {2}'{3}'",Comienzo, Campo, OperadorComparativo, Cadena[i].Replace("'", "''"));
