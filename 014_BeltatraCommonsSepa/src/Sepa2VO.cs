@@ -34,7 +34,7 @@ namespace Beltatra.Commons.Sepa
             [XmlAttribute(AttributeName = "xsi", Namespace = "http://www.w3.org/2000/xmlns/")]
             public string XsiAttribute { get; set; }
 
-            [XmlElement("Xmlns")]
+            [XmlAttribute(AttributeName = "xmlns", Namespace = "http://www.w3.org/2000/xmlns/")]
             public string NamespaceDeclaration { get; set; }
 
             /// <summary>
