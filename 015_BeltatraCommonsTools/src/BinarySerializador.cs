@@ -47,7 +47,7 @@ namespace Beltatra.Commons.Tools
                 if (File.Exists(_Archivo))
                 {
                     DataContractSerializer _Serializer = new DataContractSerializer(typeof(T));
-                    FileStream _Stream = File.Open(_Archivo, FileMode.Open);
+                    FileStream _Stream = File.Open(_Archivo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     object resultado = _Serializer.ReadObject(_Stream);
                     r.Value = (T)resultado;
                     _Stream.Flush();
