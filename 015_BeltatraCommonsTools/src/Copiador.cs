@@ -164,11 +164,19 @@ namespace Beltatra.Commons.Tools
                                 var tmp = sourceProp.GetValue(source, null);
                                 if (tmp != null)
                                 {
-                                    var hijo= tmp.GetType().GetConstructor(Type.EmptyTypes).Invoke(null);
-                                    var resultado = Util.ObjCopiaProfundaSinClonadoDeColecciones(tmp, hijo);
-                                    if (!resultado.Ok)
-                                        throw new Exception(resultado.Message);
-                                    destPropiedades.First(x => x.Name == sourceProp.Name).SetValue(dest, hijo, null);
+                                    var ctor = tmp.GetType().GetConstructor(Type.EmptyTypes);
+                                    if (tmp is System.Collections.IEnumerable || ctor == null)
+                                    {
+                                        destPropiedades.First(x => x.Name == sourceProp.Name).SetValue(dest, tmp, null);
+                                    }
+                                    else
+                                    {
+                                        var hijo = ctor.Invoke(null);
+                                        var resultado = Util.ObjCopiaProfundaSinClonadoDeColecciones(tmp, hijo);
+                                        if (!resultado.Ok)
+                                            throw new Exception(resultado.Message);
+                                        destPropiedades.First(x => x.Name == sourceProp.Name).SetValue(dest, hijo, null);
+                                    }
                                 }
                             }
                             catch (Exception)
