@@ -42,7 +42,7 @@ namespace Beltatra.Commons.Tools
         {
             // The separator only matches when an even number of quotes follows it up to the end,
             // so it splits outside quoted fields only; a,"b,c",d gives a, "b,c" and d.
-            string pattern = String.Format("{0}(?!(?:[^\"]*\"[^\"]*\")*[^\"]*$)", System.Text.RegularExpressions.Regex.Escape(separator.ToString()));
+            string pattern = String.Format("{0}(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)", System.Text.RegularExpressions.Regex.Escape(separator.ToString()));
 
             var arregloComas = System.Text.RegularExpressions.Regex.Split(input, pattern);
 
