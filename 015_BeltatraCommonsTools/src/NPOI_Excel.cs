@@ -255,6 +255,11 @@ namespace Beltatra.Commons.Tools
                 if (!string.IsNullOrWhiteSpace(_HojaNombre))
                 {
                     indice = PaginaXlsIndex(book, _HojaNombre);
+                    if (indice < 0)
+                    {
+                        result.Message = $"No se Encontró la hoja {_HojaNombre} en el archivo";
+                        return result;
+                    }
                 }
                 else
                 {
@@ -433,11 +438,11 @@ namespace Beltatra.Commons.Tools
         //Trae el indice de la hoja por Nombre
         static int PaginaXlsIndex(HSSFWorkbook _book, string _HojaNombre)
         {
-            int result = 0;
+            int result = -1;
             for (int i = 0; i < _book.NumberOfSheets; i++)
             {
-                // Returns 0 when no name matches, so an unknown sheet name reads the first sheet
-                // instead of failing.
+                // Returns -1 when no name matches, so an unknown sheet name fails instead of
+                // reading the first sheet.
                 if (_book.GetSheetName(i) + "$" == _HojaNombre)
                 {
                     result = i;
@@ -495,6 +500,11 @@ namespace Beltatra.Commons.Tools
                 if (!string.IsNullOrWhiteSpace(_HojaNombre))
                 {
                     indice = PaginaXlsxIndex(book, _HojaNombre);
+                    if (indice < 0)
+                    {
+                        result.Message = $"No se Encontró la hoja {_HojaNombre} en el archivo";
+                        return result;
+                    }
                 }
                 else
                 {
@@ -603,7 +613,7 @@ namespace Beltatra.Commons.Tools
         //Trae el Indice de la Hoja por Nombre
         static int PaginaXlsxIndex(XSSFWorkbook _book, string _HojaNombre)
         {
-            int result = 0;
+            int result = -1;
             for (int i = 0; i < _book.NumberOfSheets; i++)
             {
                 if (_book.GetSheetName(i) + "$" == _HojaNombre)
