@@ -17,7 +17,7 @@ namespace Beltatra.Commons.Tools
 
         /// <summary>
         /// Any bitmap that is not Gray8 is thresholded to black and white, one byte per pixel. A
-        /// Gray8 bitmap is sent as it is, including intermediate grays.
+        /// Gray8 bitmap is thresholded at 128 when the pixels are packed to one bit per dot.
         /// </summary>
         public string EPLImageCommand(int x, int y, SKBitmap _bmp)
         {
@@ -45,6 +45,8 @@ namespace Beltatra.Commons.Tools
                     }
                 }
             }
+            imageBytes = PackTo1bpp(imageBytes, width, height, rowBytes);
+            rowBytes = (width + 7) / 8;
             // Code page 1252 must be available. On .NET Core this requires registering
             // CodePagesEncodingProvider first, otherwise GetEncoding throws.
             string a = ": GW" + x + "," + y + "," + rowBytes.ToString() + "," + height.ToString() + "," + Encoding.GetEncoding(1252).GetString(imageBytes);
@@ -82,11 +84,35 @@ namespace Beltatra.Commons.Tools
                     }
                 }
             }
+            imageBytes = PackTo1bpp(imageBytes, width, height, rowBytes);
+            rowBytes = (width + 7) / 8;
             // The data is inverted so that white (255) becomes 00 and black becomes FF.
             InvertirImagen(imageBytes);
             string hexString = ByteArrayToHexString(imageBytes);
-            string a = "^XA^PW" + x + "" + " ^FO" + x + "," + y + " ^GFA," + hexString.Length + "," + hexString.Length + "," + rowBytes + "," + hexString + "^FS" + "^XZ";
+            string a = "^XA^PW" + (x + width) + "" + " ^FO" + x + "," + y + " ^GFA," + imageBytes.Length + "," + imageBytes.Length + "," + rowBytes + "," + hexString + "^FS" + "^XZ";
             return a;
+        }
+
+        private static byte[] PackTo1bpp(byte[] pixels, int width, int height, int rowBytes)
+        {
+            // Bit set = white, bit clear = black; row padding bits stay white.
+            int packedRowBytes = (width + 7) / 8;
+            byte[] packed = new byte[packedRowBytes * height];
+            for (int i = 0; i < packed.Length; i++)
+            {
+                packed[i] = 255;
+            }
+            for (int row = 0; row < height; row++)
+            {
+                for (int col = 0; col < width; col++)
+                {
+                    if (pixels[row * rowBytes + col] <= 128)
+                    {
+                        packed[row * packedRowBytes + col / 8] &= (byte)~(0x80 >> (col % 8));
+                    }
+                }
+            }
+            return packed;
         }
 
         public static string ByteArrayToHexString(byte[] ba)
