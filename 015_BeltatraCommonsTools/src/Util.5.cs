@@ -151,9 +151,9 @@ namespace Beltatra.Commons.Tools
                       + @"([-a-z0-9!#$%&'*+/=?^_`{|}~]|(?<!\.)\.)*)(?<!\.)"
                       + @"@[a-z0-9][\w\.-]*[a-z0-9]\.[a-z][a-z\.]*[a-z]$";
 
-            if (Regex.IsMatch(email, regstr))
+            if (Regex.IsMatch(email, regstr, RegexOptions.IgnoreCase))
             {
-                if (Regex.Replace(email, regstr, String.Empty).Length == 0)
+                if (Regex.Replace(email, regstr, String.Empty, RegexOptions.IgnoreCase).Length == 0)
                     return true;
                 else
                     return false;
@@ -897,7 +897,7 @@ namespace Beltatra.Commons.Tools
                         throw new Exception("ACEPTACION: Se recibio una respuesta invalida");
                     }
 
-                    httpWebReturn = httpWebReturn.Substring(12);
+                    httpWebReturn = httpWebReturn.Substring(11);
                     httpWebReturn = httpWebReturn.Substring(0, httpWebReturn.IndexOf("<end>"));
 
                     string aditionalBuffer = Util.StringSuperDecode(httpWebReturn);
