@@ -150,6 +150,12 @@ namespace Beltatra.Commons.Tools
         {
             ResultVO _Return = new ResultVO();
             _Return.Ok = true;
+            if (_O == null || _D == null)
+            {
+                _Return.Ok = _O == _D;
+                _Return.Message = _Return.Ok ? string.Empty : "Uno de los dos objetos es nulo";
+                return _Return;
+            }
             Type Object1_OType = _O.GetType();
             if (_O.GetType() != _D.GetType())
             {
@@ -182,7 +188,7 @@ namespace Beltatra.Commons.Tools
                 return _Return;
             }
 
-            if (Object1_OType.IsValueType)
+            if (Object1_OType.IsValueType || Object1_OType == typeof(string))
             {
                 string val1 = _O.ToString();
                 string val2 = _D.ToString();
@@ -272,7 +278,7 @@ namespace Beltatra.Commons.Tools
                 return _Return;
             }
 
-            List<PropertyInfo> listP_O = _O.GetType().GetProperties().Where(x => x.CanRead).ToList();
+            List<PropertyInfo> listP_O = _O.GetType().GetProperties().Where(x => x.CanRead && x.GetIndexParameters().Length == 0).ToList();
             try
             {
                 for (int i = 0; i < listP_O.Count; ++i)
