@@ -272,7 +272,11 @@ namespace Beltatra.Commons.Tools
 
             // Second pass, from the .grua file into the .step_2 file, which is the path returned
             // to the caller.
-            RemoveCarriageReturnsAndJoinWithPreviousLine(tempGrua, tempFinal);
+            var rPas2 = RemoveCarriageReturnsAndJoinWithPreviousLine(tempGrua, tempFinal);
+            if (!rPas2.Ok)
+            {
+                return new ResultVO<string>(false, rPas2.Message, 0);
+            }
             return new ResultVO<string>(tempFinal, true, "Correcte", 1);
         }
 
@@ -435,7 +439,7 @@ namespace Beltatra.Commons.Tools
                         else if (tDC_Type == typeof(DateTime)) { values[i] = (DateTime)Props[i].GetValue(item); }
                         else { values[i] = Props[i].GetValue(item); }
 
-                        values[i].ToString();
+                        values[i]?.ToString();
                     }
 
                     dt.Rows.Add(values);
