@@ -15,10 +15,16 @@ namespace Beltatra.Commons.Tools
             {
                 for (int x = 0; x < widthBytes; x++)
                 {
-                    byte b = bmp.GetPixel(x, i).Alpha;
-                    // Each output byte is the complemented alpha of one pixel, written as two hex
-                    // characters.
-                    data.AppendFormat("{0:X2}", (byte)~b);
+                    byte b = 0;
+                    for (int bit = 0; bit < 8; bit++)
+                    {
+                        int px = x * 8 + bit;
+                        if (px < bmp.Width && (byte)~bmp.GetPixel(px, i).Alpha >= 128)
+                            b |= (byte)(0x80 >> bit);
+                    }
+                    // Each output byte packs eight pixels, a bit set where the complemented alpha
+                    // is high, written as two hex characters.
+                    data.AppendFormat("{0:X2}", b);
                 }
             }
 
@@ -29,7 +35,7 @@ namespace Beltatra.Commons.Tools
             data.AppendLine("^XA");
             data.AppendLine("^FO0,0");
 
-            data.AppendLine("^XGSAMPLE.BMP" + imagename + ",1,1");
+            data.AppendLine("^XG" + imagename + ",1,1");
 
             data.AppendLine("^FS");
             data.AppendLine("^XZ");
