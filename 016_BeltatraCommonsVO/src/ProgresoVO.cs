@@ -221,30 +221,33 @@ namespace Beltatra.Commons.VO
         public int BorrarErrores()
         {
             var borrar = new BindingList<ProgresoLinVO>();
-            foreach (var p in Listado)
+            lock (Listado)
             {
-                if (p.Tipo == ProgresoTipoEn.Error)
+                foreach (var p in Listado)
                 {
-                    borrar.Add(p);
+                    if (p.Tipo == ProgresoTipoEn.Error)
+                    {
+                        borrar.Add(p);
+                    }
                 }
-            }
-            foreach (var p in borrar)
-            {
-                Listado.Remove(p);
+                foreach (var p in borrar)
+                {
+                    Listado.Remove(p);
+                }
             }
             return borrar.Count;
         }
         public int ErroresCantidad()
         {
-            return Listado.Count(x => x.Tipo == ProgresoTipoEn.Error);
+            lock (Listado) { return Listado.Count(x => x.Tipo == ProgresoTipoEn.Error); }
         }
         public int AlertasCantidad()
         {
-            return Listado.Count(x => x.Tipo == ProgresoTipoEn.Alerta);
+            lock (Listado) { return Listado.Count(x => x.Tipo == ProgresoTipoEn.Alerta); }
         }
         public int InformacionCantidad()
         {
-            return Listado.Count(x => x.Tipo == ProgresoTipoEn.Informacion);
+            lock (Listado) { return Listado.Count(x => x.Tipo == ProgresoTipoEn.Informacion); }
         }
         public void Final()
         {
@@ -259,12 +262,15 @@ namespace Beltatra.Commons.VO
         {
             var S = new StringBuilder();
             var UltimoMensaje = "";
-            foreach (var p in Listado.Where(x => x.Tipo == ProgresoTipoEn.Informacion).Select(x => x.Mensaje))
+            lock (Listado)
             {
-                if (p != UltimoMensaje)
+                foreach (var p in Listado.Where(x => x.Tipo == ProgresoTipoEn.Informacion).Select(x => x.Mensaje))
                 {
-                    UltimoMensaje = p;
-                    S.AppendLine(p);
+                    if (p != UltimoMensaje)
+                    {
+                        UltimoMensaje = p;
+                        S.AppendLine(p);
+                    }
                 }
             }
             return S.ToString();
@@ -273,12 +279,15 @@ namespace Beltatra.Commons.VO
         {
             var S = new StringBuilder();
             var UltimoMensaje = "";
-            foreach (var p in Listado.Where(x => x.Tipo == ProgresoTipoEn.Alerta).Select(x => x.Mensaje))
+            lock (Listado)
             {
-                if (p != UltimoMensaje)
+                foreach (var p in Listado.Where(x => x.Tipo == ProgresoTipoEn.Alerta).Select(x => x.Mensaje))
                 {
-                    UltimoMensaje = p;
-                    S.AppendLine(p);
+                    if (p != UltimoMensaje)
+                    {
+                        UltimoMensaje = p;
+                        S.AppendLine(p);
+                    }
                 }
             }
             return S.ToString();
@@ -287,12 +296,15 @@ namespace Beltatra.Commons.VO
         {
             var S = new StringBuilder();
             var UltimoMensaje = "";
-            foreach (var p in Listado.Where(x => x.Tipo == ProgresoTipoEn.Error).Select(x => x.Mensaje))
+            lock (Listado)
             {
-                if (p != UltimoMensaje)
+                foreach (var p in Listado.Where(x => x.Tipo == ProgresoTipoEn.Error).Select(x => x.Mensaje))
                 {
-                    UltimoMensaje = p;
-                    S.AppendLine(p);
+                    if (p != UltimoMensaje)
+                    {
+                        UltimoMensaje = p;
+                        S.AppendLine(p);
+                    }
                 }
             }
             return S.ToString();
