@@ -143,11 +143,11 @@ namespace Beltatra.Commons.VO
                 // An enum with no members makes GetValue(0) throw.
                 return (T)Enum.GetValues(t).GetValue(0);
             }
-            // A non-primitive type with no public parameterless constructor yields null instead of
-            // an exception.
+            // A non-primitive type with no public parameterless constructor yields its default
+            // (null for classes) instead of an exception.
             if ((typeof(T).GetConstructor(Type.EmptyTypes) == null) && (!typeof(T).IsPrimitive))
             {
-                return (T)(object)null;
+                return default(T);
             }
 
             try
