@@ -165,6 +165,22 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void ElImporteDeUnCobroSeLeeConSusDecimales()
+        {
+            var cfg = BaseNueva();
+            var dal = new CobrosDAL();
+            var init = dal.Init();
+            Assert.True(init.Ok, init.Message);
+            Ejecutar(cfg, cfg.NombreBD, "CREATE TABLE ABCabCobros (Id BIGINT PRIMARY KEY)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO ABCabCobros (Id) VALUES (1)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Cobros (ReciboId, SociedadCodigo, FacturaNumero, Fecha, Concepto, Importe, Creado, Modificado, Activo) VALUES (1, 'S1', 7, '2024-03-05 00:00:00', 'C', 12.50, '2024-03-05 00:00:00', '2024-03-05 00:00:00', 1)");
+
+            var lista = dal.ListadoPorFechaIOSociedades(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), new[] { "S1" });
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal(12.5m, lista.Value.Single().Importe);
+        }
+
+        [Fact]
         public void ElPesoDeLaExpedicionSoloSubeConElDeUnAlbaranMayor()
         {
             var cfg = BaseNueva();
