@@ -149,6 +149,17 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaRutaNuevaProponeElCodigoSiguienteAlUltimo()
+        {
+            Assert.True(RutaNueva(790, "Ruta alta").DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            RutaForm f = new RutaForm();
+            f.Ini(0);
+            f.Show();
+            Esperar(300);
+            Assert.Equal(791m, ((DevExpress.XtraEditors.SpinEdit)Campo(f, "spinEditRutaCodigo")).Value);
+        }
+
+        [Fact]
         public void UnaRutaNuevaTraeSuAgenciaPropiaEnLasAgenciasDeLaRuta()
         {
             RutaNueva(702, "Ruta con agencia");
