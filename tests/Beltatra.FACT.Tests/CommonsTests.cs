@@ -72,6 +72,24 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void List2DataTable_UnTextoNuloDaUnaCeldaVacia()
+        {
+            // The Celeritas export rows as the invoice export turns them into a table; a row
+            // without a second reference.
+            var filas = new System.ComponentModel.BindingList<Beltatra.FACT.VO.ConsultaExportacionCeleritasVO>
+            {
+                new Beltatra.FACT.VO.ConsultaExportacionCeleritasVO { Recogida = 7, Referencia1 = "R1", Referencia2 = null }
+            };
+
+            var dt = Beltatra.Commons.Tools.Util.List2DataTable(filas);
+
+            Assert.True(dt.Ok, dt.Message);
+            Assert.Equal(1, dt.Value.Rows.Count);
+            Assert.Equal("R1", dt.Value.Rows[0]["Referencia1"]);
+            Assert.Equal(System.DBNull.Value, dt.Value.Rows[0]["Referencia2"]);
+        }
+
+        [Fact]
         public void Actualizador_ChannelFromArguments()
         {
             TelmedorApp.ParseArgs(new[] { "/NIGHTLY", "-usuario=pepe" });

@@ -156,6 +156,26 @@ namespace Beltatra.FACT.Tests
 
         #endregion
 
+        #region Logo que lleva la etiqueta
+
+        [Fact]
+        public void EtiquetaZplLogoDeLaPlataformaVaEnOchoPuntosPorByte()
+        {
+            // A 16x2 logo, the left half black: each row is two bytes, FF then 00 (a set bit prints).
+            var bmp = new SkiaSharp.SKBitmap(16, 2);
+            bmp.Erase(SkiaSharp.SKColors.White);
+            for (int x = 0; x < 8; x++) { bmp.SetPixel(x, 0, SkiaSharp.SKColors.Black); bmp.SetPixel(x, 1, SkiaSharp.SKColors.Black); }
+            var dat = new Beltatra.FACT.Plataformas.VO.EtiDatosVO { Rut = new RutaVO { RutaLogo = SkiaSharp.SKImage.FromBitmap(bmp) } };
+            dat.Info_LgPlata1 = new ImagenVO { Nombre = "LOGO", X1 = 10, Y1 = 20, Ancho = 16, Alto = 2 };
+
+            string cod = new EtiDatoBLL().LogoPlataforma1String(dat, EtiquetaCodigoEn.ZPL);
+
+            // Byte count, field count and bytes per row, then the rows in hex.
+            Assert.Contains("^FO10,20 ^GFA,4,4,2,FF00FF00^FS", cod);
+        }
+
+        #endregion
+
         #region Fichero que recibe el transportista por FTP
 
         [Fact]
