@@ -456,6 +456,45 @@ namespace Beltatra.FACT.Tests
         }
 
         /// <summary>
+        /// The clients' import window (ClientesForm's Importar) reading a sheet that has both
+        /// addresses: the second address takes its own ...Fenlarexl columns, not the first
+        /// address's values.
+        /// </summary>
+        [Fact]
+        public void ElClienteImportadoGuardaCadaDireccionConSusColumnas()
+        {
+            Sesion.Iniciar();
+            string archivo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "clientes" + Guid.NewGuid().ToString("N") + ".xlsx");
+            var libro = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var hoja = libro.CreateSheet("Hoja1");
+            string[] columnas = { "Codigo", "RazonSocial", "Poblacion", "CodigoPostal", "Direccion", "PoblacionFenlarexl", "CodigoPostalFenlarexl", "DireccionFenlarexl" };
+            string[] valores = { "CIMP1", "Cliente importado", "Teruel", "44001", "Calle Mayor 1", "Huesca", "22001", "Calle Alta 2" };
+            var cabecera = hoja.CreateRow(0);
+            var fila = hoja.CreateRow(1);
+            for (int i = 0; i < columnas.Length; i++) { cabecera.CreateCell(i).SetCellValue(columnas[i]); fila.CreateCell(i).SetCellValue(valores[i]); }
+            using (var fs = System.IO.File.Create(archivo)) libro.Write(fs);
+
+            var avisos = new List<string>();
+            var ventana = Abrir(new Beltatra.FACT.Forms.ImportarExportar.ClientesImportarForm(), avisos);
+            try
+            {
+                // As the sheet combo does once the file is chosen.
+                ventana.GetType().GetField("Archivo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(ventana, archivo);
+                ventana.GetType().GetMethod("ExcelHojaLeer", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { "Hoja1" });
+                var c = Campo<System.ComponentModel.BindingList<ClienteVO>>(ventana, "Listado").Single();
+                Assert.Equal("Teruel", c.Direccion.Poblacion);
+                Assert.Equal("Huesca", c.DireccionFenlarexl.Poblacion);
+                Assert.Equal("22001", c.DireccionFenlarexl.CodigoPostal);
+                Assert.Equal("Calle Alta 2", c.DireccionFenlarexl.Direccion);
+            }
+            finally
+            {
+                Cerrar(ventana);
+                System.IO.File.Delete(archivo);
+            }
+        }
+
+        /// <summary>
         /// ClienteForm gives its address control a client's address, or null when the client has
         /// none: the next client then gets an empty address, not the fields of the one before.
         /// </summary>
