@@ -274,5 +274,19 @@ namespace Beltatra.FACT.Tests
             Assert.True(primero.Value > 0);
             Assert.Equal(primero.Value + 1, segundo.Value);
         }
+
+        [Fact]
+        public void ElImportadorLeeUnaFilaConElIdEnBlanco()
+        {
+            // The import window's grid, as ImpAlbTools.Importar reads it: a row whose id cell is blank keeps Id 0.
+            using (var dg = new DataGridView())
+            {
+                dg.Columns.Add("_V_ALBARAN_ID", "_V_ALBARAN_ID");
+                dg.Columns.Add("ExpedicionNumero", "ExpedicionNumero");
+                dg.Rows.Add(null, "EXP1");
+                var albaranes = new Beltatra.FACT.Forms.ImportarExportar.RecogerAlbaranesTmpDelGrid(dg).Leer();
+                Assert.Equal(("EXP1", 0L), (albaranes[0].ExpedicionNumero, albaranes[0].Id));
+            }
+        }
     }
 }

@@ -547,6 +547,15 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaFacturaConTodosEnUnDirectorioSeArchivaEnElDirectorioDeFacturas()
+        {
+            // The folder layout "all in one folder" (ConfiguracionForm), as ImprimirBLL asks it for each invoice it saves or mails.
+            var o = new Beltatra.FACT.Forms.ImprimirCorreos.FacturaImprimirVO();
+            o.Ini(new FacturaVO { ClienteCodigo = "C1", ClienteNombre = "N", Numero = 7, Fecha = new DateTime(2026, 3, 20) }, "C:\\Facturas", FacturaDirectorioEstructuraEn.Todos_En_Un_Directorio);
+            Assert.Equal("C:\\Facturas\\", o.FacturasDirectorioCliente);
+        }
+
+        [Fact]
         public void UnArticuloDeMensajerosSeGrabaDesdeSuVentana()
         {
             using (var lista = Abrir(new Beltatra.FACT.Forms.Articulos.Mensajeros.ArticulosMensajerosForm()))
