@@ -192,6 +192,34 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaPoblacionDeLaRutaGrabadaDosVecesGuardaSuNombreSintetizadoEntreUnSoloParDeAsteriscos()
+        {
+            RutasPoblacionesForm poblaciones = Abrir<RutasPoblacionesForm>();
+            ((DevExpress.XtraEditors.SpinEdit)Campo(poblaciones, "spinEditRutaCodigo")).Value = 711;
+            Esperar(300);
+
+            RutasPoblacionForm f = new RutasPoblacionForm();
+            f.Ini(new PoblacionRutaVO { RutaCodigo = 711 });
+            f.Show();
+            Esperar(300);
+            Texto(f, "textEditCodigoPostal", "28001");
+            Texto(f, "textEditPoblacionNombre", "MADRID");
+            f.Grabar();
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Llamar(poblaciones, "barButtonItemActualizar_ItemClick", null, null);
+
+            RutasPoblacionForm f2 = new RutasPoblacionForm();
+            f2.Ini(Lista<PoblacionRutaVO>(poblaciones).Single());
+            f2.Show();
+            Esperar(300);
+            f2.Grabar();
+            Assert.Equal(DialogResult.OK, f2.DialogResult);
+            Llamar(poblaciones, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("*MADRID*", Lista<PoblacionRutaVO>(poblaciones).Single().PoblacionSintetizada);
+        }
+
+        [Fact]
         public void LasPoblacionesBorradasEnUnaTransaccionDeshechaSiguenEnLaRuta()
         {
             var bll = new Beltatra.FACT.BLL.PoblacionRutasBLL();
@@ -387,6 +415,26 @@ namespace Beltatra.FACT.Tests
             Llamar(callejero, "barButtonItemActualizar_ItemClick", null, null);
 
             Assert.False(Lista<CallejeroRutaVO>(callejero).Single(c => c.Id == id).Activo);
+        }
+
+        [Fact]
+        public void CallejeroDeLaRutaGuardaElDomicilioCambiado()
+        {
+            CallejeroRutaVO calle = new CallejeroRutaVO { RutaCodigo = 712, CallejeroCodigo = 1, Domicilio = "MAYOR", CodigoPostal = "28013", Activo = true };
+            Assert.True(new Beltatra.FACT.BLL.CallejeroRutasBLL().Grabar(calle).Ok);
+            RutasCallejerosForm callejero = AbrirRuta<RutasCallejerosForm>(712);
+            long id = Lista<CallejeroRutaVO>(callejero).Single(c => c.Domicilio == "MAYOR").Id;
+
+            RutasCallejeroForm f = new RutasCallejeroForm();
+            f.Ini(id);
+            f.Show();
+            Esperar(300);
+            Texto(f, "textEditDomicilio", "MENOR");
+            f.Grabar();
+            Assert.True(f.DialogResult == DialogResult.OK, string.Join(" | ", Mensajes));
+            Llamar(callejero, "barButtonItemActualizar_ItemClick", null, null);
+
+            Assert.Equal("MENOR", Lista<CallejeroRutaVO>(callejero).Single(c => c.Id == id).Domicilio);
         }
     }
 }
