@@ -276,6 +276,38 @@ namespace Beltatra.FACT.Tests
         [Fact]
         public void ArreglarBaseDeDatos() { SinErrores(() => new Forms.Configuracion.BaseDatosFixForm(), null, false); }
 
+        /// <summary>A fixed-width line of the INE files: each field written at its column.</summary>
+        static string LineaINE(int _Largo, params (int Columna, string Texto)[] _Campos)
+        {
+            char[] l = new string(' ', _Largo).ToCharArray();
+            foreach (var c in _Campos) c.Texto.CopyTo(0, l, c.Columna, c.Texto.Length);
+            return new string(l);
+        }
+
+        [Fact]
+        public void ImportarINECubreLosNumerosParesDesdeElMasBajoDeLosTramosDeLaCalle()
+        {
+            Preparar();
+            string carpeta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "INE" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(carpeta);
+            // One street with two even sections, 2-10 and 12-20.
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(carpeta, "VIA_PUBLICA.txt"), new[] {
+                LineaINE(83, (0, "50297"), (22, "00001"), (27, "CALLE"), (33, "MAYOR")) });
+            System.IO.File.WriteAllLines(System.IO.Path.Combine(carpeta, "NUM_TRAMO.txt"), new[] {
+                LineaINE(190, (0, "50297"), (42, "50001A0002 0010"), (110, "ZARAGOZA"), (160, "00001MAYOR")),
+                LineaINE(190, (0, "50297"), (42, "50001A0012 0020"), (110, "ZARAGOZA"), (160, "00001MAYOR")) });
+            try
+            {
+                // What the INE window's Procesar runs on the folder typed in it (its grid can't take
+                // the list on the stand-in).
+                var r = new Forms.Rutas.Callejero.INE.INE_FormatoBLL().Procesar(carpeta);
+                Assert.True(r.Ok, r.Message);
+                var calle = r.Value.Single();
+                Assert.Equal(new[] { 2, 20 }, new[] { calle.ParesInferior, calle.ParesSuperior });
+            }
+            finally { System.IO.Directory.Delete(carpeta, true); }
+        }
+
         [Fact]
         public void ConfiguracionDeImpresoras() { SinErrores(() => new Forms.Configuracion.ImpresorasConfiguracionForm(), null, false); }
 
