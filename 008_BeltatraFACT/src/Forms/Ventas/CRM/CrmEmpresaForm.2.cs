@@ -230,6 +230,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
             u.s.VenCrmEmpresa.Tamano = this.Size;
             u.s.VenCrmEmpresa.Ubicacion = this.Location;
             Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            if (p == null) return;
             // Reads the form into p so it can be compared with the snapshot in Clon taken by
             // Clonar.
             Leer();
@@ -248,6 +249,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
                     else
                     {
                         Grabar();
+                        if (!Beltatra.Commons.Tools.Util.ComparacionBaseVO(p, this.Clon).Ok) e.Cancel = true;
                     }
                 }
             }
