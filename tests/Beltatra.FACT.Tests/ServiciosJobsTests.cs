@@ -271,5 +271,25 @@ namespace Beltatra.FACT.Tests
             Assert.False(new TemperaturasBLL().ProcesarLecturas(lineas, mensajero, new ProgresoVO()).Ok);
             Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM np_Temperaturas WHERE CodigoMensajero = @p1", mensajero)));
         }
+
+        [Fact]
+        public void AlBorrarDireccionesDeUnServicioFijoNuevoNoSeGrabaOtroServicio()
+        {
+            Sesion.Iniciar();
+            long antes = Convert.ToInt64(Sql("SELECT COUNT(*) FROM UrbanoServicioFijos"));
+            ContestandoSi(() =>
+            {
+                using (var f = new UrbanoServicioFijoForm())
+                {
+                    // Id 0, as the list's Nuevo opens it: the new service is saved at once.
+                    f.Ini(0);
+                    f.Show();
+                    Application.DoEvents();
+                    // Deleting addresses reloads the service when the deletion ends.
+                    typeof(UrbanoServicioFijoForm).GetMethod("barButtonItemBorrar_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null });
+                }
+            });
+            Assert.Equal(antes + 1, Convert.ToInt64(Sql("SELECT COUNT(*) FROM UrbanoServicioFijos")));
+        }
     }
 }
