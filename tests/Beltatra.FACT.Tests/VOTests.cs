@@ -77,6 +77,44 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public async System.Threading.Tasks.Task EmailT1_MailTheServerRefusesIsNotReportedAsSent()
+        {
+            // An SMTP server on port 25 (the configured port of the invoice mails) that refuses
+            // the session: its greeting is 554. A loopback address of its own, as test.sh gives FTP.
+            var rnd = new Random();
+            System.Net.Sockets.TcpListener servidor = null;
+            while (servidor == null)
+            {
+                var ip = System.Net.IPAddress.Parse("127." + rnd.Next(1, 255) + "." + rnd.Next(1, 255) + "." + rnd.Next(1, 255));
+                try { servidor = new System.Net.Sockets.TcpListener(ip, 25); servidor.Start(); }
+                catch (System.Net.Sockets.SocketException) { servidor = null; }
+            }
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                using (var c = servidor.AcceptTcpClient())
+                {
+                    var b = System.Text.Encoding.ASCII.GetBytes("554 5.7.1 Servicio no disponible\r\n");
+                    c.GetStream().Write(b, 0, b.Length);
+                }
+            });
+            try
+            {
+                var email = new EmailT1(((System.Net.IPEndPoint)servidor.LocalEndpoint).Address.ToString(), "usuario", "facturas@ejemplo.es", "clave", 25, 0);
+                var mail = new EmailT1VO { Asunto = "Factura", Cuerpo = "Factura" };
+                mail.DestinatarioAgregar("ana@ejemplo.es");
+
+                var envio = System.Threading.Tasks.Task.Run(() => email.Enviar(mail));
+                Assert.Same(envio, await System.Threading.Tasks.Task.WhenAny(envio, System.Threading.Tasks.Task.Delay(60000)));
+                var r = await envio;
+                Assert.False(r.Ok, r.Mensaje);
+            }
+            finally
+            {
+                servidor.Stop();
+            }
+        }
+
+        [Fact]
         public void AlbExportInfoVO_LineasValorEndsEveryLineWithCrLf()
         {
             var x = new AlbExportInfoVO { Lineas = new List<string> { "A1", "B2" } };
