@@ -16,7 +16,8 @@ using static Beltatra.FACT.Tests.Sesion;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// Issue 20's jobs through their windows, as MDIRibbonParent's handlers open them (an MDI
+    /// The other jobs (automatic tasks, CRM tables, imports and exports, offers, statistics,
+    /// printers, sales) through their windows, as MDIRibbonParent's handlers open them (an MDI
     /// child of the main window), against the SQL Server stand-in with the session's database
     /// (Sesion). A record is added through the list's editor and found in the list; the other
     /// windows open (and search or save where they can) with no error shown; the speech and
