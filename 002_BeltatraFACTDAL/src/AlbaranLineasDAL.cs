@@ -61,8 +61,7 @@ namespace Beltatra.FACT.DAL
       ResultVO<BindingList<AlbaranLineaVO>> resultVO = new ResultVO<BindingList<AlbaranLineaVO>>();
       resultVO.Ok = false;
       // Numbers below 1 are rejected before any database work, with Ok false and a message.
-      bool flag = _FacturaNumero < 1L;
-      if (flag)
+      if (_FacturaNumero < 1L)
       {
         resultVO.Ok = false;
         resultVO.Message = "Factura numero no válida";
@@ -75,16 +74,14 @@ namespace Beltatra.FACT.DAL
         // current year, as given by the server's clock in YEAR(GETDATE()). Notes numbered under
         // another year's series are not returned, even for the same invoice number.
         text += "WHERE (AlbaranNumero IN (SELECT Numero FROM ALBAR_NUMERACION WHERE SerieFk IN (SELECT Codigo FROM ALMA_SOCIEDADES_NUMERACIONES WHERE SociedadFk = @SociedadCodigo AND Ejercicio = YEAR(GETDATE())) AND NumeroFactura = @NumeroFactura)) AND (Transito = @Tran)";
-        bool flag2 = _tipo != LineaAlbaranTipo.Todas;
-        if (flag2)
+        if (_tipo != LineaAlbaranTipo.Todas)
         {
           // Only the enum's numeric value goes into the SQL text. Todas adds no type filter.
           text += string.Format(" AND (Tipo={0})", (int)_tipo);
         }
         using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          bool flag3 = !resultVO2.Ok;
-          if (flag3)
+          if (!resultVO2.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO2);
           }
@@ -110,14 +107,12 @@ namespace Beltatra.FACT.DAL
           // Conversion errors collected while the rows were read are checked only after the loop.
           // On failure that error is returned in place of the rows.
           ResultVO resultVO3 = this.ubConvert.Resultado();
-          bool flag4 = !resultVO3.Ok;
-          if (flag4)
+          if (!resultVO3.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
           }
           ResultVO resultVO4 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          bool flag5 = !resultVO4.Ok;
-          if (flag5)
+          if (!resultVO4.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO4);
           }
@@ -144,8 +139,7 @@ namespace Beltatra.FACT.DAL
     {
       ResultVO<BindingList<AlbaranLineaVO>> resultVO = new ResultVO<BindingList<AlbaranLineaVO>>();
       resultVO.Ok = false;
-      bool flag = _FacturaNumero < 1L;
-      if (flag)
+      if (_FacturaNumero < 1L)
       {
         resultVO.Ok = false;
         resultVO.Message = "Factura numero no válida";
@@ -155,8 +149,7 @@ namespace Beltatra.FACT.DAL
       {
         string text = Query();
         text += "WHERE (AlbaranNumero IN (SELECT Numero FROM ALBAR_NUMERACION WHERE SerieFk IN (SELECT Codigo FROM ALMA_SOCIEDADES_NUMERACIONES WHERE SociedadFk = @SociedadCodigo AND Ejercicio = YEAR(GETDATE())) AND NumeroFactura = @NumeroFactura))";
-        bool flag2 = _tipo != LineaAlbaranTipo.Todas;
-        if (flag2)
+        if (_tipo != LineaAlbaranTipo.Todas)
         {
           text += string.Format(" AND (Tipo={0})", (int)_tipo);
         }
@@ -170,8 +163,7 @@ namespace Beltatra.FACT.DAL
         }
         using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          bool flag3 = !resultVO2.Ok;
-          if (flag3)
+          if (!resultVO2.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO2);
           }
@@ -189,14 +181,12 @@ namespace Beltatra.FACT.DAL
             }
           }
           ResultVO resultVO3 = this.ubConvert.Resultado();
-          bool flag4 = !resultVO3.Ok;
-          if (flag4)
+          if (!resultVO3.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
           }
           ResultVO resultVO4 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          bool flag5 = !resultVO4.Ok;
-          if (flag5)
+          if (!resultVO4.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO4);
           }
@@ -218,8 +208,7 @@ namespace Beltatra.FACT.DAL
     {
       ResultVO<BindingList<AlbaranLineaVO>> resultVO = new ResultVO<BindingList<AlbaranLineaVO>>();
       resultVO.Ok = false;
-      bool flag = _FacturaNumero < 1L;
-      if (flag)
+      if (_FacturaNumero < 1L)
       {
         resultVO.Ok = false;
         resultVO.Message = "Factura numero no válida";
@@ -229,15 +218,13 @@ namespace Beltatra.FACT.DAL
       {
         string text = Query();
         text += "WHERE (AlbaranNumero IN (SELECT Numero FROM ALBAR_NUMERACION WHERE SerieFk IN (SELECT Codigo FROM ALMA_SOCIEDADES_NUMERACIONES WHERE SociedadFk = @SociedadCodigo AND Ejercicio = YEAR(GETDATE())) AND NumeroFactura = @NumeroFactura))";
-        bool flag2 = _tipo != LineaAlbaranTipo.Todas;
-        if (flag2)
+        if (_tipo != LineaAlbaranTipo.Todas)
         {
           text += string.Format(" AND (Tipo={0})", (int)_tipo);
         }
         using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          bool flag3 = !resultVO2.Ok;
-          if (flag3)
+          if (!resultVO2.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO2);
           }
@@ -255,14 +242,12 @@ namespace Beltatra.FACT.DAL
             }
           }
           ResultVO resultVO3 = this.ubConvert.Resultado();
-          bool flag4 = !resultVO3.Ok;
-          if (flag4)
+          if (!resultVO3.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
           }
           ResultVO resultVO4 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          bool flag5 = !resultVO4.Ok;
-          if (flag5)
+          if (!resultVO4.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO4);
           }
@@ -295,8 +280,7 @@ namespace Beltatra.FACT.DAL
         text += "GROUP BY Id,(Importe *ROUND(Cantidad,2)) ";
         using (ResultVO<TransaccionVO> resultVO = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          bool flag = !resultVO.Ok;
-          if (flag)
+          if (!resultVO.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO);
           }
@@ -312,14 +296,12 @@ namespace Beltatra.FACT.DAL
             }
           }
           ResultVO resultVO2 = this.ubConvert.Resultado();
-          bool flag2 = !resultVO2.Ok;
-          if (flag2)
+          if (!resultVO2.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
           }
           ResultVO resultVO3 = UbDc.TransaccionFinalizar2(resultVO.Value, true);
-          bool flag3 = !resultVO3.Ok;
-          if (flag3)
+          if (!resultVO3.Ok)
           {
             return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
           }
@@ -347,8 +329,7 @@ namespace Beltatra.FACT.DAL
         string text = "UPDATE Lineasalbaran SET Cantidad = ROUND(Cantidad,2) WHERE Id = @Id";
         using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          bool flag = !resultVO2.Ok;
-          if (flag)
+          if (!resultVO2.Ok)
           {
             return new ResultVO<AlbaranVO>((ResultVO)resultVO2);
           }
@@ -360,8 +341,7 @@ namespace Beltatra.FACT.DAL
           // still true in that case.
           resultVO.Procesados = sqlCommand.ExecuteNonQuery();
           ResultVO resultVO3 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          bool flag2 = !resultVO3.Ok;
-          if (flag2)
+          if (!resultVO3.Ok)
           {
             return new ResultVO<AlbaranVO>(resultVO3);
           }
@@ -385,8 +365,7 @@ namespace Beltatra.FACT.DAL
       ResultVO resultVO = new ResultVO();
       resultVO.Ok = false;
       // An empty id list returns success without touching the database.
-      bool flag = _ids.Length == 0;
-      if (flag)
+      if (_ids.Length == 0)
       {
         resultVO.Ok = true;
         return resultVO;
@@ -404,8 +383,7 @@ namespace Beltatra.FACT.DAL
         string text2 = "UPDATE LineasAlbaran SET ImpuestosAplicados = @ImpuestosAplicados WHERE (GrupoImpuestoFk = @GrupoImpuestoFk) AND (Id IN " + text + ")";
         using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          bool flag2 = !resultVO2.Ok;
-          if (flag2)
+          if (!resultVO2.Ok)
           {
             return new ResultVO<AlbaranVO>((ResultVO)resultVO2);
           }
@@ -416,8 +394,7 @@ namespace Beltatra.FACT.DAL
           TelmedorLog.TraceDB("", sqlCommand);
           resultVO.Procesados = sqlCommand.ExecuteNonQuery();
           ResultVO resultVO3 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          bool flag3 = !resultVO3.Ok;
-          if (flag3)
+          if (!resultVO3.Ok)
           {
             return new ResultVO<AlbaranVO>(resultVO3);
           }
@@ -503,9 +480,8 @@ namespace Beltatra.FACT.DAL
     /// </summary>
     public ResultVO<BindingList<AlbaranLineaVO>> ListadoPorAlbaranYTipo(LineaAlbaranTipo _tipo, long _Albaran, TransaccionVO _tx = null)
     {
-      bool flag = _tipo == LineaAlbaranTipo.Todas;
       ResultVO<BindingList<AlbaranLineaVO>> result;
-      if (flag)
+      if (_tipo == LineaAlbaranTipo.Todas)
       {
         result = this.ListadoPor1Campo(_tx, "AlbaranNumero", _Albaran);
       }
@@ -518,9 +494,8 @@ namespace Beltatra.FACT.DAL
 
     public ResultVO<BindingList<AlbaranLineaVO>> ListadoPorAlbaranesYTipo(LineaAlbaranTipo _tipo, long[] _Albaran, TransaccionVO _tx = null)
     {
-      bool flag = _tipo == LineaAlbaranTipo.Todas;
       ResultVO<BindingList<AlbaranLineaVO>> result;
-      if (flag)
+      if (_tipo == LineaAlbaranTipo.Todas)
       {
         result = this.ListadoPor1Campo(_tx, "AlbaranNumero", _Albaran);
       }
@@ -542,9 +517,8 @@ namespace Beltatra.FACT.DAL
 
     public ResultVO<BindingList<AlbaranLineaVO>> ListadoPorTipo(LineaAlbaranTipo _tipo, TransaccionVO _tx = null)
     {
-      bool flag = _tipo == LineaAlbaranTipo.Todas;
       ResultVO<BindingList<AlbaranLineaVO>> result;
-      if (flag)
+      if (_tipo == LineaAlbaranTipo.Todas)
       {
         result = this.Listado(_tx);
       }
@@ -563,9 +537,8 @@ namespace Beltatra.FACT.DAL
 
     public ResultVO<BindingList<AlbaranLineaVO>> ListadoPorTipoActivo(LineaAlbaranTipo _tipo, bool? _Activo, TransaccionVO _tx = null)
     {
-      bool flag = _tipo == LineaAlbaranTipo.Todas;
       ResultVO<BindingList<AlbaranLineaVO>> result;
-      if (flag)
+      if (_tipo == LineaAlbaranTipo.Todas)
       {
         // Unlike ListadoPorActivo, Todas here filters on Activo alone, across all types.
         result = this.ListadoPor1Campo(_tx, "Activo", _Activo);
@@ -589,9 +562,8 @@ namespace Beltatra.FACT.DAL
       {
         array[i] = _Datos[i];
       }
-      bool flag = _tipo == LineaAlbaranTipo.Todas;
       ResultVO<BindingList<AlbaranLineaVO>> result;
-      if (flag)
+      if (_tipo == LineaAlbaranTipo.Todas)
       {
         result = this.ListadoPor1Campo(_tx, "AlbaranNumero", array);
       }
@@ -613,9 +585,7 @@ namespace Beltatra.FACT.DAL
     public ResultVO<long> AlbaranLineasContarPorArticuloCodigo(string _ArticuloCodigo, TransaccionVO _tx = null)
     {
       object[] array = new object[1];
-      int num = 0;
-      string text = _ArticuloCodigo;
-      array[num] = text;
+      array[0] = _ArticuloCodigo;
       return this.ContarRegistrosPorWhere(_tx, "Codigo=@xArtCod", array);
     }
   }
