@@ -83,7 +83,7 @@ namespace Beltatra.FACT.DAL
         {
           if (!resultVO2.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
           }
           SqlTransaction tx = resultVO2.Value.Tx;
           // The command is given the transaction only when one exists. SqlClient rejects a command
@@ -165,7 +165,7 @@ namespace Beltatra.FACT.DAL
         {
           if (!resultVO2.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
           }
           SqlTransaction tx = resultVO2.Value.Tx;
           SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
@@ -226,7 +226,7 @@ namespace Beltatra.FACT.DAL
         {
           if (!resultVO2.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
           }
           SqlTransaction tx = resultVO2.Value.Tx;
           SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
@@ -282,7 +282,7 @@ namespace Beltatra.FACT.DAL
         {
           if (!resultVO.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>((ResultVO)resultVO);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO);
           }
           SqlTransaction tx = resultVO.Value.Tx;
           SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO.Value.Cnn) : new SqlCommand(text, resultVO.Value.Cnn, tx);
@@ -331,7 +331,7 @@ namespace Beltatra.FACT.DAL
         {
           if (!resultVO2.Ok)
           {
-            return new ResultVO<AlbaranVO>((ResultVO)resultVO2);
+            return new ResultVO<AlbaranVO>(resultVO2);
           }
           SqlTransaction tx = resultVO2.Value.Tx;
           SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
@@ -385,7 +385,7 @@ namespace Beltatra.FACT.DAL
         {
           if (!resultVO2.Ok)
           {
-            return new ResultVO<AlbaranVO>((ResultVO)resultVO2);
+            return new ResultVO<AlbaranVO>(resultVO2);
           }
           SqlTransaction tx = resultVO2.Value.Tx;
           SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text2, resultVO2.Value.Cnn) : new SqlCommand(text2, resultVO2.Value.Cnn, tx);
