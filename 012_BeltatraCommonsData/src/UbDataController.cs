@@ -324,17 +324,17 @@ namespace Beltatra.Commons.Data
                 // The split follows the messages: number 2 is treated as the server not being
                 // reachable, and 18456 as a wrong user or password. Any other error falls through
                 // with its ErrorCode in Procesados.
-                if (((System.Runtime.InteropServices.ExternalException)se).ErrorCode == -2146232060 && se.Number == 2)
+                if (se.ErrorCode == -2146232060 && se.Number == 2)
                 {
                     return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD] Servidor SQL no encontrado o accesible (Compruebe que tenga el puerto abierto): " + DBServer + ", puerto " + DBPort.ToString() + "\n" + se.Message, 0) { Procesados = -9999902 };
                 }
-                else if (((System.Runtime.InteropServices.ExternalException)se).ErrorCode == -2146232060 && se.Number == 18456)
+                else if (se.ErrorCode == -2146232060 && se.Number == 18456)
                 {
                     return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD] Usuario o clave erroneos al conectarse al servidor SQL "+ DBServer + "\n" + se.Message, 0) { Procesados = -9999903 };
                 }
                 else
                 {
-                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
                 }
             }
             catch (Exception e)
@@ -363,13 +363,13 @@ namespace Beltatra.Commons.Data
             {
                 // Number 4060 is treated as DBName not existing on the server, because stage 2
                 // already proved the login.
-                if (((System.Runtime.InteropServices.ExternalException)se).ErrorCode == -2146232060 && se.Number == 4060)
+                if (se.ErrorCode == -2146232060 && se.Number == 4060)
                 {
                     return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD] No se ha podido encontrar la Base de Datos " + DBName + " en el servidor " + DBServer + ", puerto " + DBPort.ToString() + "\n" + se.Message, 0) { Procesados = -9999904 };
                 }
                 else
                 {
-                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
                 }
             }
             catch (Exception e)
@@ -394,7 +394,7 @@ namespace Beltatra.Commons.Data
             }
             catch (SqlException se)
             {
-                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {
@@ -428,7 +428,7 @@ namespace Beltatra.Commons.Data
             }
             catch (SqlException se)
             {
-                return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {
@@ -503,7 +503,7 @@ namespace Beltatra.Commons.Data
             catch (SqlException se)
             {
                 TelmedorLog.ErrorEnQuery(se, "");
-                return new ResultVO<TransaccionVO>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                return new ResultVO<TransaccionVO>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {
@@ -618,7 +618,7 @@ namespace Beltatra.Commons.Data
                 catch (SqlException se)
                 {
                     TelmedorLog.ErrorEnQuery(se, "");
-                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                    return new ResultVO(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
                 }
                 catch (Exception e)
                 {
@@ -699,7 +699,7 @@ namespace Beltatra.Commons.Data
             }
             catch (SqlException se)
             {
-                return new ResultVO<Dictionary<string, List<UbDatabaseCol>>>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                return new ResultVO<Dictionary<string, List<UbDatabaseCol>>>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {
@@ -738,7 +738,7 @@ namespace Beltatra.Commons.Data
             }
             catch (SqlException se)
             {
-                return new ResultVO<List<string>>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                return new ResultVO<List<string>>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {
@@ -795,7 +795,7 @@ namespace Beltatra.Commons.Data
             }
             catch (SqlException se)
             {
-                return new ResultVO<Dictionary<string, List<string>>>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                return new ResultVO<Dictionary<string, List<string>>>(false, "[TelmedorData][Sql][ComprobarBD]Inicio de sesión fallido por el usuario. " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {

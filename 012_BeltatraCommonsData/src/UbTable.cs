@@ -201,7 +201,7 @@ namespace Beltatra.Commons.Data
             catch (SqlException se)
             {
                 TelmedorLog.ErrorEnQuery(se, "");
-                return new ResultVO(false, "[UbTable][EjecutarCambios] " + TablaNombre + ": " + se.Message, 0) { Procesados = ((System.Runtime.InteropServices.ExternalException)se).ErrorCode };
+                return new ResultVO(false, "[UbTable][EjecutarCambios] " + TablaNombre + ": " + se.Message, 0) { Procesados = se.ErrorCode };
             }
             catch (Exception e)
             {
