@@ -512,7 +512,7 @@ namespace Beltatra.FACT.DAL
     /// </summary>
     public override ResultVO<BindingList<AlbaranLineaVO>> Listado(TransaccionVO _tx = null)
     {
-      return this.ListadoPor1Campo(_tx, "Tipo", 0);
+      return this.ListadoPor1Campo(_tx, "Tipo", (int)LineaAlbaranTipo.Cliente);
     }
 
     public ResultVO<BindingList<AlbaranLineaVO>> ListadoPorTipo(LineaAlbaranTipo _tipo, TransaccionVO _tx = null)
@@ -532,7 +532,7 @@ namespace Beltatra.FACT.DAL
     public override ResultVO<BindingList<AlbaranLineaVO>> ListadoPorActivo(bool? _Activo, TransaccionVO _tx = null)
     {
       // Keeps the Tipo 0 restriction of Listado and adds the Activo filter.
-      return this.ListadoPor2Campos(_tx, "Tipo", 0, "Activo", _Activo);
+      return this.ListadoPor2Campos(_tx, "Tipo", (int)LineaAlbaranTipo.Cliente, "Activo", _Activo);
     }
 
     public ResultVO<BindingList<AlbaranLineaVO>> ListadoPorTipoActivo(LineaAlbaranTipo _tipo, bool? _Activo, TransaccionVO _tx = null)
