@@ -79,16 +79,16 @@ namespace Beltatra.FACT.DAL
           // Only the enum's numeric value goes into the SQL text. Todas adds no type filter.
           text += string.Format(" AND (Tipo={0})", (int)_tipo);
         }
-        using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
+        using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          if (!resultVO2.Ok)
+          if (!resTx.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resTx);
           }
-          SqlTransaction tx = resultVO2.Value.Tx;
+          SqlTransaction tx = resTx.Value.Tx;
           // The command is given the transaction only when one exists. SqlClient rejects a command
           // that lacks the pending transaction of its connection.
-          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
+          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resTx.Value.Cnn) : new SqlCommand(text, resTx.Value.Cnn, tx);
           sqlCommand.Parameters.Add(new SqlParameter("@NumeroFactura", _FacturaNumero));
           sqlCommand.Parameters.Add(new SqlParameter("@SociedadCodigo", _SociedadCodigo));
           // The transit kind is compared with the Transito column as its integer value.
@@ -106,15 +106,15 @@ namespace Beltatra.FACT.DAL
           }
           // Conversion errors collected while the rows were read are checked only after the loop.
           // On failure that error is returned in place of the rows.
-          ResultVO resultVO3 = this.ubConvert.Resultado();
-          if (!resultVO3.Ok)
+          ResultVO resConvert = this.ubConvert.Resultado();
+          if (!resConvert.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resConvert);
           }
-          ResultVO resultVO4 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          if (!resultVO4.Ok)
+          ResultVO resFin = UbDc.TransaccionFinalizar2(resTx.Value, true);
+          if (!resFin.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO4);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resFin);
           }
         }
         // Ok becomes true only after the transaction step has succeeded. Any earlier return or
@@ -161,14 +161,14 @@ namespace Beltatra.FACT.DAL
         {
           text += " AND (Transito <> 0)";
         }
-        using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
+        using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          if (!resultVO2.Ok)
+          if (!resTx.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resTx);
           }
-          SqlTransaction tx = resultVO2.Value.Tx;
-          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
+          SqlTransaction tx = resTx.Value.Tx;
+          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resTx.Value.Cnn) : new SqlCommand(text, resTx.Value.Cnn, tx);
           sqlCommand.Parameters.Add(new SqlParameter("@NumeroFactura", _FacturaNumero));
           sqlCommand.Parameters.Add(new SqlParameter("@SociedadCodigo", _SociedadCodigo));
           TelmedorLog.TraceDB("", sqlCommand);
@@ -180,15 +180,15 @@ namespace Beltatra.FACT.DAL
               resultVO.Procesados++;
             }
           }
-          ResultVO resultVO3 = this.ubConvert.Resultado();
-          if (!resultVO3.Ok)
+          ResultVO resConvert = this.ubConvert.Resultado();
+          if (!resConvert.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resConvert);
           }
-          ResultVO resultVO4 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          if (!resultVO4.Ok)
+          ResultVO resFin = UbDc.TransaccionFinalizar2(resTx.Value, true);
+          if (!resFin.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO4);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resFin);
           }
         }
         resultVO.Ok = true;
@@ -222,14 +222,14 @@ namespace Beltatra.FACT.DAL
         {
           text += string.Format(" AND (Tipo={0})", (int)_tipo);
         }
-        using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
+        using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          if (!resultVO2.Ok)
+          if (!resTx.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resTx);
           }
-          SqlTransaction tx = resultVO2.Value.Tx;
-          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
+          SqlTransaction tx = resTx.Value.Tx;
+          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resTx.Value.Cnn) : new SqlCommand(text, resTx.Value.Cnn, tx);
           sqlCommand.Parameters.Add(new SqlParameter("@NumeroFactura", _FacturaNumero));
           sqlCommand.Parameters.Add(new SqlParameter("@SociedadCodigo", _SociedadCodigo));
           TelmedorLog.TraceDB("", sqlCommand);
@@ -241,15 +241,15 @@ namespace Beltatra.FACT.DAL
               resultVO.Procesados++;
             }
           }
-          ResultVO resultVO3 = this.ubConvert.Resultado();
-          if (!resultVO3.Ok)
+          ResultVO resConvert = this.ubConvert.Resultado();
+          if (!resConvert.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resConvert);
           }
-          ResultVO resultVO4 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          if (!resultVO4.Ok)
+          ResultVO resFin = UbDc.TransaccionFinalizar2(resTx.Value, true);
+          if (!resFin.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO4);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resFin);
           }
         }
         resultVO.Ok = true;
@@ -278,14 +278,14 @@ namespace Beltatra.FACT.DAL
         text += "CONVERT(VARCHAR(10),SUM(Cantidad * PrecioNeto) +SUM(Importes.BaseIVA * Importes.ImpuestoIVA) +SUM(Importes.BaseReIVA * Importes.ImpuestoReIVA)";
         text += "))";
         text += "GROUP BY Id,(Importe *ROUND(Cantidad,2)) ";
-        using (ResultVO<TransaccionVO> resultVO = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
+        using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          if (!resultVO.Ok)
+          if (!resTx.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resTx);
           }
-          SqlTransaction tx = resultVO.Value.Tx;
-          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO.Value.Cnn) : new SqlCommand(text, resultVO.Value.Cnn, tx);
+          SqlTransaction tx = resTx.Value.Tx;
+          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resTx.Value.Cnn) : new SqlCommand(text, resTx.Value.Cnn, tx);
           TelmedorLog.TraceDB("", sqlCommand);
           using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
           {
@@ -295,15 +295,15 @@ namespace Beltatra.FACT.DAL
               result.Procesados++;
             }
           }
-          ResultVO resultVO2 = this.ubConvert.Resultado();
-          if (!resultVO2.Ok)
+          ResultVO resConvert = this.ubConvert.Resultado();
+          if (!resConvert.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO2);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resConvert);
           }
-          ResultVO resultVO3 = UbDc.TransaccionFinalizar2(resultVO.Value, true);
-          if (!resultVO3.Ok)
+          ResultVO resFin = UbDc.TransaccionFinalizar2(resTx.Value, true);
+          if (!resFin.Ok)
           {
-            return new ResultVO<BindingList<AlbaranLineaVO>>(resultVO3);
+            return new ResultVO<BindingList<AlbaranLineaVO>>(resFin);
           }
         }
         result.Ok = true;
@@ -327,23 +327,23 @@ namespace Beltatra.FACT.DAL
       try
       {
         string text = "UPDATE Lineasalbaran SET Cantidad = ROUND(Cantidad,2) WHERE Id = @Id";
-        using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
+        using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          if (!resultVO2.Ok)
+          if (!resTx.Ok)
           {
-            return new ResultVO<AlbaranVO>(resultVO2);
+            return new ResultVO<AlbaranVO>(resTx);
           }
-          SqlTransaction tx = resultVO2.Value.Tx;
-          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resultVO2.Value.Cnn) : new SqlCommand(text, resultVO2.Value.Cnn, tx);
+          SqlTransaction tx = resTx.Value.Tx;
+          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text, resTx.Value.Cnn) : new SqlCommand(text, resTx.Value.Cnn, tx);
           sqlCommand.Parameters.Add(new SqlParameter("@Id", _Id));
           TelmedorLog.TraceDB("", sqlCommand);
           // Procesados holds the affected row count. It is 0 when no line has that Id, and Ok is
           // still true in that case.
           resultVO.Procesados = sqlCommand.ExecuteNonQuery();
-          ResultVO resultVO3 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          if (!resultVO3.Ok)
+          ResultVO resFin = UbDc.TransaccionFinalizar2(resTx.Value, true);
+          if (!resFin.Ok)
           {
-            return new ResultVO<AlbaranVO>(resultVO3);
+            return new ResultVO<AlbaranVO>(resFin);
           }
         }
         resultVO.Ok = true;
@@ -381,22 +381,22 @@ namespace Beltatra.FACT.DAL
       try
       {
         string text2 = "UPDATE LineasAlbaran SET ImpuestosAplicados = @ImpuestosAplicados WHERE (GrupoImpuestoFk = @GrupoImpuestoFk) AND (Id IN " + text + ")";
-        using (ResultVO<TransaccionVO> resultVO2 = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
+        using (ResultVO<TransaccionVO> resTx = UbDc.TransaccionIniciar2(_tx, System.Data.IsolationLevel.Unspecified, true, 20))
         {
-          if (!resultVO2.Ok)
+          if (!resTx.Ok)
           {
-            return new ResultVO<AlbaranVO>(resultVO2);
+            return new ResultVO<AlbaranVO>(resTx);
           }
-          SqlTransaction tx = resultVO2.Value.Tx;
-          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text2, resultVO2.Value.Cnn) : new SqlCommand(text2, resultVO2.Value.Cnn, tx);
+          SqlTransaction tx = resTx.Value.Tx;
+          SqlCommand sqlCommand = (tx == null) ? new SqlCommand(text2, resTx.Value.Cnn) : new SqlCommand(text2, resTx.Value.Cnn, tx);
           sqlCommand.Parameters.Add(new SqlParameter("@ImpuestosAplicados", _impuestosAplicadosNombres));
           sqlCommand.Parameters.Add(new SqlParameter("@GrupoImpuestoFk", _codGrupo));
           TelmedorLog.TraceDB("", sqlCommand);
           resultVO.Procesados = sqlCommand.ExecuteNonQuery();
-          ResultVO resultVO3 = UbDc.TransaccionFinalizar2(resultVO2.Value, true);
-          if (!resultVO3.Ok)
+          ResultVO resFin = UbDc.TransaccionFinalizar2(resTx.Value, true);
+          if (!resFin.Ok)
           {
-            return new ResultVO<AlbaranVO>(resultVO3);
+            return new ResultVO<AlbaranVO>(resFin);
           }
         }
         resultVO.Ok = true;
