@@ -62,8 +62,7 @@ namespace Beltatra.FACT.DAL
             // Changing the manual flag also resets ValoracionRealizada to false. This puts the
             // note back among those filtered by ValoracionRealizada = 0 in
             // ListadoAlbaranesPuentesNoValoradosTotalSuperiorACero.
-            ResultVO Rvo = ActualizarPorWhere(_tx, "ValoracionManual = ?, ValoracionRealizada = false WHERE Id = ?", _ValoracionManual, _Id);
-            return Rvo;
+            return ActualizarPorWhere(_tx, "ValoracionManual = ?, ValoracionRealizada = false WHERE Id = ?", _ValoracionManual, _Id);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorFechaSinServicio(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx)
@@ -152,8 +151,7 @@ namespace Beltatra.FACT.DAL
         /// </summary>
         public ResultVO ActualizarActiciposFacturar(bool _Valor, long _Id, TransaccionVO _tx = null)
         {
-            ResultVO Rvo = ActualizarPorWhere(_tx, "ActivoAFacturar = ? WHERE Id = ?", _Valor, _Id);
-            return Rvo;
+            return ActualizarPorWhere(_tx, "ActivoAFacturar = ? WHERE Id = ?", _Valor, _Id);
         }
 
         /// <summary>
@@ -250,14 +248,12 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO ActualizarPODDescargado(bool _pod, long _Id, TransaccionVO _tx = null)
         {
-            ResultVO Rvo = ActualizarPorWhere(_tx, "PODDescargado = ? WHERE Id = ?", _pod, _Id);
-            return Rvo;
+            return ActualizarPorWhere(_tx, "PODDescargado = ? WHERE Id = ?", _pod, _Id);
         }
 
         public ResultVO ActualizarEACDescargado(bool _eac, long _Id, TransaccionVO _tx = null)
         {
-            ResultVO Rvo = ActualizarPorWhere(_tx, "EACDescargado = ? WHERE Id = ?", _eac, _Id);
-            return Rvo;
+            return ActualizarPorWhere(_tx, "EACDescargado = ? WHERE Id = ?", _eac, _Id);
         }
         public ResultVO<BindingList<AlbaranVO>> ListadoEnviosRutaInternaPorFechas(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {

@@ -595,8 +595,7 @@ namespace Beltatra.FACT.DAL
         {
             // Updates every row with that call number. The values are listed in the order their
             // parameters appear in the statement.
-            var rVO = ActualizarPorWhere("UPDATE UrbanoServicioFijos SET Mensajero_Codigo=@Mensajero_Codigo, Vehiculo_Codigo=@Vehiculo_Codigo WHERE LLamadaNumero=@LLamadaNumero", _MensajeroCodigo, _VehiculoCodigo, _LLamadaNumero);
-            return rVO;
+            return ActualizarPorWhere("UPDATE UrbanoServicioFijos SET Mensajero_Codigo=@Mensajero_Codigo, Vehiculo_Codigo=@Vehiculo_Codigo WHERE LLamadaNumero=@LLamadaNumero", _MensajeroCodigo, _VehiculoCodigo, _LLamadaNumero);
         }
 
         /// <summary>
@@ -607,8 +606,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO FinalizarPorId(long _Id)
         {
             // Marks one service as finished and stamps the local time from DateTime.Now.
-            var rVO = ActualizarPorWhere("UPDATE UrbanoServicioFijos SET Finalizada=@Finalizada, FechaModificacion=@FechaModificacion WHERE Id=@Id", true, DateTime.Now, _Id);
-            return rVO;
+            return ActualizarPorWhere("UPDATE UrbanoServicioFijos SET Finalizada=@Finalizada, FechaModificacion=@FechaModificacion WHERE Id=@Id", true, DateTime.Now, _Id);
         }
 
         /// <summary>
@@ -619,8 +617,7 @@ namespace Beltatra.FACT.DAL
         public ResultVO FinalizarPorLLamadaNumero(long _LLamadaNumero)
         {
             // Marks every row with that call number as finished, with the same local timestamp.
-            var rVO = ActualizarPorWhere("UPDATE UrbanoServicioFijos SET Finalizada=@Finalizada, FechaModificacion=@FechaModificacion WHERE LLamadaNumero=@LLamadaNumero", true, DateTime.Now, _LLamadaNumero);
-            return rVO;
+            return ActualizarPorWhere("UPDATE UrbanoServicioFijos SET Finalizada=@Finalizada, FechaModificacion=@FechaModificacion WHERE LLamadaNumero=@LLamadaNumero", true, DateTime.Now, _LLamadaNumero);
         }
 
         #endregion UPDATE

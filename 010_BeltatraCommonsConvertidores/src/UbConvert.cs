@@ -694,8 +694,7 @@ namespace Beltatra.Commons.Convertidores
 
             // Every entry is created as not successful with level Critico, whichever conversion
             // failed.
-            ResultVO rv = new ResultVO(false, mensaje, 0, ResultVoTipoEn.Critico);
-            return rv;
+            return new ResultVO(false, mensaje, 0, ResultVoTipoEn.Critico);
         }
 
 
