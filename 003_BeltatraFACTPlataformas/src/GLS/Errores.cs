@@ -1,4 +1,4 @@
-// Messages of the GLS credential and shipment checks (GLS.5.cs): NoError is the empty message of
+// Messages of the GLS credential and shipment checks (GLS.Credenciales.cs): NoError is the empty message of
 // a result that went well, as the other carriers write it.
 
 namespace Beltatra.FACT.Plataformas.GLS

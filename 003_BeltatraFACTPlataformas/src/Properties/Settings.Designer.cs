@@ -166,8 +166,8 @@ namespace Beltatra.FACT.Plataformas.Properties
 
         /// <summary>
         /// FTP servers (ftp://host) of GLS's routing files, the second tried when the first fails
-        /// (GLS.4.cs); the Dynamic partner web service (Dynamic.cs); TIPSA's shipment query
-        /// (TipsaWS.5.cs). The defaults point at this machine.
+        /// (GLS.CanalizacionesActualizar.cs); the Dynamic partner web service (Dynamic.cs); TIPSA's shipment query
+        /// (TipsaWS.RecuperarEnvio.cs). The defaults point at this machine.
         /// </summary>
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("ftp://127.0.0.1")]
