@@ -1,4 +1,4 @@
-// Stand-in for the numbered text table that SendingWS.6.cs reads as Idioma.CADENAnnnn. The table
+// Stand-in for the numbered text table that SendingWS.TransmitirComoPuente.cs reads as Idioma.CADENAnnnn. The table
 // is not part of the sources and is not decoded: each text is the placeholder of
 // A.c7ae400d240fecd0ccc4e74637e4bef4d made from its number, usable as a name (for example "s359").
 

@@ -1,10 +1,10 @@
 namespace Beltatra.FACT.Plataformas.Textos
 {
     // Read as Resources.TelmedorStrings.X and, with this namespace imported, as TelmedorStrings.X
-    // (SendingWS.4.cs).
+    // (SendingWS.EtiquetaPuenteSK.cs).
 
     /// <summary>
-    /// Textos de la etiqueta de Sending y de sus comprobaciones (SendingWS.4.cs).
+    /// Textos de la etiqueta de Sending y de sus comprobaciones (SendingWS.EtiquetaPuenteSK.cs).
     /// </summary>
     public static class TelmedorStrings
     {
