@@ -1,4 +1,4 @@
-// Stand-in for the numbered string accessor that TipsaWS.2.cs calls as
+// Stand-in for the numbered string accessor that TipsaWS.Recogidas.cs calls as
 // Aplicacion.c0adad96717de15507c12d646fad11be1(n). Its string table is not part of the sources and
 // is not decoded: each key gives the placeholder of A.c7ae400d240fecd0ccc4e74637e4bef4d, made from
 // the key and usable as a name (for example "s3619").
@@ -14,7 +14,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
     }
 
     /// <summary>
-    /// Valores que Tipsa pone en los datos que el albarán deja vacíos (TipsaWS.4.cs).
+    /// Valores que Tipsa pone en los datos que el albarán deja vacíos (TipsaWS.ActualizarEnvio.cs).
     /// </summary>
     internal static class CInstrucciones
     {

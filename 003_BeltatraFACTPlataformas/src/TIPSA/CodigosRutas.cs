@@ -1,7 +1,7 @@
 namespace Beltatra.FACT.Plataformas.TIPSA
 {
     /// <summary>
-    /// Códigos de ruta equiparable que TIPSA da a las poblaciones (TipsaWS.7.cs).
+    /// Códigos de ruta equiparable que TIPSA da a las poblaciones (TipsaWS.EstadosMasivo.cs).
     /// </summary>
     public static class CodigosRutas
     {

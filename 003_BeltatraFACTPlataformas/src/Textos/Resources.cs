@@ -1,7 +1,7 @@
 namespace Beltatra.FACT.Plataformas.Textos
 {
     // Texts the carriers read as Resources.Resources.X and Resources.Mensajes.X (this namespace
-    // under the alias Resources in EnvialiaWS.cs and TipsaWS.9.cs).
+    // under the alias Resources in EnvialiaWS.cs and TipsaWS.ListaEstadosAlbaran.cs).
 
     /// <summary>
     /// Textos de los resultados de Envialia (EnvialiaWS.cs).
@@ -19,7 +19,7 @@ namespace Beltatra.FACT.Plataformas.Textos
     }
 
     /// <summary>
-    /// Textos de los resultados de Tipsa (TipsaWS.9.cs).
+    /// Textos de los resultados de Tipsa (TipsaWS.ListaEstadosAlbaran.cs).
     /// </summary>
     public static class Mensajes
     {
