@@ -1,7 +1,7 @@
 namespace Beltatra.FACT.Plataformas.TOURLINE
 {
     /// <summary>
-    /// Mensajes de las búsquedas de expediciones de Tourline (TLX.3.cs).
+    /// Mensajes de las búsquedas de expediciones de Tourline (TLX.AlbaranPorExpedicion.cs).
     /// </summary>
     internal static class ConstantesC
     {
