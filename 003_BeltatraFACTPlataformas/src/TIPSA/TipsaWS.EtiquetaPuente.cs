@@ -44,7 +44,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                 return new ResultVO<Bitmap>(resCliente);
             }
             // An Id of 0 is treated as not found.
-            if (((ClienteVO)resCliente.Value).Id == 0)
+            if (resCliente.Value.Id == 0)
             {
                 return new ResultVO<Bitmap>(false, "Cliente no encontrado.", 0);
             }
@@ -54,7 +54,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             {
                 return new ResultVO<Bitmap>(false, resClienteLogo.Message, 0);
             }
-            ((ClienteVO)resCliente.Value).ClienteLogo = (SkiaSharp.SKImage)resClienteLogo.Value;
+            resCliente.Value.ClienteLogo = resClienteLogo.Value;
 
             RutasBLL rutaBLL = new RutasBLL();
             ResultVO<RutaVO> resRuta = rutaBLL.BuscarPorCodigo(_a.RutaCodigo);
@@ -62,12 +62,12 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             {
                 return new ResultVO<Bitmap>(resRuta);
             }
-            if (((RutaVO)resRuta.Value).Id == 0)
+            if (resRuta.Value.Id == 0)
             {
                 return new ResultVO<Bitmap>(false, "Ruta con el código " + _a.RutaCodigo.ToString() + " no encontrada.", 0);
             }
 
-            if (((RutaVO)resRuta.Value).PlataformaCodigo != PlataformaEn.TipsaWS)
+            if (resRuta.Value.PlataformaCodigo != PlataformaEn.TipsaWS)
             {
                 return new ResultVO<Bitmap>(false, "La plataforma de transporte asociada a la ruta indicada no es la correspondiente al Tipsa WS.", 0);
             }
@@ -77,14 +77,14 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             {
                 return new ResultVO<Bitmap>(false, resRutalogo.Message, 0);
             }
-            ((RutaVO)resRuta.Value).RutaLogo = (SkiaSharp.SKImage)resRutalogo.Value;
+            resRuta.Value.RutaLogo = resRutalogo.Value;
 
-            Boolean bSustLogo = ((RutaVO)resRuta.Value).SustituirLogoPlataformaEtiCli;
+            Boolean bSustLogo = resRuta.Value.SustituirLogoPlataformaEtiCli;
             // The office executable follows a separate per-route setting for replacing the
             // platform logo.
             if (AppDomain.CurrentDomain.FriendlyName.Contains("GSIGVallara.Oficinas.exe"))
             {
-                bSustLogo = ((RutaVO)resRuta.Value).SustituirLogoPlataformaEtiOfi;
+                bSustLogo = resRuta.Value.SustituirLogoPlataformaEtiOfi;
             }
             AgenciaRutasBLL agenciaRutaBLL = new AgenciaRutasBLL();
             ResultVO<AgenciaRutaVO> resAgenciaRuta = agenciaRutaBLL.BuscarPorRutaCodigoyCodigo(_a.RutaCodigo, _a.AgenciaDestinoCodigo);
@@ -92,7 +92,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             {
                 return new ResultVO<Bitmap>(resAgenciaRuta);
             }
-            if (((AgenciaRutaVO)resAgenciaRuta.Value).Id == 0)
+            if (resAgenciaRuta.Value.Id == 0)
             {
                 return new ResultVO<Bitmap>(false, "Agencia Ruta no encontrada.", 0);
             }
@@ -106,12 +106,12 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             {
                 return new ResultVO<Bitmap>(resArtRutaEq);
             }
-            if (((ArticuloRutaEquivalenciaVO)resArtRutaEq.Value).Id == 0)
+            if (resArtRutaEq.Value.Id == 0)
             {
                 return new ResultVO<Bitmap>(false, "No se puede emitir la etiqueta pq el servicio " + _a.ArticuloCodigo + " no tiene ninguna equivalencia con el servicio de la ruta " + _a.RutaCodigo.ToString(), 0);
             }
 
-            string sCodRutaArt = ((ArticuloRutaEquivalenciaVO)resArtRutaEq.Value).ArticuloRutaCodigo;
+            string sCodRutaArt = resArtRutaEq.Value.ArticuloRutaCodigo;
 
 
             ArticuloRutasBLL artRutasBLL = new ArticuloRutasBLL();
@@ -120,15 +120,15 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             {
                 return new ResultVO<Bitmap>(resArticuloRuta);
             }
-            if (((ArticuloRutaVO)resArticuloRuta.Value).Id == 0)
+            if (resArticuloRuta.Value.Id == 0)
             {
                 return new ResultVO<Bitmap>(false, "Código de tipo de servicio " + sCodRutaArt + " no encontrado para la ruta  " + _a.RutaCodigo.ToString(), 0);
 
             }
-            string sArticuloNombre = ((ArticuloRutaVO)resArticuloRuta.Value).Nombre;
-            _a.ArticuloRuta = ((ArticuloRutaVO)resArticuloRuta.Value).ArticuloCodigo;
+            string sArticuloNombre = resArticuloRuta.Value.Nombre;
+            _a.ArticuloRuta = resArticuloRuta.Value.ArticuloCodigo;
 
-            _a.AgenciaDestinoDescripcion = ((AgenciaRutaVO)resAgenciaRuta.Value).Nombre.Trim();
+            _a.AgenciaDestinoDescripcion = resAgenciaRuta.Value.Nombre.Trim();
 
             // Takes the last two characters of the trimmed destination agency name. For a name
             // ending in "AB" this gives "AB". It is drawn twice: at 15pt, and again at 26pt in
@@ -227,13 +227,13 @@ namespace Beltatra.FACT.Plataformas.TIPSA
 
             // DatosUtilizar chooses between the company name, the trade name, or a department code
             // followed by its name.
-            String sDestinatario = ((ClienteVO)resCliente.Value).RazonSocial;
+            String sDestinatario = resCliente.Value.RazonSocial;
 
-            if (((ClienteVO)resCliente.Value).DatosUtilizar == DatosUtilizarEn.NombreFenlarexl)
+            if (resCliente.Value.DatosUtilizar == DatosUtilizarEn.NombreFenlarexl)
             {
-                sDestinatario = ((ClienteVO)resCliente.Value).NombreFenlarexl;
+                sDestinatario = resCliente.Value.NombreFenlarexl;
             }
-            if (((ClienteVO)resCliente.Value).DatosUtilizar == DatosUtilizarEn.Departamento)
+            if (resCliente.Value.DatosUtilizar == DatosUtilizarEn.Departamento)
             {
                 sDestinatario = "DPTO:" + _a.DepartamentoCodigo + _a.DepartamentoNombre;
             }
@@ -351,7 +351,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             grp.DrawImage(imgBarCode3, 6 + ajusteHor, 84, 190, 350);
 
             // Logotipo cli
-            Image imgClienteLogo = ((SkiaSharp.SKImage)((ClienteVO)resCliente.Value).ClienteLogo)?.ToBitmap();
+            Image imgClienteLogo = resCliente.Value.ClienteLogo?.ToBitmap();
             // Like the route logo, it is rotated before resizing, so the 123×123 box is filled in
             // the rotated orientation. It is reduced to 1 bit only when the caller asks for it.
             if (imgClienteLogo != null)
@@ -367,7 +367,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             }
 
             // Referencia 1
-            if (((ClienteVO)resCliente.Value).ClienteReferenciaImprimirCB)
+            if (resCliente.Value.ClienteReferenciaImprimirCB)
             {
                 cb128.DataToEncode = _a.Referencia1;
                 Image imgBarRef = cb128.Bmp.ToBitmap();
@@ -390,7 +390,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             // embedded resource logo is used.
             if (bSustLogo)
             {
-                imgRutaLogo = ((SkiaSharp.SKImage)((RutaVO)resRuta.Value).RutaLogo)?.ToBitmap();
+                imgRutaLogo = resRuta.Value.RutaLogo?.ToBitmap();
             }
             else
             {
@@ -491,7 +491,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             // The reference barcode fills device x 614–664. These two lines sit at rotated y 618
             // and 648, which fall in that same band, so they are printed only when that barcode is
             // not.
-            if (!((ClienteVO)resCliente.Value).ClienteReferenciaImprimirCB)
+            if (!resCliente.Value.ClienteReferenciaImprimirCB)
             {// Si no se imprime codigoBarras volvemos a montar el total de observaciones
                 grp.DrawString(sObservaciones2, new Font("Arial", 7, FontStyle.Bold), Brushes.Black, 534, 638 + ajusteHor);
                 grp.DrawString(sObservaciones3, new Font("Arial", 7, FontStyle.Bold), Brushes.Black, 534, 668 + ajusteHor);
