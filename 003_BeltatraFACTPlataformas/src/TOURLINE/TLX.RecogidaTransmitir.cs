@@ -33,7 +33,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                 return new ResultVO<RecogidaVO>(false, string.Format("RECOGIDA YA GRABADA, número de recogida [{0}], Expedicion de Recogida: [{1}]", _Rec.Recogida, _Rec.ExpedicionRecogida));
             }
             //
-            if (((DateTime)_Rec.FechaRecogida).Date.CompareTo(DateTime.Now.Date) < 0)
+            if (_Rec.FechaRecogida.Date.CompareTo(DateTime.Now.Date) < 0)
                 return new ResultVO<RecogidaVO>(false, "Fecha de envío debe ser igual o mayor a hoy. Realice una Manifestación");
             ResultVO<RutaVO> VoRuta = new RutasBLL().BuscarPorRutaCodigo(_Rec.RutaCodigo);
             if (!VoRuta.Ok) return new ResultVO<RecogidaVO>(VoRuta);
@@ -172,21 +172,21 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
             vo.ContactName = _Rec.Destino.Contacto;
             vo.ReferralName = _Rec.Origen.Contacto;
             vo.DeliveryDate = _Rec.FechaRecogida;
-            // The nullable times are cast and sent in 24-hour form, e.g. 14:05 becomes "14:05".
-            vo.DeliveryMinHour = ((DateTime)_Rec.HoraMinima).ToString("HH:mm");
-            vo.DeliveryMaxHour = ((DateTime)_Rec.HoraMaxima).ToString("HH:mm");
-            vo.DeliveryMinHour2nd = ((DateTime)_Rec.HoraMinima2).ToString("HH:mm");
-            vo.DeliveryMaxHour2nd = ((DateTime)_Rec.HoraMaxima2).ToString("HH:mm");
+            // The times are sent in 24-hour form, e.g. 14:05 becomes "14:05".
+            vo.DeliveryMinHour = _Rec.HoraMinima.ToString("HH:mm");
+            vo.DeliveryMaxHour = _Rec.HoraMaxima.ToString("HH:mm");
+            vo.DeliveryMinHour2nd = _Rec.HoraMinima2.ToString("HH:mm");
+            vo.DeliveryMaxHour2nd = _Rec.HoraMaxima2.ToString("HH:mm");
             vo.DestinManageRequired = _Rec.GestionDestino;
             vo.DuaValue = _Rec.DuaValor;
             vo.HasControl = _Rec.ControlCon;
             vo.Height = _Rec.Alto;
             vo.IdentifyDestinRequired = _Rec.IdentificacionEntregaRequerida;
-            // Bultos is truncated to an integer and sent as both item and package count.
-            vo.ItemsNum = (int)_Rec.Bultos;
+            // Bultos is sent as both item and package count.
+            vo.ItemsNum = _Rec.Bultos;
             vo.Lenght = _Rec.Largo;
             vo.OriginManageRequired = _Rec.GestionOrigen;
-            vo.PackagesNum = (int)_Rec.Bultos;
+            vo.PackagesNum = _Rec.Bultos;
             vo.PodScanRequired = _Rec.PODEscaneoRequerido;
             vo.PickupCourierComments = _Rec.Origen.Observaciones;
             vo.RecipientAddress = _Rec.Destino.Direccion;
