@@ -355,7 +355,7 @@ namespace Beltatra.FACT.Plataformas.SEUR
             // By this point the file has been uploaded, so the error message carries the tracking
             // number that could not be saved.
             if (!aGrabar.Ok) return new ResultVO<AlbaranVO>(false, Lang.Txt("Seur_AlbaranErrorRegistroNroSeguimiento") + grabarFTPResult.Value.referenciaExpedicion.TrimEnd(), 0);
-            ResultVO aGrabarEp = GrabarEstadoPropio(_Alb, 2, _Alb.EstadoDetalle);
+            ResultVO aGrabarEp = GrabarEstadoPropio(_Alb, EstadoPropioEn.TRANSMITIDO, _Alb.EstadoDetalle);
             return new ResultVO<AlbaranVO>(_Alb, true, Lang.Txt("OK_"), 1);
         }
 
