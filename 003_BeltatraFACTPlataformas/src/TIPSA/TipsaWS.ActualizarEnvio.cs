@@ -383,7 +383,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                         {
                             string strM = "Generado fichero Tipsa " + strF + " a las ";
 
-                            ResultVO resEAVO = this.GrabarEstadoPropio(alb, 255, strM);
+                            ResultVO resEAVO = this.GrabarEstadoPropio(alb, EstadoPropioEn.INFO, strM);
                             // A failed status write aborts the whole batch. Step 4 and _p.Final
                             // are then skipped.
                             if (!resEAVO.Ok) { return new ResultVO<AlbaranVO>(resEAVO); }
@@ -423,7 +423,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                     string strM = "Transmitido WS " + alb.ExpedicionNumero;
                     // Status 2 marks the web update and status 3 the database update. Status 3 is
                     // written only after both succeed.
-                    ResultVO resEAVO = this.GrabarEstadoPropio(alb, 2, strM);
+                    ResultVO resEAVO = this.GrabarEstadoPropio(alb, EstadoPropioEn.TRANSMITIDO, strM);
                     if (!resEAVO.Ok)  { return new ResultVO<AlbaranVO>(resEAVO); }
 
                     // resVO is overwritten by each database update. The method returns the last
@@ -438,7 +438,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
                     else
                     {
                         //GRABO ESTADO
-                        resEAVO = this.GrabarEstadoPropio(alb, 3, "Base de datos actualizada con número web TIPSA");
+                        resEAVO = this.GrabarEstadoPropio(alb, EstadoPropioEn.PROCESADO, "Base de datos actualizada con número web TIPSA");
                         if (!resEAVO.Ok)  { return new ResultVO<AlbaranVO>(resEAVO); }
 
                         // Cancelling is checked only after a note is fully updated, so a started

@@ -411,7 +411,7 @@ namespace Beltatra.FACT.Plataformas.TIPSA
             _rec.EstadoDetalle = Aplicacion.c0adad96717de15507c12d646fad11be1(124914) + _rec.ExpedicionRecogida + Aplicacion.c0adad96717de15507c12d646fad11be1(25226);
             // The own-status record is written before the pickup itself. Either failure returns
             // its own result.
-            ResultVO rGEP = GrabarEstadoPropio(_rec,2, _rec.EstadoDetalle);
+            ResultVO rGEP = GrabarEstadoPropio(_rec,EstadoPropioEn.TRANSMITIDO, _rec.EstadoDetalle);
             if (!rGEP.Ok)
             {
                 return new ResultVO<RecogidaVO>(rGEP);
