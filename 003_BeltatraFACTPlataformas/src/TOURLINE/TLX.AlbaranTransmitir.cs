@@ -483,7 +483,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                 if (!actualizarAlbaran.Ok)
                     return new ResultVO<AlbaranVO>(false, "Error al actualizar los campos indicados por la plataforma del albarán" + _Alb.Albaran.ToString().PadLeft(10, '0') + "en la base de datos: " + _expeditionOffVO.Value.ShipmentCode, 0);
 
-                ResultVO grabarEstado = GrabarEstadoPropio(_Alb, 2, _Alb.EstadoDetalle);
+                ResultVO grabarEstado = GrabarEstadoPropio(_Alb, EstadoPropioEn.TRANSMITIDO, _Alb.EstadoDetalle);
                 if (!grabarEstado.Ok)
                     return new ResultVO<AlbaranVO>(grabarEstado);
             }
@@ -683,7 +683,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                 {
                     EstadoDetalleText = "SIMULADO |" + EstadoDetalleText;
                 }
-                ResultVO grabarEstado = GrabarEstadoPropio(_Alb, 2, EstadoDetalleText);
+                ResultVO grabarEstado = GrabarEstadoPropio(_Alb, EstadoPropioEn.TRANSMITIDO, EstadoDetalleText);
                 if (!grabarEstado.Ok)
                     return new ResultVO<AlbaranVO>(grabarEstado);
             }

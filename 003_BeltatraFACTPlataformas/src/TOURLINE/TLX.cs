@@ -165,7 +165,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                                         + archInforme.Nombre + " " + resFile.Value.Length.ToString() + " bytes, "
                                         + rutaNombre;
                 // give a path name and string that will be a log text in the estados. Sólo esperamos que entre OK
-                resultSt = GrabarEstadoPropio(_Alb, 255L, estadoDetalle);
+                resultSt = GrabarEstadoPropio(_Alb, EstadoPropioEn.INFO, estadoDetalle);
                 if (!resultSt.Ok)
                     return new ResultVO<AlbaranVO>(resultSt);
 
@@ -289,7 +289,7 @@ namespace Beltatra.FACT.Plataformas.TOURLINE
                                         + archAlbaran.Nombre + " " + resFile.Value.Length.ToString() + " bytes, "
                                         + rutaNombre;
                 // give a path name and string that will be a log text in the estados. Sólo esperamos que entre OK
-                resultSt = GrabarEstadoPropio(_Alb, 255L, estadoDetalle);
+                resultSt = GrabarEstadoPropio(_Alb, EstadoPropioEn.INFO, estadoDetalle);
                 if (!resultSt.Ok)
                     return new ResultVO<AlbaranVO>(resultSt);
 
