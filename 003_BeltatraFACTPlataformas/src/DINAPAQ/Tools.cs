@@ -5,7 +5,7 @@ using Beltatra.Commons.Log;
 namespace Beltatra.FACT.Plataformas.DINAPAQ
 {
     /// <summary>
-    /// Cursor and log helpers of Dinapaq's town-kilometre download (DinapWS.11.cs).
+    /// Cursor and log helpers of Dinapaq's town-kilometre download (DinapWS.Poblaciones.cs).
     /// </summary>
     internal static class Tools
     {
