@@ -1,7 +1,7 @@
 namespace Beltatra.FACT.Plataformas.ENVIALIA
 {
     /// <summary>
-    /// Formatos de los importes, volúmenes y pesos de la etiqueta de Envialia (EnvialiaWS.12.cs).
+    /// Formatos de los importes, volúmenes y pesos de la etiqueta de Envialia (EnvialiaWS.EtiquetaPuente.cs).
     /// </summary>
     internal static class Servicio
     {
