@@ -97,7 +97,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                 // The platform state code is cast straight to EstadoPropioEn, so both sides must
                 // share the same numeric values; the raw code is also kept as text in
                 // EstadoCentral.
-                estaVO.Estado = (EstadoPropioEn)((int)port.EstadoCodigo);
+                estaVO.Estado = (EstadoPropioEn)port.EstadoCodigo;
                 estaVO.EstadoDetalle = port.EstadoDetalle;
                 estaVO.EstadoFecha = port.EstadoFecha;
                 estaVO.RutaCodigo = rutaVO.RutaCodigo;

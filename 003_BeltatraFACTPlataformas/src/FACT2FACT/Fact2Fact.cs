@@ -265,7 +265,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                 
                 // Remote status codes map onto the local enum by integer value. EstadoCentral
                 // keeps the raw code as text.
-                eNew.Estado = (EstadoPropioEn)(int)eWS.EstadoCodigo;
+                eNew.Estado = (EstadoPropioEn)eWS.EstadoCodigo;
                 eNew.EstadoDetalle = eWS.EstadoDetalle;
                 eNew.EstadoFecha = eWS.EstadoFecha;
                 eNew.RutaCodigo = r.RutaCodigo;
@@ -368,7 +368,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                 if (!hashViejos.Contains(a.Hash))
                 {
                     ArchivoInfoVO aiv = new ArchivoInfoVO();
-                    aiv.TipoArchivo = (ArchivoAdjuntoTipoEn)(int)a.TipoAdjunto;
+                    aiv.TipoArchivo = (ArchivoAdjuntoTipoEn)a.TipoAdjunto;
                     aiv.SizeInBytes = a.SizeInBytes;
                     aiv.Hash = a.Hash;
                     aiv.RecogidaAsociada = _Rec.Recogida;
