@@ -23,7 +23,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
         {
             bool pod = false;
 
-            ResultVO<BindingList<ArchivoInfoVO>> resAdjuntos = Beltatra.FACT.GestorDocumental.GestorDocumentalBLL.VerListaAdjuntosPorAlbaran((long)(_Alb.Albaran), null);
+            ResultVO<BindingList<ArchivoInfoVO>> resAdjuntos = Beltatra.FACT.GestorDocumental.GestorDocumentalBLL.VerListaAdjuntosPorAlbaran(_Alb.Albaran, null);
             // The carrier call runs even when listing the attachments fails; both results are
             // checked together below.
             RetGetPod resWS = ws.GetPod(resRut.Value.WSPlataformaUsuario, resRut.Value.WSPlataformaClave,_Alb.ExpedicionNumero,string.Empty);
@@ -143,7 +143,7 @@ namespace Beltatra.FACT.Plataformas.DYNAMIC
                 // needless update.
                 if (_Alb.PODDescargado == false)
                 {
-                    ResultVO res = aBLL.ActualizarPODDescargado(true, (long)_Alb.Id, null);
+                    ResultVO res = aBLL.ActualizarPODDescargado(true, _Alb.Id, null);
                     if (!res.Ok)
                     {
                         _p.ErrorAdd(_Alb.Albaran.ToString() + res.Message + "Error actualizando el albarán");
