@@ -948,7 +948,7 @@ namespace Beltatra.FACT.Plataformas
                     // (215,280), 3 at (15,0) and 4 at (215,0). Absolute positions ignore the
                     // document margins, so only margenX and margenY move the labels.
                     if (cuadrante == 1)
-                        img.SetAbsolutePosition(margenX, img.ScaledHeight + (int)(margenY));
+                        img.SetAbsolutePosition(margenX, img.ScaledHeight + margenY);
 
                     if (cuadrante == 2)
                         img.SetAbsolutePosition(img.ScaledWidth + margenX, img.ScaledHeight + margenY); ;
@@ -1038,7 +1038,7 @@ namespace Beltatra.FACT.Plataformas
                     doc.NewPage();
                     img = iTextSharp.text.Image.GetInstance(item, ImageFormat.Bmp);
                     img.ScalePercent(escala);
-                    img.SetAbsolutePosition(margenX, img.ScaledHeight + (int)(margenY));
+                    img.SetAbsolutePosition(margenX, img.ScaledHeight + margenY);
                     doc.Add(img);
 
                 }
