@@ -154,7 +154,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             {
                 // Types 1, 2 and 8 set the flag even when that file is already stored, so a known
                 // POD still marks the delivery note as downloaded on every run.
-                if (f2f.TipoAdjunto == 1 || f2f.TipoAdjunto == 8 || f2f.TipoAdjunto == 2)
+                if (f2f.TipoAdjunto == (int)ArchivoAdjuntoTipoEn.POD || f2f.TipoAdjunto == (int)ArchivoAdjuntoTipoEn.FOTO || f2f.TipoAdjunto == (int)ArchivoAdjuntoTipoEn.FIRMA)
                 {
                     hayPod = true;
                 }
