@@ -322,7 +322,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
 
             // The status record is written before the pickup itself. If recBll.Grabar then fails,
             // that status record is already stored.
-            ResultVO result = GrabarEstadoPropio(_rec, 2, _rec.EstadoDetalle);
+            ResultVO result = GrabarEstadoPropio(_rec, EstadoPropioEn.TRANSMITIDO, _rec.EstadoDetalle);
             if (!result.Ok) return new ResultVO<RecogidaVO>(result);
 
             ResultVO resGrabarRec = recBll.Grabar(_rec);

@@ -482,7 +482,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                             // Only notes that produced a line get this status. A failed status
                             // write ends the whole batch here, so the identified notes are not
                             // processed and _p.Final is not called.
-                            ResultVO reseXp = GrabarEstadoPropio(res, 255, descEstado);
+                            ResultVO reseXp = GrabarEstadoPropio(res, EstadoPropioEn.INFO, descEstado);
                             if (!reseXp.Ok)
                             {
                                 return new ResultVO<AlbaranVO>(reseXp);
@@ -517,7 +517,7 @@ namespace Beltatra.FACT.Plataformas.DINAPAQ
                 string descEstado = "Identificado envio: " + res.ExpedicionNumero;
                 // A failed status write returns at once, leaving the remaining identified notes
                 // untouched.
-                ResultVO reseIp = GrabarEstadoPropio(res, 2, descEstado);
+                ResultVO reseIp = GrabarEstadoPropio(res, EstadoPropioEn.TRANSMITIDO, descEstado);
                 if (!reseIp.Ok)
                 {
                     return new ResultVO<AlbaranVO>(reseIp);
