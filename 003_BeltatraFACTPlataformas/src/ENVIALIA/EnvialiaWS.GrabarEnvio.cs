@@ -96,7 +96,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 
             // The state record is written only after the note has been saved with its expedition
             // data.
-            var resEstado = GrabarEstadoPropio(_Alb, 2, _Alb.EstadoDetalle);
+            var resEstado = GrabarEstadoPropio(_Alb, EstadoPropioEn.TRANSMITIDO, _Alb.EstadoDetalle);
             if (!resEstado.Ok) return new ResultVO<AlbaranVO>(resEstado);
 
             return new ResultVO<AlbaranVO>(_Alb, true, "", 1);
