@@ -188,7 +188,7 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
             _Alb.EstadoDetalle = "Transmitido a Fact2Fact " + r.WSPlataformaAgencia + ", Expedición: " + Alb2.ExpedicionNumero + ".";
             // If saving this state fails, the error is logged and the shipment number is still
             // written locally below, so the check at the top blocks a later resend.
-            ResultVO respuesta4 = GrabarEstadoPropio(_Alb, 2L, _Alb.EstadoDetalle);
+            ResultVO respuesta4 = GrabarEstadoPropio(_Alb, EstadoPropioEn.TRANSMITIDO, _Alb.EstadoDetalle);
             if (!respuesta4.Ok)
                 _p.ErrorAdd(respuesta4.Message);
 
