@@ -64,18 +64,15 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 				// An empty reply and a reply with no Table rows both end here as the same failure.
 				if (lbultos.Count == 0)
 				{
-					ResultVO<List<BultoVO>> rvoFail = new ResultVO<List<BultoVO>>(false, "No se han encontrado registros", 0);
-					return rvoFail;
+					return new ResultVO<List<BultoVO>>(false, "No se han encontrado registros", 0);
 				}
 			}
 			catch (Exception ex)
 			{
-				ResultVO<List<BultoVO>> rvoFail = new ResultVO<List<BultoVO>>(false, ex.Message, 0);
-				return rvoFail;
+				return new ResultVO<List<BultoVO>>(false, ex.Message, 0);
 
 			}
-			ResultVO<List<BultoVO>> rvo = new ResultVO<List<BultoVO>>(lbultos, true, "", 1);
-			return rvo;
+			return new ResultVO<List<BultoVO>>(lbultos, true, "", 1);
 		}
 		#endregion
 
