@@ -43,8 +43,7 @@ namespace Beltatra.FACT.Plataformas.RUTALOCAL
             agr.PlataformaCodigo = res.Value.PlataformaCodigo;
             agr.RutaCodigo = _RutaCodigo;
             agr.CodigoPostal = res.Value.CodigoPostalAgencia;
-            ResultVO r = ag.Grabar(agr);
-            return r;
+            return ag.Grabar(agr);
         }
 
         public override ResultVO<BindingList<RecogidaVO>> RecogidaTransmitir(BindingList<RecogidaVO> _Recs, ProgresoVO _p)
