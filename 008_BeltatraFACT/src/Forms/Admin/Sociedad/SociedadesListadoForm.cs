@@ -79,7 +79,7 @@ namespace Beltatra.FACT.Forms.Admin.Sociedad
             // On failure the error is shown and rows already in the list stay.
             if (!listaBll.Ok)
             {
-                XtraMessageBox.Show(listaBll.Message, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                XtraMessageBox.Show(listaBll.Message, Reportes.Aplicacion.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             else
             {

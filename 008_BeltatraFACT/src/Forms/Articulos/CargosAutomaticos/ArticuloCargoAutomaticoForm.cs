@@ -93,7 +93,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
         {
             if (Ct.ErroresListado.Count > 0)
             {
-                DevExpress.XtraEditors.XtraMessageBox.Show(Ct.CMsg, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                DevExpress.XtraEditors.XtraMessageBox.Show(Ct.CMsg, Reportes.Aplicacion.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return;
             }
             if (!Validar())return;
@@ -189,7 +189,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                 var rdx = Bl.Existe( p.Codigo, p.Id );
                 if ( !rdx.Ok )
                 {
-                    MessageBox.Show( rdx.Message, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop );
+                    MessageBox.Show( rdx.Message, Reportes.Aplicacion.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop );
                     return Ok;
                 }
                 if ( rdx.Value.Id != 0 )
@@ -206,7 +206,7 @@ namespace Beltatra.FACT.Forms.Articulos.CargosAutomaticos
                 var rdxImp = ImpBl.BuscarPorCodigo( p.ImpuestoCodigo );
                 if ( !rdxImp.Ok )
                 {
-                    DevExpress.XtraEditors.XtraMessageBox.Show( rdxImp.Message, Reportes.c.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop );
+                    DevExpress.XtraEditors.XtraMessageBox.Show( rdxImp.Message, Reportes.Aplicacion.App.NombreCorto, MessageBoxButtons.OK, MessageBoxIcon.Stop );
                     return Ok;
                 }
                 // A tax lookup whose Id is below 1 is treated as not found.

@@ -1,4 +1,4 @@
-namespace Beltatra.FACT.Reportes.c
+namespace Beltatra.FACT.Reportes.Aplicacion
 {
     /// <summary>
     /// Datos de la aplicación para los informes y los mensajes: NombreCorto es el título de los
