@@ -130,7 +130,7 @@ namespace Beltatra.FACT.Comunicaciones
                                     // handler swallows, so this property stays unchanged.
                                     throw new Exception(r.Message);
                                 }
-                                destProps.First(x => x.Name == sourceProp.Name).SetValue(dest, (object)destPropValue, null);
+                                destProps.First(x => x.Name == sourceProp.Name).SetValue(dest, destPropValue, null);
                             }
                             catch (Exception)
                             {
@@ -193,7 +193,7 @@ namespace Beltatra.FACT.Comunicaciones
                                 {
                                     return r;
                                 }
-                                destProps.First(x => x.Name == sourceProp.Name).SetValue(dest, (object)destPropValue, null);
+                                destProps.First(x => x.Name == sourceProp.Name).SetValue(dest, destPropValue, null);
                             }
                             catch (Exception ex)
                             {
