@@ -8,6 +8,6 @@ namespace Telmedor.VO
         /// <summary>
         /// Aviso del campo obligatorio que se deja vacío.
         /// </summary>
-        public const string Celular = "Campo obligatorio";
+        public const string CampoObligatorio = "Campo obligatorio";
     }
 }

@@ -189,8 +189,8 @@ namespace Beltatra.FACT.Forms.Rutas.Urbanos
         {
             base.Cntrls();
             Ct.Mayuscula = u.s.MayusculasTodo;
-            Ct.Add(textEditProvinciaCodigo, 0, lblCntrlCodigo.Text, true, Telmedor.VO.Const.Celular, true);
-            Ct.Add(textEditPoblacion, 1, labelControl2.Text, true, Telmedor.VO.Const.Celular, true);
+            Ct.Add(textEditProvinciaCodigo, 0, lblCntrlCodigo.Text, true, Telmedor.VO.Const.CampoObligatorio, true);
+            Ct.Add(textEditPoblacion, 1, labelControl2.Text, true, Telmedor.VO.Const.CampoObligatorio, true);
             Ct.Add(spinEditKilometros, 2, labelControl4.Text, true);
             Ct.Add(spinEditHoras, 3, labelControl5.Text, true);
             Ct.Add(spinEditMinutos, 4, labelControl6.Text, true);
