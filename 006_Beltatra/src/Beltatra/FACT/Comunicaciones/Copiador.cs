@@ -104,10 +104,10 @@ namespace Beltatra.FACT.Comunicaciones
 
                                 if (source.GetType().IsArray)
                                 {
-                                    var aaa = source as Array;
+                                    var sourceArray = source as Array;
                                     var listado = new System.Collections.Generic.List<object>();
 
-                                    foreach (var item in aaa)
+                                    foreach (var item in sourceArray)
                                     {
                                     }
                                 }
@@ -173,10 +173,10 @@ namespace Beltatra.FACT.Comunicaciones
 
                                 if (source.GetType().IsArray)
                                 {
-                                    var aaa = source as Array;
+                                    var sourceArray = source as Array;
                                     var listado = new System.Collections.Generic.List<object>();
 
-                                    foreach (var item in aaa)
+                                    foreach (var item in sourceArray)
                                     {
                                     }
                                 }
