@@ -165,8 +165,7 @@ namespace Beltatra.FACT.Reportes
                     }
                     if (logoSociedad.Value != null)
                     {
-                        var logoImage = new Bitmap(logoSociedad.Value.ToBitmap());
-                        xrPictureBoxLogo.Image = logoImage;
+                        xrPictureBoxLogo.Image = new Bitmap(logoSociedad.Value.ToBitmap());
                     }
 
                     var logoSociedadPie = SoBll.BuscarLogoPiePorSociedadCodigo(_factura.SociedadCodigo);
@@ -178,8 +177,7 @@ namespace Beltatra.FACT.Reportes
                     }
                     if (logoSociedadPie.Value != null)
                     {
-                        var logoImage = new Bitmap(logoSociedadPie.Value.ToBitmap());
-                        xrPictureBoxLogoPie.Image = logoImage;
+                        xrPictureBoxLogoPie.Image = new Bitmap(logoSociedadPie.Value.ToBitmap());
                     }
                 }
 
