@@ -1,6 +1,0 @@
-namespace Beltatra.FACT.BLL.Core
-{
-    public partial class ValoracionesV2BLL
-    {
-    }
-}
