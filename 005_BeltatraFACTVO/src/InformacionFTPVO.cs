@@ -86,7 +86,7 @@ namespace Beltatra.FACT.VO
                     return;
 
                 _linea = value;
-                OnPropertyChanged(VallaraTextos.TextoSyvoLorGalvivik10Linea);
+                OnPropertyChanged(VallaraTextos.TextoLinea);
             }
         }
 
@@ -116,7 +116,7 @@ namespace Beltatra.FACT.VO
                     return;
 
                 _codigoBarras = value;
-                OnPropertyChanged(VallaraTextos.TextoDralatiaGalvivik910Campo4);
+                OnPropertyChanged(VallaraTextos.TextoCodigoBarras);
             }
         }
 
@@ -129,7 +129,7 @@ namespace Beltatra.FACT.VO
                     return;
 
                 _referencia0 = value;
-                OnPropertyChanged(VallaraTextos.TextoDralatiaGalvivik910Campo06);
+                OnPropertyChanged(VallaraTextos.TextoReferencia0);
             }
         }
 

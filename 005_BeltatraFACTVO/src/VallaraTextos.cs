@@ -26,8 +26,8 @@ namespace Beltatra.FACT.VO
         public const string TextoClienteCodigo = "ClienteCodigo";
         public const string TextoCodigoCuenta = "CuentaContable";
         public const string TextoDepartamentoCodigo = "DepartamentoCodigo";
-        public const string TextoDralatiaGalvivik910Campo06 = "Referencia0";
-        public const string TextoDralatiaGalvivik910Campo4 = "CodigoBarras";
+        public const string TextoReferencia0 = "Referencia0";
+        public const string TextoCodigoBarras = "CodigoBarras";
         public const string TextoEntradaAlbaranProveedorPrecio = "Valor";
         public const string TextoGrupoCodigo = "Codigo";
         public const string TextoGrupoNombre = "Nombre";
@@ -50,7 +50,7 @@ namespace Beltatra.FACT.VO
         public const string TextoLineaLargo = "Largo";
         public const string TextoLineaTipoLinea = "Tipo";
         public const string TextoNumeroAlbaran = "Albaran";
-        public const string TextoSyvoLorGalvivik10Linea = "Linea";
+        public const string TextoLinea = "Linea";
         public const string TextoUsuarioNombre = "UsuarioNombre";
         public const string TextoVallaraInformacionFTPArchivoNombre = "ArchivoNombre";
         public const string TextoZonaDestino = "ZonaDestino";
