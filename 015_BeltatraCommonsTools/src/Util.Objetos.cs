@@ -753,20 +753,20 @@ namespace Beltatra.Commons.Tools
             //2) Tenemos que multiplicar cada dígito por la tabla del 10
 
             int sumaControl1 = 0;
-            sumaControl1 = sumaControl1 + (int.Parse(Cod1[0].ToString()) * (int)4);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod1[1].ToString()) * (int)8);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod1[2].ToString()) * (int)5);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod1[3].ToString()) * (int)10);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod2[0].ToString()) * (int)9);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod2[1].ToString()) * (int)7);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod2[2].ToString()) * (int)3);
-            sumaControl1 = sumaControl1 + (int.Parse(Cod2[3].ToString()) * (int)6);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod1[0].ToString()) * 4);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod1[1].ToString()) * 8);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod1[2].ToString()) * 5);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod1[3].ToString()) * 10);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod2[0].ToString()) * 9);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod2[1].ToString()) * 7);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod2[2].ToString()) * 3);
+            sumaControl1 = sumaControl1 + (int.Parse(Cod2[3].ToString()) * 6);
 
             // Control digit = 11 - (sum mod 11). A result of 11 (sum divisible by 11) becomes 0
             // and 10 becomes 1, so it is always a single digit. Example: sum 100 → 100 mod 11 = 1
             // → 10 → 1.
-            sumaControl1 = (int)(sumaControl1 % 11);
-            sumaControl1 = (int)(11 - sumaControl1);
+            sumaControl1 = sumaControl1 % 11;
+            sumaControl1 = 11 - sumaControl1;
 
             if (sumaControl1 == 10) sumaControl1 = 1;
             if (sumaControl1 == 11) sumaControl1 = 0;
@@ -780,18 +780,18 @@ namespace Beltatra.Commons.Tools
 
             int sumaControl2 = 0;
             sumaControl2 = sumaControl2 + int.Parse(NumCuenta[0].ToString());
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[1].ToString()) * (int)2);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[2].ToString()) * (int)4);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[3].ToString()) * (int)8);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[4].ToString()) * (int)5);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[5].ToString()) * (int)10);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[6].ToString()) * (int)9);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[7].ToString()) * (int)7);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[8].ToString()) * (int)3);
-            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[9].ToString()) * (int)6);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[1].ToString()) * 2);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[2].ToString()) * 4);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[3].ToString()) * 8);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[4].ToString()) * 5);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[5].ToString()) * 10);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[6].ToString()) * 9);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[7].ToString()) * 7);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[8].ToString()) * 3);
+            sumaControl2 = sumaControl2 + (int.Parse(NumCuenta[9].ToString()) * 6);
 
-            sumaControl2 = (int)(sumaControl2 % 11);
-            sumaControl2 = (int)(11 - sumaControl2);
+            sumaControl2 = sumaControl2 % 11;
+            sumaControl2 = 11 - sumaControl2;
 
             if (sumaControl2 == 10) sumaControl2 = 1;
             if (sumaControl2 == 11) sumaControl2 = 0;
