@@ -317,7 +317,7 @@ namespace Beltatra.FACT.BLL
                     // group has the same key fields anyway.
                     AlbaranVO autoConsolidado = new AlbaranVO()
                     {
-                        Albaran = (long)_albNuevo.Value,
+                        Albaran = _albNuevo.Value,
                         Remitente = primerConsolidado.Remitente,
                         Destinatario = primerConsolidado.Destinatario,
                         Fecha = primerConsolidado.Fecha,

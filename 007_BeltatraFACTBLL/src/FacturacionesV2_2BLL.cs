@@ -1013,9 +1013,9 @@ namespace Beltatra.FACT.BLL
                 _fac.RecargoFijoFacturaCodigo = "";
                 _fac.Resumenes = new BindingList<FacturaResumenVO>();
 
-                var ZonaCliente = (string)Cli.ZonaFiscal;
+                var ZonaCliente = Cli.ZonaFiscal;
                 _fac.ClienteZona = ZonaCliente;
-                var ZonaSocieded = (string)SocVO.ZonaFiscal;
+                var ZonaSocieded = SocVO.ZonaFiscal;
                 _fac.SociedadZona = ZonaSocieded;
                 _fac.Version = _df.ProgramVersion.ToString();
 
