@@ -210,7 +210,7 @@ namespace Beltatra.FACT.BLL
             }
 
             // Only the Id of _p reaches the DAL; the other fields serve only the guard above.
-            rvo = ((BaseDAL<PersonaVO>)_dal).BorrarPorId(((PersonaVO)_p).Id, _tx);
+            rvo = ((BaseDAL<PersonaVO>)_dal).BorrarPorId(_p.Id, _tx);
             return rvo;
         }
 

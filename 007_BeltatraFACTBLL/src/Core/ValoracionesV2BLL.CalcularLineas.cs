@@ -219,8 +219,7 @@ namespace Beltatra.FACT.BLL.Core
 
             ArticuloVO artCargo = _dicArticulos[_codigoDeCargo];
 
-            // This cast throws unless the note's origin service is a LLamadaVO.
-            LLamadaVO llamadaOrigenVo = (LLamadaVO)_alb.ServicioOrigenVo;
+            LLamadaVO llamadaOrigenVo = _alb.ServicioOrigenVo;
             // The key has the form "originArticle|chargeArticle|vehicle". All three must match a
             // tariff line.
             string	claveDeBusqueda = llamadaOrigenVo.ArticuloCodigo + "|" + _codigoDeCargo + "|" + llamadaOrigenVo.VehiculoCodigo;
