@@ -23,8 +23,7 @@ namespace Beltatra.FACT.BLL
         public static ResultVO Init()
         {
             TelmedorLog.Trace("");
-            ResultVO ret = SistemaDAL.Init();
-            return ret;
+            return SistemaDAL.Init();
         }
 
 
@@ -52,8 +51,7 @@ namespace Beltatra.FACT.BLL
         public static ResultVO<SqlVO> SqlServerVersion()
         {
             TelmedorLog.Trace("");
-            ResultVO<SqlVO> ret = SistemaDAL.SqlServerVersion();
-            return ret;
+            return SistemaDAL.SqlServerVersion();
         }
 
         /// <summary>
@@ -63,8 +61,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
             TelmedorLog.Debug("");
-            ResultVO ret = SistemaDAL.BaseDatosProbarConexion(cfgBD, _TimeOut);
-            return ret;
+            return SistemaDAL.BaseDatosProbarConexion(cfgBD, _TimeOut);
         }
 
         /// <summary>
@@ -82,8 +79,7 @@ namespace Beltatra.FACT.BLL
         public static ResultVO<CfgConexionBaseDatosVO> BaseDatosRecuperarConfiguracion()
         {
             TelmedorLog.Trace("");
-            ResultVO<CfgConexionBaseDatosVO> ret = SistemaDAL.BaseDatosRecuperarConfiguracion();
-            return ret;
+            return SistemaDAL.BaseDatosRecuperarConfiguracion();
         }
 
         /// <summary>
@@ -92,8 +88,7 @@ namespace Beltatra.FACT.BLL
         public static ResultVO BaseDeDatosCrearBDVacia(CfgConexionBaseDatosVO _Configuracion)
         {
             TelmedorLog.Trace("");
-            ResultVO ret = SistemaDAL.BaseDeDatosCrearBDVacia(_Configuracion);
-            return ret;
+            return SistemaDAL.BaseDeDatosCrearBDVacia(_Configuracion);
         }
 
         /// <summary>
@@ -102,21 +97,18 @@ namespace Beltatra.FACT.BLL
         public static ResultVO<BindingList<string>> SQLCHECKDB()
         {
             TelmedorLog.Trace("");
-            ResultVO<BindingList<string>> ret = SistemaDAL.SQLCHECKDB();
-            return ret;
+            return SistemaDAL.SQLCHECKDB();
         }
 
         public static ResultVO<bool> SSLCheck()
         {
             TelmedorLog.Trace("");
-            ResultVO<bool> ret = SistemaDAL.SSLCheck();
-            return ret;
+            return SistemaDAL.SSLCheck();
         }
 
         public static ResultVO<bool> FacturasExentoNullaCero()
         {
-            ResultVO<bool> ret = SistemaDAL.FacturasExentoNullaCero();
-            return ret;
+            return SistemaDAL.FacturasExentoNullaCero();
         }
 
         /// <summary>
@@ -124,32 +116,27 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public static ResultVO<bool> ExecutarQuery(string _Query, TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.ExecutarQuery(_Query,_tx);
-            return ret;
+            return SistemaDAL.ExecutarQuery(_Query,_tx);
         }
 
         public static ResultVO<bool> EspanaProvinciasRegionesBorrar(TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.EspanaProvinciasRegionesBorrar(_tx);
-            return ret;
+            return SistemaDAL.EspanaProvinciasRegionesBorrar(_tx);
         }
 
         public static ResultVO<bool> NombreContactoEnDepartamento(TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.NombreContactoEnDepartamento(_tx);
-            return ret;
+            return SistemaDAL.NombreContactoEnDepartamento(_tx);
         }
 
         public static ResultVO<bool> ClienteCodigoEliminarEspacios(TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.ClienteCodigoEliminarEspacios(_tx);
-            return ret;
+            return SistemaDAL.ClienteCodigoEliminarEspacios(_tx);
         }
 
         public static ResultVO<bool> EliminarCerosIzquierdaEnClientesArticulosYTarifas(TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.EliminarCerosIzquierdaEnClientesArticulosYTarifas(_tx);
-            return ret;
+            return SistemaDAL.EliminarCerosIzquierdaEnClientesArticulosYTarifas(_tx);
         }
 
 
@@ -159,32 +146,27 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public static ResultVO<bool> InsertarEnRuta1DesdeTourline(int _RutaOrigen, TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.InsertarEnRuta1DesdeTourline(_RutaOrigen, _tx);
-            return ret;
+            return SistemaDAL.InsertarEnRuta1DesdeTourline(_RutaOrigen, _tx);
         }
 
         public static ResultVO<bool> TourlineCallejeroEliminarCAL(int _Ruta, TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.TourlineCallejeroEliminarCAL(_Ruta, _tx);
-            return ret;
+            return SistemaDAL.TourlineCallejeroEliminarCAL(_Ruta, _tx);
         }
 
         public static ResultVO<bool> BorrarTablaPaises(TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.BorrarTablaPaises(_tx);
-            return ret;
+            return SistemaDAL.BorrarTablaPaises(_tx);
         }
 
         public static ResultVO<bool> PoblcionesCallejeroQuitarDobleEspacio(TransaccionVO _tx = null)
         {
-            ResultVO<bool> ret = SistemaDAL.PoblcionesCallejeroQuitarDobleEspacio(_tx);
-            return ret;
+            return SistemaDAL.PoblcionesCallejeroQuitarDobleEspacio(_tx);
         }
 
         public static ResultVO BorrarIndicesTelmedor()
         {
-            ResultVO ret = SistemaDAL.EliminarIndicesTelmedor();
-            return ret;
+            return SistemaDAL.EliminarIndicesTelmedor();
         }
 
    
@@ -214,28 +196,24 @@ namespace Beltatra.FACT.BLL
 
         public static ResultVO CambiarCodigoClientes(string _CodigoOriginal,string _CodigoNuevo,bool _Combinar=false,TransaccionVO _tx=null)
         {
-            ResultVO ret = SistemaDAL.CambiarCodigoClientes(_CodigoOriginal, _CodigoNuevo, _Combinar,_tx);
-            return ret;
+            return SistemaDAL.CambiarCodigoClientes(_CodigoOriginal, _CodigoNuevo, _Combinar,_tx);
         }
 
 
        
         public static ResultVO CorregirErrorTransmisionCTT()
         {
-            ResultVO ret = SistemaDAL.CorregirErrorTransmisionCTT();
-            return ret;
+            return SistemaDAL.CorregirErrorTransmisionCTT();
         }
 
         public static ResultVO CorregirErrorTransmisionEnvialia()
         {
-            ResultVO ret = SistemaDAL.CorregirErrorTransmisionEnvialia();
-            return ret;
+            return SistemaDAL.CorregirErrorTransmisionEnvialia();
         }
 
         public static ResultVO CorregirErrorTransmisionTIPSA()
         {
-            ResultVO ret = SistemaDAL.CorregirErrorTransmisionTIPSA();
-            return ret;
+            return SistemaDAL.CorregirErrorTransmisionTIPSA();
         }
 
 
@@ -583,32 +561,27 @@ namespace Beltatra.FACT.BLL
 
         public static ResultVO RegistrosMas3MesesBorrar(TransaccionVO _tx = null)
         {
-            ResultVO ret = SistemaDAL.RegistrosMas3MesesBorrar(_tx);
-            return ret;
+            return SistemaDAL.RegistrosMas3MesesBorrar(_tx);
         }
 
         public static ResultVO ActualizaBDVer1_2(TransaccionVO _tx = null)
         {
-            ResultVO ret = SistemaDAL.ActualizaBDVer1_2(_tx);
-            return ret;
+            return SistemaDAL.ActualizaBDVer1_2(_tx);
         }
 
         public static ResultVO TraspasoDatosTarifa(bool forzar = false)
         {
-            ResultVO ret = SistemaDAL.TraspasoDatosTarifa(forzar);
-            return ret;
+            return SistemaDAL.TraspasoDatosTarifa(forzar);
         }
 
         public static ResultVO ActualizaBDVer2(TransaccionVO _tx = null)
         {
-            ResultVO ret = SistemaDAL.ActualizaBDVer2(_tx);
-            return ret;
+            return SistemaDAL.ActualizaBDVer2(_tx);
         }
 
         public static ResultVO ConversionExpress19GLS(TransaccionVO _tx = null)
         {
-            ResultVO ret = SistemaDAL.ConversionExpress19GLS(_tx);
-            return ret;
+            return SistemaDAL.ConversionExpress19GLS(_tx);
         }
 
         /// <summary>
@@ -1120,20 +1093,17 @@ namespace Beltatra.FACT.BLL
 
         public static ResultVO<TelemetriaVO> Telemetria(DateTime _desde,DateTime _hasta, TransaccionVO _tx = null)
         {
-            ResultVO<TelemetriaVO> ret = SistemaDAL.Telemetria(_desde,_hasta,_tx);
-            return ret;
+            return SistemaDAL.Telemetria(_desde,_hasta,_tx);
         }
 
         public static ResultVO CambiaTransitoInternacionalAPuente(ProgresoVO p, TransaccionVO _tx = null)
         {
-            ResultVO ret = SistemaDAL.CambiaTransitoInternacionalAPuente(p,_tx);
-            return ret;
+            return SistemaDAL.CambiaTransitoInternacionalAPuente(p,_tx);
         }
 
         public static ResultVO MarcarEstadosDocumentadosComoTransmitidos(TransaccionVO _tx = null)
         {
-            ResultVO ret = SistemaDAL.MarcarEstadosDocumentadosComoTransmitidos(_tx);
-            return ret;
+            return SistemaDAL.MarcarEstadosDocumentadosComoTransmitidos(_tx);
         }
     }
 }
