@@ -111,8 +111,7 @@ namespace Beltatra.FACT.VO
         /// </summary>
         public object Clone()
         {
-            AlbaranContenidoLineaVO _Clon = (AlbaranContenidoLineaVO)this.MemberwiseClone();
-            return _Clon;
+            return (AlbaranContenidoLineaVO)this.MemberwiseClone();
         }
 
         #endregion

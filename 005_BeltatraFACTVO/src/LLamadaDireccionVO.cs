@@ -796,8 +796,7 @@ namespace Beltatra.FACT.VO
         /// </summary>
         public object Clone()
         {
-            LLamadaDireccionVO o = (LLamadaDireccionVO)this.MemberwiseClone();
-            return o;
+            return (LLamadaDireccionVO)this.MemberwiseClone();
         }
     }
 }

@@ -797,8 +797,7 @@ namespace Beltatra.FACT.VO
         /// </summary>
         public object Clone()
         {
-            LLamadaVO r = (LLamadaVO)MemberwiseClone();
-            return r;
+            return (LLamadaVO)MemberwiseClone();
         }
     }
 }

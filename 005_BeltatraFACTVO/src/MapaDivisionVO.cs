@@ -155,8 +155,7 @@ namespace Beltatra.FACT.VO
         /// </summary>
         public object Clone()
         {
-            MapaDivisionVO o = (MapaDivisionVO)this.MemberwiseClone();
-            return o;
+            return (MapaDivisionVO)this.MemberwiseClone();
         }
 
     }

@@ -519,8 +519,7 @@ namespace Beltatra.FACT.BLL
                     _Regla.Campos.Add(_rc);
                 }
             }
-            ResultVO<BindingList<AlbaranVO>> rst = ReglaAlbaranesListado(_FechaI, _FechaO,_Regla, _Facturados);
-            return rst;
+            return ReglaAlbaranesListado(_FechaI, _FechaO,_Regla, _Facturados);
         }
 
     }

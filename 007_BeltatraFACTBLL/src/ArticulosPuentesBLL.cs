@@ -96,8 +96,7 @@ namespace Beltatra.FACT.BLL
                 listado.Add(new CodDescVO(ar.Codigo, ar.Nombre));
             }
 
-            ResultVO<BindingList<CodDescVO>> brm = new ResultVO<BindingList<CodDescVO>>(listado, true, "", MENSAJE_NIVELES_ENUM.ERROR);
-            return brm;
+            return new ResultVO<BindingList<CodDescVO>>(listado, true, "", MENSAJE_NIVELES_ENUM.ERROR);
         }
 
         /// <summary>

@@ -238,8 +238,7 @@ namespace Beltatra.FACT.BLL
 
                 if (ms != null)
                 {
-                    byte[] pdf = ms.ToArray();
-                    return pdf;
+                    return ms.ToArray();
                 }
 
                 return null;

@@ -367,8 +367,7 @@ namespace Beltatra.Commons.Tools
                 return entrada;
             else
             {
-                string res = "0" + entrada;
-                return res;
+                return "0" + entrada;
             }
         }
 
@@ -378,8 +377,7 @@ namespace Beltatra.Commons.Tools
                 return entrada;
             else
             {
-                string res = "0" + entrada;
-                return res;
+                return "0" + entrada;
             }
         }
 

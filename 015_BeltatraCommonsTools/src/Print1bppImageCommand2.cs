@@ -49,8 +49,7 @@ namespace Beltatra.Commons.Tools
             rowBytes = (width + 7) / 8;
             // Code page 1252 must be available. On .NET Core this requires registering
             // CodePagesEncodingProvider first, otherwise GetEncoding throws.
-            string a = ": GW" + x + "," + y + "," + rowBytes.ToString() + "," + height.ToString() + "," + Encoding.GetEncoding(1252).GetString(imageBytes);
-            return a;
+            return ": GW" + x + "," + y + "," + rowBytes.ToString() + "," + height.ToString() + "," + Encoding.GetEncoding(1252).GetString(imageBytes);
         }
         #endregion
 
@@ -89,8 +88,7 @@ namespace Beltatra.Commons.Tools
             // The data is inverted so that white (255) becomes 00 and black becomes FF.
             InvertirImagen(imageBytes);
             string hexString = ByteArrayToHexString(imageBytes);
-            string a = "^XA^PW" + (x + width) + "" + " ^FO" + x + "," + y + " ^GFA," + imageBytes.Length + "," + imageBytes.Length + "," + rowBytes + "," + hexString + "^FS" + "^XZ";
-            return a;
+            return "^XA^PW" + (x + width) + "" + " ^FO" + x + "," + y + " ^GFA," + imageBytes.Length + "," + imageBytes.Length + "," + rowBytes + "," + hexString + "^FS" + "^XZ";
         }
 
         private static byte[] PackTo1bpp(byte[] pixels, int width, int height, int rowBytes)
