@@ -237,13 +237,13 @@ namespace Beltatra.FACT.BLL
     /// 30/01/2008
     /// </summary>
     /// <param name="_ClienteCodigo"></param>
-    /// <param name="_Referencia2"></param>
+    /// <param name="_Referencia1"></param>
     /// <returns></returns>
-    public ResultVO<BindingList<AlbaranVO>> ListadoPorClienteYReferencia1(string _ClienteCodigo, string _Referencia2)
+    public ResultVO<BindingList<AlbaranVO>> ListadoPorClienteYReferencia1(string _ClienteCodigo, string _Referencia1)
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).ListadoPorClienteYReferencia1(_ClienteCodigo, _Referencia2, null);
+      return ((AlbaranesDAL)_dal).ListadoPorClienteYReferencia1(_ClienteCodigo, _Referencia1, null);
     }//ListadoPorClienteYReferencia1
     /// <summary>
     /// 30/01/2008
@@ -265,14 +265,14 @@ namespace Beltatra.FACT.BLL
     /// Busca por la referencia1
     /// </summary>
     /// <param name="_ClienteCodigo"></param>
-    /// <param name="_Referencia2"></param>
+    /// <param name="_Referencia1"></param>
     /// <param name="_tx"></param>
     /// <returns></returns>
-    public ResultVO<AlbaranVO> BuscarPorClienteYReferencia1(string _ClienteCodigo, string _Referencia2, TransaccionVO _tx = null)
+    public ResultVO<AlbaranVO> BuscarPorClienteYReferencia1(string _ClienteCodigo, string _Referencia1, TransaccionVO _tx = null)
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).BuscarPorClienteYReferencia1(_ClienteCodigo, _Referencia2, _tx);
+      return ((AlbaranesDAL)_dal).BuscarPorClienteYReferencia1(_ClienteCodigo, _Referencia1, _tx);
     }//BuscarPorClienteYReferencia1
     /// <summary>
     /// 30/01/2008
