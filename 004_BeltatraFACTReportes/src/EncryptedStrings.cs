@@ -1,5 +1,5 @@
 // Stand-in for the numbered string accessor that AlbaranTripleReport.InitializeComponentPart7.cs and
-// MDIRibbonParent.10.cs call (EncryptedStrings.Get(n)). The original table is not part of the
+// MDIRibbonParent.InitializeComponent.cs call (EncryptedStrings.Get(n)). The original table is not part of the
 // sources and is not decoded: each key gives the placeholder of
 // A.c7ae400d240fecd0ccc4e74637e4bef4d, made from the key and usable as a name (for example
 // "s213"); the same keys stand for the same texts in all these accessors.
