@@ -267,7 +267,7 @@ namespace Beltatra.FACT.Forms.Ventas
             if (v == null) return;
 
             // The log text names the band selected in gtTrP, not the row given by e.RowHandle.
-            string s = Kagonto2(gtTrP.Seleccion);
+            string s = TramoDescripcion(gtTrP.Seleccion);
 
             // Only price edits are logged. Weight edits to a band leave no entry.
             if (e.Column.FieldName == "Precio")
@@ -282,7 +282,7 @@ namespace Beltatra.FACT.Forms.Ventas
         /// </summary>
         /// <param name="_s"></param>
         /// <returns></returns>
-        private string Kagonto2(PesoPrecioVO _s)
+        private string TramoDescripcion(PesoPrecioVO _s)
         {
             // Joins the band's keys and weight. Peso uses the "n3" format, so 2.5 becomes "2.500"
             // under en-US culture and "2,500" under es-ES.
@@ -295,7 +295,7 @@ namespace Beltatra.FACT.Forms.Ventas
             GridView v = sender as GridView;
             if (v == null) return;
 
-            string s = Kagonto(v, e);
+            string s = LineaDescripcion(v, e);
 
             // Only these eight charge fields are logged. Edits to any other article column leave
             // no entry. Each entry reads "article, origin, destination, transit a new value".
@@ -331,7 +331,7 @@ namespace Beltatra.FACT.Forms.Ventas
         /// <param name="v"></param>
         /// <param name="e"></param>
         /// <returns></returns>
-        private string Kagonto(GridView v, CellValueChangedEventArgs e)
+        private string LineaDescripcion(GridView v, CellValueChangedEventArgs e)
         {
             // These four columns must exist in the view under these field names for the log text
             // to be built.

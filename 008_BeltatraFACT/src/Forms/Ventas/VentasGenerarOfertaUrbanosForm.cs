@@ -100,7 +100,7 @@ namespace Beltatra.FACT.Forms.Ventas
             Gt.AlSeleccionarVariosCantidad += _Os => { };
         }
 
-        string Kagonto2(Beltatra.FACT.VO.PesoPrecioVO _s)
+        string TramoDescripcion(Beltatra.FACT.VO.PesoPrecioVO _s)
         {
             // Peso uses the "#.##" format, so 12.345 gives "12.35" and 0 gives an empty last
             // field.
@@ -111,7 +111,7 @@ namespace Beltatra.FACT.Forms.Ventas
         void GridViewArticulos_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
             var v = sender as DevExpress.XtraGrid.Views.Grid.GridView; if (v == null) return;
-            string s = Kagonto(v, e);
+            string s = LineaDescripcion(v, e);
             // Only Precio edits are logged; changes to other columns leave no entry.
             if (e.Column.FieldName == "Precio") p1.InfoAdd(s + " PRECIO: " + e.Value.ToString());
         }
@@ -121,7 +121,7 @@ namespace Beltatra.FACT.Forms.Ventas
         /// must stay in the lines grid. Each cell must also hold a value, because ToString is
         /// called on it.
         /// </summary>
-        string Kagonto(DevExpress.XtraGrid.Views.Grid.GridView v, CellValueChangedEventArgs e)
+        string LineaDescripcion(DevExpress.XtraGrid.Views.Grid.GridView v, CellValueChangedEventArgs e)
         {
             string s1 = v.GetRowCellValue(e.RowHandle, v.Columns["Codigo"]).ToString();
             string s2 = v.GetRowCellValue(e.RowHandle, v.Columns["Vehiculo"]).ToString();
