@@ -500,7 +500,7 @@ namespace Beltatra.FACT.Forms.Trafico
 
                 MinMax();
                 Sumatoria();
-                Garabias(_o);
+                GrabarSinCerrar(_o);
                 ControlesActivo(true);
             };
             f.AlKms += _o =>
@@ -539,7 +539,7 @@ namespace Beltatra.FACT.Forms.Trafico
         /// Once an address is saved, the call is saved too, so its time window and totals, just
         /// recomputed from its addresses, are kept; the form stays open.
         /// </summary>
-        private void Garabias(LLamadaDireccionVO _o)
+        private void GrabarSinCerrar(LLamadaDireccionVO _o)
         {
             GrabarYCerrar(false);
         }
