@@ -58,98 +58,98 @@ namespace Beltatra.FACT.Forms
             for (int i = 0; i < u.c.PersonaPrivilegios.Count; i++)
             {
                 //Cargar privilegios
-                if (u.c.PersonaPrivilegios[i].VentanaId == 100)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Personal)
                 {
                     barButtonItemPersonal.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 110)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Facturacion_Clientes)
                 {
                     barButtonItemFacturarClientes.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 113)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Facturacion_Consultas)
                 {
                     barButtonItemConsultarFacturacion.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 120)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Mapa_Divisiones)
                 {
                     barButtonItemMapaDivision.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 121)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Zonas)
                 {
                     barButtonItemZonas.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 130)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes)
                 {
                     barButtonItemClientes.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 131)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Tarifas_Clientes)
                 {
                     barButtonItemTarifasClientes.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-				if (u.c.PersonaPrivilegios[i].VentanaId == 135)
+				if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Sociedades)
                 {
                     barButtonItemSociedades.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-				if (u.c.PersonaPrivilegios[i].VentanaId == 140)
+				if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Registros)
                 {
 					btnRegistros.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 150)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Configuracion)
                 {
                     // Window 150 governs two buttons, so one Leer flag enables or disables both
                     // together.
                     btnConfiguracion.Enabled = u.c.PersonaPrivilegios[i].Leer;
                     btnBaseDatosFix.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 114)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Facturacion_Gestion_Cobros)
                 {
 					barButtonItemGestionDeCobros.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 115)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Facturacion_Gestion_Remesas)
                 {
 					barButtonItemGestionDeRemesas.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 160)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.LLamadas)
                 {
                     barButtonItemConsultarServicios.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 161)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Trafico)
                 {
                     barButtonItemJefeDeTrafico.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 432)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes_Direcciones_Habituales)
                 {
                     barButtonItemDirHabituales.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 433)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes_Departamentos)
                 {
                     barButtonItemDepartamentos.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 434)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes_Cecos)
                 {
                     barButtonItemCecos.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 435)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes_Grupos)
                 {
                     barButtonItemGrupos.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 436)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes_Actividades)
                 {
                     barButtonItemActividades.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 136)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes_Estatus)
                 {
                     barButtonItemEstatusCliente.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 151)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.ImpresorasConfiguracion)
                 {
                     btnImpresorasConfiguracion.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 310)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Vehiculos)
                 {
                     barButtonItemVehiculos.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-				if (u.c.PersonaPrivilegios[i].VentanaId == 190)
+				if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Articulos)
                 {
                     // Window 190 covers all six article lists at once. They cannot be granted
                     // separately through this loop.
@@ -160,25 +160,25 @@ namespace Beltatra.FACT.Forms
                     barButtonItemArticulosMensajeros.Enabled = u.c.PersonaPrivilegios[i].Leer;
                     barButtonItemArticulosTodos.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 220)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.WebManager)
                 {
                     // Window 220 covers both web entries together.
                     barButtonItemClientesUsuariosWeb.Enabled = u.c.PersonaPrivilegios[i].Leer;
                     barButtonItemConfiguracionGeneralWeb.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-				if (u.c.PersonaPrivilegios[i].VentanaId == 116)
+				if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Facturacion_Fija)
                 {
 					barButtonItemFacturacionFijaMensual.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 175)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Albaranes_Valoracion)
                 {
                     btnAlbaranesValoraracionAlbaranes.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 202)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Ventas_Ofertas)
                 {
                     btnVentasTarifaGenerar.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
-                if (u.c.PersonaPrivilegios[i].VentanaId == 678)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.SQLConsultas)
                 {
                     barButtonItemConsultasSQL.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }

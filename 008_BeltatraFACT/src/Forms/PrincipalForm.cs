@@ -436,7 +436,7 @@ namespace Beltatra.FACT.Forms
                 return;
             for (int i = 0; i < u.c.PersonaPrivilegios.Count; i++)
             {
-                if (u.c.PersonaPrivilegios[i].VentanaId == 100)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)Admin.Personal.PesonaVentanaEn.Personal)
                 {
                 }
             }

@@ -85,7 +85,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 
                     // The button follows the read right of the privilege entry for window 190.
                     // With no such entry it stays as it is, and with several the last one wins.
-                    if (u.c.PersonaPrivilegios[i].VentanaId == 190)
+                    if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Articulos)
                     {
                         simpleButtonArticuloNuevo.Enabled = u.c.PersonaPrivilegios[i].Leer;
 
