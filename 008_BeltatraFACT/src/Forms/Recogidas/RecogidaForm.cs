@@ -237,7 +237,7 @@ namespace Beltatra.FACT.Forms.Recogidas
 
         public event Action<RecogidaVO> AlGrabar;
 
-        private void RecogidassForm_Load(object sender, EventArgs e)
+        private void RecogidaForm_Load(object sender, EventArgs e)
         {
             // In the designer the saved window settings are not read.
             if ((this.Site != null && this.Site.DesignMode) == true) return;
@@ -1122,7 +1122,7 @@ namespace Beltatra.FACT.Forms.Recogidas
             this.barButtonItemOperativa.ItemClick += this.barButtonItemOperativa_ItemClick;
             this.simpleButtonCargarDireccionClienteOrigen.Click += this.simpleButtonCargarDireccionClienteOrigen_Click;
             this.simpleButtonCargarDireccionClienteDestino.Click += this.simpleButtonCargarDireccionClienteDestino_Click;
-            this.Load += this.RecogidassForm_Load;
+            this.Load += this.RecogidaForm_Load;
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlEstados)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridViewEstados)).EndInit();

@@ -1662,7 +1662,7 @@ namespace Beltatra.FACT.Forms.Rutas
             MinimizeBox = false;
             Name = "RutaForm";
             Text = "Ruta";
-            Load += PagoFormaForm_Load;
+            Load += RutaForm_Load;
             Shown += RutaForm_Shown;
             ((System.ComponentModel.ISupportInitialize)textEditNombre.Properties).EndInit();
             ((System.ComponentModel.ISupportInitialize)barManager1).EndInit();

@@ -65,7 +65,7 @@ namespace Beltatra.FACT.Forms.Rutas
         /// The controls are filled here on Load. Cntrls waits for Shown, which fires after the form
         /// is visible.
         /// </summary>
-        private void PagoFormaForm_Load(object sender, EventArgs e)
+        private void RutaForm_Load(object sender, EventArgs e)
         {
             Ini();
         }

@@ -1869,7 +1869,7 @@ namespace Beltatra.FACT.Forms.Ventas
             this.Controls.Add(this.xtraTabControlEstadisticas);
             this.Name = "EstadisticasAgenciaForm";
             this.Text = "Estadísticas por Cantidades ";
-            this.Load += new System.EventHandler(this.EstadisticasAgenciaForm_Load);
+            this.Load += new System.EventHandler(this.EstadisticasPorCantidadesForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceAnoMes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceClientes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceArticulos)).EndInit();

@@ -156,7 +156,7 @@ namespace Beltatra.FACT.Forms.Ventas
             Tag = PesonaVentanaEn.Ventas_Estadisticas_Agencia;
         }
 
-        private void EstadisticasAgenciaForm_Load(object sender, EventArgs e)
+        private void EstadisticasPorCantidadesForm_Load(object sender, EventArgs e)
         {
             // The business object is created here rather than in the constructor, so it stays null
             // until the form has loaded. Every query handler uses it, which is why it is created

@@ -214,7 +214,7 @@ namespace Beltatra.FACT.Forms.Ventas {
         /// chart events. Keep this order. The grids and bl must exist before any handler can run a
         /// query, and the handlers are attached last.
         /// </summary>
-        private void EstadisticasAgenciaForm_Load(object sender, EventArgs e) {
+        private void EstadisticasPorMesesForm_Load(object sender, EventArgs e) {
             // Created here rather than in the constructor. Because the subscriptions come after
             // this line, a query started through them always finds bl assigned.
             bl = new AlbaranesBLL();

@@ -2026,7 +2026,7 @@ namespace Beltatra.FACT.Forms.Ventas
             this.Controls.Add(this.xtraTabControlEstadisticas);
             this.Name = "EstadisticasPorMesesForm";
             this.Text = "Estadísticas";
-            this.Load += new System.EventHandler(this.EstadisticasAgenciaForm_Load);
+            this.Load += new System.EventHandler(this.EstadisticasPorMesesForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceAnoMes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceClientes)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceArticulos)).EndInit();

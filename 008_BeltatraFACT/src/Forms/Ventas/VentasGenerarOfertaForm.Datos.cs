@@ -193,7 +193,7 @@ namespace Beltatra.FACT.Forms.Ventas
             }
         }
 
-        private void TarifasForm2_Load(object sender, EventArgs e)
+        private void VentasGenerarOfertaForm_Load(object sender, EventArgs e)
         {
             // The saved layout is applied only if the file exists. The first run uses the designer
             // layout.
@@ -344,7 +344,7 @@ namespace Beltatra.FACT.Forms.Ventas
         }
 
 
-        private void TarifasForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void VentasGenerarOfertaForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The article grid layout is written on every close, replacing the previous file, and
             // is read back on the next load.

@@ -1486,8 +1486,8 @@ namespace Beltatra.FACT.Forms.Ventas
             this.Controls.Add(this.barDockControlTop);
             this.Name = "VentasGenerarOfertaForm";
             this.Text = "Generar oferta";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TarifasForm_FormClosing);
-            this.Load += new System.EventHandler(this.TarifasForm2_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VentasGenerarOfertaForm_FormClosing);
+            this.Load += new System.EventHandler(this.VentasGenerarOfertaForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceArticulos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceTramosPesos)).EndInit();

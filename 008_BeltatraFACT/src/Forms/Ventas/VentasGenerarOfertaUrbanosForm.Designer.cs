@@ -1186,8 +1186,8 @@ namespace Beltatra.FACT.Forms.Ventas
             this.Controls.Add(this.barDockControlTop);
             this.Name = "VentasGenerarOfertaUrbanosForm";
             this.Text = "Generar ofertas urbanos";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.TarifasForm_FormClosing);
-            this.Load += new System.EventHandler(this.TarifasForm2_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.VentasGenerarOfertaUrbanosForm_FormClosing);
+            this.Load += new System.EventHandler(this.VentasGenerarOfertaUrbanosForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSourceArticulos)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).EndInit();

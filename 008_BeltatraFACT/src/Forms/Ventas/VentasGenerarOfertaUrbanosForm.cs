@@ -65,7 +65,7 @@ namespace Beltatra.FACT.Forms.Ventas
 
         
 
-        private void TarifasForm2_Load(object sender, EventArgs e)
+        private void VentasGenerarOfertaUrbanosForm_Load(object sender, EventArgs e)
         {
             // The grid layout is restored only when the file saved on closing already exists.
             if (System.IO.File.Exists(u.c.OfertaEconomicasUrbanosGridCnfg)) gridViewTarrifaLineas.RestoreLayoutFromXml(u.c.OfertaEconomicasUrbanosGridCnfg);
@@ -130,7 +130,7 @@ namespace Beltatra.FACT.Forms.Ventas
             return s1 + "," + s2 + "-" + s3;
         }
 
-        private void TarifasForm_FormClosing(object sender, FormClosingEventArgs e)
+        private void VentasGenerarOfertaUrbanosForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             gridViewTarrifaLineas.SaveLayoutToXml(u.c.OfertaEconomicasUrbanosGridCnfg);
         }

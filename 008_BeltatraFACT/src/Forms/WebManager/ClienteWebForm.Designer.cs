@@ -1669,7 +1669,7 @@ namespace Beltatra.FACT.Forms.WebManager
             this.MinimumSize = new System.Drawing.Size(900, 630);
             this.Name = "ClienteWebForm";
             this.Text = "----";
-            this.Load += new System.EventHandler(this.DptoForm_Load);
+            this.Load += new System.EventHandler(this.ClienteWebForm_Load);
             ((System.ComponentModel.ISupportInitialize)(this.textEditClave.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditUsuario.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();

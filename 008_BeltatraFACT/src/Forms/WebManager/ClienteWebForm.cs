@@ -216,7 +216,7 @@ namespace Beltatra.FACT.Forms.WebManager
             this.Ini();
         }
 
-        private void DptoForm_Load(object sender, EventArgs e)
+        private void ClienteWebForm_Load(object sender, EventArgs e)
         {
         }
 

@@ -1844,7 +1844,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
             this.MinimumSize = new System.Drawing.Size(950, 580);
             this.Name = "CrmEmpresaForm";
             this.Text = "Mantenimiento de Empresa";
-            this.Load += new System.EventHandler(this.PagoFormaForm_Load);
+            this.Load += new System.EventHandler(this.CrmEmpresaForm_Load);
             this.Shown += new System.EventHandler(this.CrmEmpresaForm_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditRazonSocial.Properties)).EndInit();

@@ -233,7 +233,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
             Datos();
         }
 
-        private void PagoFormaForm_Load(object sender, EventArgs e)
+        private void CrmEmpresaForm_Load(object sender, EventArgs e)
         {
             Size = u.s.VenCrmEmpresa.Tamano;
             Location = u.s.VenCrmEmpresa.Ubicacion;
