@@ -631,53 +631,53 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             r.Ok = true;
             string columnanecesaria = string.Empty;
 
-            columnanecesaria += Ppppp(_c.Albaran);
-            columnanecesaria += Ppppp(_c.ExpedicionNumero);
-            columnanecesaria += Ppppp(_c.ClienteCodigo);
-            columnanecesaria += Ppppp(_c.DepartamentoCodigo);
-            columnanecesaria += Ppppp(_c.ArticuloCodigo);
-            columnanecesaria += Ppppp(_c.Fecha);
-            columnanecesaria += Ppppp(_c.Referencia1);
-            columnanecesaria += Ppppp(_c.Referencia2);
-            columnanecesaria += Ppppp(_c.Observaciones);
-            columnanecesaria += Ppppp(_c.IdentificacionDestinatario);
-            columnanecesaria += Ppppp(_c.RNombre);
-            columnanecesaria += Ppppp(_c.RProvincia);
-            columnanecesaria += Ppppp(_c.RPoblacion);
-            columnanecesaria += Ppppp(_c.RCodigoPostal);
-            columnanecesaria += Ppppp(_c.RVia);
-            columnanecesaria += Ppppp(_c.RDireccion);
-            columnanecesaria += Ppppp(_c.RNumero);
-            columnanecesaria += Ppppp(_c.RPiso);
-            columnanecesaria += Ppppp(_c.RTelefono);
-            columnanecesaria += Ppppp(_c.REmail);
-            columnanecesaria += Ppppp(_c.RPais);
-            columnanecesaria += Ppppp(_c.DNombre);
-            columnanecesaria += Ppppp(_c.DProvincia);
-            columnanecesaria += Ppppp(_c.DPoblacion);
-            columnanecesaria += Ppppp(_c.DCodigoPostal);
-            columnanecesaria += Ppppp(_c.DVia);
-            columnanecesaria += Ppppp(_c.DDireccion);
-            columnanecesaria += Ppppp(_c.DNumero);
-            columnanecesaria += Ppppp(_c.DPiso);
-            columnanecesaria += Ppppp(_c.DTelefono);
-            columnanecesaria += Ppppp(_c.DEmail);
-            columnanecesaria += Ppppp(_c.DPais);
-            columnanecesaria += Ppppp(_c.Bultos);
-            columnanecesaria += Ppppp(_c.Peso);
-            columnanecesaria += Ppppp(_c.Alto);
-            columnanecesaria += Ppppp(_c.Ancho);
-            columnanecesaria += Ppppp(_c.Largo);
-            columnanecesaria += Ppppp(_c.Anticipo);
-            columnanecesaria += Ppppp(_c.Reembolso);
-            columnanecesaria += Ppppp(_c.Valor);
-            columnanecesaria += Ppppp(_c.CobrarCuentaCliente);
-            columnanecesaria += Ppppp(_c.AcuseCon);
-            columnanecesaria += Ppppp(_c.PortesDebido);
-            columnanecesaria += Ppppp(_c.SabadoEntrega);
-            columnanecesaria += Ppppp(_c.RetornoCon);
-            columnanecesaria += Ppppp(_c.GestionOrigen);
-            columnanecesaria += Ppppp(_c.GestionDestino);
+            columnanecesaria += ColumnaFaltante(_c.Albaran);
+            columnanecesaria += ColumnaFaltante(_c.ExpedicionNumero);
+            columnanecesaria += ColumnaFaltante(_c.ClienteCodigo);
+            columnanecesaria += ColumnaFaltante(_c.DepartamentoCodigo);
+            columnanecesaria += ColumnaFaltante(_c.ArticuloCodigo);
+            columnanecesaria += ColumnaFaltante(_c.Fecha);
+            columnanecesaria += ColumnaFaltante(_c.Referencia1);
+            columnanecesaria += ColumnaFaltante(_c.Referencia2);
+            columnanecesaria += ColumnaFaltante(_c.Observaciones);
+            columnanecesaria += ColumnaFaltante(_c.IdentificacionDestinatario);
+            columnanecesaria += ColumnaFaltante(_c.RNombre);
+            columnanecesaria += ColumnaFaltante(_c.RProvincia);
+            columnanecesaria += ColumnaFaltante(_c.RPoblacion);
+            columnanecesaria += ColumnaFaltante(_c.RCodigoPostal);
+            columnanecesaria += ColumnaFaltante(_c.RVia);
+            columnanecesaria += ColumnaFaltante(_c.RDireccion);
+            columnanecesaria += ColumnaFaltante(_c.RNumero);
+            columnanecesaria += ColumnaFaltante(_c.RPiso);
+            columnanecesaria += ColumnaFaltante(_c.RTelefono);
+            columnanecesaria += ColumnaFaltante(_c.REmail);
+            columnanecesaria += ColumnaFaltante(_c.RPais);
+            columnanecesaria += ColumnaFaltante(_c.DNombre);
+            columnanecesaria += ColumnaFaltante(_c.DProvincia);
+            columnanecesaria += ColumnaFaltante(_c.DPoblacion);
+            columnanecesaria += ColumnaFaltante(_c.DCodigoPostal);
+            columnanecesaria += ColumnaFaltante(_c.DVia);
+            columnanecesaria += ColumnaFaltante(_c.DDireccion);
+            columnanecesaria += ColumnaFaltante(_c.DNumero);
+            columnanecesaria += ColumnaFaltante(_c.DPiso);
+            columnanecesaria += ColumnaFaltante(_c.DTelefono);
+            columnanecesaria += ColumnaFaltante(_c.DEmail);
+            columnanecesaria += ColumnaFaltante(_c.DPais);
+            columnanecesaria += ColumnaFaltante(_c.Bultos);
+            columnanecesaria += ColumnaFaltante(_c.Peso);
+            columnanecesaria += ColumnaFaltante(_c.Alto);
+            columnanecesaria += ColumnaFaltante(_c.Ancho);
+            columnanecesaria += ColumnaFaltante(_c.Largo);
+            columnanecesaria += ColumnaFaltante(_c.Anticipo);
+            columnanecesaria += ColumnaFaltante(_c.Reembolso);
+            columnanecesaria += ColumnaFaltante(_c.Valor);
+            columnanecesaria += ColumnaFaltante(_c.CobrarCuentaCliente);
+            columnanecesaria += ColumnaFaltante(_c.AcuseCon);
+            columnanecesaria += ColumnaFaltante(_c.PortesDebido);
+            columnanecesaria += ColumnaFaltante(_c.SabadoEntrega);
+            columnanecesaria += ColumnaFaltante(_c.RetornoCon);
+            columnanecesaria += ColumnaFaltante(_c.GestionOrigen);
+            columnanecesaria += ColumnaFaltante(_c.GestionDestino);
 
             if (!string.IsNullOrWhiteSpace(columnanecesaria))
             {
@@ -695,7 +695,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         /// empty string otherwise. Blank entries mean the field was not configured. Names whose
         /// last character is 'V' are never checked.
         /// </summary>
-        string Ppppp(string p)
+        string ColumnaFaltante(string p)
         {
             string SinColumna = string.Empty;
             if (string.IsNullOrWhiteSpace(p)) return SinColumna;
@@ -3470,7 +3470,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             // Each field is saved as the Tag of the column now carrying that field name, which is
             // the file header it was linked from. PonerConfiguracion later passes these values to
             // CnfgCampoFijar, which renames the column bearing that header. A field with no column
-            // of that name saves as an empty string, which both CnfgCampoFijar and Ppppp skip.
+            // of that name saves as an empty string, which both CnfgCampoFijar and ColumnaFaltante skip.
             _c.Albaran = Columna_Tag_Index(AlbEn.Albaran.ToString());
             _c.ExpedicionNumero = Columna_Tag_Index(AlbEn.ExpedicionNumero.ToString());
             _c.ClienteCodigo = Columna_Tag_Index(AlbEn.Cliente.ToString());
