@@ -57,7 +57,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
         #region Procesos conversor
 
-        internal ResultVO<BindingList<AlbaranVO>> ABC(BindingList<AlbaranVO> _List, BindingList<AlbaranVO> _AlbaranesListado)
+        internal ResultVO<BindingList<AlbaranVO>> NumerarYAgregar(BindingList<AlbaranVO> _List, BindingList<AlbaranVO> _AlbaranesListado)
         {
             // Asks for one number per incoming note. If fewer numbers come back than notes,
             // nothing is numbered or added and an error result is returned.
@@ -79,10 +79,10 @@ namespace Beltatra.FACT.Forms.ImportarExportar
                     _List[i2].Transito = TransitoTipoEn.PlataformaOrigen;
                     _List[i2].UsuarioCodigo = u.c.Usuario.Codigo;
                     // The notes are appended to the caller's list, and that same list is kept in
-                    // AlbaranesListado so CanCan can later replace edited entries in it.
+                    // AlbaranesListado so AlbaranEditar can later replace edited entries in it.
                     _AlbaranesListado.Add(_List[i2]);
                 }
-                // CanCan reads this field, so ABC must have run before any note is edited.
+                // AlbaranEditar reads this field, so NumerarYAgregar must have run before any note is edited.
                 AlbaranesListado = _AlbaranesListado;
                 return new ResultVO<BindingList<AlbaranVO>>(_AlbaranesListado, true, "n", 1);
             }
@@ -536,7 +536,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
         /// note number is replaced by the edited object. If none matches, the list is left as it
         /// is.
         /// </summary>
-        internal void CanCan(AlbaranVO _Alb)
+        internal void AlbaranEditar(AlbaranVO _Alb)
         {
             CanalizarConversorAlbaranForm f = new CanalizarConversorAlbaranForm();
             f.Owner = FormularioPadre;

@@ -74,7 +74,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
             Gt.AlEntrar += (_o) =>
             {
-                CanConvBll.CanCan(_o);
+                CanConvBll.AlbaranEditar(_o);
             };
         }
 
@@ -121,7 +121,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             }
 
             Transito = _Transito;
-            // An empty batch stops here, so the title, the grid binding and the ABC step are all
+            // An empty batch stops here, so the title, the grid binding and the NumerarYAgregar step are all
             // skipped.
             if (_List.Count == 0)
             {
@@ -141,7 +141,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
             if (_Ruta != null)
             {
-                // The route code is stamped on every incoming note before ABC receives them.
+                // The route code is stamped on every incoming note before NumerarYAgregar receives them.
                 for (int i = 0; i < _List.Count; i++)
                 {
                     _List[i].RutaCodigo = _Ruta.RutaCodigo;
@@ -149,9 +149,9 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             }
 
             // The grid shows AlbaranesListado, not _List, so notes reach the screen only through
-            // what CanConvBll.ABC puts into that list.
+            // what CanConvBll.NumerarYAgregar puts into that list.
             albaranVOBindingSource.DataSource = AlbaranesListado;
-            Beltatra.Commons.VO.ResultVO y = CanConvBll.ABC(_List, AlbaranesListado);
+            Beltatra.Commons.VO.ResultVO y = CanConvBll.NumerarYAgregar(_List, AlbaranesListado);
             if (!y.Ok)
             {
                 XtraMessageBox.Show(y.Message, "Incidencia", MessageBoxButtons.OK, MessageBoxIcon.Hand);
