@@ -1,6 +1,0 @@
-namespace Beltatra.FACT.BLL
-{
-    public partial class TarifasExcelBLL
-    {
-    }
-}
