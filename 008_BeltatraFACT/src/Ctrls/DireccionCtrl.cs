@@ -109,7 +109,7 @@ namespace Beltatra.FACT.Ctrls
 			set
 			{
 				_tituloNombreContacto = value;
-				((global::System.Windows.Forms.Control)LabelNombre).Text = _tituloNombreContacto;
+				LabelNombre.Text = _tituloNombreContacto;
 			}
 		}
 
@@ -167,22 +167,22 @@ namespace Beltatra.FACT.Ctrls
 			{
 				return;
 			}
-			((global::System.Windows.Forms.Control)TextBoxNombre).Text = d.Nombre;
-			((global::System.Windows.Forms.Control)TextBoxVia).Text = d.Via;
-			((global::System.Windows.Forms.Control)TextBoxDireccion).Text = d.Direccion;
-			((global::System.Windows.Forms.Control)TextBoxNumero).Text = d.Numero;
-			((global::System.Windows.Forms.Control)TextBoxPiso).Text = d.Piso;
-			((global::System.Windows.Forms.Control)TextBoxPoblacion).Text = d.Poblacion;
-			((global::System.Windows.Forms.Control)TextBoxZona).Text = d.Zona;
-			((global::System.Windows.Forms.Control)textEditProvincia).Text = d.Provincia;
-			((global::System.Windows.Forms.Control)textEditPais).Text = d.Pais;
-			((global::System.Windows.Forms.Control)TextBoxTelefono).Text = d.Telefono;
-			((global::System.Windows.Forms.Control)TextBoxEmail).Text = d.Email;
-			((global::System.Windows.Forms.Control)TextBoxIdentificacion).Text = d.Identificacion;
-			((global::System.Windows.Forms.Control)TextBoxPContacto).Text = d.Contacto;
-			((global::System.Windows.Forms.Control)TextBoxCodigoPostal).Text = d.CodigoPostal;
+			TextBoxNombre.Text = d.Nombre;
+			TextBoxVia.Text = d.Via;
+			TextBoxDireccion.Text = d.Direccion;
+			TextBoxNumero.Text = d.Numero;
+			TextBoxPiso.Text = d.Piso;
+			TextBoxPoblacion.Text = d.Poblacion;
+			TextBoxZona.Text = d.Zona;
+			textEditProvincia.Text = d.Provincia;
+			textEditPais.Text = d.Pais;
+			TextBoxTelefono.Text = d.Telefono;
+			TextBoxEmail.Text = d.Email;
+			TextBoxIdentificacion.Text = d.Identificacion;
+			TextBoxPContacto.Text = d.Contacto;
+			TextBoxCodigoPostal.Text = d.CodigoPostal;
 			textEditKm.Value = d.Km;
-			((global::System.Windows.Forms.Control)TextBoxIdentificacion).Text = d.Identificacion;
+			TextBoxIdentificacion.Text = d.Identificacion;
 		}
 
 		/// <summary>
@@ -195,31 +195,31 @@ namespace Beltatra.FACT.Ctrls
 			{
 				d = new Beltatra.FACT.VO.DireccionVO();
 			}
-			d.Nombre = ((global::System.Windows.Forms.Control)TextBoxNombre).Text.Trim();
-			d.Via = ((global::System.Windows.Forms.Control)TextBoxVia).Text.Trim();
-			d.Direccion = ((global::System.Windows.Forms.Control)TextBoxDireccion).Text.Trim();
-			d.Numero = ((global::System.Windows.Forms.Control)TextBoxNumero).Text.Trim();
-			d.Piso = ((global::System.Windows.Forms.Control)TextBoxPiso).Text.Trim();
-			d.Poblacion = ((global::System.Windows.Forms.Control)TextBoxPoblacion).Text.Trim();
-			d.CodigoPostal = ((global::System.Windows.Forms.Control)TextBoxCodigoPostal).Text.Trim();
-			d.Zona = ((global::System.Windows.Forms.Control)TextBoxZona).Text.Trim();
-			d.Provincia = ((global::System.Windows.Forms.Control)textEditProvincia).Text.Trim();
-			d.Pais = ((global::System.Windows.Forms.Control)textEditPais).Text.Trim();
-			d.Telefono = ((global::System.Windows.Forms.Control)TextBoxTelefono).Text.Trim();
-			d.Email = ((global::System.Windows.Forms.Control)TextBoxEmail).Text.Trim();
-			d.Web = ((global::System.Windows.Forms.Control)TextBoxIdentificacion).Text.Trim();
-			d.Contacto = ((global::System.Windows.Forms.Control)TextBoxPContacto).Text.Trim();
-			d.Identificacion = ((global::System.Windows.Forms.Control)TextBoxIdentificacion).Text.Trim();
+			d.Nombre = TextBoxNombre.Text.Trim();
+			d.Via = TextBoxVia.Text.Trim();
+			d.Direccion = TextBoxDireccion.Text.Trim();
+			d.Numero = TextBoxNumero.Text.Trim();
+			d.Piso = TextBoxPiso.Text.Trim();
+			d.Poblacion = TextBoxPoblacion.Text.Trim();
+			d.CodigoPostal = TextBoxCodigoPostal.Text.Trim();
+			d.Zona = TextBoxZona.Text.Trim();
+			d.Provincia = textEditProvincia.Text.Trim();
+			d.Pais = textEditPais.Text.Trim();
+			d.Telefono = TextBoxTelefono.Text.Trim();
+			d.Email = TextBoxEmail.Text.Trim();
+			d.Web = TextBoxIdentificacion.Text.Trim();
+			d.Contacto = TextBoxPContacto.Text.Trim();
+			d.Identificacion = TextBoxIdentificacion.Text.Trim();
 			d.Km = textEditKm.Value;
 		}
 
 		private void Eventos()
 		{
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarPoblacion).Click += new global::System.EventHandler((global::System.Object a, global::System.EventArgs b) =>
+			simpleButtonCanalizarPoblacion.Click += new global::System.EventHandler((global::System.Object a, global::System.EventArgs b) =>
 			{
 				Go();
 			});
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarCodigoPostal).Click += new global::System.EventHandler((object a, global::System.EventArgs b) =>
+			simpleButtonCanalizarCodigoPostal.Click += new global::System.EventHandler((object a, global::System.EventArgs b) =>
 			{
 				Go();
 			});
@@ -233,8 +233,8 @@ namespace Beltatra.FACT.Ctrls
 		{
 			if (d == null)
 			{
-				((global::System.Windows.Forms.Control)LabelNombre).Text = "\ud83e\udd3a🦆🏂\ud83e\udd4f🏃🎿🎸✍🧞⚴☠\ud83e\udd3c\ud83e\udd3b🎬⛏\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a\ud83e\udd3a⚴\ud83e\udd3b\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a☠\ud83e\udd3a⚴\ud83e\udd40\ud83e\uddd3\ud83e\udda9\ud83e\udd18\ud83e\udd2a\ud83e\uded7\ud83e\udd12\ud83e\udd1c\ud83e\udd3d\ud83e\udd18\ud83e\udd2f☠⚴☣\ud83e\udd3b\ud83e\udd4e\ud83e\uddaa\ud83e\udd3a⛷\ud83e\udd18\ud83e\udd18\ud83e\udd3d⚴☣\ud83e\udd45\ud83e\udd16";
-				((global::System.Windows.Forms.Control)TextBoxNombre).Text = "\ud83e\udd3a🦆🏂\ud83e\udd4f🏃🎿🎸✍🧞⚴☠\ud83e\udd3c\ud83e\udd3b🎬⛏\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a\ud83e\udd3a⚴\ud83e\udd3b\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a☠\ud83e\udd3a⚴\ud83e\udd40\ud83e\uddd3\ud83e\udda9\ud83e\udd18\ud83e\udd2a\ud83e\uded7\ud83e\udd12\ud83e\udd1c\ud83e\udd3d\ud83e\udd18\ud83e\udd2f☠⚴☣\ud83e\udd3b\ud83e\udd4e\ud83e\uddaa\ud83e\udd3a⛷\ud83e\udd18\ud83e\udd18\ud83e\udd3d⚴☣\ud83e\udd45\ud83e\udd16";
+				LabelNombre.Text = "\ud83e\udd3a🦆🏂\ud83e\udd4f🏃🎿🎸✍🧞⚴☠\ud83e\udd3c\ud83e\udd3b🎬⛏\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a\ud83e\udd3a⚴\ud83e\udd3b\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a☠\ud83e\udd3a⚴\ud83e\udd40\ud83e\uddd3\ud83e\udda9\ud83e\udd18\ud83e\udd2a\ud83e\uded7\ud83e\udd12\ud83e\udd1c\ud83e\udd3d\ud83e\udd18\ud83e\udd2f☠⚴☣\ud83e\udd3b\ud83e\udd4e\ud83e\uddaa\ud83e\udd3a⛷\ud83e\udd18\ud83e\udd18\ud83e\udd3d⚴☣\ud83e\udd45\ud83e\udd16";
+				TextBoxNombre.Text = "\ud83e\udd3a🦆🏂\ud83e\udd4f🏃🎿🎸✍🧞⚴☠\ud83e\udd3c\ud83e\udd3b🎬⛏\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a\ud83e\udd3a⚴\ud83e\udd3b\ud83e\udd3a\ud83e\udd3b\ud83e\udd3a☠\ud83e\udd3a⚴\ud83e\udd40\ud83e\uddd3\ud83e\udda9\ud83e\udd18\ud83e\udd2a\ud83e\uded7\ud83e\udd12\ud83e\udd1c\ud83e\udd3d\ud83e\udd18\ud83e\udd2f☠⚴☣\ud83e\udd3b\ud83e\udd4e\ud83e\uddaa\ud83e\udd3a⛷\ud83e\udd18\ud83e\udd18\ud83e\udd3d⚴☣\ud83e\udd45\ud83e\udd16";
 				for (int i = 0; i < base.Controls.Count; i++)
 				{
 					base.Controls[i].Enabled = false;
@@ -258,7 +258,7 @@ namespace Beltatra.FACT.Ctrls
 		public void Ini(int _f)
 		{
 			Beltatra.FACT.VO.PlataformaFormularioLongitudesEn plataformaFormularioLongitudesEn = (Beltatra.FACT.VO.PlataformaFormularioLongitudesEn)(0 + _f);
-			((global::System.Windows.Forms.Control)labelControlModo).Text = plataformaFormularioLongitudesEn.ToString();
+			labelControlModo.Text = plataformaFormularioLongitudesEn.ToString();
 			switch (plataformaFormularioLongitudesEn)
 			{
 			case Beltatra.FACT.VO.PlataformaFormularioLongitudesEn.NORMAL:
@@ -304,21 +304,21 @@ namespace Beltatra.FACT.Ctrls
 			// recompute them from the postal code instead of keeping earlier values.
 			if (u.s.CanalizacionAnteriorLimpiar)
 			{
-				((global::System.Windows.Forms.Control)TextBoxZona).Text = string.Empty;
-				((global::System.Windows.Forms.Control)textEditProvincia).Text = string.Empty;
-				((global::System.Windows.Forms.Control)textEditProvinciaNombre).Text = string.Empty;
+				TextBoxZona.Text = string.Empty;
+				textEditProvincia.Text = string.Empty;
+				textEditProvinciaNombre.Text = string.Empty;
 			}
-			cp = ((global::System.Windows.Forms.Control)TextBoxCodigoPostal).Text.Trim();
+			cp = TextBoxCodigoPostal.Text.Trim();
 			// A zone the user already has is never overwritten here; a lookup that disagrees only
 			// raises a tooltip on the zone box.
-			if (!string.IsNullOrWhiteSpace(((global::System.Windows.Forms.Control)TextBoxZona).Text))
+			if (!string.IsNullOrWhiteSpace(TextBoxZona.Text))
 			{
 				// The lookup is tried only for exactly five numeric characters, so codes such as
 				// "28001" qualify and "ES-28" does not.
 				if (cp.Length == 5 && IsNumeric(cp))
 				{
 					Beltatra.Commons.VO.ResultVO<string> resultVO = u.c.MapaDivBll.ZonaSegunCodigoPostal(cp, u.c.MapDivLst, "");
-					if (((Beltatra.Commons.VO.ResultVO)(object)resultVO).Ok && resultVO.Value != ((global::System.Windows.Forms.Control)TextBoxZona).Text)
+					if (((Beltatra.Commons.VO.ResultVO)(object)resultVO).Ok && resultVO.Value != TextBoxZona.Text)
 					{
 						// This only warns. The zone box keeps its current text until it is emptied
 						// and Go runs again.
@@ -335,38 +335,38 @@ namespace Beltatra.FACT.Ctrls
 					Beltatra.Commons.VO.ResultVO<string> resultVO2 = u.c.MapaDivBll.ZonaSegunCodigoPostal(cp, u.c.MapDivLst, "");
 					if (((Beltatra.Commons.VO.ResultVO)(object)resultVO2).Ok)
 					{
-						((global::System.Windows.Forms.Control)TextBoxZona).Text = resultVO2.Value;
+						TextBoxZona.Text = resultVO2.Value;
 					}
 				}
-				else if (string.IsNullOrWhiteSpace(((global::System.Windows.Forms.Control)TextBoxZona).Text))
+				else if (string.IsNullOrWhiteSpace(TextBoxZona.Text))
 				{
-					((global::System.Windows.Forms.Control)TextBoxZona).Text = _zonaForzada;
+					TextBoxZona.Text = _zonaForzada;
 				}
 				// The first two characters of the postal code are the province key, for example
 				// "08020" gives "08". The result is used without a null check.
 				Beltatra.FACT.VO.ProvinciaVO provincia = u.c.SpaBll.ProvinciaNombrePorCodigoBuscar(cp.Substring(0, 2));
-				((global::System.Windows.Forms.Control)textEditProvincia).Text = provincia.ProvinciaCodigo;
-				((global::System.Windows.Forms.Control)textEditProvinciaNombre).Text = provincia.Nombre;
-				((global::System.Windows.Forms.Control)textEditPais).Text = provincia.PaisISO3;
+				textEditProvincia.Text = provincia.ProvinciaCodigo;
+				textEditProvinciaNombre.Text = provincia.Nombre;
+				textEditPais.Text = provincia.PaisISO3;
 				// The country name is filled only when PaisesLst has an entry with the same ISO3
 				// code. Otherwise the name box keeps whatever it held.
 				global::Beltatra.FACT.VO.PaisVO paisVO = global::System.Linq.Enumerable.FirstOrDefault(u.c.PaisesLst, (global::Beltatra.FACT.VO.PaisVO x) => x.ISO3 == provincia.PaisISO3);
 				if (paisVO != null)
 				{
-					((global::System.Windows.Forms.Control)textEditPaisNombre).Text = paisVO.Nombre;
+					textEditPaisNombre.Text = paisVO.Nombre;
 				}
 			}
 			else if (cp.Length == 4 && IsNumeric(cp))
 			{
-				((global::System.Windows.Forms.Control)textEditPais).Text = "AND";
+				textEditPais.Text = "AND";
 			}
 			else
 			{
-				((global::System.Windows.Forms.Control)TextBoxZona).Text = string.Empty;
-				((global::System.Windows.Forms.Control)textEditProvincia).Text = string.Empty;
-				((global::System.Windows.Forms.Control)textEditProvinciaNombre).Text = string.Empty;
-				((global::System.Windows.Forms.Control)textEditPais).Text = string.Empty;
-				((global::System.Windows.Forms.Control)textEditPaisNombre).Text = string.Empty;
+				TextBoxZona.Text = string.Empty;
+				textEditProvincia.Text = string.Empty;
+				textEditProvinciaNombre.Text = string.Empty;
+				textEditPais.Text = string.Empty;
+				textEditPaisNombre.Text = string.Empty;
 			}
 		}
 
@@ -444,252 +444,252 @@ namespace Beltatra.FACT.Ctrls
 			((global::System.ComponentModel.ISupportInitialize)TextBoxPContacto.Properties).BeginInit();
 			((global::System.ComponentModel.ISupportInitialize)textEditKm.Properties).BeginInit();
 			base.SuspendLayout();
-			((global::DevExpress.Utils.AppearanceObject)label11.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label11).Location = new global::System.Drawing.Point(9, 189);
-			((global::System.Windows.Forms.Control)label11).Name = "label11";
-			((global::System.Windows.Forms.Control)label11).Size = new global::System.Drawing.Size(62, 15);
-			((global::System.Windows.Forms.Control)label11).TabIndex = 93;
-			((global::System.Windows.Forms.Control)label11).Text = "Identificación";
-			((global::DevExpress.Utils.AppearanceObject)label10.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label10).Location = new global::System.Drawing.Point(39, 166);
-			((global::System.Windows.Forms.Control)label10).Name = "label10";
-			((global::System.Windows.Forms.Control)label10).Size = new global::System.Drawing.Size(32, 15);
-			((global::System.Windows.Forms.Control)label10).TabIndex = 92;
-			((global::System.Windows.Forms.Control)label10).Text = "Email:";
-			((global::DevExpress.Utils.AppearanceObject)label9.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label9).Location = new global::System.Drawing.Point(23, 143);
-			((global::System.Windows.Forms.Control)label9).Name = "label9";
-			((global::System.Windows.Forms.Control)label9).Size = new global::System.Drawing.Size(48, 15);
-			((global::System.Windows.Forms.Control)label9).TabIndex = 91;
-			((global::System.Windows.Forms.Control)label9).Text = "Teléfono:";
-			((global::DevExpress.Utils.AppearanceObject)label8.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label8).Location = new global::System.Drawing.Point(43, 121);
-			((global::System.Windows.Forms.Control)label8).Name = "label8";
-			((global::System.Windows.Forms.Control)label8).Size = new global::System.Drawing.Size(28, 15);
-			((global::System.Windows.Forms.Control)label8).TabIndex = 90;
-			((global::System.Windows.Forms.Control)label8).Text = "Zona:";
-			((global::DevExpress.Utils.AppearanceObject)label6.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label6).Location = new global::System.Drawing.Point(191, 49);
-			((global::System.Windows.Forms.Control)label6).Name = "label6";
-			((global::System.Windows.Forms.Control)label6).Size = new global::System.Drawing.Size(24, 15);
-			((global::System.Windows.Forms.Control)label6).TabIndex = 89;
-			((global::System.Windows.Forms.Control)label6).Text = "Piso:";
-			((global::DevExpress.Utils.AppearanceObject)label7.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label7).Location = new global::System.Drawing.Point(26, 49);
-			((global::System.Windows.Forms.Control)label7).Name = "label7";
-			((global::System.Windows.Forms.Control)label7).Size = new global::System.Drawing.Size(45, 15);
-			((global::System.Windows.Forms.Control)label7).TabIndex = 88;
-			((global::System.Windows.Forms.Control)label7).Text = "Numero:";
-			((global::DevExpress.Utils.AppearanceObject)label5.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label5).Location = new global::System.Drawing.Point(19, 26);
-			((global::System.Windows.Forms.Control)label5).Name = "label5";
-			((global::System.Windows.Forms.Control)label5).Size = new global::System.Drawing.Size(52, 15);
-			((global::System.Windows.Forms.Control)label5).TabIndex = 87;
-			((global::System.Windows.Forms.Control)label5).Text = "Dirección:";
-			((global::DevExpress.Utils.AppearanceObject)label3.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label3).Location = new global::System.Drawing.Point(23, 97);
-			((global::System.Windows.Forms.Control)label3).Name = "label3";
-			((global::System.Windows.Forms.Control)label3).Size = new global::System.Drawing.Size(48, 15);
-			((global::System.Windows.Forms.Control)label3).TabIndex = 85;
-			((global::System.Windows.Forms.Control)label3).Text = "Código:";
-			((global::DevExpress.Utils.AppearanceObject)label2.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)label2).Location = new global::System.Drawing.Point(16, 73);
-			((global::System.Windows.Forms.Control)label2).Name = "label2";
-			((global::System.Windows.Forms.Control)label2).Size = new global::System.Drawing.Size(55, 15);
-			((global::System.Windows.Forms.Control)label2).TabIndex = 84;
-			((global::System.Windows.Forms.Control)label2).Text = "Población:";
-			((global::System.Windows.Forms.Control)TextBoxIdentificacion).Location = new global::System.Drawing.Point(73, 209);
-			((global::System.Windows.Forms.Control)TextBoxIdentificacion).Name = "TextBoxIdentificacion";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxIdentificacion.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxIdentificacion.Properties).Appearance.Options.UseFont = true;
+			label11.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label11.Location = new global::System.Drawing.Point(9, 189);
+			label11.Name = "label11";
+			label11.Size = new global::System.Drawing.Size(62, 15);
+			label11.TabIndex = 93;
+			label11.Text = "Identificación";
+			label10.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label10.Location = new global::System.Drawing.Point(39, 166);
+			label10.Name = "label10";
+			label10.Size = new global::System.Drawing.Size(32, 15);
+			label10.TabIndex = 92;
+			label10.Text = "Email:";
+			label9.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label9.Location = new global::System.Drawing.Point(23, 143);
+			label9.Name = "label9";
+			label9.Size = new global::System.Drawing.Size(48, 15);
+			label9.TabIndex = 91;
+			label9.Text = "Teléfono:";
+			label8.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label8.Location = new global::System.Drawing.Point(43, 121);
+			label8.Name = "label8";
+			label8.Size = new global::System.Drawing.Size(28, 15);
+			label8.TabIndex = 90;
+			label8.Text = "Zona:";
+			label6.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label6.Location = new global::System.Drawing.Point(191, 49);
+			label6.Name = "label6";
+			label6.Size = new global::System.Drawing.Size(24, 15);
+			label6.TabIndex = 89;
+			label6.Text = "Piso:";
+			label7.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label7.Location = new global::System.Drawing.Point(26, 49);
+			label7.Name = "label7";
+			label7.Size = new global::System.Drawing.Size(45, 15);
+			label7.TabIndex = 88;
+			label7.Text = "Numero:";
+			label5.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label5.Location = new global::System.Drawing.Point(19, 26);
+			label5.Name = "label5";
+			label5.Size = new global::System.Drawing.Size(52, 15);
+			label5.TabIndex = 87;
+			label5.Text = "Dirección:";
+			label3.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label3.Location = new global::System.Drawing.Point(23, 97);
+			label3.Name = "label3";
+			label3.Size = new global::System.Drawing.Size(48, 15);
+			label3.TabIndex = 85;
+			label3.Text = "Código:";
+			label2.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			label2.Location = new global::System.Drawing.Point(16, 73);
+			label2.Name = "label2";
+			label2.Size = new global::System.Drawing.Size(55, 15);
+			label2.TabIndex = 84;
+			label2.Text = "Población:";
+			TextBoxIdentificacion.Location = new global::System.Drawing.Point(73, 209);
+			TextBoxIdentificacion.Name = "TextBoxIdentificacion";
+			TextBoxIdentificacion.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxIdentificacion.Properties.Appearance.Options.UseFont = true;
 			TextBoxIdentificacion.Properties.MaxLength = 128;
-			((global::System.Windows.Forms.Control)TextBoxIdentificacion).Size = new global::System.Drawing.Size(165, 22);
-			((global::System.Windows.Forms.Control)TextBoxIdentificacion).TabIndex = 12;
-			((global::System.Windows.Forms.Control)TextBoxEmail).Location = new global::System.Drawing.Point(73, 163);
-			((global::System.Windows.Forms.Control)TextBoxEmail).Name = "TextBoxEmail";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxEmail.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxEmail.Properties).Appearance.Options.UseFont = true;
+			TextBoxIdentificacion.Size = new global::System.Drawing.Size(165, 22);
+			TextBoxIdentificacion.TabIndex = 12;
+			TextBoxEmail.Location = new global::System.Drawing.Point(73, 163);
+			TextBoxEmail.Name = "TextBoxEmail";
+			TextBoxEmail.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxEmail.Properties.Appearance.Options.UseFont = true;
 			TextBoxEmail.Properties.MaxLength = 300;
-			((global::System.Windows.Forms.Control)TextBoxEmail).Size = new global::System.Drawing.Size(349, 22);
-			((global::System.Windows.Forms.Control)TextBoxEmail).TabIndex = 11;
-			((global::DevExpress.XtraEditors.BaseEdit)TextBoxZona).EditValue = "";
-			((global::System.Windows.Forms.Control)TextBoxZona).Location = new global::System.Drawing.Point(73, 117);
-			((global::System.Windows.Forms.Control)TextBoxZona).Name = "TextBoxZona";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxZona.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxZona.Properties).Appearance.Options.UseFont = true;
+			TextBoxEmail.Size = new global::System.Drawing.Size(349, 22);
+			TextBoxEmail.TabIndex = 11;
+			TextBoxZona.EditValue = "";
+			TextBoxZona.Location = new global::System.Drawing.Point(73, 117);
+			TextBoxZona.Name = "TextBoxZona";
+			TextBoxZona.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxZona.Properties.Appearance.Options.UseFont = true;
 			TextBoxZona.Properties.Mask.EditMask = "99999";
 			TextBoxZona.Properties.Mask.MaskType = global::DevExpress.XtraEditors.Mask.MaskType.None;
 			TextBoxZona.Properties.MaxLength = 5;
-			((global::System.Windows.Forms.Control)TextBoxZona).Size = new global::System.Drawing.Size(47, 22);
-			((global::System.Windows.Forms.Control)TextBoxZona).TabIndex = 8;
-			((global::System.Windows.Forms.Control)TextBoxTelefono).Location = new global::System.Drawing.Point(73, 140);
-			((global::System.Windows.Forms.Control)TextBoxTelefono).Name = "TextBoxTelefono";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxTelefono.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxTelefono.Properties).Appearance.Options.UseFont = true;
+			TextBoxZona.Size = new global::System.Drawing.Size(47, 22);
+			TextBoxZona.TabIndex = 8;
+			TextBoxTelefono.Location = new global::System.Drawing.Point(73, 140);
+			TextBoxTelefono.Name = "TextBoxTelefono";
+			TextBoxTelefono.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxTelefono.Properties.Appearance.Options.UseFont = true;
 			TextBoxTelefono.Properties.MaxLength = 30;
-			((global::System.Windows.Forms.Control)TextBoxTelefono).Size = new global::System.Drawing.Size(219, 22);
-			((global::System.Windows.Forms.Control)TextBoxTelefono).TabIndex = 10;
-			((global::System.Windows.Forms.Control)TextBoxPiso).Location = new global::System.Drawing.Point(218, 46);
-			((global::System.Windows.Forms.Control)TextBoxPiso).Name = "TextBoxPiso";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxPiso.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxPiso.Properties).Appearance.Options.UseFont = true;
+			TextBoxTelefono.Size = new global::System.Drawing.Size(219, 22);
+			TextBoxTelefono.TabIndex = 10;
+			TextBoxPiso.Location = new global::System.Drawing.Point(218, 46);
+			TextBoxPiso.Name = "TextBoxPiso";
+			TextBoxPiso.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxPiso.Properties.Appearance.Options.UseFont = true;
 			TextBoxPiso.Properties.MaxLength = 2;
-			((global::System.Windows.Forms.Control)TextBoxPiso).Size = new global::System.Drawing.Size(100, 22);
-			((global::System.Windows.Forms.Control)TextBoxPiso).TabIndex = 4;
-			((global::System.Windows.Forms.Control)TextBoxNumero).Location = new global::System.Drawing.Point(73, 46);
-			((global::System.Windows.Forms.Control)TextBoxNumero).Name = "TextBoxNumero";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxNumero.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxNumero.Properties).Appearance.Options.UseFont = true;
+			TextBoxPiso.Size = new global::System.Drawing.Size(100, 22);
+			TextBoxPiso.TabIndex = 4;
+			TextBoxNumero.Location = new global::System.Drawing.Point(73, 46);
+			TextBoxNumero.Name = "TextBoxNumero";
+			TextBoxNumero.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxNumero.Properties.Appearance.Options.UseFont = true;
 			TextBoxNumero.Properties.MaxLength = 10;
-			((global::System.Windows.Forms.Control)TextBoxNumero).Size = new global::System.Drawing.Size(100, 22);
-			((global::System.Windows.Forms.Control)TextBoxNumero).TabIndex = 3;
-			((global::System.Windows.Forms.Control)TextBoxDireccion).Location = new global::System.Drawing.Point(109, 23);
-			((global::System.Windows.Forms.Control)TextBoxDireccion).Name = "TextBoxDireccion";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxDireccion.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxDireccion.Properties).Appearance.Options.UseFont = true;
+			TextBoxNumero.Size = new global::System.Drawing.Size(100, 22);
+			TextBoxNumero.TabIndex = 3;
+			TextBoxDireccion.Location = new global::System.Drawing.Point(109, 23);
+			TextBoxDireccion.Name = "TextBoxDireccion";
+			TextBoxDireccion.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxDireccion.Properties.Appearance.Options.UseFont = true;
 			TextBoxDireccion.Properties.MaxLength = 100;
-			((global::System.Windows.Forms.Control)TextBoxDireccion).Size = new global::System.Drawing.Size(279, 22);
-			((global::System.Windows.Forms.Control)TextBoxDireccion).TabIndex = 2;
-			((global::DevExpress.XtraEditors.BaseControl)TextBoxDireccion).ToolTip = "Dirección";
-			((global::System.Windows.Forms.Control)TextBoxVia).Location = new global::System.Drawing.Point(73, 23);
-			((global::System.Windows.Forms.Control)TextBoxVia).Name = "TextBoxVia";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxVia.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxVia.Properties).Appearance.Options.UseFont = true;
+			TextBoxDireccion.Size = new global::System.Drawing.Size(279, 22);
+			TextBoxDireccion.TabIndex = 2;
+			TextBoxDireccion.ToolTip = "Dirección";
+			TextBoxVia.Location = new global::System.Drawing.Point(73, 23);
+			TextBoxVia.Name = "TextBoxVia";
+			TextBoxVia.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxVia.Properties.Appearance.Options.UseFont = true;
 			TextBoxVia.Properties.MaxLength = 3;
-			((global::System.Windows.Forms.Control)TextBoxVia).Size = new global::System.Drawing.Size(32, 22);
-			((global::System.Windows.Forms.Control)TextBoxVia).TabIndex = 1;
-			((global::DevExpress.XtraEditors.BaseControl)TextBoxVia).ToolTip = "Via";
-			((global::DevExpress.XtraEditors.BaseEdit)TextBoxCodigoPostal).EditValue = "";
-			((global::System.Windows.Forms.Control)TextBoxCodigoPostal).Location = new global::System.Drawing.Point(73, 93);
-			((global::System.Windows.Forms.Control)TextBoxCodigoPostal).Name = "TextBoxCodigoPostal";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxCodigoPostal.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxCodigoPostal.Properties).Appearance.Options.UseFont = true;
+			TextBoxVia.Size = new global::System.Drawing.Size(32, 22);
+			TextBoxVia.TabIndex = 1;
+			TextBoxVia.ToolTip = "Via";
+			TextBoxCodigoPostal.EditValue = "";
+			TextBoxCodigoPostal.Location = new global::System.Drawing.Point(73, 93);
+			TextBoxCodigoPostal.Name = "TextBoxCodigoPostal";
+			TextBoxCodigoPostal.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxCodigoPostal.Properties.Appearance.Options.UseFont = true;
 			TextBoxCodigoPostal.Properties.MaxLength = 10;
-			((global::System.Windows.Forms.Control)TextBoxCodigoPostal).Size = new global::System.Drawing.Size(77, 22);
-			((global::System.Windows.Forms.Control)TextBoxCodigoPostal).TabIndex = 7;
-			((global::System.Windows.Forms.Control)TextBoxPoblacion).Location = new global::System.Drawing.Point(73, 69);
-			((global::System.Windows.Forms.Control)TextBoxPoblacion).Name = "TextBoxPoblacion";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxPoblacion.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxPoblacion.Properties).Appearance.Options.UseFont = true;
+			TextBoxCodigoPostal.Size = new global::System.Drawing.Size(77, 22);
+			TextBoxCodigoPostal.TabIndex = 7;
+			TextBoxPoblacion.Location = new global::System.Drawing.Point(73, 69);
+			TextBoxPoblacion.Name = "TextBoxPoblacion";
+			TextBoxPoblacion.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxPoblacion.Properties.Appearance.Options.UseFont = true;
 			TextBoxPoblacion.Properties.MaxLength = 100;
-			((global::System.Windows.Forms.Control)TextBoxPoblacion).Size = new global::System.Drawing.Size(315, 22);
-			((global::System.Windows.Forms.Control)TextBoxPoblacion).TabIndex = 5;
-			((global::DevExpress.Utils.AppearanceObject)LabelNombre.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.Utils.AppearanceObject)LabelNombre.Appearance).TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Far;
+			TextBoxPoblacion.Size = new global::System.Drawing.Size(315, 22);
+			TextBoxPoblacion.TabIndex = 5;
+			LabelNombre.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			LabelNombre.Appearance.TextOptions.HAlignment = global::DevExpress.Utils.HorzAlignment.Far;
 			LabelNombre.AutoSizeMode = global::DevExpress.XtraEditors.LabelAutoSizeMode.None;
-			((global::System.Windows.Forms.Control)LabelNombre).Location = new global::System.Drawing.Point(1, 3);
-			((global::System.Windows.Forms.Control)LabelNombre).Name = "LabelNombre";
-			((global::System.Windows.Forms.Control)LabelNombre).Size = new global::System.Drawing.Size(70, 15);
-			((global::System.Windows.Forms.Control)LabelNombre).TabIndex = 73;
-			((global::System.Windows.Forms.Control)LabelNombre).Text = "Nombre";
-			((global::System.Windows.Forms.Control)TextBoxNombre).Location = new global::System.Drawing.Point(73, 0);
-			((global::System.Windows.Forms.Control)TextBoxNombre).Name = "TextBoxNombre";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxNombre.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxNombre.Properties).Appearance.Options.UseFont = true;
+			LabelNombre.Location = new global::System.Drawing.Point(1, 3);
+			LabelNombre.Name = "LabelNombre";
+			LabelNombre.Size = new global::System.Drawing.Size(70, 15);
+			LabelNombre.TabIndex = 73;
+			LabelNombre.Text = "Nombre";
+			TextBoxNombre.Location = new global::System.Drawing.Point(73, 0);
+			TextBoxNombre.Name = "TextBoxNombre";
+			TextBoxNombre.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxNombre.Properties.Appearance.Options.UseFont = true;
 			TextBoxNombre.Properties.MaxLength = 100;
-			((global::System.Windows.Forms.Control)TextBoxNombre).Size = new global::System.Drawing.Size(349, 22);
-			((global::System.Windows.Forms.Control)TextBoxNombre).TabIndex = 0;
-			((global::DevExpress.XtraEditors.BaseEdit)textEditPais).EditValue = "";
-			((global::System.Windows.Forms.Control)textEditPais).Location = new global::System.Drawing.Point(158, 117);
-			((global::System.Windows.Forms.Control)textEditPais).Name = "textEditPais";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPais.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPais.Properties).Appearance.Options.UseFont = true;
+			TextBoxNombre.Size = new global::System.Drawing.Size(349, 22);
+			TextBoxNombre.TabIndex = 0;
+			textEditPais.EditValue = "";
+			textEditPais.Location = new global::System.Drawing.Point(158, 117);
+			textEditPais.Name = "textEditPais";
+			textEditPais.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			textEditPais.Properties.Appearance.Options.UseFont = true;
 			textEditPais.Properties.Mask.EditMask = "99999";
 			textEditPais.Properties.Mask.MaskType = global::DevExpress.XtraEditors.Mask.MaskType.None;
 			textEditPais.Properties.MaxLength = 3;
-			((global::System.Windows.Forms.Control)textEditPais).Size = new global::System.Drawing.Size(32, 22);
-			((global::System.Windows.Forms.Control)textEditPais).TabIndex = 9;
-			((global::DevExpress.Utils.AppearanceObject)labelControl1.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)labelControl1).Location = new global::System.Drawing.Point(129, 121);
-			((global::System.Windows.Forms.Control)labelControl1).Name = "labelControl1";
-			((global::System.Windows.Forms.Control)labelControl1).Size = new global::System.Drawing.Size(24, 15);
-			((global::System.Windows.Forms.Control)labelControl1).TabIndex = 101;
-			((global::System.Windows.Forms.Control)labelControl1).Text = "País:";
-			((global::DevExpress.XtraEditors.BaseEdit)textEditProvincia).EditValue = "";
-			((global::System.Windows.Forms.Control)textEditProvincia).Location = new global::System.Drawing.Point(241, 93);
-			((global::System.Windows.Forms.Control)textEditProvincia).Name = "textEditProvincia";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditProvincia.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditProvincia.Properties).Appearance.Options.UseFont = true;
+			textEditPais.Size = new global::System.Drawing.Size(32, 22);
+			textEditPais.TabIndex = 9;
+			labelControl1.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			labelControl1.Location = new global::System.Drawing.Point(129, 121);
+			labelControl1.Name = "labelControl1";
+			labelControl1.Size = new global::System.Drawing.Size(24, 15);
+			labelControl1.TabIndex = 101;
+			labelControl1.Text = "País:";
+			textEditProvincia.EditValue = "";
+			textEditProvincia.Location = new global::System.Drawing.Point(241, 93);
+			textEditProvincia.Name = "textEditProvincia";
+			textEditProvincia.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			textEditProvincia.Properties.Appearance.Options.UseFont = true;
 			textEditProvincia.Properties.MaxLength = 2;
-			((global::System.Windows.Forms.Control)textEditProvincia).Size = new global::System.Drawing.Size(32, 22);
-			((global::System.Windows.Forms.Control)textEditProvincia).TabIndex = 6;
-			((global::DevExpress.Utils.AppearanceObject)labelControl2.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)labelControl2).Location = new global::System.Drawing.Point(188, 97);
-			((global::System.Windows.Forms.Control)labelControl2).Name = "labelControl2";
-			((global::System.Windows.Forms.Control)labelControl2).Size = new global::System.Drawing.Size(50, 15);
-			((global::System.Windows.Forms.Control)labelControl2).TabIndex = 103;
-			((global::System.Windows.Forms.Control)labelControl2).Text = "Provincia:";
-			((global::DevExpress.XtraEditors.BaseEdit)textEditProvinciaNombre).EditValue = "";
-			((global::System.Windows.Forms.Control)textEditProvinciaNombre).Location = new global::System.Drawing.Point(275, 93);
-			((global::System.Windows.Forms.Control)textEditProvinciaNombre).Name = "textEditProvinciaNombre";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditProvinciaNombre.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditProvinciaNombre.Properties).Appearance.Options.UseFont = true;
+			textEditProvincia.Size = new global::System.Drawing.Size(32, 22);
+			textEditProvincia.TabIndex = 6;
+			labelControl2.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			labelControl2.Location = new global::System.Drawing.Point(188, 97);
+			labelControl2.Name = "labelControl2";
+			labelControl2.Size = new global::System.Drawing.Size(50, 15);
+			labelControl2.TabIndex = 103;
+			labelControl2.Text = "Provincia:";
+			textEditProvinciaNombre.EditValue = "";
+			textEditProvinciaNombre.Location = new global::System.Drawing.Point(275, 93);
+			textEditProvinciaNombre.Name = "textEditProvinciaNombre";
+			textEditProvinciaNombre.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			textEditProvinciaNombre.Properties.Appearance.Options.UseFont = true;
 			textEditProvinciaNombre.Properties.MaxLength = 2;
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditProvinciaNombre.Properties).ReadOnly = true;
-			((global::System.Windows.Forms.Control)textEditProvinciaNombre).Size = new global::System.Drawing.Size(147, 22);
-			((global::System.Windows.Forms.Control)textEditProvinciaNombre).TabIndex = 104;
-			((global::DevExpress.XtraEditors.BaseEdit)textEditPaisNombre).EditValue = "";
-			((global::System.Windows.Forms.Control)textEditPaisNombre).Location = new global::System.Drawing.Point(192, 117);
-			((global::System.Windows.Forms.Control)textEditPaisNombre).Name = "textEditPaisNombre";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPaisNombre.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPaisNombre.Properties).Appearance.Options.UseFont = true;
+			textEditProvinciaNombre.Properties.ReadOnly = true;
+			textEditProvinciaNombre.Size = new global::System.Drawing.Size(147, 22);
+			textEditProvinciaNombre.TabIndex = 104;
+			textEditPaisNombre.EditValue = "";
+			textEditPaisNombre.Location = new global::System.Drawing.Point(192, 117);
+			textEditPaisNombre.Name = "textEditPaisNombre";
+			textEditPaisNombre.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			textEditPaisNombre.Properties.Appearance.Options.UseFont = true;
 			textEditPaisNombre.Properties.MaxLength = 2;
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)textEditPaisNombre.Properties).ReadOnly = true;
-			((global::System.Windows.Forms.Control)textEditPaisNombre).Size = new global::System.Drawing.Size(230, 22);
-			((global::System.Windows.Forms.Control)textEditPaisNombre).TabIndex = 105;
-			((global::DevExpress.Utils.AppearanceObject)labelControlModo.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 7f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)labelControlModo).Location = new global::System.Drawing.Point(1, 166);
-			((global::System.Windows.Forms.Control)labelControlModo).Name = "labelControlModo";
-			((global::System.Windows.Forms.Control)labelControlModo).Size = new global::System.Drawing.Size(24, 12);
-			((global::System.Windows.Forms.Control)labelControlModo).TabIndex = 106;
-			((global::System.Windows.Forms.Control)labelControlModo).Text = "MODO";
-			((global::System.Windows.Forms.Control)labelControlModo).Visible = false;
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarPoblacion).Location = new global::System.Drawing.Point(394, 69);
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarPoblacion).Name = "simpleButtonCanalizarPoblacion";
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarPoblacion).Size = new global::System.Drawing.Size(28, 23);
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarPoblacion).TabIndex = 107;
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarPoblacion).Text = "Go!";
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarCodigoPostal).Location = new global::System.Drawing.Point(156, 92);
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarCodigoPostal).Name = "simpleButtonCanalizarCodigoPostal";
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarCodigoPostal).Size = new global::System.Drawing.Size(28, 23);
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarCodigoPostal).TabIndex = 108;
-			((global::System.Windows.Forms.Control)simpleButtonCanalizarCodigoPostal).Text = "Go!";
-			((global::System.Windows.Forms.Control)TextBoxPContacto).Location = new global::System.Drawing.Point(73, 186);
-			((global::System.Windows.Forms.Control)TextBoxPContacto).Name = "TextBoxPContacto";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxPContacto.Properties).Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::DevExpress.XtraEditors.Repository.RepositoryItem)TextBoxPContacto.Properties).Appearance.Options.UseFont = true;
+			textEditPaisNombre.Properties.ReadOnly = true;
+			textEditPaisNombre.Size = new global::System.Drawing.Size(230, 22);
+			textEditPaisNombre.TabIndex = 105;
+			labelControlModo.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 7f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			labelControlModo.Location = new global::System.Drawing.Point(1, 166);
+			labelControlModo.Name = "labelControlModo";
+			labelControlModo.Size = new global::System.Drawing.Size(24, 12);
+			labelControlModo.TabIndex = 106;
+			labelControlModo.Text = "MODO";
+			labelControlModo.Visible = false;
+			simpleButtonCanalizarPoblacion.Location = new global::System.Drawing.Point(394, 69);
+			simpleButtonCanalizarPoblacion.Name = "simpleButtonCanalizarPoblacion";
+			simpleButtonCanalizarPoblacion.Size = new global::System.Drawing.Size(28, 23);
+			simpleButtonCanalizarPoblacion.TabIndex = 107;
+			simpleButtonCanalizarPoblacion.Text = "Go!";
+			simpleButtonCanalizarCodigoPostal.Location = new global::System.Drawing.Point(156, 92);
+			simpleButtonCanalizarCodigoPostal.Name = "simpleButtonCanalizarCodigoPostal";
+			simpleButtonCanalizarCodigoPostal.Size = new global::System.Drawing.Size(28, 23);
+			simpleButtonCanalizarCodigoPostal.TabIndex = 108;
+			simpleButtonCanalizarCodigoPostal.Text = "Go!";
+			TextBoxPContacto.Location = new global::System.Drawing.Point(73, 186);
+			TextBoxPContacto.Name = "TextBoxPContacto";
+			TextBoxPContacto.Properties.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			TextBoxPContacto.Properties.Appearance.Options.UseFont = true;
 			TextBoxPContacto.Properties.MaxLength = 100;
-			((global::System.Windows.Forms.Control)TextBoxPContacto).Size = new global::System.Drawing.Size(349, 22);
-			((global::System.Windows.Forms.Control)TextBoxPContacto).TabIndex = 109;
-			((global::DevExpress.Utils.AppearanceObject)labelControl3.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)labelControl3).Location = new global::System.Drawing.Point(0, 212);
-			((global::System.Windows.Forms.Control)labelControl3).Name = "labelControl3";
-			((global::System.Windows.Forms.Control)labelControl3).Size = new global::System.Drawing.Size(72, 15);
-			((global::System.Windows.Forms.Control)labelControl3).TabIndex = 110;
-			((global::System.Windows.Forms.Control)labelControl3).Text = "P. Contacto: ";
-			((global::System.Windows.Forms.Control)simpleButtonRevisarDireccion).Location = new global::System.Drawing.Point(394, 23);
-			((global::System.Windows.Forms.Control)simpleButtonRevisarDireccion).Name = "simpleButtonRevisarDireccion";
-			((global::System.Windows.Forms.Control)simpleButtonRevisarDireccion).Size = new global::System.Drawing.Size(28, 23);
-			((global::System.Windows.Forms.Control)simpleButtonRevisarDireccion).TabIndex = 107;
-			((global::System.Windows.Forms.Control)simpleButtonRevisarDireccion).Text = "?";
-			((global::DevExpress.XtraEditors.BaseEdit)textEditKm).EditValue = 0m;
-			((global::System.Windows.Forms.Control)textEditKm).Location = new global::System.Drawing.Point(352, 140);
-			((global::System.Windows.Forms.Control)textEditKm).Name = "textEditKm";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)textEditKm.Properties).Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[1]
+			TextBoxPContacto.Size = new global::System.Drawing.Size(349, 22);
+			TextBoxPContacto.TabIndex = 109;
+			labelControl3.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			labelControl3.Location = new global::System.Drawing.Point(0, 212);
+			labelControl3.Name = "labelControl3";
+			labelControl3.Size = new global::System.Drawing.Size(72, 15);
+			labelControl3.TabIndex = 110;
+			labelControl3.Text = "P. Contacto: ";
+			simpleButtonRevisarDireccion.Location = new global::System.Drawing.Point(394, 23);
+			simpleButtonRevisarDireccion.Name = "simpleButtonRevisarDireccion";
+			simpleButtonRevisarDireccion.Size = new global::System.Drawing.Size(28, 23);
+			simpleButtonRevisarDireccion.TabIndex = 107;
+			simpleButtonRevisarDireccion.Text = "?";
+			textEditKm.EditValue = 0m;
+			textEditKm.Location = new global::System.Drawing.Point(352, 140);
+			textEditKm.Name = "textEditKm";
+			textEditKm.Properties.Buttons.AddRange(new global::DevExpress.XtraEditors.Controls.EditorButton[1]
 			{
 				new global::DevExpress.XtraEditors.Controls.EditorButton(global::DevExpress.XtraEditors.Controls.ButtonPredefines.Plus, "", -1, true, false, false, global::DevExpress.XtraEditors.ImageLocation.Default, (global::System.Drawing.Image)null, new global::DevExpress.Utils.KeyShortcut(global::System.Windows.Forms.Keys.None), serializableAppearanceObject, "", (object)null, null, true)
 			});
-			((global::DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)textEditKm.Properties).Mask.EditMask = "n2";
-			((global::DevExpress.XtraEditors.Repository.RepositoryItemTextEdit)textEditKm.Properties).Mask.UseMaskAsDisplayFormat = true;
-			((global::System.Windows.Forms.Control)textEditKm).Size = new global::System.Drawing.Size(72, 20);
-			((global::System.Windows.Forms.Control)textEditKm).TabIndex = 42;
-			((global::DevExpress.XtraEditors.BaseEdit)textEditKm).TabStop = false;
-			((global::DevExpress.Utils.AppearanceObject)labelControl4.Appearance).Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-			((global::System.Windows.Forms.Control)labelControl4).Location = new global::System.Drawing.Point(329, 143);
-			((global::System.Windows.Forms.Control)labelControl4).Name = "labelControl4";
-			((global::System.Windows.Forms.Control)labelControl4).Size = new global::System.Drawing.Size(17, 15);
-			((global::System.Windows.Forms.Control)labelControl4).TabIndex = 101;
-			((global::System.Windows.Forms.Control)labelControl4).Text = "Km:";
+			textEditKm.Properties.Mask.EditMask = "n2";
+			textEditKm.Properties.Mask.UseMaskAsDisplayFormat = true;
+			textEditKm.Size = new global::System.Drawing.Size(72, 20);
+			textEditKm.TabIndex = 42;
+			textEditKm.TabStop = false;
+			labelControl4.Appearance.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+			labelControl4.Location = new global::System.Drawing.Point(329, 143);
+			labelControl4.Name = "labelControl4";
+			labelControl4.Size = new global::System.Drawing.Size(17, 15);
+			labelControl4.TabIndex = 101;
+			labelControl4.Text = "Km:";
 			base.AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 13f);
 			base.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
 			base.Controls.Add(TextBoxPContacto);
