@@ -73,15 +73,15 @@ namespace Beltatra.FACT.Ensayo
                     // The sender comes from the generated client list by position, so that list
                     // needs five clients in this same order.
                     if (alb.ClienteCodigo == "ES09403012")
-                        alb.Remitente = (DireccionVO)lclientes[0].Direccion;
+                        alb.Remitente = lclientes[0].Direccion;
                     if (alb.ClienteCodigo == "ES09402381")
-                        alb.Remitente = (DireccionVO)lclientes[1].Direccion;
+                        alb.Remitente = lclientes[1].Direccion;
                     if (alb.ClienteCodigo == "ES09903015")
-                        alb.Remitente = (DireccionVO)lclientes[2].Direccion;
+                        alb.Remitente = lclientes[2].Direccion;
                     if (alb.ClienteCodigo == "ES09402384")
-                        alb.Remitente = (DireccionVO)lclientes[3].Direccion;
+                        alb.Remitente = lclientes[3].Direccion;
                     if (alb.ClienteCodigo == "ES10161829")
-                        alb.Remitente = (DireccionVO)lclientes[4].Direccion;
+                        alb.Remitente = lclientes[4].Direccion;
 
                     alb.Destinatario.Direccion = i + " CALLE EJEMPLO 10 CP. 00000";
                     // The town index cycles 0 to 49, so the test towns list needs at least 50

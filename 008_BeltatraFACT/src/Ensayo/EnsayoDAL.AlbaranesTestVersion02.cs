@@ -119,19 +119,19 @@ namespace Beltatra.FACT.Ensayo
                                     albaran.Referencia2 = "EnsayoRef2" + i.ToString();
 
                                     if (albaran.ClienteCodigo == "620173")
-                                        albaran.Remitente = (DireccionVO)clist[0].Direccion;
+                                        albaran.Remitente = clist[0].Direccion;
 
                                     if (albaran.ClienteCodigo == "620182")
-                                        albaran.Remitente = (DireccionVO)clist[1].Direccion;
+                                        albaran.Remitente = clist[1].Direccion;
 
                                     if (albaran.ClienteCodigo == "620191")
-                                        albaran.Remitente = (DireccionVO)clist[2].Direccion;
+                                        albaran.Remitente = clist[2].Direccion;
 
                                     if (albaran.ClienteCodigo == "620200")
-                                        albaran.Remitente = (DireccionVO)clist[3].Direccion;
+                                        albaran.Remitente = clist[3].Direccion;
 
                                     if (albaran.ClienteCodigo == "631485")
-                                        albaran.Remitente = (DireccionVO)clist[4].Direccion;
+                                        albaran.Remitente = clist[4].Direccion;
 
 
                                     albaran.Destinatario.Direccion = fin.ToString() + " Mayor, 67";
