@@ -708,7 +708,7 @@ namespace Beltatra.FACT.Tools
 
                 EnumVO eVO = new EnumVO();
                 // Convert.ToInt32 throws OverflowException for enum values outside the int range.
-                eVO.Valor = (int)Convert.ToInt32(_value);
+                eVO.Valor = Convert.ToInt32(_value);
                 eVO.Nombre = _value.ToString();
                 Enum eEnum = _value as Enum;
                 if (eEnum != null)

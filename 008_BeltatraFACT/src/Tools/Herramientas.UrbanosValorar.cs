@@ -94,7 +94,7 @@ namespace Beltatra.FACT.Tools
 								_Ps.ErrorAdd($"{erroresInicio} {reslins.Message}.");
 								continue;
 							}
-							((Albaran0VO)alb.Value).Lineas = reslins.Value;
+							alb.Value.Lineas = reslins.Value;
 						}
 						alb.Value.ServicioOrigenVo = ll;
 						// Valuation gets its own progress object; its entries are merged even when
@@ -117,7 +117,7 @@ namespace Beltatra.FACT.Tools
 							{
 								// Link the call to the saved note's number before the call itself
 								// is saved.
-								ll.Albaran = ((Albaran0VO)resVal.Value).Albaran;
+								ll.Albaran = resVal.Value.Albaran;
 								// The priced quantities come from the call attached to the
 								// valuation result, not from ll.
 								if ((object)resVal.Value.ServicioOrigenVo != null)
@@ -133,7 +133,7 @@ namespace Beltatra.FACT.Tools
 									ll.ExcesoVolumenCantidad = llvo.ExcesoVolumenCantidad;
 									ll.SabadoCantidad = llvo.SabadoCantidad;
 								}
-								ResultVO resSaveLl = ((BaseBLL<LLamadaVO>)_bllLl).Grabar(ll);
+								ResultVO resSaveLl = _bllLl.Grabar(ll);
 								if (!resSaveLl.Ok)
 								{
 									_Ps.ErrorAdd($"{erroresInicio} {resSaveLl.Message}.");
