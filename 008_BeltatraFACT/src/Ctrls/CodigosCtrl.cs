@@ -180,7 +180,7 @@ namespace Beltatra.FACT.Ctrls
                 // directly, so codes set that way are not padded.
                 if (!string.IsNullOrWhiteSpace(_CompletarConCeros) && !string.IsNullOrWhiteSpace(_valor))
                 {
-                    _valor = CCC(_valor, _CompletarConCeros);
+                    _valor = RellenarConCeros(_valor, _CompletarConCeros);
                 }
 
                 Buscar();
@@ -192,7 +192,7 @@ namespace Beltatra.FACT.Ctrls
         /// length is used. For example, template "00000" and value "42" give "00042". A value as
         /// long as the template, or longer, comes back unchanged.
         /// </summary>
-        private string CCC(string _valor, string _completarConCeros)
+        private string RellenarConCeros(string _valor, string _completarConCeros)
         {
             int Limite = _completarConCeros.Length;
             int fin = _valor.Length;
