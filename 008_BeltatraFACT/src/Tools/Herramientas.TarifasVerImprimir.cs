@@ -239,7 +239,7 @@ namespace Beltatra.FACT.Tools
                     for (int j = 0; j < Notas.Count; j++)
                     {
                         //La nota es una conbinacion de Articulo con Zonas
-                        if (KGONTO(
+                        if (ArticuloYZonaCoinciden(
                                 //articulo la nota
                                 Notas[j].Articulos, LineasPorImprimir[i].ArticuloCodigo,
                                 //zonas de la nota
@@ -411,7 +411,7 @@ namespace Beltatra.FACT.Tools
 
 
         //Funcion que comprueba si se cumplen las 2 condiciones
-        private static bool KGONTO(string _Articulos, string _ArticuloCodigo, string _Zonas, string _Zona)
+        private static bool ArticuloYZonaCoinciden(string _Articulos, string _ArticuloCodigo, string _Zonas, string _Zona)
         {
             bool CondiciObligatoria = false;
             bool CondiciOpcional = false;
