@@ -197,8 +197,7 @@ namespace Beltatra.FACT.Tools
             // and Actual 0 gives 33. Maximo must not be zero, or this throws
             // DivideByZeroException.
             Actual++;
-            int _Porcentaje = (100 * Actual) / Maximo;
-            return _Porcentaje;
+            return (100 * Actual) / Maximo;
         }
         internal static void DeshabilitarTextButt(Form _Form)
         {
