@@ -420,8 +420,7 @@ namespace Beltatra.FACT.VO
             // method=REQUEST must match the METHOD:REQUEST line inside the iCal text.
             ct.Parameters.Add("method", "REQUEST");
             ct.Parameters.Add("name", "meeting.ics");
-            AlternateView av = AlternateView.CreateAlternateViewFromString(iCal(_Msg), ct);
-            return av;
+            return AlternateView.CreateAlternateViewFromString(iCal(_Msg), ct);
         }
 
         private void AlternateViews2(Email.Net.Common.MailMessage Mm)
