@@ -17,9 +17,9 @@ namespace Beltatra.FACT.Ensayo
             // with it empty and fill it in below.
             ResultVO result = new ResultVO();
             // One instance does both the listing and every save that follows.
-            Beltatra.FACT.BLL.MapaDivisionesBLL resultado = new Beltatra.FACT.BLL.MapaDivisionesBLL();
+            Beltatra.FACT.BLL.MapaDivisionesBLL mapaDivisionesBLL = new Beltatra.FACT.BLL.MapaDivisionesBLL();
             //puedo volcar los datos si no hay nada si hay salgo
-            ResultVO<System.ComponentModel.BindingList<FACT.VO.MapaDivisionVO>> resultado1 = resultado.Listado(null);
+            ResultVO<System.ComponentModel.BindingList<FACT.VO.MapaDivisionVO>> resultado1 = mapaDivisionesBLL.Listado(null);
             // Ok is set before any work so that the path where the table already has rows returns
             // success without writing anything.
             result.Ok = true;
@@ -247,195 +247,195 @@ namespace Beltatra.FACT.Ensayo
 
                     // Entries are saved one by one in numbered order, MDU1 through MDU95. Each
                     // call gets null as its second argument, the same as the listing call above.
-                    result = resultado.Grabar(MDU1, null);
+                    result = mapaDivisionesBLL.Grabar(MDU1, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU2, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU2, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU3, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU3, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU4, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU4, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU5, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU5, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU6, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU6, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU7, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU7, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU8, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU8, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU9, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU9, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU10, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU10, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU11, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU11, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU12, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU12, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU13, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU13, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU14, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU14, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU15, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU15, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU16, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU16, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU17, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU17, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU18, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU18, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU19, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU19, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU20, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU20, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU21, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU21, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU22, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU22, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU23, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU23, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU24, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU24, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU25, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU25, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU26, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU26, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU27, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU27, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU28, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU28, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU29, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU29, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU30, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU30, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU31, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU31, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU32, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU32, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU33, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU33, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU34, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU34, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU35, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU35, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU36, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU36, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU37, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU37, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU38, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU38, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU39, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU39, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU40, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU40, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU41, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU41, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU42, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU42, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU43, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU43, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU44, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU44, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU45, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU45, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU46, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU46, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU47, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU47, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU48, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU48, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU49, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU49, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU50, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU50, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU51, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU51, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU52, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU52, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU53, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU53, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU54, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU54, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU55, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU55, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU56, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU56, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU57, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU57, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU58, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU58, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU59, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU59, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU60, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU60, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU61, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU61, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU62, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU62, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU63, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU63, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU64, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU64, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU65, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU65, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU66, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU66, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU67, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU67, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU68, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU68, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU69, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU69, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU70, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU70, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU71, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU71, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU72, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU72, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU73, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU73, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU74, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU74, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU75, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU75, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU76, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU76, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU77, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU77, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU78, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU78, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU79, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU79, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU80, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU80, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU81, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU81, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU82, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU82, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU83, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU83, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU84, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU84, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU85, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU85, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU86, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU86, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU87, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU87, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU88, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU88, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU89, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU89, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU90, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU90, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU91, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU91, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU92, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU92, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU93, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU93, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU94, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU94, null);
 
-                    if (result.Ok) result = resultado.Grabar(MDU95, null);
+                    if (result.Ok) result = mapaDivisionesBLL.Grabar(MDU95, null);
                 }
             }
             catch (Exception ex)
