@@ -29,7 +29,7 @@ namespace Beltatra.FACT.Tests
         [Fact]
         public void LaPruebaDeConfiguracionFTPSFuncionaYRechazaUnaClaveMala()
         {
-            // As the general configuration window's test button calls it (ConfiguracionForm.3).
+            // As the general configuration window's test button calls it (ConfiguracionForm.Botones).
             var p = Configuracion(Clave);
             var bien = FTPS.ProbarFTPSGD(p.GestorDocumentalFTPURL, p.GestorDocumentalFTPUser, p.GestorDocumentalFTPPass, p.GestorDocumentalFTP1FTPS);
             Assert.True(bien.Ok, bien.Message);
