@@ -45,7 +45,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 if (e.Column.FieldName == "PRECIO_COMPRA")
                 {
                     // This checks the formatted display text, not the cell's value.
-                    string val = (string)view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
+                    string val = view.GetRowCellDisplayText(e.RowHandle, view.Columns[e.Column.FieldName]);
                     if (UbC.ADecimal(val, "") < 1)
                     {
                         e.Appearance.ForeColor = Color.White;
@@ -71,9 +71,9 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         private void CoCol(GridView v,
                            DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            string mod = (string)v.GetRowCellDisplayText(e.RowHandle, v.Columns["MODALIDAD"]);
-            string abo = (string)v.GetRowCellDisplayText(e.RowHandle, v.Columns["PAQUETE_ABONOS"]);
-            string cmo = (string)v.GetRowCellDisplayText(e.RowHandle, v.Columns["PAQUETE_CALLMEON"]);
+            string mod = v.GetRowCellDisplayText(e.RowHandle, v.Columns["MODALIDAD"]);
+            string abo = v.GetRowCellDisplayText(e.RowHandle, v.Columns["PAQUETE_ABONOS"]);
+            string cmo = v.GetRowCellDisplayText(e.RowHandle, v.Columns["PAQUETE_CALLMEON"]);
 
             if (mod.ToLower() == "sd" && abo.ToLower() != "")
             {
