@@ -118,7 +118,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
                 var im = System.Drawing.Image.FromStream(ims);
                 // Images over 600 px in either dimension are scaled to fit a 600×600 box; smaller
                 // ones are kept as loaded.
-                if (im.Width > 600 || im.Height > 600) pictureEditLogo.Image = (System.Drawing.Image)SB2.Commons.Tools.Winforms.UtilWF.BitMapScale(im, 600, 600);
+                if (im.Width > 600 || im.Height > 600) pictureEditLogo.Image = SB2.Commons.Tools.Winforms.UtilWF.BitMapScale(im, 600, 600);
                 else pictureEditLogo.Image = new System.Drawing.Bitmap(im);
                 ims.Close();
                 // The change flag is set only after a successful load; on any error a message is
