@@ -749,7 +749,7 @@ namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion
 				    LecturaSolo = true;
 				    for (int i = 0; i < this.Controls.Count; i++)
 				    {
-					    Control row = (Control)this.Controls[i];
+					    Control row = this.Controls[i];
 					    if (row.GetType() == typeof(TextEdit))
 					    {
 						    ((TextEdit)row).ReadOnly = true;
