@@ -499,10 +499,10 @@ namespace Beltatra.FACT.Forms.Distribucion
                 Reparto = _P.DistribucionFecha;
             };
             if (f.ShowDialog() != DialogResult.OK) return;
-            GGGGG(consoDistri, Reparto);
+            RepartoGenerar(consoDistri, Reparto);
         }
 
-        private void GGGGG(ConsolidacionDistribucionResultadoVO _p, DateTime _Reparto) {
+        private void RepartoGenerar(ConsolidacionDistribucionResultadoVO _p, DateTime _Reparto) {
          
 
                 ProgresoVO p = u.c.ProIni();
