@@ -360,14 +360,14 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas {
                         }
                     }
 
-                    // This must come after Transito is set, because KGONTO picks the CS letter to
+                    // This must come after Transito is set, because ExcesoPoner picks the CS letter to
                     // match from it.
-                    this.KGONTO(z, this.SGCListadoK);
+                    this.ExcesoPoner(z, this.SGCListadoK);
                     this.Tarifa.Lineas.Add(z);
                 }
                 this.TarifasLineasBindingSource.DataSource = this.Tarifa.Lineas;
             }
-            // This must run after every line is built. It upper-cases the line codes, and KGONTO
+            // This must run after every line is built. It upper-cases the line codes, and ExcesoPoner
             // above compares zones case-sensitively against the raw sheet values, so upper-casing
             // first would stop lowercase zones from matching.
             this.ContarRecoInter();
@@ -420,7 +420,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas {
         /// plus row "kgA", Z1, Z2, CS "p", price 0.40, gives ExcesoCodigo "kgA", ExcesoPrecio 0.40,
         /// ExcesoPeso 1.
         /// </summary>
-        private void KGONTO(TarifaLineaVO _x, List<CalrolorTarifaSGCVO> _Lst) {
+        private void ExcesoPoner(TarifaLineaVO _x, List<CalrolorTarifaSGCVO> _Lst) {
             string T = string.Empty;
             for (int i = 0; i < _Lst.Count; i++) {
                 switch (_x.Transito) {
