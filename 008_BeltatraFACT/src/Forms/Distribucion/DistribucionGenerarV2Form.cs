@@ -142,7 +142,7 @@ namespace Beltatra.FACT.Forms.Distribucion
             textEditArticulosCodigos.Valor(p.Articulos());
             for (int c = 0; c < p.RutaCodigos.Length; c++)
             {
-                int? pos = listBoxControlRutas.FindItem(KGonto(Rutas, p.RutaCodigos[c]));
+                int? pos = listBoxControlRutas.FindItem(RutaBuscar(Rutas, p.RutaCodigos[c]));
                 if (pos > -1) listBoxControlRutas.SetSelected((int)pos, true);
             }
             checkEditEnvioEntrega.Checked = p.Envio_Entrega;
@@ -188,7 +188,7 @@ namespace Beltatra.FACT.Forms.Distribucion
             RutasMostrar = string.Empty;
             for (int c = 0; c < p.RutaCodigos.Length; c++)
             {
-                RutaVO r = KGonto(Rutas, p.RutaCodigos[c]);
+                RutaVO r = RutaBuscar(Rutas, p.RutaCodigos[c]);
                 if (r.RutaCodigo > 0)
                 {
                     RutasMostrar += string.Format("{0}-{1}\r\n", r.RutaCodigo, r.Nombre);
@@ -226,7 +226,7 @@ namespace Beltatra.FACT.Forms.Distribucion
         /// Returns the route whose code matches, or a new RutaVO when none does, so callers never
         /// get null for a saved code that is no longer in the active list.
         /// </summary>
-        private RutaVO KGonto(BindingList<RutaVO> _Rutas, int _v)
+        private RutaVO RutaBuscar(BindingList<RutaVO> _Rutas, int _v)
         {
             RutaVO r = new RutaVO();
             for (int i = 0; i < _Rutas.Count; i++)
