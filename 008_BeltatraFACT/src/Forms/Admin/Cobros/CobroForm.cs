@@ -155,7 +155,7 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
             else if (r.Value.Count == 1)
             {
                 // A single receipt is used even when its pending amount is zero.
-                SuPut(r.Value[0]);
+                ReciboPoner(r.Value[0]);
             }
             else
             {
@@ -163,13 +163,13 @@ namespace Beltatra.FACT.Forms.Admin.Cobros
                 {
                     if (r.Value[i].Pendiente > 0)
                     {
-                        SuPut(r.Value[i]);
+                        ReciboPoner(r.Value[i]);
                         break;
                     }
                 }
             }
         }
-        private void SuPut(ReciboVO _i)
+        private void ReciboPoner(ReciboVO _i)
         {
             spinEditPendiente.EditValue = _i.Pendiente;
             // The amount cannot exceed what is still owed. For example, with 150.00 pending,
