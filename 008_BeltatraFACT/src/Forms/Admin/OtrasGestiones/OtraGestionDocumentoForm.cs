@@ -97,9 +97,9 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
                     p.Banco = u.c.Sociedad.Direccion.BancoNombre;
                 }
 
-                // Banco is set first because TT2 builds the text from p's fields. On a new record
+                // Banco is set first because DescripcionPredeterminada builds the text from p's fields. On a new record
                 // CodigoNumero is whatever p already holds, often nothing.
-                p.Descripcion = TT2(p.PagoForma);
+                p.Descripcion = DescripcionPredeterminada(p.PagoForma);
             }
 
             barStaticItemId.Caption = p.Id.ToString();
@@ -199,20 +199,20 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
                 if (o.GetType() == typeof(EnumVO))
                 {
                     p.PagoForma = (FACT.VO.OtraGestionPagoFormaEn)((EnumVO)o).Valor;
-                    TT(p.PagoForma);
+                    CodigoNumeroEtiquetaPoner(p.PagoForma);
                     // An empty description is replaced without asking. Text the user already has
                     // is overwritten only after a Yes. A No leaves both the text and the count as
                     // they were.
                     if (string.IsNullOrWhiteSpace(memoEditDescripcion.Text))
                     {
-                        memoEditDescripcion.Text = TT2(p.PagoForma);
+                        memoEditDescripcion.Text = DescripcionPredeterminada(p.PagoForma);
                     }
                     else
                     {
                         var m = String.Format("Desea cambiar la descripción por el \n\"In\" predeterminado {0}?", "");
                         var dr = DevExpress.XtraEditors.XtraMessageBox.Show(m, "Atención", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (dr != DialogResult.Yes) return;
-                        memoEditDescripcion.Text = TT2(p.PagoForma);
+                        memoEditDescripcion.Text = DescripcionPredeterminada(p.PagoForma);
                     }
                 }
             }
@@ -222,7 +222,7 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
         /// Only the caption of the code/number label changes. Values outside these cases keep the
         /// previous caption.
         /// </summary>
-        private void TT(FACT.VO.OtraGestionPagoFormaEn _x)
+        private void CodigoNumeroEtiquetaPoner(FACT.VO.OtraGestionPagoFormaEn _x)
         {
             switch (_x)
             {
@@ -238,7 +238,7 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
         /// string. N2 follows the current culture: under es-ES an amount of 1234.5 becomes
         /// "1.234,50€".
         /// </summary>
-        private string TT2(FACT.VO.OtraGestionPagoFormaEn _x)
+        private string DescripcionPredeterminada(FACT.VO.OtraGestionPagoFormaEn _x)
         {
             var s1 = "El próximo día a convenir al domiciliar el importe en la cuenta " + p.CodigoNumero + " por importe de " + p.Importe.ToString("N2") + "€, en el Banco " + p.Banco + ".";
 
@@ -313,7 +313,7 @@ namespace Beltatra.FACT.Forms.Admin.OtrasGestiones
             f.AlEntrar += (_o) =>
             {
                 textEditBanco.Text = _o.Direccion.BancoNombre;
-                // p.Banco is kept in step with the editor at once, so a later TT2 call uses the
+                // p.Banco is kept in step with the editor at once, so a later DescripcionPredeterminada call uses the
                 // chosen bank.
                 p.Banco = textEditBanco.Text;
             };
