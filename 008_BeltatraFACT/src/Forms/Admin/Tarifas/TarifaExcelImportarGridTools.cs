@@ -57,7 +57,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 // too.
                 if (e.Column.FieldName == "PAQUETE_ABONOS" || e.Column.FieldName == "PAQUETE_CALLMEON")
                 {
-                    CoCol(view, e);
+                    PaquetesColorear(view, e);
                 }
             };
 
@@ -68,7 +68,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
         /// PAQUETE_CALLMEON empty, "cmo-ab" needs both filled. Any other modality is never flagged
         /// here.
         /// </summary>
-        private void CoCol(GridView v,
+        private void PaquetesColorear(GridView v,
                            DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             string mod = v.GetRowCellDisplayText(e.RowHandle, v.Columns["MODALIDAD"]);
