@@ -68,7 +68,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
 
             for (int i = 0; i < u.c.PersonaPrivilegios.Count; i++)
             {
-                if (u.c.PersonaPrivilegios[i].VentanaId == 130)
+                if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes)
                 {
                     this.simpleButtonClienteNuevo.Enabled = u.c.PersonaPrivilegios[i].Leer;
                 }
