@@ -388,7 +388,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             // Extending bands needs an item code and a nonzero Transito on the selected line.
             if (string.IsNullOrWhiteSpace(gtArt.Seleccion.ArticuloCodigo) || string.IsNullOrWhiteSpace(gtArt.Seleccion.ArticuloCodigo)) { return; }
-            if (gtArt.Seleccion.Transito == 0) { return; }
+            if (gtArt.Seleccion.Transito == TransitoTipoEn.Ninguno) { return; }
 
             decimal ultimoTramo = 0M;
             decimal precioUltimoTramo = 0M;
