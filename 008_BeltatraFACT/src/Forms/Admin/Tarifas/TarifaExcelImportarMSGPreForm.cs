@@ -128,13 +128,13 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
 
             for (int i = 0; i < tarifasNombres.Count; i++)
             {
-                TarifaVO xxx = rtTarifasVOLista.Value.ToList().Find(m => m.Nombre == tarifasNombres[i]);
+                TarifaVO tarifaExistente = rtTarifasVOLista.Value.ToList().Find(m => m.Nombre == tarifasNombres[i]);
 
                 TarifaVinculo itemTarifaVinculo = new TarifaVinculo();
                 itemTarifaVinculo.Articulos = new List<ArticuloVinculo>();
                 itemTarifaVinculo.CargosManuales = new List<CargoManualVinculo>();
 
-                if (xxx == null)
+                if (tarifaExistente == null)
                 {
                     // Tariffs that don't exist yet start ticked, and existing ones start unticked,
                     // so replacing an existing tariff always needs an explicit tick.
@@ -149,8 +149,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                     // grows, e.g. 10000.
                     for (int j = 0; j < 99999; j++)
                     {
-                        TarifaVO dxxx = rtTarifasVOLista.Value.ToList().Find(m => m.Codigo == (j + 1).ToString("0000"));
-                        if (dxxx == null)
+                        TarifaVO tarifaConCodigo = rtTarifasVOLista.Value.ToList().Find(m => m.Codigo == (j + 1).ToString("0000"));
+                        if (tarifaConCodigo == null)
                         {
                             itemTarifaVinculo.Codigo = (j + 1).ToString("0000");
                             seHaAgregado = true;
@@ -179,8 +179,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                 }
                 else
                 {
-                    itemTarifaVinculo.Codigo = xxx.Codigo;
-                    itemTarifaVinculo.Nombre = xxx.Nombre;
+                    itemTarifaVinculo.Codigo = tarifaExistente.Codigo;
+                    itemTarifaVinculo.Nombre = tarifaExistente.Nombre;
                     itemTarifaVinculo.Existe = true;
                     itemTarifaVinculo.Reemplazar = false;
                 }
