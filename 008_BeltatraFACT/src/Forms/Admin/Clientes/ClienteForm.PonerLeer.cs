@@ -83,18 +83,18 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             textEditIdentificacionFiscal.Text = p.IdentificacionFiscal;
             textEditIdentificacionFiscal2.Text = p.IdentificacionFiscal;
           
-            EnumVO eee = new EnumVO();
+            EnumVO idFiscalTipo = new EnumVO();
             for (int j = 0; j < IdFiscalLst.Count; j++)
                 if (IdFiscalLst[j].Valor == (int)p.IdentificacionFiscalTipo)
                 {
-                    eee = IdFiscalLst[j];
+                    idFiscalTipo = IdFiscalLst[j];
                
                     break;
                 }
-            comboBoxEditIdFiscal.SelectedIndex = comboBoxEditIdFiscal.Properties.Items.IndexOf(eee);
+            comboBoxEditIdFiscal.SelectedIndex = comboBoxEditIdFiscal.Properties.Items.IndexOf(idFiscalTipo);
             // Both combos are positioned with an index taken from the first combo's items, so the
             // second combo must hold the same items in the same order.
-            comboBoxEditIdFiscal2.SelectedIndex = comboBoxEditIdFiscal.Properties.Items.IndexOf(eee);
+            comboBoxEditIdFiscal2.SelectedIndex = comboBoxEditIdFiscal.Properties.Items.IndexOf(idFiscalTipo);
          
             
  
