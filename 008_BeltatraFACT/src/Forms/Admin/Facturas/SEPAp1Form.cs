@@ -198,8 +198,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas {
     }
 
     private string RemesasNumros( List<FacturaVO> sdadListado ) {
-      string ss = "PAGOS";
-      return ss;
+      return "PAGOS";
     }
 
     /// <summary>
