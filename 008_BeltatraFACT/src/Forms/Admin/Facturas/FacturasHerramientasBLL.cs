@@ -138,8 +138,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             if (!nombre.ToLowerInvariant().EndsWith(_extension.ToLowerInvariant())) { nombre += _extension; }
             // Invalid characters are replaced after the extension is added. The dot is not in the
             // replaced set, so the extension survives.
-            string r = ArchivosWindowsCaracteresInvalidosReemplazar(nombre, '_');
-            return r;
+            return ArchivosWindowsCaracteresInvalidosReemplazar(nombre, '_');
         }
 
         /// <summary>
