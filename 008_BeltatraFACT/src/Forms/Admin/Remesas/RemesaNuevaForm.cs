@@ -126,8 +126,7 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
 
         private long RemesaNumero()
         {
-            long _RemesaNumero = Uc.ALong(TextBoxRemesaNumero.Text);
-            return _RemesaNumero;
+            return Uc.ALong(TextBoxRemesaNumero.Text);
         }
 
         private void Datos()
