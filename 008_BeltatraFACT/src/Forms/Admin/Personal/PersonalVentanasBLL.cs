@@ -21,8 +21,7 @@ namespace Beltatra.FACT.Forms.Admin.Personal
         /// </summary>
         public static List<EnumVO> Listado()
         {
-            List<EnumVO> result = Herramientas.Enum2ListEnumVO<PesonaVentanaEn>();
-            return result;
+            return Herramientas.Enum2ListEnumVO<PesonaVentanaEn>();
         }
     }
 }
