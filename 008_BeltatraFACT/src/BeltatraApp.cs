@@ -7,7 +7,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT;
 using Beltatra.FACT.Tools.Memoria;
 
-namespace Beltatra.Commons.a01b17
+namespace Beltatra.Commons.Aplicacion
 {
     /// <summary>
     /// Datos de la aplicación en marcha : carpetas , ajustes ( u.s , grabados en Settings.xml de la

@@ -9,7 +9,7 @@ using Telmedor.VO;
 using Beltatra.Commons.VO;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Tools;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.Tools.Memoria;
 using Beltatra.FACT.Forms;
 

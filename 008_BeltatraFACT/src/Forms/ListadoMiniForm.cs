@@ -5,7 +5,7 @@ namespace Beltatra.FACT.Forms
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using Beltatra.Commons.a01b17;
+	using Beltatra.Commons.Aplicacion;
 	using Beltatra.Commons.Dvx;
 	using Beltatra.Commons.VO;
 	using Beltatra.FACT.DvxBase;

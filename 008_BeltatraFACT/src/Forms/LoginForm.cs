@@ -341,7 +341,7 @@ namespace Beltatra.FACT.Forms
 			u.s.ConexionSSL = checkEditSSL.Checked;
 			u.s.SSLDNS = Servidor.SSLDNS;
 			Chapuzas.ServidorMemorizar(u.s.TelmedorServidor);
-			Commons.a01b17.BeltatraApp.SettingsGrabar();
+			Commons.Aplicacion.BeltatraApp.SettingsGrabar();
 		}
 
 		private void checkEditRecordarUsuario_CheckedChanged(object sender, EventArgs e)
@@ -391,7 +391,7 @@ namespace Beltatra.FACT.Forms
 			string text2 = "Media\\NoApagues.telmedor";
 			if (!File.Exists(text))
 			{
-				text = Beltatra.Commons.a01b17.BeltatraApp.ConfigCarpeta + "servidores.txt";
+				text = Beltatra.Commons.Aplicacion.BeltatraApp.ConfigCarpeta + "servidores.txt";
 			}
 			if (File.Exists(text))
 			{

@@ -7,7 +7,7 @@ using SkiaSharp;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.Commons.Tools;

@@ -14,7 +14,7 @@ using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Rutas;
 using Beltatra.Commons.TextToSpeech;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.VO;
 using DevExpress.XtraBars.Alerter;
 

@@ -167,7 +167,7 @@ namespace Beltatra.FACT.Forms
                 {
                     ProgramaCambios();
                     u.s.Version = EnsambladoInfo.ProductVersion;
-                    Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+                    Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
 
                 }
 
@@ -795,7 +795,7 @@ namespace Beltatra.FACT.Forms
         {
             u.s.AlbaranGrabarYContinuar = _Continuar;
             u.s.AlbaranGrabarYContinuarCliDep = _ContinuarCliDep;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         /// <summary>
@@ -805,7 +805,7 @@ namespace Beltatra.FACT.Forms
         {
             u.s.AlbaranGrabarYContinuar = _Continuar;
             u.s.AlbaranGrabarYContinuarCliDep = _ContinuarCliDep;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         private void AlbFrm_FormClosedV2(object sender, FormClosedEventArgs e)

@@ -6,7 +6,7 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraBars;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.Forms.Rutas;
 using Beltatra.FACT.Forms.Auto;
 using Beltatra.FACT.Forms.Trafico;

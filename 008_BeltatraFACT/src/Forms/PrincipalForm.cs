@@ -5,7 +5,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Plataformas;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.BLL;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.Forms.Albaranes;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
@@ -473,7 +473,7 @@ namespace Beltatra.FACT.Forms
 
         private void PrincipalForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
 

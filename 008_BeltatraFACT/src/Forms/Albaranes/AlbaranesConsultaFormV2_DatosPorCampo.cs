@@ -213,7 +213,7 @@ namespace Beltatra.FACT.Forms.Albaranes
 
 			// Persists the settings after both the filter memory and the toolbar configuration are
 			// set.
-			Commons.a01b17.BeltatraApp.SettingsGrabar();
+			Commons.Aplicacion.BeltatraApp.SettingsGrabar();
 		}
 
 		internal void AlbFrm_FormOpen(long _Id)

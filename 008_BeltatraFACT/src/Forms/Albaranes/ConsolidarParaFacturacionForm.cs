@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Beltatra.Commons.VO;
 using Beltatra.FACT.DvxBase;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.Dvx;
 
 namespace Beltatra.FACT.Forms.Albaranes

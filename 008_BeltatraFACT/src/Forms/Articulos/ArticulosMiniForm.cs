@@ -12,7 +12,7 @@ using a = System.ComponentModel.ComponentResourceManager;
 using String = System.String;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Forms.Admin;

@@ -9,7 +9,7 @@ using Beltatra.Commons.VO;
 using a = System.ComponentModel.ComponentResourceManager;
 using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.Forms.Articulos;
 using Beltatra.FACT.BLL;
 using DevExpress.XtraGrid.Columns;

@@ -139,7 +139,7 @@ namespace Beltatra.FACT.Forms.Callejeros
                 // The setting is saved first so the next open shows this province's name. The
                 // cache is cleared before reading so rows from the previous province are not kept.
                 u.s.CallejeroArchivoXML = _o.Archivo;
-                Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+                Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
 
                 textEditCallejeroProvincia.Text = _o.Provincia;
                 Limpiar();

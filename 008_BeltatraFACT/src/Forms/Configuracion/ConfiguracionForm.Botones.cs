@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.c8bd03;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
@@ -214,7 +214,7 @@ namespace Beltatra.FACT.Forms.Configuracion
             // from the rest of this form. The text box shows only the province, not the file.
             form.AlAceptar += (x => {
                 u.s.CallejeroArchivoXML = x.Archivo;
-                Commons.a01b17.BeltatraApp.SettingsGrabar();
+                Commons.Aplicacion.BeltatraApp.SettingsGrabar();
                 textEditCallejeroProvincia.Text = x.Provincia;
             });
             form.ShowDialog();

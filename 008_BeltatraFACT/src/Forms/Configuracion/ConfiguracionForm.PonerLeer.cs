@@ -380,7 +380,7 @@ namespace Beltatra.FACT.Forms.Configuracion
 
             // This persists the u.s changes made above. p is only returned here, so storing it is
             // the caller's job.
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
             return p;
         }
 

@@ -454,7 +454,7 @@ namespace Beltatra.FACT.Forms.Configuracion
             // This runs whether the database write succeeded or failed, and after Close(). It
             // persists the values the checkbox handlers in Ini2 already wrote into u.s while the
             // form was open.
-            Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
     }
 }

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using u=Beltatra.Commons.a01b17.BeltatraApp;
+using u=Beltatra.Commons.Aplicacion.BeltatraApp;
 
 namespace Beltatra.FACT.Forms.Configuracion {
   public class ImpresorasConfiguracionForm : Beltatra.FACT.DvxBase.BaseForm {
@@ -58,7 +58,7 @@ namespace Beltatra.FACT.Forms.Configuracion {
     }
 
     private void simpleButtonGrabar_Click(object sender, EventArgs e) {
-      Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+      Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
       this.Close();
       this.DialogResult=System.Windows.Forms.DialogResult.OK;
     }

@@ -1,6 +1,6 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.VO;
 using System;

@@ -132,7 +132,7 @@ namespace Beltatra.FACT.Forms.Distribucion
 
             this.FormClosing += (object a, FormClosingEventArgs b) => {
                 u.s.DistibucionTraficoIntervaloReloj = RelojActualizar.Intervalo;
-                Commons.a01b17.BeltatraApp.SettingsGrabar();
+                Commons.Aplicacion.BeltatraApp.SettingsGrabar();
             };
         }
 
@@ -717,7 +717,7 @@ namespace Beltatra.FACT.Forms.Distribucion
 
         private void checkEditAsignacionMensajeroAuto_CheckedChanged(object sender, EventArgs e)
         {
-            Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
     }
 }

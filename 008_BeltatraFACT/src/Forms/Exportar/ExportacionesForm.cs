@@ -13,7 +13,7 @@ using System.Windows.Forms;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;

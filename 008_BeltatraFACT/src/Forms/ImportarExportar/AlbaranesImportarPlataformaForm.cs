@@ -9,7 +9,7 @@ using Beltatra.Commons;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.BLL;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Albaranes;

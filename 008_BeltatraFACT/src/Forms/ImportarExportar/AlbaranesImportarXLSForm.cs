@@ -250,7 +250,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             u.s.VenImportacionClienteXLS.Tamano = this.Size;
             u.s.VenImportacionClienteXLS.Ubicacion = this.Location;
 
-            Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         private void codigosCtrlCliente_Cambio(string _CodigoTmp, string _Descripcion)

@@ -590,7 +590,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             u.s.VenImportacionMenu.Tamano = this.Size;
             // Values go into settings first; SettingsGrabar then persists them.
             u.s.VenImportacionMenu.Ubicacion = this.Location;
-            Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         private void gridViewPlataforma_PopupMenuShowing(object sender, DevExpress.XtraGrid.Views.Grid.PopupMenuShowingEventArgs e)

@@ -6,7 +6,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using u = Beltatra.Commons.a01b17.BeltatraApp;        // este using me sirve par acceder a los settings de la app
+using u = Beltatra.Commons.Aplicacion.BeltatraApp;        // este using me sirve par acceder a los settings de la app
 
 namespace Beltatra.FACT.Forms.ImportarExportar
 {
@@ -63,7 +63,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
             var medidasPesoDondePonerEn = Seleccion();
 
             u.s.MedidasPesoDondePoner = (Byte)medidasPesoDondePonerEn;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
 
             // despues veso para quien
 

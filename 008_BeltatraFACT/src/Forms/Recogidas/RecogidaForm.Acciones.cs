@@ -7,7 +7,7 @@ using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.Controles;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;

@@ -6,7 +6,7 @@ using Beltatra.Commons.VO;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Dvx;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 
 namespace Beltatra.FACT.Forms.Recogidas
 {

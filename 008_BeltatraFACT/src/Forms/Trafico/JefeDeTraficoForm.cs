@@ -236,7 +236,7 @@ namespace Beltatra.FACT.Forms.Trafico
             this.FormClosing += (object a, FormClosingEventArgs b) =>
             {
                 u.s.JefeTraficoIntervaloReloj = RelojActualizar.Intervalo;
-                Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+                Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
             };
         }
         /// <summary>
@@ -723,7 +723,7 @@ namespace Beltatra.FACT.Forms.Trafico
         private void checkEditGenerarServiciosAuto_CheckedChanged(object sender, EventArgs e)
         {
             u.s.JefeTraficoGenerarServiciosAutomaticos = checkEditGenerarServiciosAuto.Checked;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         /// <summary>

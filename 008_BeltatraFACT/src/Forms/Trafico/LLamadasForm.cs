@@ -21,7 +21,7 @@ using Beltatra.Commons.Log;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.DvxBase;
 using Beltatra.Commons.Data;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 
 namespace Beltatra.FACT.Forms.Trafico
 {

@@ -225,7 +225,7 @@ namespace Beltatra.FACT.Forms.Trafico {
         private void LLamadasForm_FormClosing(object sender, FormClosingEventArgs e) {
             // The layout is saved under the same setting and path that Load restores from.
             if (u.s.GridGrabarAjustes) gridView1.SaveLayoutToXml(u.c.LLamadasValorarGridCnfg);
-            Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         private void ClientesNombres() {

@@ -10,7 +10,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Forms;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.BLL;
 using Beltatra.Commons.Convertidores;
 using Beltatra.Commons.Data;

@@ -14,7 +14,7 @@ using Beltatra.Commons.Dvx;
 using SkiaSharp;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 
 namespace Beltatra.FACT.Forms.Ventas
 {

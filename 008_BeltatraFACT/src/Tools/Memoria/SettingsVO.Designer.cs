@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using Telmedor.VO;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 
 namespace Beltatra.FACT.Tools.Memoria
 {

@@ -16,7 +16,7 @@ using Beltatra.Commons.Log;
 using Control = System.Windows.Forms.Control;
 using Beltatra.Commons.Tools;
 using Beltatra.Commons.TextToSpeech;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.Tools.Memoria;
 
 namespace Beltatra.FACT.Tools.Memoria {

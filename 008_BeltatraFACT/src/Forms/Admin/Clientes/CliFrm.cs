@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraRichEdit;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.Commons.VO;

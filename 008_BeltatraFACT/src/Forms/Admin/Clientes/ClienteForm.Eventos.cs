@@ -1,5 +1,5 @@
 using Beltatra.Commons;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using u = Beltatra.Commons.a01b17.BeltatraApp;
+using u = Beltatra.Commons.Aplicacion.BeltatraApp;
 using p = Beltatra.FACT.Properties.Resources;
 using c = Beltatra.Commons.Dvx.DvxForms;
 using Beltatra.FACT.Forms.Admin.Personal;
@@ -178,7 +178,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             // minimize and maximize disabled, these are the normal window bounds.
             u.s.VenCliMini.Tamano = Size;
             u.s.VenCliMini.Ubicacion = Location;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ using Beltatra.FACT.VO;
 using Beltatra.Commons.DvxExtensiones;
 using Beltatra.FACT.BLL.Core;
 using Beltatra.Commons.BLL;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.Forms.ImprimirCorreos;
 
 namespace Beltatra.FACT.Forms.Admin.Facturas

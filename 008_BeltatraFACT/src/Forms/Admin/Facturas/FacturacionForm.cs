@@ -288,7 +288,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             // Size and location are saved here and restored in Load.
             u.s.VenFactuClnts.Tamano = base.Size;
             u.s.VenFactuClnts.Ubicacion = base.Location;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
 

@@ -348,7 +348,7 @@ namespace Beltatra.FACT.Forms.Admin.Facturas
             // Size and location are saved on every close and reused by Load next time.
             u.s.VenFactuSimpleClnts.Tamano = Size;
             u.s.VenFactuSimpleClnts.Ubicacion = Location;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
         }
 
         #endregion

@@ -28,7 +28,7 @@ using System.Linq;
 using Beltatra.FACT.Forms.Albaranes;
 using Beltatra.FACT.Forms.Admin.Personal;
 using System.Drawing;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Timer = System.Threading.Timer;
 
 namespace Beltatra.FACT.Forms.Admin.PersonalFacturacion

@@ -13,7 +13,7 @@ using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.Properties;
 using Beltatra.FACT.Tools;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 
 namespace Beltatra.FACT.Forms.Admin.SQL
 {

@@ -6,7 +6,7 @@ using Beltatra.FACT.Properties;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Dvx;
 
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 using Beltatra.FACT.BLL;
 using Beltatra.Commons.VO;
 using DevExpress.XtraEditors;

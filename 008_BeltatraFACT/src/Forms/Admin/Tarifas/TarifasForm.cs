@@ -17,7 +17,7 @@ using Beltatra.FACT.Forms.Admin.Personal;
 using Beltatra.FACT.DvxBase;
 using Beltatra.FACT.Tools;
 using Beltatra.FACT.VO;
-using Beltatra.Commons.a01b17;
+using Beltatra.Commons.Aplicacion;
 
 
 namespace Beltatra.FACT.Forms.Admin.Tarifas

@@ -229,7 +229,7 @@ namespace Beltatra.FACT.Forms.Ventas.CRM
             // persist even if closing is then cancelled.
             u.s.VenCrmEmpresa.Tamano = this.Size;
             u.s.VenCrmEmpresa.Ubicacion = this.Location;
-            Beltatra.Commons.a01b17.BeltatraApp.SettingsGrabar();
+            Beltatra.Commons.Aplicacion.BeltatraApp.SettingsGrabar();
             if (p == null) return;
             // Reads the form into p so it can be compared with the snapshot in Clon taken by
             // Clonar.
