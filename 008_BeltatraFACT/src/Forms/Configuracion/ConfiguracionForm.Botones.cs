@@ -3,7 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Beltatra.Commons.Aplicacion;
-using Beltatra.Commons.c8bd03;
+using Beltatra.Commons.Mensajes;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.Dvx;
 using Beltatra.Commons.Tools;

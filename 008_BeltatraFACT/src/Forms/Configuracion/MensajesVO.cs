@@ -1,4 +1,4 @@
-namespace Beltatra.Commons.c8bd03
+namespace Beltatra.Commons.Mensajes
 {
     /// <summary>
     /// Titles of the message boxes of the configuration window (errors and notices).
