@@ -12,7 +12,7 @@ SQL_PORT=1433
 SQL_USER=sa
 SQL_PASSWORD=FactStandIn.1
 # The FTP server's address, user and password: those of the program's settings
-# GestorDocumentalFTPURL/User/Pass (008 Properties/Settings.cs), which a fresh database takes.
+# GestorDocumentalFTPURL/User/Pass (Beltatra.FACT/Properties/Settings.cs), which a fresh database takes.
 FTP_DIRECCION=127.0.0.1
 FTP_USER=gestordocumental
 FTP_PASSWORD=GestorDocumental.1

@@ -12,7 +12,7 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// 006 against the app server stand-in (stubs/AppServer), started here on a free port with
+    /// Beltatra.FACT.Comunicaciones against the app server stand-in (stubs/AppServer), started here on a free port with
     /// its own settings and file folder.
     /// </summary>
     public class ComunicacionesTests : IDisposable

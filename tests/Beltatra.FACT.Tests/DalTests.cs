@@ -11,7 +11,7 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// Hand-written queries of FACT.DAL (002) against the SQL Server stand-in (SQLSTUB_PORT, user
+    /// Hand-written queries of Beltatra.FACT.DAL against the SQL Server stand-in (SQLSTUB_PORT, user
     /// sa, SQLSTUB_PASSWORD), on rows each test inserts into a fresh database. The program's
     /// connection settings are global, so the classes that use the stand-in run one at a time.
     /// </summary>

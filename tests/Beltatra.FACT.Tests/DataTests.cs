@@ -23,7 +23,7 @@ namespace Beltatra.FACT.Tests
             public decimal Importe { get; set; }
         }
 
-        /// <summary>The shape of a DAL of 002: Init declares the table, lookups by column.</summary>
+        /// <summary>The shape of a DAL of Beltatra.FACT.DAL: Init declares the table, lookups by column.</summary>
         public class PruebasDAL : BaseDAL<PruebaVO>
         {
             public override ResultVO Init()

@@ -15,7 +15,7 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// The rules 003 computes locally: a label's barcode and check digit, the file a carrier
+    /// The rules Beltatra.FACT.Plataformas computes locally: a label's barcode and check digit, the file a carrier
     /// receives by FTP. SEUR's private step is called as its transmission calls it.
     /// </summary>
     public class PlataformasTests

@@ -11,7 +11,7 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// 004's reports filled by their own Ini with the delivery note, pickup, proof of delivery
+    /// Beltatra.FACT.Reportes' reports filled by their own Ini with the delivery note, pickup, proof of delivery
     /// or tariff they print: what they are given ends up in the exported document.
     /// </summary>
     public class ReportesTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// The rules of 008's shared layer that the windows rest on, through a window built the way
+    /// The rules of Beltatra.FACT's shared layer that the windows rest on, through a window built the way
     /// the program builds them: a DvxBaseForm subclass that registers its editors in Cntrls on Shown.
     /// </summary>
     public class SharedLayerTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace Beltatra.FACT.Tests
 {
     /// <summary>
-    /// 012's UbDataController against the SQL Server stand-in (SQLSTUB_PORT, user sa,
+    /// Beltatra.Commons.Data's UbDataController against the SQL Server stand-in (SQLSTUB_PORT, user sa,
     /// SQLSTUB_PASSWORD): connections, database creation, the errors the code checks, transactions.
     /// </summary>
     [Collection("SQL Server stand-in")]
