@@ -7,6 +7,7 @@ using Beltatra.Commons.Tools;
 using Beltatra.FACT.VO;
 using Beltatra.Commons.Data;
 using Beltatra.FACT.DAL;
+using System.Security.Cryptography;
 
 
 namespace Beltatra.FACT.BLL
@@ -201,10 +202,7 @@ namespace Beltatra.FACT.BLL
                 o = (UsuarioWebVO)_o.Clone();
                 o.ClienteCodigo = _Lst[i].Codigo;
                 o.Usuario = _Lst[i].Codigo;
-                if (!string.IsNullOrWhiteSpace(resCliente.Value.IdentificacionFiscal))
-                    o.Clave = Util.LimpiarCodigoAlfaNumerico(resCliente.Value.IdentificacionFiscal);
-                else
-                    o.Clave = "CLAVE_POR_DEFECTO";
+                o.Clave = ClaveAleatoria();
 
                 msg = UsuMeg(o);
                 if (UsuarioExiste(o, _p))
@@ -246,6 +244,19 @@ namespace Beltatra.FACT.BLL
         private string UsuMeg(UsuarioWebVO _o)
         {
             return "El usuario web " + _o.ClienteCodigo + " " + _o.Usuario + ".";
+        }
+
+        private static string ClaveAleatoria()
+        {
+            // Upper case only: the account form upper-cases the password when it is left (Controlar).
+            const string caracteres = "ABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789";
+            byte[] datos = new byte[12];
+            using (RandomNumberGenerator rng = RandomNumberGenerator.Create())
+                rng.GetBytes(datos);
+            char[] clave = new char[datos.Length];
+            for (int j = 0; j < datos.Length; j++)
+                clave[j] = caracteres[datos[j] % caracteres.Length];
+            return new string(clave);
         }
 
         private bool UsuarioExiste(UsuarioWebVO _o, ProgresoVO _p)
