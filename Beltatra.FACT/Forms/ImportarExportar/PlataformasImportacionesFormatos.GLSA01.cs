@@ -102,7 +102,7 @@ namespace Beltatra.FACT.Forms.ImportarExportar
 
                     VO.Remitente = new DireccionVO();
                     VO.Remitente.Nombre = row["CLIENTEORIGEN"].ToString();
-                    VO.Remitente.Telefono = row["CP"].ToString();
+                    VO.Remitente.Telefono = row["TELORIGEN"].ToString();
                     VO.Remitente.Direccion = row["DIRCLIENTEORIGEN"].ToString();
                     VO.Remitente.Poblacion = row["LOCALIDADORIGEN"].ToString();
                     VO.Remitente.CodigoPostal = row["CPORIGEN"].ToString();
