@@ -276,5 +276,25 @@ namespace Beltatra.FACT.Tests
             Assert.True(r.Ok, r.Message);
             Assert.Equal(new[] { "123", "A0012", "000" }, filas.Select(f => f.ClienteCodigo));
         }
+
+        [Fact]
+        public void LosUsuariosWebGeneradosEnBloqueNoTienenTodosLaMismaClave()
+        {
+            var cfg = BaseNueva();
+            var usuarios = new UsuariosWebBLL();
+            Assert.True(new SociedadesBLL().Init().Ok);
+            Assert.True(new ClientesBLL().Init().Ok);
+            Assert.True(usuarios.Init().Ok);
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "C7", SociedadCodigo = "S1", RazonSocial = "Cliente Siete" }).Ok);
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = "C8", SociedadCodigo = "S1", RazonSocial = "Cliente Ocho" }).Ok);
+
+            // As ClientesWebForm.UsuarioAgregarMasivo calls it for the clients selected.
+            usuarios.UsuariosGenerarMasivo(new System.ComponentModel.BindingList<Cli1VO> { new Cli1VO { Codigo = "C7" }, new Cli1VO { Codigo = "C8" } }, new UsuarioWebVO(), new ProgresoVO());
+
+            var clave7 = (string)Ejecutar(cfg, cfg.NombreBD, "SELECT Clave FROM UsuariosWeb WHERE Usuario = 'C7'");
+            var clave8 = (string)Ejecutar(cfg, cfg.NombreBD, "SELECT Clave FROM UsuariosWeb WHERE Usuario = 'C8'");
+            Assert.False(string.IsNullOrEmpty(clave7));
+            Assert.NotEqual(clave7, clave8);
+        }
     }
 }
