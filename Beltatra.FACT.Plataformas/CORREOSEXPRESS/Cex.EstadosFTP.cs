@@ -197,7 +197,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 
             foreach (var item in fichEstados)
             {
-                // TCK #33085 => Comprobamos si se ha pulsado cancelar y salimos del proceso en este caso controlado.
+                // Comprobamos si se ha pulsado cancelar y salimos del proceso en este caso controlado.
                 if (_p.CancelToken.IsCancellationRequested)
                 {
                     return new ResultVO<Dictionary<string, List<LineaEstadoCexVO>>>(false, "Proceso cancelado por el usuario", 0);
@@ -206,7 +206,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                 _p.Contador++;
                 _p.Mensaje = "Procesando archivo" + item;
 
-                // TCK #938514 => Nos bajamos el archivo que vamos a procesar.
+                // Nos bajamos el archivo que vamos a procesar.
                 URLPathArchivoEstados = URLPathServidor + item;
                 ResultVO<List<string>> resRow = FtpDownloadXLSX(URLPathArchivoEstados, resRut.Value.FTPPlataformaUsuario, resRut.Value.FTPPlataformaClave);
 
@@ -270,7 +270,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
 
                     var a0 = resAlb.Value;
 
-                    // TCK #938514 Actualizamos valores del albarán al recibir la información de la plataforma.
+                    // Actualizamos valores del albarán al recibir la información de la plataforma.
                     a0.CentralPeso = Util.ConvertirDecimal(_fila[18].ToString(CultureInfo.InvariantCulture), Constantes.TIPO_DECIMAL_PESO);
                     a0.CentralVolumen = Util.ConvertirDecimal(_fila[19].ToString(CultureInfo.InvariantCulture), Constantes.TIPO_DECIMAL_PESO);
                     // A zero volume leaves all three sides at 0 without calling Vol2Lado;
@@ -350,7 +350,7 @@ namespace Beltatra.FACT.Plataformas.CORREOSEXPRESS
                 e0.EstadoDetalle += _estado.Ampliacion;
             }
 
-            // TCK #2294 Si existe la relación la utilizo y si no existe la
+            // Si existe la relación la utilizo y si no existe la
             // genero para que se trate posteriormente en la aplicación asignando el estado propio.
             var resReEst = reBLL.BuscarPorTransitoTipoCodigoYRuta(EstadoTransitoEn.ningun, EstadoTipoEn.Principal, _estado.EstadoCodExt, _rutaCodigo);
 
