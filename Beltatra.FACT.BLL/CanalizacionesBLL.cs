@@ -1100,15 +1100,15 @@ namespace Beltatra.FACT.BLL
                 if (cc.Count > 1)
                 {
                     string poblaSintetizada = Commons.Tools.Util.SintetizarTexto(_dir.Poblacion);
-                    foreach (FACT.VO.CanalizacionVO kkk in cc)
+                    foreach (FACT.VO.CanalizacionVO canal in cc)
                     {
-                        string pP = kkk.PoblacionSintetizada.Trim();
+                        string pP = canal.PoblacionSintetizada.Trim();
                         // Rows with Id 999999999 are the fallback rows CanalizarPorPoblacion
                         // builds from the caller's own town, so they would pass this test. They
                         // are left out of it.
-                        if (poblaSintetizada == pP && kkk.Id != 999999999)
+                        if (poblaSintetizada == pP && canal.Id != 999999999)
                         {
-                            ccBorrado.Add(kkk);
+                            ccBorrado.Add(canal);
                         }
                     }
                     if (ccBorrado.Count == 1)
@@ -1119,9 +1119,9 @@ namespace Beltatra.FACT.BLL
                     // With no exact town match, all candidates go into the agreement test below.
                     if (ccBorrado.Count == 0)
                     {
-                        foreach (FACT.VO.CanalizacionVO kkk in cc)
+                        foreach (FACT.VO.CanalizacionVO canal in cc)
                         {
-                            ccBorrado.Add(kkk);
+                            ccBorrado.Add(canal);
                         }
                     }
                     if (ccBorrado.Count > 1)
@@ -1131,7 +1131,7 @@ namespace Beltatra.FACT.BLL
                             int rrEquals = -1;
                             string aaEquals = "";
                             decimal kkEquals = -1;
-                            string zzzz = "";
+                            string cpEquals = "";
                             bool noEquals = false;
                             bool distintos = false;
                             // With ForzarCanalizacionPorCP the comparison loop is skipped, and
@@ -1143,40 +1143,40 @@ namespace Beltatra.FACT.BLL
                                 // postal code and agency with the first one, and the first
                                 // mismatch stops the scan. Differing kilometres alone only set
                                 // noEquals.
-                                foreach (FACT.VO.CanalizacionVO kkk in ccBorrado)
+                                foreach (FACT.VO.CanalizacionVO canal in ccBorrado)
                                 {
                                     if (rrEquals == -1)
                                     {
-                                        rrEquals = kkk.RutaCodigo;
+                                        rrEquals = canal.RutaCodigo;
                                     }
                                     if (aaEquals == "")
                                     {
-                                        aaEquals = kkk.AgenciaCodigo;
+                                        aaEquals = canal.AgenciaCodigo;
                                     }
                                     if (kkEquals == -1)
                                     {
-                                        kkEquals = kkk.Kilometros;
+                                        kkEquals = canal.Kilometros;
                                     }
-                                    if (zzzz == "")
+                                    if (cpEquals == "")
                                     {
-                                        zzzz = kkk.CodigoPostal;
+                                        cpEquals = canal.CodigoPostal;
                                     }
-                                    if (kkk.RutaCodigo != rrEquals)
-                                    {
-                                        distintos = true;
-                                        break;
-                                    }
-                                    if (kkk.CodigoPostal != zzzz)
+                                    if (canal.RutaCodigo != rrEquals)
                                     {
                                         distintos = true;
                                         break;
                                     }
-                                    if (kkk.AgenciaCodigo != aaEquals)
+                                    if (canal.CodigoPostal != cpEquals)
                                     {
                                         distintos = true;
                                         break;
                                     }
-                                    if (kkk.Kilometros != kkEquals)
+                                    if (canal.AgenciaCodigo != aaEquals)
+                                    {
+                                        distintos = true;
+                                        break;
+                                    }
+                                    if (canal.Kilometros != kkEquals)
                                     {
                                         noEquals = true;
                                     }
@@ -1222,11 +1222,11 @@ namespace Beltatra.FACT.BLL
                 string poblaSintetizada = _dir.Poblacion.ToUpperInvariant().Trim();
                 ccBorrado = new List<FACT.VO.CanalizacionVO>();
                 poblaSintetizada = Commons.Tools.Util.SintetizarTexto(_dir.Poblacion);
-                foreach (FACT.VO.CanalizacionVO kkk in cc)
+                foreach (FACT.VO.CanalizacionVO canal in cc)
                 {
-                    if (Commons.Tools.Util.SintetizarTexto(kkk.Poblacion).Contains(poblaSintetizada))
+                    if (Commons.Tools.Util.SintetizarTexto(canal.Poblacion).Contains(poblaSintetizada))
                     {
-                        ccBorrado.Add(kkk);
+                        ccBorrado.Add(canal);
                     }
                 }
                 if (ccBorrado.Count == 1)
@@ -1236,9 +1236,9 @@ namespace Beltatra.FACT.BLL
 
                 if (ccBorrado.Count == 0)
                 {
-                    foreach (FACT.VO.CanalizacionVO kkk in cc)
+                    foreach (FACT.VO.CanalizacionVO canal in cc)
                     {
-                        ccBorrado.Add(kkk);
+                        ccBorrado.Add(canal);
                     }
                 }
                 if (ccBorrado.Count > 1)
@@ -1248,43 +1248,43 @@ namespace Beltatra.FACT.BLL
                         int rrEquals = -1;
                         string aaEquals = "";
                         decimal kkEquals = -1;
-                        string zzzz = "";
+                        string cpEquals = "";
                         bool noEquals = false;
                         bool distintos = false;
-                        foreach (FACT.VO.CanalizacionVO kkk in ccBorrado)
+                        foreach (FACT.VO.CanalizacionVO canal in ccBorrado)
                         {
                             if (rrEquals == -1)
                             {
-                                rrEquals = kkk.RutaCodigo;
+                                rrEquals = canal.RutaCodigo;
                             }
                             if (aaEquals == "")
                             {
-                                aaEquals = kkk.AgenciaCodigo;
+                                aaEquals = canal.AgenciaCodigo;
                             }
                             if (kkEquals == -1)
                             {
-                                kkEquals = kkk.Kilometros;
+                                kkEquals = canal.Kilometros;
                             }
-                            if (zzzz == "")
+                            if (cpEquals == "")
                             {
-                                zzzz = kkk.CodigoPostal;
+                                cpEquals = canal.CodigoPostal;
                             }
-                            if (kkk.CodigoPostal != zzzz)
-                            {
-                                distintos = true;
-                                break;
-                            }
-                            if (kkk.RutaCodigo != rrEquals)
+                            if (canal.CodigoPostal != cpEquals)
                             {
                                 distintos = true;
                                 break;
                             }
-                            if (kkk.AgenciaCodigo != aaEquals)
+                            if (canal.RutaCodigo != rrEquals)
                             {
                                 distintos = true;
                                 break;
                             }
-                            if (kkk.Kilometros != kkEquals)
+                            if (canal.AgenciaCodigo != aaEquals)
+                            {
+                                distintos = true;
+                                break;
+                            }
+                            if (canal.Kilometros != kkEquals)
                             {
                                 noEquals = true;
                             }
