@@ -160,22 +160,22 @@ namespace Beltatra.FACT.BLL
                                     n = pesos.Distinct().Count() + 2;
 
                                     // This writes the surcharge group titles from column n onward.
-                                    // xxx walks columnsArt one entry per pass, while c moves one
+                                    // colArt walks columnsArt one entry per pass, while c moves one
                                     // column per pass, or two for each of the eleven titles
                                     // checked below. The +11 in the bound pays for those second
                                     // columns, so the loop expects each of the eleven titles to
-                                    // appear exactly once in columnsArt. Then xxx reaches
+                                    // appear exactly once in columnsArt. Then colArt reaches
                                     // columnsArt.Count on the same pass that c reaches the bound.
-                                    for (int xxx = 0, c = n; c < (n + columnsArt.Count + 11); c++)
+                                    for (int colArt = 0, c = n; c < (n + columnsArt.Count + 11); c++)
                                     {
                                         using (IXlCell cell = rowHeader.CreateCell(c))
                                         {
-                                            cell.Value = columnsArt[xxx];
+                                            cell.Value = columnsArt[colArt];
                                             cell.Formatting = new XlCellFormatting() { Alignment = XlCellAlignment.FromHV(XlHorizontalAlignment.Center, XlVerticalAlignment.Center) };
                                         }
 
                                         bool Unido = false;
-                                        if (columnsArt[xxx] == COL_PRECIO_EXCESO)
+                                        if (columnsArt[colArt] == COL_PRECIO_EXCESO)
                                         {
                                             // CreateCell(c + 1) is evaluated before c++ runs, so
                                             // the title goes into the next column and c is left on
@@ -192,7 +192,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_KILOMETRO)
+                                        if (columnsArt[colArt] == COL_KILOMETRO)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -202,7 +202,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_SABADO)
+                                        if (columnsArt[colArt] == COL_SABADO)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -212,7 +212,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_RECOGIDA_FUERA_DE_PLAZA)
+                                        if (columnsArt[colArt] == COL_RECOGIDA_FUERA_DE_PLAZA)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -222,7 +222,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_EXCESO_RFP)
+                                        if (columnsArt[colArt] == COL_EXCESO_RFP)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -232,7 +232,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_INTERCIUDAD)
+                                        if (columnsArt[colArt] == COL_INTERCIUDAD)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -242,7 +242,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_EXCESO_INT)
+                                        if (columnsArt[colArt] == COL_EXCESO_INT)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -252,7 +252,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_LIBRE_1)
+                                        if (columnsArt[colArt] == COL_LIBRE_1)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -262,7 +262,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_LIBRE_2)
+                                        if (columnsArt[colArt] == COL_LIBRE_2)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -272,7 +272,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_EXCESO_LIBRE_2)
+                                        if (columnsArt[colArt] == COL_EXCESO_LIBRE_2)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -282,7 +282,7 @@ namespace Beltatra.FACT.BLL
                                             }
                                         }
 
-                                        if (columnsArt[xxx] == COL_PORCENT_COMBUSTIBLE)
+                                        if (columnsArt[colArt] == COL_PORCENT_COMBUSTIBLE)
                                         {
                                             using (IXlCell cell = rowHeader.CreateCell(c + 1))
                                             {
@@ -299,7 +299,7 @@ namespace Beltatra.FACT.BLL
                                             sheet.MergedCells.Add(XlCellRange.FromLTRB(c - 1, rowHeader.RowIndex, c, rowHeader.RowIndex));
                                         }
 
-                                        xxx++;
+                                        colArt++;
                                     }
 
                                     n = n + columnsArt.Count;
