@@ -164,9 +164,9 @@ namespace Beltatra.FACT.BLL.Core
             BindingList<AlbaranVO> xAlbaranes = new BindingList<AlbaranVO>();
             xAlbaranes.Add(_Alb);
             try {
-                ResultVO Rxxx = this.AlbaranesValorarMasivamenteV2(xAlbaranes, _Ps, _PermiteCambiosEnFacturados, _RecargarLineas, _AgregarCombustibleYSeguro, _ImpuestosyRecargos);
-                if (!Rxxx.Ok) {
-                    return new ResultVO<AlbaranVO>(Rxxx);
+                ResultVO resValorar = this.AlbaranesValorarMasivamenteV2(xAlbaranes, _Ps, _PermiteCambiosEnFacturados, _RecargarLineas, _AgregarCombustibleYSeguro, _ImpuestosyRecargos);
+                if (!resValorar.Ok) {
+                    return new ResultVO<AlbaranVO>(resValorar);
                 }
                 if ((_Ps.ErroresCantidad() - TotalErrores) > 0) {
                     return new ResultVO<AlbaranVO>(false, _Ps.Errores(), 0);
