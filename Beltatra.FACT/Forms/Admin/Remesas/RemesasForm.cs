@@ -324,19 +324,19 @@ namespace Beltatra.FACT.Forms.Admin.Remesas
 
         // The description is taken before extraction, so the message shows the receipt as it was
         // while still in the remesa.
-        string Mzzzz = Rcbl.Msg(GtB.Seleccion);
+        string reciboTexto = Rcbl.Msg(GtB.Seleccion);
 
         ResultVO<ReciboVO> Rs = Rcbl.ExtraerReciboDeRemesaNumero(GtB.Seleccion, GtA.Seleccion);
 
         if (!Rs.Ok)
         {
-          pro.ErrorAdd(Mzzzz + " ERR [" + Rs.Message);
+          pro.ErrorAdd(reciboTexto + " ERR [" + Rs.Message);
           XtraMessageBox.Show(this, Rs.Message, "ATENCION", MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
         else
         {
-          pro.InfoAdd(Mzzzz + " Extraida de la Remesa");
-          XtraMessageBox.Show(this, Mzzzz + " Extraida de la Remesa", "Beltatra", MessageBoxButtons.OK, MessageBoxIcon.Information);
+          pro.InfoAdd(reciboTexto + " Extraida de la Remesa");
+          XtraMessageBox.Show(this, reciboTexto + " Extraida de la Remesa", "Beltatra", MessageBoxButtons.OK, MessageBoxIcon.Information);
           InfoB();
         }
 
