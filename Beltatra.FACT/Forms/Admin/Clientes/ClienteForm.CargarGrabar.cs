@@ -255,14 +255,14 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
         {
             if (p == null) return;
             TariBll = new TarifasBLL();
-            ResultVO<TarifaVO> bb = TariBll.BuscarPorCodigo(p.TarifaCodigo);
+            ResultVO<TarifaVO> resTar = TariBll.BuscarPorCodigo(p.TarifaCodigo);
             // On failure p.Tarifa keeps its previous value.
-            if (!bb.Ok)
+            if (!resTar.Ok)
             {
-                 bb.MsgE("Tarifa Cargor");
+                 resTar.MsgE("Tarifa Cargor");
                 return;
             }
-            p.Tarifa = bb.Value;
+            p.Tarifa = resTar.Value;
         }
 
         private ResultVO<TarifaVO> TarifaBuscar(string _Codigo)
@@ -391,13 +391,13 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
                 if (!string.IsNullOrWhiteSpace(p.Tarifa.Codigo))
                 {
                     // The tariff is written back only if its code still resolves.
-                    ResultVO<TarifaVO> bb = TariBll.BuscarPorCodigo(p.Tarifa.Codigo);
-                    if (bb.Ok)
+                    ResultVO<TarifaVO> resTar = TariBll.BuscarPorCodigo(p.Tarifa.Codigo);
+                    if (resTar.Ok)
                     {
-                        ResultVO<TarifaVO> zz = TariBll.Grabar(p.Tarifa);
-                        if (!zz.Ok)
+                        ResultVO<TarifaVO> resGrabar = TariBll.Grabar(p.Tarifa);
+                        if (!resGrabar.Ok)
                         {
-                            zz.MsgE("04Z Tarifa Cargor");
+                            resGrabar.MsgE("04Z Tarifa Cargor");
                             return;
                         }
                     }
