@@ -152,13 +152,13 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             // no message is shown.
             if (p.Id==0)
             {
-                var rrr =  cfgBll.Buscar();
-                if (rrr.Ok)
+                var resCfg =  cfgBll.Buscar();
+                if (resCfg.Ok)
                 {
-                    codigosCtrlTarifa.Valor = rrr.Value.CodTarifaPorDefecto;
-                    cobrarCtrl1.codigosCtrlFormaPago.Valor  =  rrr.Value.CodFormaDePagoPorDefecto;
-                    cobrarCtrl1.checkEditCobroInmediato.Checked  =  rrr.Value.CobroInmediatoPorDefecto;
-                   codigosCtrlZonaFiscal.Valor = rrr.Value.CodZonaFiscalPorDefecto;
+                    codigosCtrlTarifa.Valor = resCfg.Value.CodTarifaPorDefecto;
+                    cobrarCtrl1.codigosCtrlFormaPago.Valor  =  resCfg.Value.CodFormaDePagoPorDefecto;
+                    cobrarCtrl1.checkEditCobroInmediato.Checked  =  resCfg.Value.CobroInmediatoPorDefecto;
+                   codigosCtrlZonaFiscal.Valor = resCfg.Value.CodZonaFiscalPorDefecto;
                 }
             }
             checkEditAutorizaCorreosFenlarexles.Checked = p.AutorizaCorreosFenlarexles;
