@@ -868,7 +868,7 @@ namespace Beltatra.FACT.BLL
         /// Uses the MensajeroNombre already present on each item as the state detail. No courier
         /// lookup is made here.
         /// </summary>
-        public void EstadosCambiarMensajeroAsignadoxx(BindingList<DistribucionVO> _Lst, ProgresoVO _p)
+        public void EstadosCambiarMensajeroAsignado(BindingList<DistribucionVO> _Lst, ProgresoVO _p)
         {
             TelmedorLog.Trace("Inicio", null);
             _p.Porcentaje = 0;

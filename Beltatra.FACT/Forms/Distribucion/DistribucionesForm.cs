@@ -432,7 +432,7 @@ namespace Beltatra.FACT.Forms.Distribucion
             MensaPapel(false);
         }
 
-        private void CambioEstadoxxx()
+        private void CambioEstadoMensajeroAsignado()
         {
             BindingList<DistribucionVO> ls = Gt.SeleccionadosListado();
             if (ls.Count < 1) return;
@@ -445,7 +445,7 @@ namespace Beltatra.FACT.Forms.Distribucion
                 ProgresoVO p = u.c.ProIni();
                 p.Fin += () => { };
                
-                bll.EstadosCambiarMensajeroAsignadoxx(Gt.SeleccionadosListado(), p);
+                bll.EstadosCambiarMensajeroAsignado(Gt.SeleccionadosListado(), p);
             }
              
         }
