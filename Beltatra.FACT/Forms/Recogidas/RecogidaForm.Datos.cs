@@ -272,9 +272,9 @@ namespace Beltatra.FACT.Forms.Recogidas
                     {
                         // The form's own _Rec is sent here, before it is replaced by the stored
                         // value.
-                        ResultVO zz = P.Value.RecogidaTransmitir(_Rec, new ProgresoVO());
-                        if (!zz.Ok)
-                            { XtraMessageBox.Show(zz.Message, Traduccion.GetString(@"ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error); }
+                        ResultVO resTransmitir = P.Value.RecogidaTransmitir(_Rec, new ProgresoVO());
+                        if (!resTransmitir.Ok)
+                            { XtraMessageBox.Show(resTransmitir.Message, Traduccion.GetString(@"ERROR"), MessageBoxButtons.OK, MessageBoxIcon.Error); }
                     }
                 }
             }
