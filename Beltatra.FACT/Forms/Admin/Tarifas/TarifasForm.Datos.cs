@@ -364,7 +364,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             }
             catch (Exception ex)
             {
-                var asd = ex.Message;
+                var mensaje = ex.Message;
             }
 
             //cerrar el filtro si hay un click
