@@ -23,7 +23,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoPorNumerosDeAlbaranPlataforma(string[] _Datos)
         {            
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorNumerosDeExpedicionNumeros(_Datos);
+            return _dal.ListadoPorNumerosDeExpedicionNumeros(_Datos);
         }
         /// <summary>
         /// Este método posiblemente este mal, se requiere especificar Código de Ruta para evitar duplicados.
@@ -32,13 +32,13 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoPorNumerosDeExpedicionNumero(string[] _Datos)
         {
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorNumerosDeExpedicionNumero(_Datos);
+            return _dal.ListadoPorNumerosDeExpedicionNumero(_Datos);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorAlbaranPreasignado(long[] _Datos)
         {
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorAlbaranPreasignado(_Datos);
+            return _dal.ListadoPorAlbaranPreasignado(_Datos);
         }
 
         /// <summary>
@@ -72,25 +72,25 @@ namespace Beltatra.FACT.BLL
                 cards.Add(_v);
             }
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorNumerosDeExpedicionOrigen(cards.ToArray());
+            return _dal.ListadoPorNumerosDeExpedicionOrigen(cards.ToArray());
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorCodigoDeSeguimiento(string[] _Datos)
         {
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorCodigoDeSeguimiento(_Datos);
+            return _dal.ListadoPorCodigoDeSeguimiento(_Datos);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorReferencia1(string[] _Datos)
         {
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorReferencia1(_Datos);
+            return _dal.ListadoPorReferencia1(_Datos);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorReferencia2(string[] _Datos)
         {
             TelmedorLog.Trace("", null);
-            return ((AlbaranesDAL)_dal).ListadoPorReferencia2(_Datos);
+            return _dal.ListadoPorReferencia2(_Datos);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadocPorFechasClientesTotal(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, decimal _Total, string _OperadorLogico, ALbsConsultFacturadosEn _Facturados, ProgresoVO _p)
@@ -98,7 +98,7 @@ namespace Beltatra.FACT.BLL
             TelmedorLog.Trace("", null);
             ResultVO<BindingList<AlbaranVO>> _r = new ResultVO<BindingList<AlbaranVO>>();
             _r.Ok = false;
-            _r = ((AlbaranesDAL)_dal).ListadocPorFechasClientesTotal(_FechaI, _FechaO, _Clientes, _Total, _OperadorLogico, _Facturados);
+            _r = _dal.ListadocPorFechasClientesTotal(_FechaI, _FechaO, _Clientes, _Total, _OperadorLogico, _Facturados);
             // _p is optional here. With null, the result is only returned.
             if (_p != null)
             {
@@ -134,7 +134,7 @@ namespace Beltatra.FACT.BLL
             // number.
             long[] _As = removeDuplicationValues(_Albs);
             Array.Sort(_As);
-            ResultVO<BindingList<AlbaranVO>> _r = ((AlbaranesDAL)_dal).ListadoPorNumerosDeAlbaran(_As);
+            ResultVO<BindingList<AlbaranVO>> _r = _dal.ListadoPorNumerosDeAlbaran(_As);
             if (!_r.Ok)
             {
                 _p.ErrorAdd("Problema al obtener lista de albaranes." + _r.Message);

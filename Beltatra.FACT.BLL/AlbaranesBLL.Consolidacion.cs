@@ -42,7 +42,7 @@ namespace Beltatra.FACT.BLL
                 _albaranes.Add(_Albaranes[i].Albaran);
             }
 
-            ResultVO rst = ((AlbaranesDAL)_dal).ActualizarAlbaranesCampoFactura(_facturaValor, _SociedadCodigo, _albaranes, _tx);
+            ResultVO rst = _dal.ActualizarAlbaranesCampoFactura(_facturaValor, _SociedadCodigo, _albaranes, _tx);
 
             return rst;
         }
@@ -56,7 +56,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO ActualizarAlbaranesCampoFacturaACero(BindingList<long> _Albaranes, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ActualizarAlbaranesCampoFacturaACero(_Albaranes, _tx);
+            return _dal.ActualizarAlbaranesCampoFacturaACero(_Albaranes, _tx);
         }
 
         #region VelverA
@@ -84,37 +84,37 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesSegunValorAlbaranesLinea(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, string _Operador, decimal _Valor, ALbsConsultFacturadosEn _Facturados, bool _ExcluirSinLineas, bool _ExcluirAnulados)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesSegunValorAlbaranesLinea(_FechaI, _FechaO,_Clientes, _Operador, _Valor, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoAlbaranesSegunValorAlbaranesLinea(_FechaI, _FechaO,_Clientes, _Operador, _Valor, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesSinLineasYTotalACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesSinLineasYTotalACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
+            return _dal.ListadoAlbaranesSinLineasYTotalACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesConLineasYTotalesACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesConLineasYTotalesACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
+            return _dal.ListadoAlbaranesConLineasYTotalesACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesConLineasACero(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesConLineasACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
+            return _dal.ListadoAlbaranesConLineasACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesTodos(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados = false)
         {
             TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesTodos(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
+            return _dal.ListadoAlbaranesTodos(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
 
         public ResultVO<List<AlbLinsAnuVO>> ListadoAlbaranesConLineasYAnulado(DateTime _FechaI,DateTime _FechaO)
         {
 			TelmedorLog.Trace("Entrada a " + this.ToString() + "; " + System.Reflection.MethodBase.GetCurrentMethod().Name, null);
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesConLineasYAnulado(_FechaI, _FechaO);
+            return _dal.ListadoAlbaranesConLineasYAnulado(_FechaI, _FechaO);
         }
 
         #endregion

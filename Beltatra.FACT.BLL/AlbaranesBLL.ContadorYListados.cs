@@ -28,7 +28,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).BuscarPor_ExpedicionYFechaExpedicion(_Expedicion, _FechaExpedicion, _RutaCodigo, null);
+      return _dal.BuscarPor_ExpedicionYFechaExpedicion(_Expedicion, _FechaExpedicion, _RutaCodigo, null);
     }//BuscarPor_ExpedicionYFechaExpedicion()
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).BuscarPorRecogidaAsociada_Fecha_Ruta(_RecogidaAsociada, _fechaRecogida, _RutaCodigo,null);
+      return _dal.BuscarPorRecogidaAsociada_Fecha_Ruta(_RecogidaAsociada, _fechaRecogida, _RutaCodigo,null);
     }//BuscarPorRecogidaAsociada_Fecha_Ruta()
     #endregion
     #region Contador
@@ -99,7 +99,7 @@ namespace Beltatra.FACT.BLL
 
       // Numbers that already belong to an existing note are removed so they are not handed out
       // twice.
-      ResultVO<BindingList<AlbaranVO>> alb_rs = ((AlbaranesDAL)_dal).ListadoPorNumerosDeAlbaran(numeros.ToArray(), null); 
+      ResultVO<BindingList<AlbaranVO>> alb_rs = _dal.ListadoPorNumerosDeAlbaran(numeros.ToArray(), null); 
       if(!alb_rs.Ok){
         return new ResultVO<long[]>(alb_rs);
       }
@@ -184,7 +184,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).ListadoPorFechaIOFacturados(_FechaI.Date, _FechaO.Date, _Facturado, _ExcluirSinLineas, _ExcluirAnulados, null);
+      return _dal.ListadoPorFechaIOFacturados(_FechaI.Date, _FechaO.Date, _Facturado, _ExcluirSinLineas, _ExcluirAnulados, null);
     }//ListadoPorFecha
     /// <summary>
     /// Devuelve la lista de albaranes de un rango de fechas que no tienen factura y que sean de la sociedad 
@@ -201,7 +201,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).ListadoNoFacuradosPorFechaIOSociedadClientes(_CliCodI, _CliCodO, _ClientesCodigos, _FechaI.Date, _FechaO.Date, _SociedadCodigo, _tx);
+      return _dal.ListadoNoFacuradosPorFechaIOSociedadClientes(_CliCodI, _CliCodO, _ClientesCodigos, _FechaI.Date, _FechaO.Date, _SociedadCodigo, _tx);
     }//ListadocNoFacuradosPorFechaIOClientes
     /// <summary>
     /// 28/01/2008
@@ -230,7 +230,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).ListadoPorClienteYReferencia2(_ClienteCodigo, _Referencia2, null);
+      return _dal.ListadoPorClienteYReferencia2(_ClienteCodigo, _Referencia2, null);
     }//ListadoPorClienteYReferencia2
 
     /// <summary>
@@ -243,7 +243,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).ListadoPorClienteYReferencia1(_ClienteCodigo, _Referencia1, null);
+      return _dal.ListadoPorClienteYReferencia1(_ClienteCodigo, _Referencia1, null);
     }//ListadoPorClienteYReferencia1
     /// <summary>
     /// 30/01/2008
@@ -257,7 +257,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).BuscarPorClienteYReferenciaFecha(_ClienteCodigo, _Referencia2, _Fecha, _tx);
+      return _dal.BuscarPorClienteYReferenciaFecha(_ClienteCodigo, _Referencia2, _Fecha, _tx);
     }//BuscarPorClienteYReferenciaFecha
 
     /// <summary>
@@ -272,7 +272,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).BuscarPorClienteYReferencia1(_ClienteCodigo, _Referencia1, _tx);
+      return _dal.BuscarPorClienteYReferencia1(_ClienteCodigo, _Referencia1, _tx);
     }//BuscarPorClienteYReferencia1
     /// <summary>
     /// 30/01/2008
@@ -286,7 +286,7 @@ namespace Beltatra.FACT.BLL
     {
       Log.TelmedorLog.Trace(Properties.Resources.EnterMethod);
 
-      return ((AlbaranesDAL)_dal).BuscarPorClienteYReferencia2(_ClienteCodigo, _Referencia2, _tx);
+      return _dal.BuscarPorClienteYReferencia2(_ClienteCodigo, _Referencia2, _tx);
     }//BuscarPorClienteYReferencia2
     public ResultVO<BindingList<AlbaranVO>> ListadocPorFechasClientesSinPortesDebidos(DateTime _FechaI, DateTime _FechaO, string _ClienteCodigo, ALbsConsultFacturadosEn _Facturado, bool _ExcluirSinLineas, bool _ExcluirAnulados, ProgresoVO _p = null)
     {
@@ -336,11 +336,11 @@ namespace Beltatra.FACT.BLL
       // read from it. These dates are passed without .Date, unlike the other listings.
       if (_ClientesCodigos.Length == 0)
       {
-        res = ((AlbaranesDAL)_dal).ListadoPorFechaIOFacturados(_FechaI, _FechaO, _Facturados, _ExcluirSinLineas, _ExcluirAnulados, null);
+        res = _dal.ListadoPorFechaIOFacturados(_FechaI, _FechaO, _Facturados, _ExcluirSinLineas, _ExcluirAnulados, null);
       }
       else
       {
-        res = ((AlbaranesDAL)_dal).ListadoPorFechaIOClientesFacturados(_FechaI, _FechaO, _ClientesCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados, null);
+        res = _dal.ListadoPorFechaIOClientesFacturados(_FechaI, _FechaO, _ClientesCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados, null);
       }
       if (_p != null)
       {
@@ -378,7 +378,7 @@ namespace Beltatra.FACT.BLL
         res.Message = "No hay grupo para seleccionar";
         return res;
       }
-      res = ((AlbaranesDAL)_dal).ListadoPorFechaIOGrupoFacturados(_FechaI.Date, _FechaO.Date, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados, null);
+      res = _dal.ListadoPorFechaIOGrupoFacturados(_FechaI.Date, _FechaO.Date, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados, null);
 
       return res;
     }//ListadoPorFecha

@@ -18,22 +18,22 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoPorExpedicionOrigen(string[] _Datos, TransaccionVO _tx = null)
         {
             _Datos = _Datos.Distinct().ToArray();
-            return ((AlbaranesDAL)_dal).ListadoPorExpedicionOrigen(_Datos, _tx);
+            return _dal.ListadoPorExpedicionOrigen(_Datos, _tx);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoEnviosEntregadosSinPODRutaLocalDesdeFecha(DateTime _Fecha, TransaccionVO _tx = null)
         {
-            return ((AlbaranesDAL)_dal).ListadoEnviosEntregadosSinPODRutaLocalDesdeFecha(_Fecha, _tx);
+            return _dal.ListadoEnviosEntregadosSinPODRutaLocalDesdeFecha(_Fecha, _tx);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorFechaSinServicio(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
-            return ((AlbaranesDAL)_dal).ListadoPorFechaSinServicio(_FechaI, _FechaO, _tx);
+            return _dal.ListadoPorFechaSinServicio(_FechaI, _FechaO, _tx);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorNumeroServicio(long _Servicio, TransaccionVO _tx = null)
         {
-            return ((AlbaranesDAL)_dal).ListadoPorNumeroServicio(_Servicio, _tx);
+            return _dal.ListadoPorNumeroServicio(_Servicio, _tx);
         }
 
         /// <summary>
@@ -98,89 +98,89 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMes(DateTime _FechaI, DateTime _FechaO, bool AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.AlbaranY, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.AlbaranY, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesArticulos(DateTime _FechaI, DateTime _FechaO, bool AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.AlbaranArtY, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.AlbaranArtY, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesTransitos(DateTime _FechaI, DateTime _FechaO, bool AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.Transito, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.Transito, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
 
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesZonas(DateTime _FechaI, DateTime _FechaO, bool AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.Zonas, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.Zonas, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesPortesDebidos(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.PortesDebidos, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.PortesDebidos, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesReembolsos(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.Reembolsos, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.Reembolsos, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesEstados(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.Estado, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.Estado, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesDptos(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.DepartamentoDestino, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.DepartamentoDestino, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesFacturados(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, bool _FacturadoSiNo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
             EstadisticasAgenciaEn tipo = _FacturadoSiNo ? EstadisticasAgenciaEn.Facturado : EstadisticasAgenciaEn.FacturadoNO;
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(tipo, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(tipo, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesEspanaRegionesAnoMes(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, bool _Origen, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesEspanaRegionesAnoMes(_FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, _Origen, _tx);
+            return _dal.EstadisticaAlbaranesEspanaRegionesAnoMes(_FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, _Origen, _tx);
         }
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesClientes(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string[] _ClientesCodigos, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesClientes(_FechaI, _FechaO, _AgruparMesAno, _ClientesCodigos, _tx);
+            return _dal.EstadisticaAlbaranesClientes(_FechaI, _FechaO, _AgruparMesAno, _ClientesCodigos, _tx);
         }
 
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesClientes(DateTime _FechaI, DateTime _FechaO, bool AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.ClientesDestino, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.ClientesDestino, _FechaI, _FechaO, AgruparMesAno, _ClienteCodigo, _DptoCodigo, "", _tx);
         }
 
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAlbaranesAnoMesCeco(DateTime _FechaI, DateTime _FechaO, bool _AgruparMesAno, string _ClienteCodigo, string _DptoCodigo, string _CecoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAlbaranesX(EstadisticasAgenciaEn.CentroCoste, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, _CecoCodigo, _tx);
+            return _dal.EstadisticaAlbaranesX(EstadisticasAgenciaEn.CentroCoste, _FechaI, _FechaO, _AgruparMesAno, _ClienteCodigo, _DptoCodigo, _CecoCodigo, _tx);
         }
 
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAKServiciosArituclos(DateTime _FechaI, DateTime _FechaO, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAKServiciosArituclos(_FechaI, _FechaO, _ClienteCodigo, _DptoCodigo, _tx);
+            return _dal.EstadisticaAKServiciosArituclos(_FechaI, _FechaO, _ClienteCodigo, _DptoCodigo, _tx);
         }
 
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAKCantidadExpedicionesServicios(DateTime _FechaI, DateTime _FechaO, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAKCantidadExpedicionesServicios(_FechaI, _FechaO, _ClienteCodigo, _DptoCodigo, _tx);
+            return _dal.EstadisticaAKCantidadExpedicionesServicios(_FechaI, _FechaO, _ClienteCodigo, _DptoCodigo, _tx);
         }
 
         public ResultVO<BindingList<EstadisticaVO>> EstadisticaAKRegionesServicios(DateTime _FechaI, DateTime _FechaO, string _ClienteCodigo, string _DptoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).EstadisticaAKRegionesServicios(_FechaI, _FechaO, _ClienteCodigo, _DptoCodigo, _tx);
+            return _dal.EstadisticaAKRegionesServicios(_FechaI, _FechaO, _ClienteCodigo, _DptoCodigo, _tx);
         }
 
         #endregion

@@ -98,14 +98,14 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbFactVO>> ListadoPorAlbaranesFacturados(long[] _Albs, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(_CGLR);
-            AlbaranesDAL _DAL = (AlbaranesDAL)_dal;
+            AlbaranesDAL _DAL = _dal;
             return _DAL.ListadoPorAlbaranesFacturados(_Albs, _tx);
         }
 
         public ResultVO<AlbFactVO> BuscarPorAlbaranFacturado(long _Alb, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(_CGLR);
-            AlbaranesDAL _DAL = (AlbaranesDAL)_dal;
+            AlbaranesDAL _DAL = _dal;
             return _DAL.BuscarPorAlbaranFacturado(_Alb, _tx);
         }
 
@@ -346,7 +346,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoEnviosRutaInternaPorFechas(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(_CGLR);
-            AlbaranesDAL _DAL = (AlbaranesDAL)_dal;
+            AlbaranesDAL _DAL = _dal;
             return _DAL.ListadoEnviosRutaInternaPorFechas(_FechaI.Date, _FechaO.Date, _tx);
         }
 
@@ -356,14 +356,14 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoEnviosRutaRedesPorFechas(DateTime _FechaI, DateTime _FechaO, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(_CGLR);
-            AlbaranesDAL _DAL = (AlbaranesDAL)_dal;
+            AlbaranesDAL _DAL = _dal;
             return _DAL.ListadoEnviosRutaRedesPorFechas(_FechaI.Date, _FechaO.Date, _tx);
         }
 
         public ResultVO CorreccionForzadaDeAlbaranesMalDesconsolidados(TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(_CGLR);
-            AlbaranesDAL _DAL = (AlbaranesDAL)_dal;
+            AlbaranesDAL _DAL = _dal;
             return _DAL.CorreccionForzadaDeAlbaranesMalDesconsolidados(_tx);
         }
 
@@ -544,7 +544,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesParaEstados(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, ALbsConsultFacturadosEn _Facturados, bool _ExcluirAnulados)
         {
             TelmedorLog.Trace(_CGLR);
-            AlbaranesDAL _DAL = (AlbaranesDAL)_dal;
+            AlbaranesDAL _DAL = _dal;
             return _DAL.ListadoAlbaranesParaEstados(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados);
         }
     }

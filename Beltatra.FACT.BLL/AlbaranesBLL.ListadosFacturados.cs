@@ -183,7 +183,7 @@ namespace Beltatra.FACT.BLL
 
             // The cast throws InvalidCastException if _dal is not an AlbaranesDAL. The DAL result,
             // including a failed one, is returned unchanged.
-            return ((AlbaranesDAL)_dal).ListadocPorFactura(_FacturaNumero, _SociedadCodigo);
+            return _dal.ListadocPorFactura(_FacturaNumero, _SociedadCodigo);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadocPorFacturaSociedadTransito(_FacturaNumero, _SociedadCodigo, _Tran);
+            return _dal.ListadocPorFacturaSociedadTransito(_FacturaNumero, _SociedadCodigo, _Tran);
         }
 
         /// <summary>
@@ -211,7 +211,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadocPorFacturaSociedadTransitos(_FacturaNumero, _SociedadCodigo, _Nacionales);
+            return _dal.ListadocPorFacturaSociedadTransitos(_FacturaNumero, _SociedadCodigo, _Nacionales);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace Beltatra.FACT.BLL
 
             // The BLL name differs from the DAL method it calls, so search by the DAL name when
             // following a listing down to its query.
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOAlbaranIOFacturados(_FechaI, _FechaO, _AlbI, _AlbO, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOAlbaranIOFacturados(_FechaI, _FechaO, _AlbI, _AlbO, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -248,7 +248,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOAlbaranIOGrupoFacturados(_FechaI, _FechaO, _AlbI, _AlbO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOAlbaranIOGrupoFacturados(_FechaI, _FechaO, _AlbI, _AlbO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -267,7 +267,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClientesAlbaranIOGrupoFacturados(_FechaI, _FechaO, _Clientes, _AlbI, _AlbO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClientesAlbaranIOGrupoFacturados(_FechaI, _FechaO, _Clientes, _AlbI, _AlbO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -286,7 +286,7 @@ namespace Beltatra.FACT.BLL
 
             // This overload takes a list of client codes. The overload of the same name further
             // down takes a ClienteI..ClienteO range instead.
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClientesGrupoFacturados(_FechaI, _FechaO, _Clientes, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClientesGrupoFacturados(_FechaI, _FechaO, _Clientes, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -303,7 +303,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClienteIOFacturados(_FechaI, _FechaO, _ClienteI, _ClienteO, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClienteIOFacturados(_FechaI, _FechaO, _ClienteI, _ClienteO, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Beltatra.FACT.BLL
 
             // Takes a client range. The overload above with the same name takes an array of client
             // codes.
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClienteIOGrupoFacturados(_FechaI, _FechaO, _ClienteI, _ClienteO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClienteIOGrupoFacturados(_FechaI, _FechaO, _ClienteI, _ClienteO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClienteIOAlbaranIOGrupoFacturados(_FechaI, _FechaO, _ClienteI, _ClienteO, _AlbI, _AlbO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClienteIOAlbaranIOGrupoFacturados(_FechaI, _FechaO, _ClienteI, _ClienteO, _AlbI, _AlbO, _Grupo, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOArticulosFacturados(_FechaI, _FechaO, _ArticulosCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOArticulosFacturados(_FechaI, _FechaO, _ArticulosCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClientesArticulosFacturados(_FechaI, _FechaO, _Clientes, _ArticulosCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClientesArticulosFacturados(_FechaI, _FechaO, _Clientes, _ArticulosCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
         /// <summary>
         /// Obtiene un listado pedagógico de por fecha, cliente, albarán o artículo
@@ -393,7 +393,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOAlbaranIOArticulosFacturados(_FechaI, _FechaO, _AlbaranI, _AlbaranO, _ArticulosCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOAlbaranIOArticulosFacturados(_FechaI, _FechaO, _AlbaranI, _AlbaranO, _ArticulosCodigos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>
@@ -410,7 +410,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(System.Reflection.MethodInfo.GetCurrentMethod().ReflectedType.FullName + "->" + System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechaIOClientesAlbaranIOArticulosFacturados(_FechaI, _FechaO, _Clientes, _AlbaranI, _AlbaranO, _Articulos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
+            return _dal.ListadoPorFechaIOClientesAlbaranIOArticulosFacturados(_FechaI, _FechaO, _Clientes, _AlbaranI, _AlbaranO, _Articulos, _Facturados, _ExcluirSinLineas, _ExcluirAnulados);
         }
 
         /// <summary>

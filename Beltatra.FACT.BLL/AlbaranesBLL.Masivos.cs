@@ -78,7 +78,7 @@ namespace Beltatra.FACT.BLL {
                         _p.TransVO = resTx.Value;
 
 
-                        var resBorrar = ((AlbaranesDAL)_dal).BorrarPorId(alb.Id, resTx.Value);
+                        var resBorrar = _dal.BorrarPorId(alb.Id, resTx.Value);
                         if (!resBorrar.Ok) {
                             _p.ErrorAdd(mensa + "\r\nError : " + resBorrar.Message);
                             TransaccionFinalizar(false, resTx.Value);
@@ -436,7 +436,7 @@ namespace Beltatra.FACT.BLL {
             if (numeros.Count == 0) {
                 return new ResultVO<System.ComponentModel.BindingList<AlbaranVO>>(true, "No hay albaranes de la FACT", 0);
             }
-            return ((AlbaranesDAL)_dal).ListadoPorNumerosDeAlbaran(numeros.ToArray(), null);
+            return _dal.ListadoPorNumerosDeAlbaran(numeros.ToArray(), null);
         }
         /// <summary>
         /// One query runs per label. Failed lookups and results with Id 0 are dropped without any
@@ -445,7 +445,7 @@ namespace Beltatra.FACT.BLL {
         public ResultVO<System.ComponentModel.BindingList<AlbaranVO>> ListadoPorCBGLS(string[] _Datos) {
             System.ComponentModel.BindingList<AlbaranVO> res = new System.ComponentModel.BindingList<AlbaranVO>();
             foreach (string Dat in _Datos) {
-                var resPed = ((AlbaranesDAL)_dal).ListadoPorCBGLS(Dat, null);
+                var resPed = _dal.ListadoPorCBGLS(Dat, null);
                 if (resPed.Ok && resPed.Value.Id > 0) {
                     res.Add(resPed.Value);
                 }
@@ -470,7 +470,7 @@ namespace Beltatra.FACT.BLL {
                 }
             }
             if (numeros.Count > 0) {
-                return ((AlbaranesDAL)_dal).ListadoPorAlbaranPreasignado(numeros.ToArray(), null);
+                return _dal.ListadoPorAlbaranPreasignado(numeros.ToArray(), null);
             }
 
 
@@ -500,7 +500,7 @@ namespace Beltatra.FACT.BLL {
                 if (_contador != null) {
                     _contador(i, chunklist.Count);
                 }
-                var resPed = ((AlbaranesDAL)_dal).ListadoPorNumerosDeAlbaran(lis.ToArray(), _tx);
+                var resPed = _dal.ListadoPorNumerosDeAlbaran(lis.ToArray(), _tx);
                 if (!resPed.Ok) {
                     return new ResultVO<System.ComponentModel.BindingList<AlbaranVO>>(resPed);
                 }
@@ -517,7 +517,7 @@ namespace Beltatra.FACT.BLL {
             TelmedorLog.Trace("Entrada");
             long[] datos = removeDuplicationValues(_Datos);
             Array.Sort(datos);
-            return ((AlbaranesDAL)_dal).ListadoPorNumerosDeAlbaran(datos, null);
+            return _dal.ListadoPorNumerosDeAlbaran(datos, null);
         }
         /// <summary>
         /// Keeps the first occurrence of each value in its original order. List.Contains makes the

@@ -115,9 +115,9 @@ namespace Beltatra.FACT.BLL
 
             //// LLAMADA A LA DATA
             if (JoinDeGrupos)
-                return ((AlbaranesDAL)_dal).ReglaListadoConJoinDeGrupos(_tx, sql, objs);
+                return _dal.ReglaListadoConJoinDeGrupos(_tx, sql, objs);
             // The DAL result is returned as is; the local res only carries validation failures.
-            return ((AlbaranesDAL)_dal).ReglaListado(_tx, sql, objs);
+            return _dal.ReglaListado(_tx, sql, objs);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace Beltatra.FACT.BLL
 
                 // Each note is updated on its own with no transaction. Notes already updated stay
                 // changed if a later one fails or the run is cancelled.
-                ResultVO res = ((AlbaranesDAL)_dal).ActualizarMensajero(alb, null);
+                ResultVO res = _dal.ActualizarMensajero(alb, null);
                 if (!res.Ok)
                     // Error en la actualizacion
                     _p.ErrorAdd(res.Message);
@@ -212,7 +212,7 @@ namespace Beltatra.FACT.BLL
                 // batch.
                 alb.MensajeroCodigo = _MensajeroCodigo;
 
-                ResultVO res = ((AlbaranesDAL)_dal).ActualizarMensajero(alb, null);
+                ResultVO res = _dal.ActualizarMensajero(alb, null);
                 if (!res.Ok)
                     _p.ErrorAdd(res.Message);
                 else

@@ -131,7 +131,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).SOLO_PARA_ENSAYO_NO_UTILIZAR_NUNCA(null);
+            return _dal.SOLO_PARA_ENSAYO_NO_UTILIZAR_NUNCA(null);
         }
 
 
@@ -191,14 +191,14 @@ namespace Beltatra.FACT.BLL
 
             // .Date drops the time part, so both ends of the range reach the DAL as midnight
             // values.
-            return ((AlbaranesDAL)_dal).ListadoClientesAlbaranesYTotales(_FechaI.Date, _FechaO.Date, null);
+            return _dal.ListadoClientesAlbaranesYTotales(_FechaI.Date, _FechaO.Date, null);
         }
 
         public ResultVO<BindingList<Alb1VO>> ListadoClienteAlbaranesPorFechas(string _ClienteCodigo, DateTime _FechaI, DateTime _FechaO)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ListadoClienteAlbaranesPorFechas(_ClienteCodigo, _FechaI.Date, _FechaO.Date, null);
+            return _dal.ListadoClienteAlbaranesPorFechas(_ClienteCodigo, _FechaI.Date, _FechaO.Date, null);
         }
 
         
@@ -207,7 +207,7 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesPorRutaFechasYEstadosNoSon(_RutaCodigo, _FechaI.Date, _FechaO.Date, _Estados, _ComprobarPOD, _ComprobarEAC, _requiereNumeroExpedicion, _tx);
+            return _dal.ListadoAlbaranesPorRutaFechasYEstadosNoSon(_RutaCodigo, _FechaI.Date, _FechaO.Date, _Estados, _ComprobarPOD, _ComprobarEAC, _requiereNumeroExpedicion, _tx);
         }
 
         public ResultVO EstablecerTransitos(BindingList<AlbaranVO> _albs)
@@ -284,7 +284,7 @@ namespace Beltatra.FACT.BLL
 
             // The DAL result replaces rt entirely, including Value. Dates are passed with their
             // time part, unlike the listings that use .Date.
-            rt = ((AlbaranesDAL)_dal).ListadoAlbaraneLineasTienenSiNo(_FechaI, _FechaO, _Clientes, _Tienen, _ArticuloCodigo, _Facturados, _ExcluirAnulados, null);
+            rt = _dal.ListadoAlbaraneLineasTienenSiNo(_FechaI, _FechaO, _Clientes, _Tienen, _ArticuloCodigo, _Facturados, _ExcluirAnulados, null);
 
             return rt;
         }
@@ -303,7 +303,7 @@ namespace Beltatra.FACT.BLL
             // therefore counts as lacking the article only if it is absent from the "Si" listing.
             if (!string.IsNullOrWhiteSpace(_ArticuloCodigo) && _Tienen == EstadoEn.No)
             {
-                rt = ((AlbaranesDAL)_dal).ListadoAlbaraneLineasTienenCargosSiNo(_FechaI, _FechaO, _Clientes, EstadoEn.Si, _ArticuloCodigo, _Cargos, _Facturados, _ExcluirAnulados, null);
+                rt = _dal.ListadoAlbaraneLineasTienenCargosSiNo(_FechaI, _FechaO, _Clientes, EstadoEn.Si, _ArticuloCodigo, _Cargos, _Facturados, _ExcluirAnulados, null);
                 // If this first query fails, its result is returned as is and the second query is
                 // not run.
                 if (!rt.Ok)
@@ -322,7 +322,7 @@ namespace Beltatra.FACT.BLL
 
             // With a blank article code, or _Tienen other than No, this is the only query and its
             // result is returned unfiltered.
-            rt = ((AlbaranesDAL)_dal).ListadoAlbaraneLineasTienenCargosSiNo(_FechaI, _FechaO, _Clientes, _Tienen, _ArticuloCodigo, _Cargos, _Facturados, _ExcluirAnulados, null);
+            rt = _dal.ListadoAlbaraneLineasTienenCargosSiNo(_FechaI, _FechaO, _Clientes, _Tienen, _ArticuloCodigo, _Cargos, _Facturados, _ExcluirAnulados, null);
             if (!rt.Ok)
             {
                 return rt;
@@ -367,69 +367,69 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ContarAlbaranesPorRuta(_rutaCodigo, null);
+            return _dal.ContarAlbaranesPorRuta(_rutaCodigo, null);
         }
 
         public ResultVO<bool> Existe(long _Albaran)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).Existe(_Albaran, null);
+            return _dal.Existe(_Albaran, null);
         }
         public ResultVO<AlbaranVO> Existe(long _Albaran, long _Id)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).Existe(_Albaran, _Id, null);
+            return _dal.Existe(_Albaran, _Id, null);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesNoImpresos(DateTime _Fecha, FuenteDeDatosEn _FuenteDatos)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesNoImpresos(_Fecha, _FuenteDatos, null);
+            return _dal.ListadoAlbaranesNoImpresos(_Fecha, _FuenteDatos, null);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoAlbaranesNoImpresosPorCliente(DateTime _Fecha, string _ClienteCodigo)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesNoImpresosPorCliente(_Fecha, _ClienteCodigo, null);
+            return _dal.ListadoAlbaranesNoImpresosPorCliente(_Fecha, _ClienteCodigo, null);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadoPorFechasExportar(DateTime _FechaI, DateTime _FechaO, string[] _Clientes, int _RutaCodigo, string[] _ArticulosCodigos, string[] _ZonasCodigos)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ListadoPorFechasExportar(_FechaI, _FechaO, _Clientes, _RutaCodigo, _ArticulosCodigos, _ZonasCodigos, null);
+            return _dal.ListadoPorFechasExportar(_FechaI, _FechaO, _Clientes, _RutaCodigo, _ArticulosCodigos, _ZonasCodigos, null);
         }
 
         public ResultVO<long> AlbaranesContarPorClienteCodigo(string _ClienteCodigo)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteCodigo(_ClienteCodigo, null);
+            return _dal.AlbaranesContarPorClienteCodigo(_ClienteCodigo, null);
         }
 
         public /*noevs*/  ResultVO<long> AlbaranesContarPorArticuloCodigo(string _ArticuloCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorArticuloCodigo(_ArticuloCodigo, _tx);
+            return _dal.AlbaranesContarPorArticuloCodigo(_ArticuloCodigo, _tx);
         }
 
         public /*noevs*/ ResultVO<long> AlbaranesContarPorClienteyDepartamento(string _ClienteCodigo, string _DepartamentoCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteyDepartamento(_ClienteCodigo, _DepartamentoCodigo, _tx);
+            return _dal.AlbaranesContarPorClienteyDepartamento(_ClienteCodigo, _DepartamentoCodigo, _tx);
         }
 
         public /*noevs*/  ResultVO<long> AlbaranesContarPorClienteyCeCo(string _ClienteCodigo, string _CeCo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).AlbaranesContarPorClienteyCeCo(_ClienteCodigo, _CeCo, _tx);
+            return _dal.AlbaranesContarPorClienteyCeCo(_ClienteCodigo, _CeCo, _tx);
         }
 
 
@@ -438,49 +438,49 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ReglaAlbaranActualizar(_T, _Albaran, null);
+            return _dal.ReglaAlbaranActualizar(_T, _Albaran, null);
         }
 
         public /*noevs*/  virtual ResultVO ActualizarCentralPesosYMedidasPorExpedicion(AlbaranVO _Alb, Beltatra.Commons.Data.TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ActualizarCentralPesosYMedidasPorExpedicion(_Alb, _tx);
+            return _dal.ActualizarCentralPesosYMedidasPorExpedicion(_Alb, _tx);
         }
 
         public /*noevs*/  virtual ResultVO ActualizarPesoDeclaradoSiEsMayorPorExpedicion(AlbaranVO _Alb, Beltatra.Commons.Data.TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ActualizarPesoDeclaradoSiEsMayorPorExpedicion(_Alb, _tx);
+            return _dal.ActualizarPesoDeclaradoSiEsMayorPorExpedicion(_Alb, _tx);
         }
 
         public /*noevs*/  virtual ResultVO ActualizarCecoCodigo(AlbaranVO _Alb, string _CecoCodigo)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ActualizarCecoCodigo(_Alb, _CecoCodigo, null);
+            return _dal.ActualizarCecoCodigo(_Alb, _CecoCodigo, null);
         }
 
         public /*noevs*/  virtual ResultVO ActualizarDepartamentoCodigo(AlbaranVO _Alb, string _DepartamentoCodigo)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ActualizarDepartamentoCodigo(_Alb, _DepartamentoCodigo, null);
+            return _dal.ActualizarDepartamentoCodigo(_Alb, _DepartamentoCodigo, null);
         }
 
         public /*noevs*/  virtual ResultVO ActualizarClienteCodigo(AlbaranVO _Alb, string _ClienteCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ActualizarClienteCodigo(_Alb, _ClienteCodigo, _tx);
+            return _dal.ActualizarClienteCodigo(_Alb, _ClienteCodigo, _tx);
         }
 
         public /*noevs*/  virtual ResultVO ActualizarExpedicionNumero(AlbaranVO _Alb, string _ExpedicionNumero, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("");
 
-            return ((AlbaranesDAL)_dal).ActualizarExpedicionNumero(_Alb, _ExpedicionNumero, _tx);
+            return _dal.ActualizarExpedicionNumero(_Alb, _ExpedicionNumero, _tx);
         }
 
     }

@@ -20,7 +20,7 @@ namespace Beltatra.FACT.BLL{
 		public virtual ResultVO<decimal> DevalorarAlbaran(AlbaranVO _Alb, TransaccionVO _tx = null)
 		{ 
 			TelmedorLog.Trace();
-			ResultVO<decimal> r = ((AlbaranesDAL)_dal).DevalorarAlbaran(_Alb, _tx);
+			ResultVO<decimal> r = _dal.DevalorarAlbaran(_Alb, _tx);
                 
 			return r;
 		}
@@ -31,7 +31,7 @@ namespace Beltatra.FACT.BLL{
         public virtual ResultVO DevalorarAlbaranes(AlbaranVO[] _Albs, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            ResultVO r = ((AlbaranesDAL)_dal).DevalorarAlbaranes(_Albs, _tx);
+            ResultVO r = _dal.DevalorarAlbaranes(_Albs, _tx);
 
             return r;
         }
@@ -43,7 +43,7 @@ namespace Beltatra.FACT.BLL{
 		{ 
 			TelmedorLog.Trace();
 			ResultVO r = 
-				((AlbaranesDAL)_dal).ActualizarExpedicionReexpedicionYBultos(_Alb, _tx);
+				_dal.ActualizarExpedicionReexpedicionYBultos(_Alb, _tx);
 			return r;
 		}
 		
@@ -54,7 +54,7 @@ namespace Beltatra.FACT.BLL{
         {
             TelmedorLog.Trace();
             ResultVO r =
-                ((AlbaranesDAL)_dal).ActualizarEstado(_Alb, _Estado, _tx);
+                _dal.ActualizarEstado(_Alb, _Estado, _tx);
 			// If the note's own status update fails, the distributions are left untouched and the
 			// DAL result is returned as is.
 			if (!r.Ok){
@@ -98,7 +98,7 @@ namespace Beltatra.FACT.BLL{
 		{
 			TelmedorLog.Trace();
 			ResultVO r = 
-			((AlbaranesDAL)_dal).ActualizarExpedicionUid(_Alb, _Uid, _tx);
+			_dal.ActualizarExpedicionUid(_Alb, _Uid, _tx);
 			return r;
 		}
 		
@@ -109,7 +109,7 @@ namespace Beltatra.FACT.BLL{
 		public virtual ResultVO ActualizarSociedadCodigo(AlbaranVO _Alb, string _SociedadCodigo, TransaccionVO _tx = null)
 		{
 			TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ActualizarSociedadCodigo(_Alb, _SociedadCodigo, _tx);
+            return _dal.ActualizarSociedadCodigo(_Alb, _SociedadCodigo, _tx);
         }
 
 		public virtual ResultVO ActualizarFacturaNumeroYSociedad(List<long> _Albs, long _facturaNumero, string _SociedadCodigo, TransaccionVO _tx = null)
@@ -120,7 +120,7 @@ namespace Beltatra.FACT.BLL{
             foreach (var chunk in _Albs.ChunkBy(1000))
             {
                 ResultVO r =
-                    ((AlbaranesDAL)_dal).ActualizarFacturaNumeroYSociedad(chunk.ToArray(), _facturaNumero, _SociedadCodigo, _tx);
+                    _dal.ActualizarFacturaNumeroYSociedad(chunk.ToArray(), _facturaNumero, _SociedadCodigo, _tx);
                 // Stops at the first failing chunk. Chunks already written stay written unless _tx
                 // is rolled back by the caller.
                 if (!r.Ok)
@@ -284,23 +284,23 @@ namespace Beltatra.FACT.BLL{
             //Guardando log
             TelmedorLog.Trace();
             // Runs outside any transaction.
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesTotalInconsistente(_FechaI, _FechaO, null);
+            return _dal.ListadoAlbaranesTotalInconsistente(_FechaI, _FechaO, null);
         }
 
 		public ResultVO<BindingList<AlbaranVO>> ListadoPorFechas(DateTime _FechaI, DateTime _FechaO, Int32 _RutaCodigo, TransaccionVO _tx = null){
-            return ((AlbaranesDAL)_dal).ListadoPorFechas(_FechaI, _FechaO, _RutaCodigo, _tx);
+            return _dal.ListadoPorFechas(_FechaI, _FechaO, _RutaCodigo, _tx);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadocPorFechaTransitos(DateTime _Fecha, TransitoTipoEn _Transito)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ListadocPorFechaTransitos(_Fecha, _Transito);
+            return _dal.ListadocPorFechaTransitos(_Fecha, _Transito);
         }
 
         public ResultVO<BindingList<AlbaranVO>> ListadocPorFechaTransitoClienteCodigo(DateTime _Fecha, TransitoTipoEn _Transito, string _ClienteCodigo)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ListadocPorFechaTransitoClienteCodigo(_Fecha, _Transito, _ClienteCodigo);
+            return _dal.ListadocPorFechaTransitoClienteCodigo(_Fecha, _Transito, _ClienteCodigo);
         }
 
 
@@ -318,12 +318,12 @@ namespace Beltatra.FACT.BLL{
         public ResultVO ActualizarPODDescargado(Boolean _pod, long _Id, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ActualizarPODDescargado(_pod, _Id, _tx);
+            return _dal.ActualizarPODDescargado(_pod, _Id, _tx);
         }
         public ResultVO ActualizarEACDescargado(Boolean _eac, long _Id, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ActualizarEACDescargado(_eac, _Id, _tx);
+            return _dal.ActualizarEACDescargado(_eac, _Id, _tx);
         }
 
         /// <summary>
@@ -335,7 +335,7 @@ namespace Beltatra.FACT.BLL{
             //Guardando log
             TelmedorLog.Trace();
             // Runs outside any transaction.
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesAgenciasNoExisten(_FechaI, _FechaO, _RutaCodigo, null);
+            return _dal.ListadoAlbaranesAgenciasNoExisten(_FechaI, _FechaO, _RutaCodigo, null);
         }
 
 
@@ -347,7 +347,7 @@ namespace Beltatra.FACT.BLL{
         {
             //Guardando log
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesImpuestosMalCalculados(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados, _tx);
+            return _dal.ListadoAlbaranesImpuestosMalCalculados(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados, _tx);
         }
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace Beltatra.FACT.BLL{
         {
             //Guardando log
             TelmedorLog.Trace();
-            return ((AlbaranesDAL)_dal).ListadoAlbaranesPuentesNoValoradosTotalSuperiorACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados, _tx);
+            return _dal.ListadoAlbaranesPuentesNoValoradosTotalSuperiorACero(_FechaI, _FechaO, _Clientes, _Facturados, _ExcluirAnulados, _tx);
         }
 
 

@@ -518,7 +518,7 @@ namespace Beltatra.FACT.BLL
         /// </summary>
         public ResultVO<long> ExpedicionExiste(AlbaranTmpVO _alb)
         {
-            return ((AlbaranesDAL)_dal).ExpedicionExiste(_alb.ExpedicionNumero, _alb.Fecha.Year);
+            return _dal.ExpedicionExiste(_alb.ExpedicionNumero, _alb.Fecha.Year);
         }
 
         #endregion
@@ -529,28 +529,28 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(Resources.Inicio_Fin);
 
-            return ((AlbaranesDAL)_dal).BuscarPorAlbaran(_AlbaranNumero, _tx);
+            return _dal.BuscarPorAlbaran(_AlbaranNumero, _tx);
         }
 
         public ResultVO<AlbaranVO> BuscarPorAlbaranPreasignadoRuta(long _AlbaranNumero, int _Ruta, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(Resources.Inicio_Fin);
 
-            return ((AlbaranesDAL)_dal).BuscarPorAlbaranPreasignadoRuta(_AlbaranNumero, _Ruta, _tx);
+            return _dal.BuscarPorAlbaranPreasignadoRuta(_AlbaranNumero, _Ruta, _tx);
         }
 
         public ResultVO<AlbaranVO> BuscarPorCodigoSeguimiento(string _codSeg, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(Resources.Inicio_Fin);
 
-            return ((AlbaranesDAL)_dal).BuscarPorCodigoSeguimiento(_codSeg, _tx);
+            return _dal.BuscarPorCodigoSeguimiento(_codSeg, _tx);
         }
 
         public ResultVO<AlbaranVO> BuscarPorExpedicionOrigen(string _ExpedicionOrigen)
         {
             TelmedorLog.Trace(Resources.Inicio_Fin);
 
-            return ((AlbaranesDAL)_dal).BuscarPorExpedicionOrigen(_ExpedicionOrigen);
+            return _dal.BuscarPorExpedicionOrigen(_ExpedicionOrigen);
         }
 
         /// <summary>
@@ -560,14 +560,14 @@ namespace Beltatra.FACT.BLL
         {
             TelmedorLog.Trace(Resources.Inicio_Fin);
 
-            return ((AlbaranesDAL)_dal).BuscarPorExpedicionYRutaCodigo(_Expedicion, _RutaCodigo, _ignorarDuplicados, _tx);
+            return _dal.BuscarPorExpedicionYRutaCodigo(_Expedicion, _RutaCodigo, _ignorarDuplicados, _tx);
         }
 
         public ResultVO<List<AlbaranVO>> BuscarPorExpedicionYRutaCodigo1(string _Expedicion, List<int> _RutasCodigo, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace(Resources.Inicio_Fin);
 
-            return ((AlbaranesDAL)_dal).BuscarPorExpedicionYRutaCodigo1(_Expedicion, _RutasCodigo, _tx);
+            return _dal.BuscarPorExpedicionYRutaCodigo1(_Expedicion, _RutasCodigo, _tx);
         }
         #endregion
 
