@@ -138,7 +138,7 @@ namespace Beltatra.FACT.BLL
                     continue;
                 }
                 _p.InfoAdd(strMsg + " Actualizado a Estado Mensajero, Código de Mensajero = " + _MensajeroCodigo);
-                string strEstado = ((EstadoPropioEn)EstadoPropioEn.Mensajero).ToString();
+                string strEstado = EstadoPropioEn.Mensajero.ToString();
                 _Lst[i].Estado = EstadoPropioEn.Mensajero;
                 _Lst[i].EstadoDetalle = "Asignado a " + _Lst[i].MensajeroNombre;
                 _Lst[i].EstadoFecha = DateTime.Now;
@@ -842,7 +842,7 @@ namespace Beltatra.FACT.BLL
                 }
                 _p.InfoAdd(strMsg + " Actualizado a Estado Mensajero, Código de Mensajero = " + _MensajeroCodigo);
 
-                string _strEstado = ((EstadoPropioEn)EstadoPropioEn.Mensajero).ToString();
+                string _strEstado = EstadoPropioEn.Mensajero.ToString();
                 _Lst[i].Estado = EstadoPropioEn.Mensajero;
                 _Lst[i].EstadoDetalle = _Lst[i].MensajeroNombre;
                 _Lst[i].EstadoFecha = DateTime.Now;
@@ -881,7 +881,7 @@ namespace Beltatra.FACT.BLL
                 _p.Contador++;
                 string strMsg = Msg(_Lst[i]);
 
-                string _strEstado = ((EstadoPropioEn)EstadoPropioEn.Mensajero).ToString();
+                string _strEstado = EstadoPropioEn.Mensajero.ToString();
                 _Lst[i].Estado = EstadoPropioEn.Mensajero;
                 _Lst[i].EstadoDetalle = _Lst[i].MensajeroNombre;
                 _Lst[i].EstadoFecha = DateTime.Now;
@@ -921,19 +921,19 @@ namespace Beltatra.FACT.BLL
                 {
                     case DistribucionTipoEn.EnvioRecogida:
                         _Lst[i].Estado = EstadoPropioEn.EnRecogida;
-                        _strEstado = ((EstadoPropioEn)EstadoPropioEn.EnRecogida).ToString();
+                        _strEstado = EstadoPropioEn.EnRecogida.ToString();
                         break;
                     case DistribucionTipoEn.EnvioEntrega:
                         _Lst[i].Estado = EstadoPropioEn.EnReparto;
-                        _strEstado = ((EstadoPropioEn)EstadoPropioEn.EnReparto).ToString();
+                        _strEstado = EstadoPropioEn.EnReparto.ToString();
                         break;
                     case DistribucionTipoEn.RecogidaRecogida:
                         _Lst[i].Estado = EstadoPropioEn.EnRecogida;
-                        _strEstado = ((EstadoPropioEn)EstadoPropioEn.EnRecogida).ToString();
+                        _strEstado = EstadoPropioEn.EnRecogida.ToString();
                         break;
                     case DistribucionTipoEn.RecogidaEntrega:
                         _Lst[i].Estado = EstadoPropioEn.EnReparto;
-                        _strEstado = ((EstadoPropioEn)EstadoPropioEn.EnReparto).ToString();
+                        _strEstado = EstadoPropioEn.EnReparto.ToString();
                         break;
                 }
                 _Lst[i].EstadoFecha = DateTime.Now;
