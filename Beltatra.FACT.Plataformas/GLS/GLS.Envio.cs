@@ -32,12 +32,12 @@ namespace Beltatra.FACT.Plataformas.GLS
             {
                 return new ResultVO<EnvioGLSVO>(rC);
             }
-            if ((long)rC.Value.Id == 0)
+            if (rC.Value.Id == 0)
             {
                 return new ResultVO<EnvioGLSVO>(false, "Debe de indicar un cliente válido en el campo cliente", 0);
             }
             ResultVO<RutaVO> rR = rBLL.BuscarPorCodigo(_a.RutaCodigo);
-            if ((long)rR.Value.Id == 0)
+            if (rR.Value.Id == 0)
             {
                 return new ResultVO<EnvioGLSVO>(false, "No se ha encontrado la ruta con código " + _a.RutaCodigo.ToString() + ", debe de indicar una ruta válida para GLS.", 0);
             }
@@ -50,7 +50,7 @@ namespace Beltatra.FACT.Plataformas.GLS
             {
                 return new ResultVO<EnvioGLSVO>(rAR);
             }
-            if ((long)rAR.Value.Id == 0)
+            if (rAR.Value.Id == 0)
             {
                 return new ResultVO<EnvioGLSVO>(false, "No es posible crear un envío GLS a partir de una ruta que no tenga asociada la agencia de destino", 0);
             }
@@ -62,7 +62,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                 return new ResultVO<EnvioGLSVO>(rAREQ);
 
             }
-            if ((long)rAREQ.Value.Id == 0)
+            if (rAREQ.Value.Id == 0)
             {
                 return new ResultVO<EnvioGLSVO>(false, $"No hay equivalencias definidas para el artículo {_a.ArticuloCodigo} en la ruta {_a.RutaCodigo}", 0);
             }
@@ -78,7 +78,7 @@ namespace Beltatra.FACT.Plataformas.GLS
                 return new ResultVO<EnvioGLSVO>(rAr);
 
             }
-            if ((long)rAr.Value.Id == 0)
+            if (rAr.Value.Id == 0)
             {
                 return new ResultVO<EnvioGLSVO>(false, $"No está asociado el tipo de envío {artEQ} en la ruta {_a.RutaCodigo}", 0);
             }
