@@ -108,7 +108,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO BorrarPorAlbaran(long _AlbaranNumero, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("Inicio");
-            return ((PersonaAlbaranLineasDAL)(PersonaAlbaranLineasDAL)_dal).BorrarPorAlbaran(_AlbaranNumero, _tx);
+            return ((PersonaAlbaranLineasDAL)_dal).BorrarPorAlbaran(_AlbaranNumero, _tx);
         }
         /// <summary>
         /// Sorts the albaran's stored lines into lines to delete and lines to keep. Value returns
@@ -205,7 +205,7 @@ namespace Beltatra.FACT.BLL
         public ResultVO<BindingList<PersonaAlbaranLineaVO>> ListadoPorAlbaran(long _Albaran, TransaccionVO _tx = null)
         {
             TelmedorLog.Trace("Inicio");
-            return ((PersonaAlbaranLineasDAL)(PersonaAlbaranLineasDAL)_dal).ListadoPorAlbaran(_Albaran, _tx);
+            return ((PersonaAlbaranLineasDAL)_dal).ListadoPorAlbaran(_Albaran, _tx);
         }
         #endregion
     }
