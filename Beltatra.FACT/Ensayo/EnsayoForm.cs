@@ -34,7 +34,7 @@ namespace Beltatra.FACT.Ensayo
         private AlbaranesBLL AlbBLL;
         private LLamadasBLL LLamBLL;
         private LLamadaDireccionesBLL LLamDirBLL;
-        private ProgresoVO Pzz;
+        private ProgresoVO Progreso;
 
         /// <summary>
         /// Variables de la sesión (u.c), leídas aquí como CApp.
@@ -91,52 +91,52 @@ namespace Beltatra.FACT.Ensayo
             // StartNew replaces any previous stopwatch, so each run is timed from zero.
             sw = Stopwatch.StartNew();
 
-            var _Pzz = CApp.ProIni();
-            this.SCWF(_Pzz);
+            var _Progreso = CApp.ProIni();
+            this.SCWF(_Progreso);
 
             // Reset here because the previous run finishes by setting EsCancelar to true. Without
             // the reset the loop would return before the first note.
-            _Pzz.EsCancelar = false;
+            _Progreso.EsCancelar = false;
             int _Cantidad = (int)this.NumericBoxCantidad.Value;
             DateTime _Desde = this.dateTimePickerDesde.Value;
             int _Dias = (int)this._NumericBoxDiasMargen.Value;
-            _Pzz.Mensaje = "Muestra de albaranes";
+            _Progreso.Mensaje = "Muestra de albaranes";
             // The dates go from _Desde across _Dias days of margin, and generation reports through
             // the same progress object the wait form listens to.
-            var _AlbaEje = this.Ensa.AlbaranesEjemploSinHilos(_Cantidad, _Desde, _Dias, _Pzz);
+            var _AlbaEje = this.Ensa.AlbaranesEjemploSinHilos(_Cantidad, _Desde, _Dias, _Progreso);
             if (!_AlbaEje.Ok)
             {
-                _Pzz.ErrorAdd(_AlbaEje.Message);
+                _Progreso.ErrorAdd(_AlbaEje.Message);
             }
             else
             {
                 var _ListAlbaranes = _AlbaEje.Value;
                 var _rsGrabados = new ResultVO<BindingList<AlbaranVO>>() { Value = new BindingList<AlbaranVO>(), Ok = false };
-                _Pzz.Porcentaje = 0;
-                _Pzz.Contador = 0;
+                _Progreso.Porcentaje = 0;
+                _Progreso.Contador = 0;
                 // The maximum is the number of notes actually generated, which need not equal the
                 // requested quantity.
-                _Pzz.Maximo = _ListAlbaranes.Count;
-                _Pzz.Mensaje = "Contadores, ordenes y grabación de albaranes";
+                _Progreso.Maximo = _ListAlbaranes.Count;
+                _Progreso.Mensaje = "Contadores, ordenes y grabación de albaranes";
                 for (int i = 0; i < _ListAlbaranes.Count; i++)
                 {
                     try
                     {
                         // Cancellation is checked before each note and again after its save. A
                         // note that is already being saved always completes.
-                        if (_Pzz.EsCancelar)
+                        if (_Progreso.EsCancelar)
                             return;
                         var _rsNuevoNumero = AlbBLL.ContadorSiguienteNumero();
                         if (!_rsNuevoNumero.Ok)
                         {
-                            _Pzz.ErrorAdd(_rsNuevoNumero.Message);
+                            _Progreso.ErrorAdd(_rsNuevoNumero.Message);
                             // A failed counter read stops the whole run, because later notes could
                             // not be given a number.
                             return;
                         }
                         if (_ListAlbaranes[i] == null)
                         {
-                            _Pzz.ErrorAdd("Linea " + i.ToString() + " no contiene albarán");
+                            _Progreso.ErrorAdd("Linea " + i.ToString() + " no contiene albarán");
                             return;
                         }
                         // The number is assigned just before the save, so each note gets the next
@@ -144,28 +144,28 @@ namespace Beltatra.FACT.Ensayo
                         _ListAlbaranes[i].Albaran = _rsNuevoNumero.Value;
                         // The index is zero-based. The first note of 1000 with number 12345 shows
                         // "0/1000 -> 12345", with the number padded to 20 characters.
-                        _Pzz.Mensaje = "" + i.ToString() + "/" + _ListAlbaranes.Count.ToString() + " -> " + _rsNuevoNumero.Value.ToString().PadRight(20);
+                        _Progreso.Mensaje = "" + i.ToString() + "/" + _ListAlbaranes.Count.ToString() + " -> " + _rsNuevoNumero.Value.ToString().PadRight(20);
                         var _Grabar = AlbBLL.Grabar(_ListAlbaranes[i], false, null, true);
                         if (!_Grabar.Ok)
                         {
-                            _Pzz.ErrorAdd(_Grabar.Message);
+                            _Progreso.ErrorAdd(_Grabar.Message);
                             // Despite the name _rsGrabados, only notes whose save failed are added
                             // here.
                             _rsGrabados.Value.Add(_ListAlbaranes[i]);
                         }
 
-                        if (_Pzz.EsCancelar)
+                        if (_Progreso.EsCancelar)
                             break;
                     }
                     finally
                     {
                         // The counter advances in finally, so a note that ends the loop through
                         // return or break is still counted.
-                        _Pzz.Contador++;
+                        _Progreso.Contador++;
                     }
 
                 }
-                _Pzz.EsCancelar = true;
+                _Progreso.EsCancelar = true;
                 _rsGrabados.Ok = true;
                 sw.Stop();
                 this.SCWC();
@@ -179,7 +179,7 @@ namespace Beltatra.FACT.Ensayo
 
         private void buttonAlbsProcesar_ClickOld(object sender, EventArgs e)
         {
-            this.Pzz = CApp.ProIni();
+            this.Progreso = CApp.ProIni();
 
             this.PasoCrear();
         }
@@ -188,73 +188,73 @@ namespace Beltatra.FACT.Ensayo
             int _Cantidad = (int)this.NumericBoxCantidad.Value;
             DateTime _Desde = this.dateTimePickerDesde.Value;
             int _Dias = (int)this._NumericBoxDiasMargen.Value;
-            var _rsCrear = this.Ensa.AlbaranesEjemplo(_Cantidad, _Desde, _Dias, this.Pzz);
+            var _rsCrear = this.Ensa.AlbaranesEjemplo(_Cantidad, _Desde, _Dias, this.Progreso);
             this.PasoGrabar(_rsCrear);
         }
 
         private void PasoGrabar(ResultVO<BindingList<AlbaranVO>> _Arg)
         {
-            this.PasoGrabar2(_Arg.Value, this.Pzz);
+            this.PasoGrabar2(_Arg.Value, this.Progreso);
         }
 
         /// <summary>
-        /// _Pzz must not be null, because it is dereferenced before the loop despite the null
+        /// _Progreso must not be null, because it is dereferenced before the loop despite the null
         /// default. The loop follows the same rules as buttonAlbsProcesar_Click, except there is no
         /// cancellation check after each save.
         /// </summary>
-        private ResultVO<BindingList<AlbaranVO>> PasoGrabar2(BindingList<AlbaranVO> _List, ProgresoVO _Pzz = null)
+        private ResultVO<BindingList<AlbaranVO>> PasoGrabar2(BindingList<AlbaranVO> _List, ProgresoVO _Progreso = null)
         {
             // Value collects the notes whose save failed. Ok becomes true only when the loop runs
             // to the end.
             var _rsGrabados = new ResultVO<BindingList<AlbaranVO>>() { Value = new BindingList<AlbaranVO>(), Ok = false };
-            _Pzz.Porcentaje = 0;
-            _Pzz.Contador = 0;
-            _Pzz.Maximo = _List.Count;
+            _Progreso.Porcentaje = 0;
+            _Progreso.Contador = 0;
+            _Progreso.Maximo = _List.Count;
 
             for (int i = 0; i < _List.Count; i++)
             {
                 try
                 {
-                    if (_Pzz.EsCancelar)
+                    if (_Progreso.EsCancelar)
                         return _rsGrabados;
                     var _rsNuevoNumero = AlbBLL.ContadorSiguienteNumero();
                     if (!_rsNuevoNumero.Ok)
                     {
-                        _Pzz.ErrorAdd(_rsNuevoNumero.Message);
+                        _Progreso.ErrorAdd(_rsNuevoNumero.Message);
                         return _rsGrabados;
                     }
                     if (_List[i] == null)
                     {
-                        _Pzz.ErrorAdd("Linea " + i.ToString() + " no contiene albarán");
+                        _Progreso.ErrorAdd("Linea " + i.ToString() + " no contiene albarán");
                         return _rsGrabados;
                     }
                     _List[i].Albaran = _rsNuevoNumero.Value;
                     var _Grabar = this.AlbBLL.Grabar(_List[i], false, null, true);
                     if (!_Grabar.Ok)
                     {
-                        _Pzz.ErrorAdd(_Grabar.Message);
+                        _Progreso.ErrorAdd(_Grabar.Message);
                         _rsGrabados.Value.Add(_List[i]);
                     }
                 }
                 finally
                 {
-                    _Pzz.Contador++;
+                    _Progreso.Contador++;
                 }
             }
-            _Pzz.EsCancelar = true;
+            _Progreso.EsCancelar = true;
             _rsGrabados.Ok = true;
             return _rsGrabados;
         }
 
         /// <summary>
-        /// Cancellation is signalled through the Pzz field. The saving loops test EsCancelar
+        /// Cancellation is signalled through the Progreso field. The saving loops test EsCancelar
         /// between notes.
         /// </summary>
         private void buttonCancelar_Click(object sender, EventArgs e)
         {
-            if (this.Pzz != null)
+            if (this.Progreso != null)
             {
-                this.Pzz.EsCancelar = true;
+                this.Progreso.EsCancelar = true;
             }
         }
 
@@ -298,30 +298,30 @@ namespace Beltatra.FACT.Ensayo
         /// </summary>
         private void InformacionDePrueba(EnsayoVO _En)
         {
-            var _Pzz = CApp.ProIni();
-            this.SCWF(_Pzz);
+            var _Progreso = CApp.ProIni();
+            this.SCWF(_Progreso);
 
             ResultVO _ResultadoAccion = new ResultVO()
             {
                 Ok = true
             };
-            _Pzz.Maximo = 25;
+            _Progreso.Maximo = 25;
             if (_En.Personal)
             {
                 _ResultadoAccion = EnsayoDAL.PersonalPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos personal creados");
+                    _Progreso.InfoAdd("Algunos personal creados");
                 }
                 // A cancelled run returns here and skips the remaining steps, including the SCWC
                 // call at the end.
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Sociedades)
@@ -329,17 +329,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.SociedadesPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas sociedades creadas");
+                    _Progreso.InfoAdd("Algunas sociedades creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Clientes)
@@ -347,17 +347,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ClientesPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos clientes creadas");
+                    _Progreso.InfoAdd("Algunos clientes creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Zonas)
@@ -365,17 +365,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ZonasPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos zonas creadas");
+                    _Progreso.InfoAdd("Algunos zonas creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Impuestos)
@@ -383,17 +383,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ImpuestosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos impuestos creados");
+                    _Progreso.InfoAdd("Algunos impuestos creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.PagoFormas)
@@ -401,17 +401,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.PagoFormasPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas formas de pago creadas");
+                    _Progreso.InfoAdd("Algunas formas de pago creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             // The single Tarifas option drives four consecutive steps: headers, lines, line
@@ -421,17 +421,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.TarifasPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas tarifas cabeceras creadas");
+                    _Progreso.InfoAdd("Algunas tarifas cabeceras creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Tarifas)
@@ -439,16 +439,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.TarifaLineasPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas tarifas líneas creadas");
+                    _Progreso.InfoAdd("Algunas tarifas líneas creadas");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Tarifas)
@@ -456,17 +456,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.TarifasLIneasCargosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas tarifas líneas cargos creadas");
+                    _Progreso.InfoAdd("Algunas tarifas líneas cargos creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Tarifas)
@@ -474,17 +474,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.TarifaArticulosCargosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas tarifas artículos cargos creadas");
+                    _Progreso.InfoAdd("Algunas tarifas artículos cargos creadas");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Mensajeros)
@@ -492,17 +492,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.MensajerosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos mensajeros creados");
+                    _Progreso.InfoAdd("Algunos mensajeros creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Departamentos)
@@ -510,32 +510,32 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.DepartamentosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos departamentos creados");
+                    _Progreso.InfoAdd("Algunos departamentos creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             // This step has no option and runs on every call, whatever was selected.
             _ResultadoAccion = EnsayoDAL.AlbaranesLineasPrimeraVez();
             if (!_ResultadoAccion.Ok)
             {
-                _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                _Progreso.ErrorAdd(_ResultadoAccion.Message);
             }
             else
             {
-                _Pzz.InfoAdd("Algunos albaranes líneas creados");
+                _Progreso.InfoAdd("Algunos albaranes líneas creados");
             }
-            if (_Pzz.EsCancelar)
+            if (_Progreso.EsCancelar)
                 return;
-            _Pzz.Contador++;
+            _Progreso.Contador++;
 
             // The Articulos option drives the four steps that follow.
             if (_En.Articulos)
@@ -543,16 +543,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ArticulosMensajerosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos artículos especiales creados");
+                    _Progreso.InfoAdd("Algunos artículos especiales creados");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Articulos)
@@ -560,16 +560,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ArticulosCargosManualesPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos artículos cargos manuales creados");
+                    _Progreso.InfoAdd("Algunos artículos cargos manuales creados");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Articulos)
@@ -577,16 +577,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ArticulosPuentesPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos artículos puentes creados");
+                    _Progreso.InfoAdd("Algunos artículos puentes creados");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Articulos)
@@ -594,16 +594,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ArticuloZonaTransitoCargosAutomaticosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos artículos zonas creados");
+                    _Progreso.InfoAdd("Algunos artículos zonas creados");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             // The Clientes option also drives these two group steps, which run well after the
@@ -613,17 +613,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.GruposPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos clientes en grupos creados");
+                    _Progreso.InfoAdd("Algunos clientes en grupos creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Clientes)
@@ -631,17 +631,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.GruposLineasPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos clientes líneas creados");
+                    _Progreso.InfoAdd("Algunos clientes líneas creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
 
@@ -651,17 +651,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.DescuentoFacturacionPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos descuentos por facturación creados");
+                    _Progreso.InfoAdd("Algunos descuentos por facturación creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.DescuentoArticulos)
@@ -669,17 +669,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.DescuentoArticulosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos descuentos por artículos creados");
+                    _Progreso.InfoAdd("Algunos descuentos por artículos creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.MapaDivision)
@@ -687,17 +687,17 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.MapaDivisionPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos datos del mapa de zonas creados");
+                    _Progreso.InfoAdd("Algunos datos del mapa de zonas creados");
                 }
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Proveedores)
@@ -705,16 +705,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ProveedoresPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos proveedores creados");
+                    _Progreso.InfoAdd("Algunos proveedores creados");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Vehiculos)
@@ -722,16 +722,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.VehiculosPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunos vehículos creados");
+                    _Progreso.InfoAdd("Algunos vehículos creados");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.ReglasConsultas)
@@ -739,16 +739,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ConsultasYReglas();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Algunas consultas y reglas creadas");
+                    _Progreso.InfoAdd("Algunas consultas y reglas creadas");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Provincias)
@@ -756,16 +756,16 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.ProvinciasPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Provincias Ok");
+                    _Progreso.InfoAdd("Provincias Ok");
                 }
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             if (_En.Paises)
@@ -773,49 +773,49 @@ namespace Beltatra.FACT.Ensayo
                 _ResultadoAccion = EnsayoDAL.PaisesPrimeraVez();
                 if (!_ResultadoAccion.Ok)
                 {
-                    _Pzz.ErrorAdd(_ResultadoAccion.Message);
+                    _Progreso.ErrorAdd(_ResultadoAccion.Message);
                 }
                 else
                 {
-                    _Pzz.InfoAdd("Paises Ok");
+                    _Progreso.InfoAdd("Paises Ok");
                 }
 
 
 
-                if (_Pzz.EsCancelar)
+                if (_Progreso.EsCancelar)
                     return;
 
-                _Pzz.Contador++;
+                _Progreso.Contador++;
 
             }
             // The final message appears only when the listing holds no Error and no Alerta
             // entries.
-            if (_Pzz.Listado.Count(x => x.Tipo == ProgresoTipoEn.Error) <= 0 && _Pzz.Listado.Count(x => x.Tipo == ProgresoTipoEn.Alerta) <= 0)
-                _Pzz.InfoAdd("Todo se procesó correctamente.");
-            _Pzz.EsCancelar = true;
+            if (_Progreso.Listado.Count(x => x.Tipo == ProgresoTipoEn.Error) <= 0 && _Progreso.Listado.Count(x => x.Tipo == ProgresoTipoEn.Alerta) <= 0)
+                _Progreso.InfoAdd("Todo se procesó correctamente.");
+            _Progreso.EsCancelar = true;
 
             this.SCWC();
 
         }
         private void buttonLLamadasProcesar_Click(object sender, EventArgs e)
         {
-            var _Pzz = CApp.ProIni();
-            this.SCWF(_Pzz);
+            var _Progreso = CApp.ProIni();
+            this.SCWF(_Progreso);
 
             Lst = new BindingList<LLamadaVO>();
-            _Pzz.Mensaje = "Limpiando";
+            _Progreso.Mensaje = "Limpiando";
             // The list created just above is replaced by the one LLamadasEjemplo returns. The
             // callback receives the generation count for labelLLamsGenTotal.
             Lst = Ensa.LLamadasEjemplo((int)_NumericBoxLLamadaCantidad.Value, this.LLamsImprimirProgreso);
             if (Lst.Count < 1)
                 return;
-            _Pzz.Maximo = Lst.Count;
+            _Progreso.Maximo = Lst.Count;
             for (int i = 0; i < Lst.Count; i++)
             {
                 var _rs = LLamBLL.Grabar(Lst[i]);
                 if (!_rs.Ok)
                 {
-                    _Pzz.ErrorAdd(_rs.Message);
+                    _Progreso.ErrorAdd(_rs.Message);
                 }
                 else
                 {
@@ -829,10 +829,10 @@ namespace Beltatra.FACT.Ensayo
                     }
                 }
 
-                _Pzz.InfoAdd("LLamada insertada, " + Lst[i].Numero.ToString());
+                _Progreso.InfoAdd("LLamada insertada, " + Lst[i].Numero.ToString());
                 // The counter advances once per call, not per address, which keeps it in step with
                 // Maximo = Lst.Count.
-                _Pzz.Contador++;
+                _Progreso.Contador++;
             }
 
             this.SCWC();
@@ -862,10 +862,10 @@ namespace Beltatra.FACT.Ensayo
 
         private void DireccionesHabitualesGrabar()
         {
-            var _Pzz = CApp.ProIni();
-            this.SCWF(_Pzz);
+            var _Progreso = CApp.ProIni();
+            this.SCWF(_Progreso);
 
-            this.Ensa.DireccionesHabitualesPrimeraVez(_Pzz);
+            this.Ensa.DireccionesHabitualesPrimeraVez(_Progreso);
             this.SCWC();
 
         }

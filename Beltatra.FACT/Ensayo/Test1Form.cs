@@ -21,7 +21,7 @@ namespace Beltatra.FACT.Ensayo
         // --- Objetos generales
         private EnsayoDAL Ensa;
         private BindingList<LLamadaVO> Lst;
-        private ProgresoVO Pzz;
+        private ProgresoVO Progreso;
 
         private AlbaranesBLL AlbBLL;
         private LLamadasBLL LLamBLL;
@@ -268,10 +268,10 @@ namespace Beltatra.FACT.Ensayo
 
         private void buttonCancelar_Click(object sender, EventArgs e)
         {
-            // Does nothing while Pzz is null.
-            if (Pzz != null)
+            // Does nothing while Progreso is null.
+            if (Progreso != null)
             {
-                Pzz.EsCancelar = true;
+                Progreso.EsCancelar = true;
             }
         }
         #endregion
