@@ -73,7 +73,7 @@ namespace Telmedor.AutoUpdate
         /// <param name="_urlBase">URL donde están las publicaciones del Auto-Update</param>
         /// <returns></returns>
         public static ResultadoVo BuscarActualizaciones(Action<string> msg, Action<int> progress, Action<ResultadoVo> fin, System.Windows.Forms.Form form = null,
-            string _urlBase = "http://data.updates.example/apps/" )
+            string _urlBase = "https://data.updates.example/apps/" )
         {
             Version VersionActual;
             Version VersionNueva;
