@@ -115,15 +115,15 @@ namespace Beltatra.FACT.DAL
         /// <summary>
         /// Devuelve un BindingList de la tabla AlbaranCamposRequeridos en forma de COD-DESC
         /// </summary>
-        /// <param name="_Activo">Parametro para filtrar por Activo, null para devolver todos</param>
+        /// <param name="_Activo">La tabla no tiene columna Activo: se devuelven todos</param>
         /// <param name="_tx">Transaccion de acceso a datos</param>
         /// <returns>Listado con nombre de campo CodDesc</returns>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo( bool? _Activo = null, TransaccionVO _tx = null)
         {
-            // "Codigo" and "Descripcion" become the two halves of each CodDescVO, and _tx is
-            // passed on unchanged so the listing can run inside a caller's transaction or, when
-            // null, without one.
-            return ListadoReducidoPor2CamposActivoConWhere( "Codigo", "Descripcion", _Activo, "", _tx ); 
+            // The table has no description column, so the code fills both halves of each
+            // CodDescVO; _tx is passed on unchanged so the listing can run inside a caller's
+            // transaction or, when null, without one.
+            return ListadoReducidoPor2CamposActivoConWhere( "CodigoAlbaranCamposRequeridos", "CodigoAlbaranCamposRequeridos", null, "", _tx ); 
         }
         #endregion
 	}

@@ -354,6 +354,19 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void ElListadoReducidoDeCamposRequeridosDaSusCodigos()
+        {
+            var cfg = BaseNueva();
+            var dal = new AlbaranCamposRequeridosesDAL();
+            Assert.True(dal.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Gu_AlbaranCamposRequeridos888444 (CodigoAlbaranCamposRequeridos) VALUES (1)");
+
+            var lista = dal.ListadoReducidoPorActivo(true);
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal("1", Assert.Single(lista.Value).Codigo);
+        }
+
+        [Fact]
         public void UnClienteYSuSociedadSeGuardanYSeLeen()
         {
             var cfg = BaseNueva();
