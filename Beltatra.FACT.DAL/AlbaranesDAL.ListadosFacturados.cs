@@ -402,7 +402,7 @@ namespace Beltatra.FACT.DAL
             {
                 String sql = SQLQuery(3);
                 sql = AlbaranesJoinLineas(sql, _ExcluirSinLineas);
-                String sWhere = " WHERE 1=1";
+                String sWhere = " WHERE a.CLI_Codigo BETWEEN @p_cliente_i AND @p_cliente_o";
                 sWhere += Facturados(_Facturados);
                 sWhere += SinLineas(_ExcluirSinLineas);
                 sWhere += Anulados(_ExcluirAnulados);
