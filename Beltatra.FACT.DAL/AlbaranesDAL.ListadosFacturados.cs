@@ -40,9 +40,9 @@ namespace Beltatra.FACT.DAL
                 // The join is added before the WHERE text is appended, because the join has to
                 // come ahead of the WHERE clause.
                 sql = AlbaranesJoinLineas(sql, _ExcluirSinLineas);
-                // 1=1 gives the appended fragments a condition to follow, so they are concatenated
-                // the same way as after the group condition in the other methods.
-                String sWhere = " WHERE 1=1";
+                // The date and note number ranges open the clause, so the appended fragments are
+                // concatenated the same way as after the group condition in the other methods.
+                String sWhere = " WHERE a.Fecha >= @p_fecha_i AND a.Fecha < @p_fecha_o AND a.Albaran BETWEEN @p_albaran_i AND @p_albaran_o";
                 sWhere += Facturados(_Facturados);
                 sWhere += SinLineas(_ExcluirSinLineas);
                 sWhere += Anulados(_ExcluirAnulados);
@@ -151,8 +151,8 @@ namespace Beltatra.FACT.DAL
                 String sql = SQLQuery(3);
                 sql = AlbaranesJoinLineas(sql, _ExcluirSinLineas);
                 // The group condition comes first, so the appended fragments follow it just as
-                // they follow 1=1.
-                String sWhere = " WHERE Cli_Grupo = @p_grupo";
+                // they follow the ranges in the ungrouped listing.
+                String sWhere = " WHERE Cli_Grupo = @p_grupo AND a.Fecha >= @p_fecha_i AND a.Fecha < @p_fecha_o AND a.Albaran BETWEEN @p_albaran_i AND @p_albaran_o";
                 sWhere += Facturados(_Facturados);
                 sWhere += SinLineas(_ExcluirSinLineas);
                 sWhere += Anulados(_ExcluirAnulados);
@@ -241,7 +241,7 @@ namespace Beltatra.FACT.DAL
             {
                 String sql = SQLQuery(3);
                 sql = AlbaranesJoinLineas(sql, _ExcluirSinLineas);
-                String sWhere = " WHERE Cli_Grupo = @p_grupo";
+                String sWhere = " WHERE Cli_Grupo = @p_grupo AND a.Fecha >= @p_fecha_i AND a.Fecha < @p_fecha_o AND a.Albaran BETWEEN @p_albaran_i AND @p_albaran_o";
                 sWhere += Facturados(_Facturados);
                 // Customer codes go into the SQL text through ClientesArray, and no parameter is
                 // added for them.
@@ -328,7 +328,7 @@ namespace Beltatra.FACT.DAL
                 sql = AlbaranesJoinLineas(sql, _ExcluirSinLineas);
                 // LIKE lets wildcard characters in _Grupo match several groups. Without wildcards
                 // it behaves like equality, apart from trailing-space handling.
-                String sWhere = " WHERE Cli_Grupo LIKE @p_grupo";
+                String sWhere = " WHERE Cli_Grupo LIKE @p_grupo AND a.Fecha >= @p_fecha_i AND a.Fecha < @p_fecha_o";
                 sWhere += Facturados(_Facturados);
                 sWhere += ClientesArray(_Clientes);
                 sWhere += SinLineas(_ExcluirSinLineas);
@@ -402,7 +402,7 @@ namespace Beltatra.FACT.DAL
             {
                 String sql = SQLQuery(3);
                 sql = AlbaranesJoinLineas(sql, _ExcluirSinLineas);
-                String sWhere = " WHERE a.CLI_Codigo BETWEEN @p_cliente_i AND @p_cliente_o";
+                String sWhere = " WHERE a.CLI_Codigo BETWEEN @p_cliente_i AND @p_cliente_o AND a.Fecha >= @p_fecha_i AND a.Fecha < @p_fecha_o";
                 sWhere += Facturados(_Facturados);
                 sWhere += SinLineas(_ExcluirSinLineas);
                 sWhere += Anulados(_ExcluirAnulados);
