@@ -38,7 +38,7 @@ namespace Beltatra.FACT.DAL
                 sb = AlbaranesJoinLineas(sb, _ExcluirSinLineas);
 
                 string strSQLQUuery = @" where @desde <= p.Fecha 
-                                        and @Hasta >  p.Fecha ";
+                                        and @Hasta >  p.Fecha and p.Grupo = @Grupo and a.CLI_Codigo BETWEEN @clienteI AND @clienteF ";
 
                 strSQLQUuery += Facturados(_Facturados);
 
@@ -126,7 +126,7 @@ namespace Beltatra.FACT.DAL
 
                 string strSQLQUuery = @" where @desde <= p.Fecha 
                                 and @Hasta >  p.Fecha
-                                and @NumAlbI <= p.Numero AND p.Numero <= @NumAlbF ";
+                                and @NumAlbI <= p.Numero AND p.Numero <= @NumAlbF and p.Grupo = @Grupo and a.CLI_Codigo BETWEEN @clienteI AND @clienteF ";
                 strSQLQUuery += Facturados(_Facturados);
 
                 strSQLQUuery += SinLineas(_ExcluirSinLineas);
