@@ -87,7 +87,7 @@ namespace Beltatra.FACT.DAL
             // from matching itself. For a new country pass 0, which the Id > 0 condition already
             // leaves out.
             return BuscarPorWhere("Id > 0 AND Id <> @583 AND (Nombre = @584 OR Ingles = @585 OR Frances = @586 OR Aleman = @587 OR Italiano = @588 OR ISO3 = @589)",
-             new object[] { _p.Nombre, _p.Ingles, _p.Frances, _p.Aleman, _p.Italiano, _p.ISO3, _Id });
+             new object[] { _Id, _p.Nombre, _p.Ingles, _p.Frances, _p.Aleman, _p.Italiano, _p.ISO3 });
         }
 
         /// <summary>

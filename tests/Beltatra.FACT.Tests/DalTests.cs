@@ -364,6 +364,16 @@ namespace Beltatra.FACT.Tests
             var lista = dal.ListadoReducidoPorActivo(true);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal("1", Assert.Single(lista.Value).Codigo);
+        public void UnPaisConElNombreDeOtroEsDuplicado()
+        {
+            BaseNueva();
+            var dal = new PaisesDAL();
+            Assert.True(dal.Init().Ok);
+            Assert.True(dal.Insertar(new PaisVO { Codigo = 1, Nombre = "España", Ingles = "Spain", Frances = "Espagne", Aleman = "Spanien", Italiano = "Spagna", ISO3 = "ESP" }, null).Ok);
+
+            var r = dal.Existe(new PaisVO { Nombre = "España", Ingles = "x1", Frances = "x2", Aleman = "x3", Italiano = "x4", ISO3 = "XXX" }, 0);
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal(1, r.Procesados);
         }
 
         [Fact]
