@@ -51,7 +51,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<NotaVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo("Codigo", _Codigo);
+            return BuscarPor1Campo("ID", _Codigo);
         }
 
         public override ResultVO<System.ComponentModel.BindingList<CodDescVO>> ListadoReducidoPorActivo(Boolean? _Activo = null, TransaccionVO _tx = null)

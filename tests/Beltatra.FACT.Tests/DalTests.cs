@@ -364,6 +364,19 @@ namespace Beltatra.FACT.Tests
             var lista = dal.ListadoReducidoPorActivo(true);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal("1", Assert.Single(lista.Value).Codigo);
+        public void UnaNotaSeBuscaPorSuCodigo()
+        {
+            var cfg = BaseNueva();
+            var dal = new NotasDAL();
+            Assert.True(dal.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
+
+            var hallada = dal.BuscarPorCodigo("7");
+            Assert.True(hallada.Ok, hallada.Message);
+            Assert.Equal("Llamar antes", hallada.Value.Texto);
+        }
+
+        [Fact]
         public void UnPaisConElNombreDeOtroEsDuplicado()
         {
             BaseNueva();
