@@ -57,7 +57,7 @@ namespace Beltatra.FACT.DAL
                 string sql1 = "SELECT " +
                          "    isnull(b.Personas,0) as Elemento, sum(b.Albaranes) as Cantidad, sum(b.Total) as Total ";
                 string vistagrouped1 = " from PersonaFechaPersonaAlbaran as b  ";
-                string orderby1 = " group by isnull(b.Personas,0) order by isnull(b.Personas,0) ";
+                string orderby1 = " group by isnull(b.Personas,0) ";
                 string filtro1 = " where isnull(b.Personas,0) in " + Inprecidado + " and b.Entrega >= @FechaI and b.Entrega <= @FechaO ";
 
                 string sql2 = "SELECT " +
@@ -69,7 +69,7 @@ namespace Beltatra.FACT.DAL
 
                 string sql3 = "SELECT '' as Elemento, sum(a.Albaranes) as Cantidad, sum(a.Total) as Total ";
                 string vistagrouped3 = "from PersonaFechaPersonaAlbaran as a  ";
-                string orderby3 = " ";
+                string orderby3 = " order by Elemento ";
                 string filtro3 = " where (a.Personas in " + Inprecidado + " or a.Personas = 0) and a.Entrega >= @FechaI and a.Entrega <= @FechaO ";
 
                 // The three parts are joined with UNION, not UNION ALL, so identical rows

@@ -387,6 +387,21 @@ namespace Beltatra.FACT.Tests
             var r = dal.Existe(new PaisVO { Nombre = "España", Ingles = "x1", Frances = "x2", Aleman = "x3", Italiano = "x4", ISO3 = "XXX" }, 0);
             Assert.True(r.Ok, r.Message);
             Assert.Equal(1, r.Procesados);
+        public void ElResumenPorMensajerosDaUnaFilaPorMensajeroYLaDelTotal()
+        {
+            var cfg = BaseNueva();
+            var dal = new PersonaAlbaranesDAL();
+            Assert.True(dal.Init().Ok);
+            // The summary reads a view that Init doesn't make. Totals are left NULL: the stand-in
+            // types a SUM of decimals as float.
+            Ejecutar(cfg, cfg.NombreBD, "CREATE TABLE PersonaFechaPersonaAlbaran (Personas NVARCHAR(8), Albaranes INT, Total DECIMAL(18, 2), Entrega DATETIME)");
+            foreach (var fila in new[] { "'12', 1, '2024-03-05 00:00:00'", "'11', 2, '2024-03-05 00:00:00'", "'11', 1, '2024-03-06 00:00:00'", "'11', 5, '2024-04-01 00:00:00'" })
+                Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PersonaFechaPersonaAlbaran (Personas, Albaranes, Entrega) VALUES (" + fila + ")");
+
+            var resumen = dal.ResumenPorFechasYPeronas(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31), new[] { "11", "12" });
+            Assert.True(resumen.Ok, resumen.Message);
+            Assert.Equal(new[] { "", "11", "12" }, resumen.Value.Select(r => r.Elemento).ToArray());
+            Assert.Equal(new[] { 4, 3, 1 }, resumen.Value.Select(r => r.Cantidad).ToArray());
         }
 
         [Fact]
