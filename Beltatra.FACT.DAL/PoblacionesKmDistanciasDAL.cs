@@ -49,13 +49,13 @@ namespace Beltatra.FACT.DAL
 		}
 
 		/// <summary>
-		/// Busca el registro por el campo Codigo.
+		/// Busca el registro por el campo OProvinciaCodigo, el que ListadoReducidoPorActivo da como Codigo.
 		/// </summary>
 		/// <param name="_Codigo">Campo por el que se busca.</param>
 		/// <returns>Registro buscado.</returns>
 		public ResultVO<PoblacionesKmDistanciaVO> BuscarPorCodigo(string _Codigo)
 		{
-			return BuscarPor1Campo("Codigo", _Codigo);
+			return BuscarPor1Campo("OProvinciaCodigo", _Codigo);
 		}
 
 		/// <summary>

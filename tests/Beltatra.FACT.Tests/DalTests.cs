@@ -405,6 +405,19 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaDistanciaSeEncuentraPorSuProvinciaDeOrigen()
+        {
+            var cfg = BaseNueva();
+            var dal = new PoblacionesKmDistanciasDAL();
+            Assert.True(dal.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
+
+            var distancia = dal.BuscarPorCodigo("28");
+            Assert.True(distancia.Ok, distancia.Message);
+            Assert.Equal("TOLEDO", distancia.Value.DPoblacion);
+        }
+
+        [Fact]
         public void UnClienteYSuSociedadSeGuardanYSeLeen()
         {
             var cfg = BaseNueva();
