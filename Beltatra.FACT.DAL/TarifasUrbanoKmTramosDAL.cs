@@ -38,7 +38,7 @@ namespace Beltatra.FACT.DAL
 
 		public ResultVO<TarifaUrbanoKmTramoVO> BuscarPorCodigo(string _Codigo)	//sql_server
 		{
-			return BuscarPor1Campo("Codigo", _Codigo);
+			return BuscarPor1Campo("TarifaCodigo", _Codigo);
 		}
 
 

@@ -418,6 +418,19 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnTramoDeKilometrosSeEncuentraPorSuTarifa()
+        {
+            var cfg = BaseNueva();
+            var dal = new TarifasUrbanoKmTramosDAL();
+            Assert.True(dal.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
+
+            var tramo = dal.BuscarPorCodigo("T1");
+            Assert.True(tramo.Ok, tramo.Message);
+            Assert.Equal("V1", tramo.Value.VehiculoCodigo);
+        }
+
+        [Fact]
         public void UnClienteYSuSociedadSeGuardanYSeLeen()
         {
             var cfg = BaseNueva();
