@@ -348,9 +348,10 @@ namespace Beltatra.FACT.DAL
         
         public ResultVO ActualizarEnvioAsociadoPorRecogida(long _AlbaranAsociado, long _RecogidaNumero)
         {
-            // The row is matched on the primary key column (field 0), and the new value is written
-            // to field 1. The first array value goes to @albaran and the second to @Id.
-            return ActualizarPorWhere("UPDATE Recogida SET Recogida.bigar2=@albaran WHERE Recogida.bigtab3=@Id", new object[] { _AlbaranAsociado, _RecogidaNumero });
+            // The row is matched on the pickup number (field 1), and the shipment is written to
+            // the associated shipment (field 101). The first array value goes to @albaran and the
+            // second to @Id.
+            return ActualizarPorWhere("UPDATE Recogida SET Recogida.U97=@albaran WHERE Recogida.bigar2=@Id", new object[] { _AlbaranAsociado, _RecogidaNumero });
         }
 
         public ResultVO<BindingList<RecogidaVO>> ListadoRecogidasPorRutaFechasYEstadosNoSon(int _RutaCodigo, DateTime _FechaI, DateTime _FechaO, List<EstadoPropioEn> _EstadosNoSon)
