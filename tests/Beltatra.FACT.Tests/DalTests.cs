@@ -364,16 +364,29 @@ namespace Beltatra.FACT.Tests
             var lista = dal.ListadoReducidoPorActivo(true);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal("1", Assert.Single(lista.Value).Codigo);
-        public void UnaNotaSeBuscaPorSuCodigo()
+        }
+
+        [Fact]
+        public void LasBusquedasPorCodigoUsanLaColumnaDeCodigoDeSuTabla()
         {
             var cfg = BaseNueva();
-            var dal = new NotasDAL();
-            Assert.True(dal.Init().Ok);
+            var notas = new NotasDAL();
+            var distancias = new PoblacionesKmDistanciasDAL();
+            var tramos = new TarifasUrbanoKmTramosDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
 
-            var hallada = dal.BuscarPorCodigo("7");
-            Assert.True(hallada.Ok, hallada.Message);
-            Assert.Equal("Llamar antes", hallada.Value.Texto);
+            var nota = notas.BuscarPorCodigo("7");
+            Assert.True(nota.Ok, nota.Message);
+            Assert.Equal("Llamar antes", nota.Value.Texto);
+            var distancia = distancias.BuscarPorCodigo("28");
+            Assert.True(distancia.Ok, distancia.Message);
+            Assert.Equal("TOLEDO", distancia.Value.DPoblacion);
+            var tramo = tramos.BuscarPorCodigo("T1");
+            Assert.True(tramo.Ok, tramo.Message);
+            Assert.Equal("V1", tramo.Value.VehiculoCodigo);
         }
 
         [Fact]
@@ -387,6 +400,9 @@ namespace Beltatra.FACT.Tests
             var r = dal.Existe(new PaisVO { Nombre = "España", Ingles = "x1", Frances = "x2", Aleman = "x3", Italiano = "x4", ISO3 = "XXX" }, 0);
             Assert.True(r.Ok, r.Message);
             Assert.Equal(1, r.Procesados);
+        }
+
+        [Fact]
         public void ElResumenPorMensajerosDaUnaFilaPorMensajeroYLaDelTotal()
         {
             var cfg = BaseNueva();
@@ -402,32 +418,6 @@ namespace Beltatra.FACT.Tests
             Assert.True(resumen.Ok, resumen.Message);
             Assert.Equal(new[] { "", "11", "12" }, resumen.Value.Select(r => r.Elemento).ToArray());
             Assert.Equal(new[] { 4, 3, 1 }, resumen.Value.Select(r => r.Cantidad).ToArray());
-        }
-
-        [Fact]
-        public void UnaDistanciaSeEncuentraPorSuProvinciaDeOrigen()
-        {
-            var cfg = BaseNueva();
-            var dal = new PoblacionesKmDistanciasDAL();
-            Assert.True(dal.Init().Ok);
-            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
-
-            var distancia = dal.BuscarPorCodigo("28");
-            Assert.True(distancia.Ok, distancia.Message);
-            Assert.Equal("TOLEDO", distancia.Value.DPoblacion);
-        }
-
-        [Fact]
-        public void UnTramoDeKilometrosSeEncuentraPorSuTarifa()
-        {
-            var cfg = BaseNueva();
-            var dal = new TarifasUrbanoKmTramosDAL();
-            Assert.True(dal.Init().Ok);
-            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
-
-            var tramo = dal.BuscarPorCodigo("T1");
-            Assert.True(tramo.Ok, tramo.Message);
-            Assert.Equal("V1", tramo.Value.VehiculoCodigo);
         }
 
         [Fact]
