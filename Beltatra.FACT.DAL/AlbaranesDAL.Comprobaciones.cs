@@ -209,7 +209,8 @@ namespace Beltatra.FACT.DAL
                     return _ret;
                 }
                 
-                using (ResultVO<TransaccionVO> hTx = UbDc.TransaccionIniciar2(_tx, IsolationLevel.Unspecified, true))
+                // The user's query runs in a transaction that is always rolled back, so it can't change data.
+                using (ResultVO<TransaccionVO> hTx = UbDc.TransaccionIniciar2(_tx, IsolationLevel.ReadCommitted, true))
                 {
                     if (!hTx.Ok)
                     {
@@ -232,7 +233,7 @@ namespace Beltatra.FACT.DAL
                     {
                         return new ResultVO<DataTable>(rub);
                     }
-                    ResultVO rRes = UbDc.TransaccionFinalizar2(hTx.Value, true);
+                    ResultVO rRes = UbDc.TransaccionFinalizar2(hTx.Value, false);
                     if (!rRes.Ok)
                     {
                         return new ResultVO<DataTable>(rRes);

@@ -456,6 +456,28 @@ namespace Beltatra.FACT.Tests
         }
 
         /// <summary>
+        /// A delete typed with a line break after DELETE, run in the SQL queries window, leaves
+        /// the client in place.
+        /// </summary>
+        [Fact]
+        public void LaConsultaSQLConSaltoDeLineaNoBorra()
+        {
+            Sesion.Iniciar(); string c = Nuevo("C");
+            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
+            var ventana = Abrir(new Beltatra.FACT.Forms.Admin.SQL.SQLConsultasForm(), new List<string>());
+            try
+            {
+                ((Control)Campo(ventana, "memoEditSQL")).Text = "DELETE\nFROM Clientes WHERE Codigo = '" + c + "'";
+                ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { null, EventArgs.Empty });
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+            Assert.Contains(new ClientesBLL().ListadoReducido(true).Value, x => x.Codigo == c);
+        }
+
+        /// <summary>
         /// The clients' import window (ClientesForm's Importar) reading a sheet that has both
         /// addresses: the second address takes its own ...Fenlarexl columns, not the first
         /// address's values.

@@ -45,7 +45,7 @@ namespace Beltatra.FACT.Forms.Admin.SQL
                 return new ResultVO<DataTable>(false, "Introduzca una consulta SQL.", 0);
             }
 
-            string sqlMayusculas = sql.ToUpper().Replace('(', ' ').Replace(')', ' ');
+            string sqlMayusculas = sql.ToUpper().Replace('(', ' ').Replace(')', ' ').Replace('\t', ' ').Replace('\r', ' ').Replace('\n', ' ');
             if (!(
                 !sqlMayusculas.StartsWith("INSERT ") && !sqlMayusculas.Contains("INSERT ")
                 && !sqlMayusculas.StartsWith("DELETE ") && !sqlMayusculas.Contains("DELETE ")
