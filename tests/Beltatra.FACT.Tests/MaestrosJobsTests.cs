@@ -182,6 +182,32 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>
+        /// A user who may read the clients window but not create clients finds the new-client
+        /// button of the client lists disabled.
+        /// </summary>
+        [Fact]
+        public void LasListasDeClientesNoDejanCrearAQuienSoloLee()
+        {
+            var usuario = Sesion.Iniciar(); var privilegios = u.c.PersonaPrivilegios; bool administrador = usuario.Administrador;
+            usuario.Administrador = false;
+            u.c.PersonaPrivilegios = new System.ComponentModel.BindingList<PersonaPrivilegioVO> { new PersonaPrivilegioVO(usuario.Id, (int)Beltatra.FACT.Forms.Admin.Personal.PesonaVentanaEn.Clientes, "", true, false, false) };
+            try
+            {
+                foreach (Form lista in new Form[] { new Beltatra.FACT.Forms.Admin.Clientes.ClientesListadoMiniForm(), new Beltatra.FACT.Forms.Admin.Clientes.ClientesListadoMini2Form() })
+                {
+                    Abrir(lista, new List<string>());
+                    bool activo = ((Control)Campo(lista, "simpleButtonClienteNuevo")).Enabled;
+                    Cerrar(lista);
+                    Assert.False(activo, lista.GetType().Name);
+                }
+            }
+            finally
+            {
+                usuario.Administrador = administrador; u.c.PersonaPrivilegios = privilegios;
+            }
+        }
+
         [Fact]
         public void DireccionesHabituales()
         {

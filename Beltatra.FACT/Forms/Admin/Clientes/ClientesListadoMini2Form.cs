@@ -117,7 +117,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
                     // match this window, the last one decides. If none match, the button keeps its
                     // designer state, which is enabled. Administrators return earlier and also
                     // keep it enabled.
-                    simpleButtonClienteNuevo.Enabled = u.c.PersonaPrivilegios[i].Leer;
+                    simpleButtonClienteNuevo.Enabled = u.c.PersonaPrivilegios[i].Crear;
                 }
             }
         }

@@ -61,7 +61,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             this.MinimumSize = new Size(200, 200);
 
             // Administrators skip the privilege check, so the new-client button keeps its designer
-            // state. For other users, the Leer flag of the entry whose VentanaId is 130 decides;
+            // state. For other users, the Crear flag of the entry whose VentanaId is 130 decides;
             // with no such entry the button stays as designed, and with several the last one wins.
             if (u.c.Usuario.Administrador)
                 return;
@@ -70,7 +70,7 @@ namespace Beltatra.FACT.Forms.Admin.Clientes
             {
                 if (u.c.PersonaPrivilegios[i].VentanaId == (int)PesonaVentanaEn.Clientes)
                 {
-                    this.simpleButtonClienteNuevo.Enabled = u.c.PersonaPrivilegios[i].Leer;
+                    this.simpleButtonClienteNuevo.Enabled = u.c.PersonaPrivilegios[i].Crear;
                 }
             }
         }
