@@ -14,7 +14,7 @@ using Beltatra.FACT.VO;
 namespace Beltatra.FACT.DAL
 {
 	/// <summary>
-	/// Each row holds one user's Nuevo, Leer and Modificar flags for one screen.
+	/// Each row holds one user's Crear, Leer and Modificar flags for one screen.
 	/// </summary>
 	public class PersonaPrivilegiosDAL : BaseDAL<PersonaPrivilegioVO>
 	{
@@ -37,7 +37,7 @@ namespace Beltatra.FACT.DAL
 			UBT.AddField("UsuarioId", TipoCampo.FK, SqlDbType.BigInt, 0, TipoDatoLog.Estadistico);
             UBT.AddField("VentanaId", TipoCampo.FK, SqlDbType.Int, 0, TipoDatoLog.Estadistico);
             UBT.AddField("Firmas", TipoCampo.Normal, SqlDbType.NVarChar, 128, TipoDatoLog.Estadistico);
-            UBT.AddField("Nuevo", TipoCampo.Normal, SqlDbType.Bit, 0, TipoDatoLog.Estadistico);
+            UBT.AddField("Crear", TipoCampo.Normal, SqlDbType.Bit, 0, TipoDatoLog.Estadistico);
             UBT.AddField("Leer", TipoCampo.Normal, SqlDbType.Bit, 0, TipoDatoLog.Estadistico);
             UBT.AddField("Modificar", TipoCampo.Normal, SqlDbType.Bit, 0, TipoDatoLog.Estadistico);
             UBT.AddField("Ultima_Modificacion_Fecha", TipoCampo.Normal, SqlDbType.DateTime, 0, TipoDatoLog.Estadistico);

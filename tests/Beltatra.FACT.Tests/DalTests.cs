@@ -390,6 +390,20 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnPrivilegioGuardaElPermisoDeCrear()
+        {
+            BaseNueva();
+            var dal = new PersonaPrivilegiosDAL();
+            Assert.True(dal.Init().Ok);
+            var alta = dal.Insertar(new PersonaPrivilegioVO(5, 130, "", true, true, false), null);
+            Assert.True(alta.Ok, alta.Message);
+
+            var leido = dal.BuscarPorId(alta.Value.Id);
+            Assert.True(leido.Ok, leido.Message);
+            Assert.True(leido.Value.Crear);
+        }
+
+        [Fact]
         public void UnPaisConElNombreDeOtroEsDuplicado()
         {
             BaseNueva();
