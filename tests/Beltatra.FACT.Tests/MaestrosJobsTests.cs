@@ -482,25 +482,29 @@ namespace Beltatra.FACT.Tests
         }
 
         /// <summary>
-        /// A delete typed with a line break after DELETE, run in the SQL queries window, leaves
-        /// the client in place.
+        /// A delete typed with a line break after DELETE, and a statement the window's keyword
+        /// list doesn't name, run in the SQL queries window, change nothing.
         /// </summary>
         [Fact]
-        public void LaConsultaSQLConSaltoDeLineaNoBorra()
+        public void LaConsultaSQLConSaltoDeLineaOSentenciaNoListadaNoModifica()
         {
             Sesion.Iniciar(); string c = Nuevo("C");
             Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
             var ventana = Abrir(new Beltatra.FACT.Forms.Admin.SQL.SQLConsultasForm(), new List<string>());
             try
             {
-                ((Control)Campo(ventana, "memoEditSQL")).Text = "DELETE\nFROM Clientes WHERE Codigo = '" + c + "'";
-                ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { null, EventArgs.Empty });
+                foreach (string sql in new[] { "DELETE\nFROM Clientes WHERE Codigo = '" + c + "'", "CREATE TABLE Tabla" + c + " (Codigo INT)" })
+                {
+                    ((Control)Campo(ventana, "memoEditSQL")).Text = sql;
+                    ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { null, EventArgs.Empty });
+                }
             }
             finally
             {
                 Cerrar(ventana);
             }
             Assert.Contains(new ClientesBLL().ListadoReducido(true).Value, x => x.Codigo == c);
+            Assert.False(new AlbaranesBLL().SqlConsultas("SELECT * FROM Tabla" + c).Ok);
         }
 
         /// <summary>
