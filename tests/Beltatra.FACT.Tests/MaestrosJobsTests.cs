@@ -456,8 +456,9 @@ namespace Beltatra.FACT.Tests
         }
 
         /// <summary>
-        /// The SQL queries window runs only queries: a statement that changes the database is
-        /// refused before it reaches the database.
+        /// The SQL queries window runs only queries: a statement that changes the database, also
+        /// with a line break after its keyword, is refused before it reaches the database, and one
+        /// that its keyword list doesn't name changes nothing.
         /// </summary>
         [Fact]
         public void LaConsultaSQLNoModificaLaBaseDeDatos()
@@ -466,38 +467,17 @@ namespace Beltatra.FACT.Tests
             Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
             var avisos = new List<string>();
             var ventana = Abrir(new Beltatra.FACT.Forms.Admin.SQL.SQLConsultasForm(), avisos);
+            var generar = ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
             try
             {
-                ((Control)Campo(ventana, "memoEditSQL")).Text = "DELETE FROM Clientes WHERE Codigo = '" + c + "'";
-                var r = (ResultVO<System.Data.DataTable>)ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(ventana, new object[] { null, EventArgs.Empty });
-                Assert.False(r.Ok);
-                Assert.Single(avisos);
-            }
-            finally
-            {
-                Cerrar(ventana);
-            }
-            Assert.Contains(new ClientesBLL().ListadoReducido(true).Value, x => x.Codigo == c);
-        }
-
-        /// <summary>
-        /// A delete typed with a line break after DELETE, and a statement the window's keyword
-        /// list doesn't name, run in the SQL queries window, change nothing.
-        /// </summary>
-        [Fact]
-        public void LaConsultaSQLConSaltoDeLineaOSentenciaNoListadaNoModifica()
-        {
-            Sesion.Iniciar(); string c = Nuevo("C");
-            Assert.True(new ClientesBLL().Grabar(new ClienteVO { Codigo = c, SociedadCodigo = "S1", RazonSocial = "Cliente " + c, Activo = true }).Ok);
-            var ventana = Abrir(new Beltatra.FACT.Forms.Admin.SQL.SQLConsultasForm(), new List<string>());
-            try
-            {
-                foreach (string sql in new[] { "DELETE\nFROM Clientes WHERE Codigo = '" + c + "'", "CREATE TABLE Tabla" + c + " (Codigo INT)" })
+                foreach (string sql in new[] { "DELETE FROM Clientes WHERE Codigo = '" + c + "'", "DELETE\nFROM Clientes WHERE Codigo = '" + c + "'" })
                 {
                     ((Control)Campo(ventana, "memoEditSQL")).Text = sql;
-                    ventana.GetType().GetMethod("Generar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(ventana, new object[] { null, EventArgs.Empty });
+                    Assert.False(((ResultVO<System.Data.DataTable>)generar.Invoke(ventana, new object[] { null, EventArgs.Empty })).Ok);
                 }
+                Assert.Equal(2, avisos.Count);
+                ((Control)Campo(ventana, "memoEditSQL")).Text = "CREATE TABLE Tabla" + c + " (Codigo INT)";
+                generar.Invoke(ventana, new object[] { null, EventArgs.Empty });
             }
             finally
             {
