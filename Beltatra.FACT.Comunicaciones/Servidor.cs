@@ -391,16 +391,17 @@ namespace Beltatra.FACT.Comunicaciones
                                 System.Net.Sockets.SocketException se = (e.InnerException as System.Net.Sockets.SocketException);
 
                                 // Only socket error 10054 (connection reset by peer) is retried,
-                                // after a 100 ms pause and with a fresh binding and client.
+                                // after a 100 ms pause and with a fresh binding and client; any
+                                // other failure reaches the outer catch.
                                 if (se.ErrorCode == 10054)
                                 {
                                     System.Threading.Thread.Sleep(100);
                                     continue;
                                 }
-                                break;
+                                throw;
                             }
 
-                            break;
+                            throw;
                         }
                     }
 
@@ -414,7 +415,9 @@ namespace Beltatra.FACT.Comunicaciones
                         {
                             Servidor.WCFServiceClient.Abort();
                         }
-                        else
+                        // A client whose Open failed under Mono stays Created with no channel, and
+                        // closing it would connect again.
+                        else if (Servidor.WCFServiceClient.State != System.ServiceModel.CommunicationState.Created)
                         {
                             Servidor.WCFServiceClient.Close();
                         }

@@ -120,6 +120,8 @@ namespace Beltatra.FACT.Tests
             Assert.False(r.Ok);
             Assert.False(string.IsNullOrWhiteSpace(r.Message));
             Assert.True(reloj.ElapsedMilliseconds < 16000);
+            // The open itself reports the refused connection, not a success with an unopened client.
+            Assert.False(Servidor.ConectarWCF("127.0.0.1:" + PuertoLibre()).Ok);
         }
     }
 }
