@@ -48,7 +48,8 @@ namespace Beltatra.FACT.BLL
 
             foreach (ArticuloVO d in R.Value)
             {
-                lista.Add(new CodDescVO(d.Codigo, d.Nombre));
+                if (d.Activo)
+                    lista.Add(new CodDescVO(d.Codigo, d.Nombre));
             }
 
             return new ResultVO<BindingList<CodDescVO>>(lista, true, "Ok", 1);

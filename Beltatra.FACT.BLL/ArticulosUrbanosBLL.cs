@@ -61,8 +61,8 @@ namespace Beltatra.FACT.BLL
         /// <returns>resultado con el BindingList y true si tiene contenido</returns>
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoActivos(TransaccionVO _tx = null)
         {
-            // One code/name pair per urban item, in DAL order. A failed read passes its message
-            // through in the returned list type.
+            // One code/name pair per active urban item, in DAL order. A failed read passes its
+            // message through in the returned list type.
             ResultVO<BindingList<ArticuloVO>> roVO = ((ArticulosDAL)_dal).ListadoPorTipo(ArticuloTipoEn.Urbanos, _tx);
             if (!roVO.Ok)
             {
@@ -73,7 +73,8 @@ namespace Beltatra.FACT.BLL
 
             foreach (ArticuloVO ar in roVO.Value)
             {
-                listado.Add(new CodDescVO(ar.Codigo, ar.Nombre));
+                if (ar.Activo)
+                    listado.Add(new CodDescVO(ar.Codigo, ar.Nombre));
             }
 
             return new ResultVO<BindingList<CodDescVO>>(listado, true, "", MENSAJE_NIVELES_ENUM.ERROR);
