@@ -104,6 +104,7 @@ namespace Beltatra.FACT.BLL {
                                     if (!resRec.Ok) {
                                         _p.ErrorAdd("Reexpedicion: " + resRec.Message);
                                         TransaccionFinalizar(false, resTx.Value);
+                                        continue;
                                     } else if (resRec.Value.Id != 0) {
                                         // Only fields that still point at this note are cleared,
                                         // so a pickup already linked to another note keeps that
@@ -179,6 +180,7 @@ namespace Beltatra.FACT.BLL {
                         // "1201 1202". OrigenDestino lists pickup numbers and DestinoOrigen lists
                         // note numbers. A double space yields an empty part, which fails TryParse
                         // and is reported as an error.
+                        bool anulado = false;
                         if (!string.IsNullOrEmpty(alb.ServiciosAsociados)) {
 
                             if (alb.ConsolidadoTipo == ConsolidadoTipoEn.OrigenDestino) {
@@ -189,13 +191,15 @@ namespace Beltatra.FACT.BLL {
                                         _p.ErrorAdd("Error Consolidado: El número de servicio asociado " + s + " NO es numerico.");
                                         TransaccionFinalizar(false, resTx.Value);
                                         // This break only leaves the loop over the associated
-                                        // numbers. The note itself carries on to the final commit.
+                                        // numbers; anulado then skips the note's final commit.
+                                        anulado = true;
                                         break;
                                     }
                                     var resRecPor = recBll.BuscarPorRecogida(numServ, resTx.Value);
                                     if (!resRecPor.Ok) {
                                         _p.ErrorAdd("Error Consolidado Servicio-" + s + ": " + resRecPor.Message);
                                         TransaccionFinalizar(false, resTx.Value);
+                                        anulado = true;
                                         break;
                                     }
                                     if (resRecPor.Value.Id != 0) {
@@ -210,6 +214,8 @@ namespace Beltatra.FACT.BLL {
                                         if (!resGrab.Ok) {
                                             _p.ErrorAdd("Error Consolidado Servicio-" + s + ": " + resGrab.Message);
                                             TransaccionFinalizar(false, resTx.Value);
+                                            anulado = true;
+                                            break;
                                         }
                                     }
 
@@ -222,6 +228,7 @@ namespace Beltatra.FACT.BLL {
                                     if (!long.TryParse(s, out reex)) {
                                         _p.ErrorAdd("Error Consolidado: El número de servicio asociado " + s + " NO es numerico.");
                                         TransaccionFinalizar(false, resTx.Value);
+                                        anulado = true;
                                         break;
                                     }
                                     var resAlb = BuscarPorAlbaran(reex, resTx.Value);
@@ -229,6 +236,7 @@ namespace Beltatra.FACT.BLL {
 
                                         _p.ErrorAdd("Error Consolidado Servicio-" + s + ": " + resAlb.Message);
                                         TransaccionFinalizar(false, resTx.Value);
+                                        anulado = true;
                                         break;
                                     }
                                     if (resAlb.Value.Id != 0 && resAlb.Value.Reexpedicion == alb.Albaran) {
@@ -241,7 +249,8 @@ namespace Beltatra.FACT.BLL {
                                         if (!resGrab.Ok) {
                                             _p.ErrorAdd("Error Consolidado Servicio-" + s + ": " + resGrab.Message);
                                             TransaccionFinalizar(false, resTx.Value);
-                                            continue;
+                                            anulado = true;
+                                            break;
                                         }
                                         else {
                                             // These re-saved notes are the only content of the
@@ -252,6 +261,9 @@ namespace Beltatra.FACT.BLL {
                                     }
                                 }
                             }
+                        }
+                        if (anulado) {
+                            continue;
                         }
                         var resFin = TransaccionFinalizar(true, resTx.Value);
                         if (!resFin.Ok) {
