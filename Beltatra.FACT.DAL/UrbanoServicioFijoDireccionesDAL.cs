@@ -123,13 +123,13 @@ namespace Beltatra.FACT.DAL
 
 
         /// <summary>
-        /// Obtiene coincidencia por el codigo
+        /// Obtiene coincidencia por el codigo: el Id, el que ListadoReducidoPorActivo da como Codigo
         /// </summary>
         /// <param name="_Codigo"></param>
         /// <returns></returns>
         public ResultVO<UrbanoServicioFijoDireccionVO> BuscarPorCodigo(string _Codigo)
         {
-            return this.BuscarPor1Campo("Codigo", _Codigo);
+            return this.BuscarPor1Campo("Id", _Codigo);
         }
 
 

@@ -373,10 +373,12 @@ namespace Beltatra.FACT.Tests
             var notas = new NotasDAL();
             var distancias = new PoblacionesKmDistanciasDAL();
             var tramos = new TarifasUrbanoKmTramosDAL();
-            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok);
+            var direcciones = new UrbanoServicioFijoDireccionesDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO URBANOSERVICIOFIJODIRECCIONES (ORDEN, Observaciones) VALUES (2, 'Portal B')");
 
             var nota = notas.BuscarPorCodigo("7");
             Assert.True(nota.Ok, nota.Message);
@@ -387,6 +389,10 @@ namespace Beltatra.FACT.Tests
             var tramo = tramos.BuscarPorCodigo("T1");
             Assert.True(tramo.Ok, tramo.Message);
             Assert.Equal("V1", tramo.Value.VehiculoCodigo);
+            // Its reduced list gives the Id as the code.
+            var direccion = direcciones.BuscarPorCodigo("1");
+            Assert.True(direccion.Ok, direccion.Message);
+            Assert.Equal("Portal B", direccion.Value.Observaciones);
         }
 
         [Fact]
