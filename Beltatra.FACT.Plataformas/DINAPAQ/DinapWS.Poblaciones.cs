@@ -161,6 +161,17 @@ public partial class DinapWS : PlataformaBase, IPlataformaServicios
 					p.Last.Max = allNoKm.Value.Count;
 					await Task.Delay(1000);
 				}
+				// The workers only change the listed items; those that now have a distance or KM0
+				// are saved here, once every worker has finished.
+				PoblacionRutasDAL poblacionRutasDAL = new PoblacionRutasDAL();
+				foreach (PoblacionRutaVO item in allNoKm.Value.Where((PoblacionRutaVO d) => d.Kilometros != default(decimal) || d.KM0))
+				{
+					ResultVO<PoblacionRutaVO> resActualizar = poblacionRutasDAL.Actualizar(item);
+					if (!resActualizar.Ok)
+					{
+						p.ErrorAdd(resActualizar.Message);
+					}
+				}
 			}
 			Tools.SetCursorDefault();
 		}
