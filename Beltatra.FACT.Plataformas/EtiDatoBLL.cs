@@ -33,23 +33,24 @@ namespace Beltatra.FACT.Plataformas
 
         /// <summary>
         /// Each field takes only the first match of its pattern on the line; later occurrences are
-        /// ignored. For example, "^FO50" gives X1 = 50.
+        /// ignored. For example, "^FO50,60\^GB200,80^FS" gives X1 = 50, Y1 = 60, Ancho = 200 and
+        /// Alto = 80.
         /// </summary>
         FACT.VO.ImagenVO ImagenInfo2(string _a)
         {
             FACT.VO.ImagenVO imag = new FACT.VO.ImagenVO();
             Match item = Regex.Match(_a, @"\^FO\d{1,}");
-            Match item2 = Regex.Match(_a, @"\,\d{1,}\\");
+            Match item2 = Regex.Match(_a, @"\,\d{1,}(?=\\)");
             Match item3 = Regex.Match(_a, @"\^BC\d{1,}");
             Match item4 = Regex.Match(_a, @"\^FB\d{1,}");
-            Match item5 = Regex.Match(_a, @"\,\d{1,}\^");
-            Match item6 = Regex.Match(_a, "");
+            Match item5 = Regex.Match(_a, @"\,\d{1,}(?=\^)");
+            Match item6 = Regex.Match(_a, @"\^GB\d{1,}");
             imag.X1 = Ub.AEntero(item.Value.Replace("^FO", ""));
             imag.Y1 = Ub.AEntero(item2.Value.Replace(",", ""));
             imag.X2 = Ub.AEntero(item3.Value.Replace("^BC", ""));
             imag.Y2 = Ub.AEntero(item4.Value.Replace("^FB", ""));
             imag.Alto = Ub.AEntero(item5.Value.Replace(",", ""));
-            imag.Ancho = Ub.AEntero(item6.Value.Replace("", ""));
+            imag.Ancho = Ub.AEntero(item6.Value.Replace("^GB", ""));
             return imag;
         }
 

@@ -174,6 +174,15 @@ namespace Beltatra.FACT.Tests
             Assert.Contains("^FO10,20 ^GFA,4,4,2,FF00FF00^FS", cod);
         }
 
+        [Fact]
+        public void EtiquetaLineaDelLogoDaPosicionAnchoYAlto()
+        {
+            // The logo's line holds its place after ^FO and its box after ^GB: 200 wide, 80 high.
+            ImagenVO imag = new EtiDatoBLL().ImagenInfo("^XA\n^FOLgPlata1^FO50,60\\^GB200,80^FS\n^XZ", "LgPlata1");
+
+            Assert.Equal(new[] { 50, 60, 200, 80 }, new[] { imag.X1, imag.Y1, imag.Ancho, imag.Alto });
+        }
+
         #endregion
 
         #region Fichero que recibe el transportista por FTP
