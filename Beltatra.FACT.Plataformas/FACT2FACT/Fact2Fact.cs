@@ -397,6 +397,8 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                     if (!respuestaSubir.Ok)
                     {
                         _p.ErrorAdd("Error al grabar los datos de auditoria del archivo " + aiv.Nombre + ": " + respuestaSubir.Message);
+                        // The record goes too, so its hash does not hide the file from the next run.
+                        aiBLL.Borrar(aiv.Id);
                         continue;
                     }
                 }
