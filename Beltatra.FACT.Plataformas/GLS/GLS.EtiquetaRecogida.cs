@@ -104,15 +104,13 @@ namespace Beltatra.FACT.Plataformas.GLS
         }
         // StringBuilder.Replace substitutes every occurrence, including inside longer tokens. A
         // longer token must therefore be replaced before any token that is its prefix, as
-        // #RUTAEXPEDICION is before #RUTAEXP.
+        // #RUTAEXPEDICION is before #RUTAEXP and #RUTAREEMBOLSO before #RUTAR.
         StringBuilder Eti = new StringBuilder(PlantillaEti);
         Eti.Replace("#RUTAV", _Recogida.RutaCodigo.ToString());
         Eti.Replace("#RUTAN", Det.Rut.Nombre);
-        Eti.Replace("#RUTAA", Det.Alb);
-        Eti.Replace("#RUTAR", _Recogida.Referencia);
         Eti.Replace("#RUTCODIGO", Det.ExpedicionOrigenCodigo1);
-        Eti.Replace("#RUTAIATA", "");
         Eti.Replace("#RUTAIATAN", @"\n" + _Recogida.Referencia);
+        Eti.Replace("#RUTAIATA", "");
         Eti.Replace("#RUTAEXPEDICION", Det.ExpedicionOrigenTxt1);
         Eti.Replace("#RUTAREFERENCIA", "");
         // "/" in a custom date format is the current culture's date separator, so the output is
@@ -120,14 +118,14 @@ namespace Beltatra.FACT.Plataformas.GLS
         Eti.Replace("#RUTAFECHA", _Recogida.FechaRecogida.ToString("dd/MM/yyyy"));
         Eti.Replace("#RUTAEXP", @"\n" + _Recogida.Referencia);
         Eti.Replace("#RUTACONTEXT", "");
-        Eti.Replace("#RUTABULTOS", _Recogida.Bultos.ToString("00"));
         Eti.Replace("#RUTABULTOS2", Det.Bul);
+        Eti.Replace("#RUTABULTOS", _Recogida.Bultos.ToString("00"));
         // "0.0" rounds to one decimal using the current culture's separator, so 12.34 becomes
         // "12.3" or "12,3".
         Eti.Replace("#RUTAKILOS", _Recogida.Peso.ToString("0.0"));
         Eti.Replace("#RUTAOREMITENTE", Det.RNombre);
-        Eti.Replace("#RUTAODIRECCION", Det.RDireccion1);
         Eti.Replace("#RUTAODIRECCION2", Det.RDireccion2);
+        Eti.Replace("#RUTAODIRECCION", Det.RDireccion1);
         Eti.Replace("#RUTAOPOBLACION", Det.RPoblacion);
         Eti.Replace("#RUTAOCPOSTAL", Det.RCodigoPostal);
         Eti.Replace("#RUTAOTELEFONO", Det.RTelefono);
@@ -138,8 +136,8 @@ namespace Beltatra.FACT.Plataformas.GLS
         Eti.Replace("#RUTAOCODCLIE", "");
         Eti.Replace("#RUTACODOBSE", "");
         Eti.Replace("#RUTADDESTIN", _Recogida.Destino.Nombre);
-        Eti.Replace("#RUTADDIRECCION", Det.DDireccion1);
         Eti.Replace("#RUTADDIRECCION2", Det.DDireccion2);
+        Eti.Replace("#RUTADDIRECCION", Det.DDireccion1);
         Eti.Replace("#RUTADPOBLACION", _Recogida.Destino.Poblacion);
         Eti.Replace("#RUTADCPOSTAL", _Recogida.Destino.CodigoPostal);
         Eti.Replace("#RUTADTELEFONO", _Recogida.Destino.Telefono);
@@ -149,8 +147,8 @@ namespace Beltatra.FACT.Plataformas.GLS
         Eti.Replace("#RUTADCODPAIS", _Recogida.Destino.Pais);
         Eti.Replace("#RUTADCODCLIE", "");
         Eti.Replace("#RUTACODOBSE", "");
-        Eti.Replace("#RUTAOBSERVACIONES", Det.Observaciones1);
         Eti.Replace("#RUTAOBSERVACIONES2", Det.Observaciones2);
+        Eti.Replace("#RUTAOBSERVACIONES", Det.Observaciones1);
 
         Eti.Replace("#RCARGOCODIGO", Det.AgenciaCargo.Codigo);
         Eti.Replace("#RCARGONOMBRE", Det.AgenciaCargo.RazonSocial);
@@ -168,8 +166,8 @@ namespace Beltatra.FACT.Plataformas.GLS
 
         Eti.Replace("#RUTACODARTICULO", Det.ArticuloRuta.ArticuloCodigo);
         Eti.Replace("#RUTAARTICULO", Det.ArticuloRuta.Nombre);
-        Eti.Replace("#ARTICULOCODIGO", _Recogida.ArticuloCodigo);
         Eti.Replace("#ARTICULOCODIGOX2", _Recogida.ArticuloCodigo);
+        Eti.Replace("#ARTICULOCODIGO", _Recogida.ArticuloCodigo);
         // Marked options print "  X  "; unmarked ones remove the token.
         if (_Recogida.Sabado)
         { Eti.Replace("#SABADO", "  X  "); } else { Eti.Replace("#SABADO", ""); };
@@ -178,13 +176,15 @@ namespace Beltatra.FACT.Plataformas.GLS
 
         Eti.Replace("#OPCIONESVARIAS", Det.OpcionesVarias);
         Eti.Replace("#RUTAREEMBOLSO", _Recogida.Reembolso.ToString("0.0"));
+        Eti.Replace("#RUTAA", Det.Alb);
+        Eti.Replace("#RUTAR", _Recogida.Referencia);
         Eti.Replace("#ANTICIPO", _Recogida.Anticipo.ToString("0.0"));
         Eti.Replace("#CODCLIENTE", _Recogida.ClienteCodigo);
         Eti.Replace("#CODUSUARIO", _Recogida.UsuarioCodigo);
         Eti.Replace("#CODSERVICIO", "");
         Eti.Replace("#CODRECORRIDO", "");
-        Eti.Replace("#CODBARRAS", "");
         Eti.Replace("#CODBARRAS2", "");
+        Eti.Replace("#CODBARRAS", "");
         Det.LogoPlataforma1 = EtiBLL.LogoPlataforma1String(Det, _Codigo);
         Det.LogoClienteFinal1 = EtiBLL.LogoClienteFinal11String(Det, _Codigo);
         Eti.Replace("#LOGOAGENCIA1", Det.LogoAgencia1);
