@@ -131,6 +131,30 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void CerrarLaAsignacionDeCodigosSinAceptarNoActualizaLasTarifas()
+        {
+            Assert.True(new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ50", Nombre = "Tarifa del trabajo 50", Activo = true }).Ok);
+            using (var lista = Abrir(new TarifasForm()))
+            using (var respuesta = new Timer { Interval = 100 })
+            {
+                var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridViewTarifas");
+                vista.SelectRow(Enumerable.Range(0, vista.RowCount).First(i => ((TarifaVO)vista.GetRow(i)).Codigo == "TJ50"));
+                var info = Campo<BindingSource>(lista, "bindingSourceInfo");
+                var antes = info.DataSource;
+                // The warning is accepted; the code-assign dialog is closed without "Aceptar".
+                respuesta.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.GetType().Name != "MessageBoxForm").ToList())
+                        f.DialogResult = f is Beltatra.FACT.Forms.AvisoPreguntaForm ? DialogResult.OK : DialogResult.Cancel;
+                };
+                respuesta.Start();
+                typeof(TarifasForm).GetMethod("barButtonItemPuentesCodigoAsignar_ItemClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lista, new object[] { null, null });
+
+                Assert.Same(antes, info.DataSource);
+            }
+        }
+
+        [Fact]
         public void UnTramoDePesoDesmarcadoComoActivoSeGrabaInactivo()
         {
             var linea = new TarifaLineaVO { TarifaCodigo = "TJ8", ArticuloCodigo = "AJ8", ZonaOrigenCodigo = "ZJ1", ZonaDestinoCodigo = "ZJ2", Transito = TransitoTipoEn.Nacional };

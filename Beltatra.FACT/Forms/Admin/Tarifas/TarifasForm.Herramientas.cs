@@ -47,7 +47,7 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
             // Anything other than OK on the warning stops before any change is made.
             if (fAvisoPregunta.ShowDialog() != System.Windows.Forms.DialogResult.OK) return;
 
-            parEntr = new TarifaLineaVO();
+            parEntr = null;
 
             var tarifaCodigoAsignar = new TarifaCodigoAsignarForm();
             tarifaCodigoAsignar.Owner = this;
