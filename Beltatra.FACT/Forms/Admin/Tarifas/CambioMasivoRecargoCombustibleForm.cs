@@ -228,6 +228,8 @@ namespace Beltatra.FACT.Forms.Admin.Tarifas
                         }
                         else
                             Grabar();
+                        // If saving did not go through, Clon still differs from p and the form stays open.
+                        if (!Util.ComparacionBaseVO(p, Clon).Ok) e.Cancel = true;
                     }
                 }
             }
