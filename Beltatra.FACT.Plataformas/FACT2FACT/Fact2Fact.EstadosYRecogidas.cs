@@ -190,6 +190,8 @@ namespace Beltatra.FACT.Plataformas.FACT2FACT
                     if (!resSubir.Ok)
                     {
                         _p.ErrorAdd("Error grabando el adjunto: " + aiVo.Nombre + ". " + resSubir.Message);
+                        // The record goes too, so its hash does not hide the file from the next run.
+                        aiBLL.Borrar(aiVo.Id);
                         continue;
                     }
                 }
