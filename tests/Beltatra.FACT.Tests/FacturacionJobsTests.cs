@@ -130,6 +130,23 @@ namespace Beltatra.FACT.Tests
             }
         }
 
+        /// <summary>
+        /// The rate window's weight/measure priority control shows a four-digit priority and gives
+        /// it back as it was.
+        /// </summary>
+        [Fact]
+        public void LaPrioridadDePesosYMedidasDeUnaTarifaSeConserva()
+        {
+            using (var f = new Form())
+            {
+                var ctrl = new Beltatra.FACT.Ctrls.Prioridad.Prioridad4NCtrl();
+                f.Controls.Add(ctrl);
+                Abrir(f);
+                ctrl.Go("2130");
+                Assert.Equal("2130", ctrl.Valor());
+            }
+        }
+
         [Fact]
         public void CerrarLaAsignacionDeCodigosSinAceptarNoActualizaLasTarifas()
         {

@@ -108,10 +108,10 @@ namespace Beltatra.FACT.Ctrls.Prioridad
 
         private bool Existe(string v)
         {
-            if (v == "A" ||
-                v == "F" ||
-                v == "S" ||
-                v == "O" )
+            if (v == "0" ||
+                v == "1" ||
+                v == "2" ||
+                v == "3" )
                 return true;
 
             return false;
