@@ -117,8 +117,8 @@ namespace Beltatra.FACT.Ctrls
             codigosCtrlFormaPago.TipoListado = CualEn.PagoForma;
             p = _v; F = _FacturaFecha;
 
-            checkEditCobroInmediato.Checked = p.CobroInmediato;
             OkEventos = false;
+            checkEditCobroInmediato.Checked = p.CobroInmediato;
             // Fewer than three parts leaves the day fields unchanged.
             string[] c = p.CobroDias.Split(';');
             if (c.Length >= 3)

@@ -543,5 +543,29 @@ namespace Beltatra.FACT.Tests
                 Assert.True(string.IsNullOrEmpty(d.Poblacion), d.Poblacion);
             }
         }
+
+        /// <summary>
+        /// The client's collection control loaded with another client whose immediate collection
+        /// differs shows that client's days, not those of the client before.
+        /// </summary>
+        [Fact]
+        public void ElCobroDeOtroClienteNoTomaLosDiasDelAnterior()
+        {
+            Sesion.Iniciar();
+            var ctrl = new Beltatra.FACT.Ctrls.RecibosCobrarCtrl();
+            var ventana = new Form();
+            ventana.Controls.Add(ctrl);
+            Abrir(ventana, new List<string>());
+            try
+            {
+                ctrl.Valor(new ClienteVO { CobroDias = "5;15;" }, DateTime.Today);
+                ctrl.Valor(new ClienteVO { CobroInmediato = true, CobroDias = "10;20;" }, DateTime.Today);
+                Assert.Equal("10;20;", ctrl.Valor().CobroDias);
+            }
+            finally
+            {
+                Cerrar(ventana);
+            }
+        }
     }
 }
