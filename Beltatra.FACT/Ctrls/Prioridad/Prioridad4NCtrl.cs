@@ -119,7 +119,7 @@ namespace Beltatra.FACT.Ctrls.Prioridad
 
         /// <summary>
         /// Each of the four characters becomes the priority of one option, in the fixed order A, F,
-        /// S, O. For example "2143" gives A=2, F=1, S=4, O=3. Convert.ToInt32 throws on a non-digit
+        /// S, O. For example "2130" gives A=2, F=1, S=3, O=0. Convert.ToInt32 throws on a non-digit
         /// character.
         /// </summary>
         void Datos(string _Dato) 
