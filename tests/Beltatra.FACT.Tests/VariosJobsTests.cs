@@ -244,6 +244,26 @@ namespace Beltatra.FACT.Tests
         public void Exportaciones() { SinErrores(() => new Forms.Exportar.ExportacionesForm(), f => ((Forms.Exportar.ExportacionesForm)f).Ini()); }
 
         [Fact]
+        public void LaExportacionCsvQuedaDentroDeUnaCarpetaSinSeparadorFinal()
+        {
+            // The folder as a folder picker gives it, with no separator at its end; the lines as the last validation left them.
+            string carpeta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Exp" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(carpeta);
+            Preparar();
+            var f = new Forms.Exportar.ExportacionesForm { MdiParent = Padre };
+            f.Ini();
+            f.Show();
+            Esperar(200);
+            f.GetType().GetField("Exp", Miembros).SetValue(f, new VO.Exportacion.AlbExportInfoVO { Formato = ExportacionFormatosEn.BelteTraPc04, Lineas = new List<string> { "A1;B1" } });
+            try
+            {
+                Runner(f, "Exportar", carpeta, "exportacion.csv");
+                Assert.StartsWith("A1;B1", System.IO.File.ReadAllText(System.IO.Path.Combine(carpeta, "exportacion.csv")));
+            }
+            finally { f.Close(); System.IO.Directory.Delete(carpeta, true); System.IO.File.Delete(carpeta + "exportacion.csv"); }
+        }
+
+        [Fact]
         public void ImportarDepartamentos()
         {
             // A sheet in the import format, with one department.

@@ -380,8 +380,8 @@ namespace Beltatra.FACT.Forms.Exportar
         }
 
         /// <summary>
-        /// _Dir and _Ar are joined without a separator, so the configured folder must end with one
-        /// for the file to land inside it.
+        /// _Dir and _Ar are joined with Path.Combine, so the file lands inside the configured folder
+        /// whether or not it ends with a separator.
         /// </summary>
         private void Exportar(string _Dir, string _Ar)
         {
@@ -409,14 +409,14 @@ namespace Beltatra.FACT.Forms.Exportar
                     case ExportacionFormatosEn.BelteTraPc04:
                         // The CSV formats write the lines already built by the last validation in
                         // Exp. The lines are not queried again.
-                        ResultVO = Tx.Grabar(_Dir + _Ar, this.Exp.LineasValor());
+                        ResultVO = Tx.Grabar(Path.Combine(_Dir, _Ar), this.Exp.LineasValor());
                         break;
                     case ExportacionFormatosEn.BelteTraPc04s:
-                        ResultVO = Tx.Grabar(_Dir + _Ar, this.Exp.LineasValor());
+                        ResultVO = Tx.Grabar(Path.Combine(_Dir, _Ar), this.Exp.LineasValor());
                         break;
                     case ExportacionFormatosEn.BelteTraPc09:
                     case ExportacionFormatosEn.BelteTraPc09s:
-                        ResultVO = Tx.Grabar(_Dir + _Ar, this.Exp.LineasValor());
+                        ResultVO = Tx.Grabar(Path.Combine(_Dir, _Ar), this.Exp.LineasValor());
                         break;
                     case ExportacionFormatosEn.BelteTra_Albaranes_Informe01:
                         // The Excel reports query the database again with the same filters and
@@ -472,7 +472,7 @@ namespace Beltatra.FACT.Forms.Exportar
                 return;
             }
 
-            XtraMessageBox.Show(this, _Dir + _Ar + "\r\n\r\nExportación de datos realizada correctamente.", "Exportar", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+            XtraMessageBox.Show(this, Path.Combine(_Dir, _Ar) + "\r\n\r\nExportación de datos realizada correctamente.", "Exportar", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
         }
 
 
