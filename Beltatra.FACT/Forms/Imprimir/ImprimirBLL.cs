@@ -1005,9 +1005,9 @@ namespace Beltatra.FACT.Forms.Imprimir
 
                             try
                             {
-                                // Writes to the same file name as the invoice cover. When Factura
-                                // and Presupuesto are both set, the quote replaces the cover PDF.
-                                rptPRe.ExportToPdf(o.FacturasDirectorioCliente + o.FacturaPortadaArchivoPDF);
+                                // Writes to a file name of its own, so the invoice cover PDF is
+                                // kept when Factura and Presupuesto are both set.
+                                rptPRe.ExportToPdf(o.FacturasDirectorioCliente + o.FacturaPresupuestoArchivoPDF);
                             }
                             catch (Exception ex)
                             {

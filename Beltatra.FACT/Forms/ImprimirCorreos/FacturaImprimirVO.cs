@@ -44,6 +44,7 @@ namespace Beltatra.FACT.Forms.ImprimirCorreos
             FacturaPortadaArchivoPDF = string.Empty;
             FacturaLocalesArchivoPDF = string.Empty;
             FacturaNacionalesArchivoPDF = string.Empty;
+            FacturaPresupuestoArchivoPDF = string.Empty;
             FacturaNacionalesArchivoExcel = string.Empty;
             fecha = string.Empty;
             file = string.Empty;
@@ -125,6 +126,11 @@ namespace Beltatra.FACT.Forms.ImprimirCorreos
         /// <summary>
         /// Propiedad readonly
         /// </summary>
+        public string FacturaPresupuestoArchivoPDF { get; private set; }
+
+        /// <summary>
+        /// Propiedad readonly
+        /// </summary>
         public string FacturaNacionalesArchivoExcel { get; private set; }
 
         /// <summary>
@@ -161,6 +167,7 @@ namespace Beltatra.FACT.Forms.ImprimirCorreos
                 FacturaPortadaArchivoPDF = file + "Portada " + fecha + ".pdf";
                 FacturaLocalesArchivoPDF = file + "Locales " + fecha + ".pdf";
                 FacturaNacionalesArchivoPDF = file + "Nacional " + fecha + ".pdf";
+                FacturaPresupuestoArchivoPDF = file + "Presupuesto " + fecha + ".pdf";
                 // Unlike the PDFs, the Excel name has no part word, so it reads "code_name_number
                 // _yyyyMMdd.xls", with a space before the underscore.
                 FacturaNacionalesArchivoExcel = file + "_" + fecha + ".xls";
