@@ -704,7 +704,6 @@ namespace Beltatra.FACT.Forms
                 RutaTransmisionInfoForm Form = new RutaTransmisionInfoForm();
                 Form.Owner = this;
                 Form.StartPosition = FormStartPosition.CenterParent;
-                Form.Ini();
                 Form.AlEnviosNOTransmitidos += () =>
                 {
                     Mostrar = true;
@@ -717,7 +716,9 @@ namespace Beltatra.FACT.Forms
                 {
                     Mostrar = true;
                 };
+                Form.Ini();
                 if (Mostrar) Form.ShowDialog();
+                Form.Dispose();
             }
         }
 
