@@ -436,5 +436,22 @@ namespace Beltatra.FACT.Tests
 
             Assert.Equal("MENOR", Lista<CallejeroRutaVO>(callejero).Single(c => c.Id == id).Domicilio);
         }
+
+        [Fact]
+        public void LaSeleccionDeRutaSoloAvisaDeLaRutaConfirmada()
+        {
+            // As AlbaranesTransmitirForm.RutasRevisar opens it: the routes, then the user browses.
+            RutaSeleccionarForm f = new RutaSeleccionarForm { Owner = Principal };
+            List<RutaVO> avisadas = new List<RutaVO>();
+            f.AlSeleccionar += avisadas.Add;
+            f.Ini(new BindingList<RutaVO> { new RutaVO { RutaCodigo = 1, Nombre = "NORTE" }, new RutaVO { RutaCodigo = 2, Nombre = "SUR" } }, "");
+            f.Show();
+            Esperar(300);
+            ((DevExpress.XtraEditors.ListBoxControl)Campo(f, "listBoxControlPortes")).SelectedIndex = 1;
+            Assert.Empty(avisadas);
+
+            Llamar(f, "buttonGrabar_Click", null, null);
+            Assert.Equal(2, Assert.Single(avisadas).RutaCodigo);
+        }
     }
 }

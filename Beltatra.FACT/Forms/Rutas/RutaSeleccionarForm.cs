@@ -65,9 +65,6 @@ namespace Beltatra.FACT.Forms.Rutas
         private void listBoxControlPortes_SelectedIndexChanged(object sender, EventArgs e)
         {
             Seleccionado = (RutaVO)listBoxControlPortes.SelectedItem;
-            // Callers are notified on every selection change, including the one Load makes, not
-            // only on confirmation.
-            AlSeleccionar?.Invoke(Seleccionado);
         }
     }
 }
