@@ -101,6 +101,7 @@ namespace Beltatra.FACT.Forms.Trafico
                 XtraMessageBox.Show(this, r.Message, Texto(MsgEn.xtraTitleError), MessageBoxButtons.OK, MessageBoxIcon.Error); ;
                 return;
             }
+            spinEditKilometros.EditValue = r.Value.Kilometros;
 
         }
         #endregion
