@@ -74,7 +74,7 @@ namespace Beltatra.Commons.DAL
                     String sql = SQLQuery(CualEn.Seleccion, false, 0);
 
 
-                    sql += "WHERE (" + _Campo1 + " = @Param1 OR " + _Campo2 + " = @Param2 OR " + _Campo3 + " = @Param3) AND IN(";
+                    sql += "WHERE (" + _Campo1 + " = @Param1 OR " + _Campo2 + " = @Param2 OR " + _Campo3 + " = @Param3) AND " + _Campo + " IN(";
                     for (int i = 0; i < _Datos.Length; i++)
                     {
                         sql += "@" + _Campo + "" + i.ToString() + ",";
@@ -102,7 +102,7 @@ namespace Beltatra.Commons.DAL
                         cmd.Parameters.Add(new SqlParameter("Param3", _Dato3));
                         for (int i = 0; i < _Datos.Length; i++)
                         {
-                            cmd.Parameters.Add(new SqlParameter("@" + i.ToString(), _Datos[i]));
+                            cmd.Parameters.Add(new SqlParameter("@" + _Campo + i.ToString(), _Datos[i]));
                         }
                         TelmedorLog.TraceDB("", cmd);
 
@@ -229,7 +229,7 @@ namespace Beltatra.Commons.DAL
                 {
                     String sql = SQLQuery(CualEn.Seleccion, false, 0);
                     sql += "WHERE (" + _Campo1 + " = @Param1 OR " + _Campo2 + " = @Param2 OR " +
-                           _Campo3 + " = @Param3 OR " + _Campo4 + " = @Param4) AND IN(";
+                           _Campo3 + " = @Param3 OR " + _Campo4 + " = @Param4) AND " + _Campo + " IN(";
                     for (int i = 0; i < _Datos.Length; i++)
                     {
                         sql += "@" + _Campo + "" + i.ToString() + ",";
@@ -258,7 +258,7 @@ namespace Beltatra.Commons.DAL
                         cmd.Parameters.Add(new SqlParameter("Param4", _Dato4));
                         for (int i = 0; i < _Datos.Length; i++)
                         {
-                            cmd.Parameters.Add(new SqlParameter("@" + i.ToString(), _Datos[i]));
+                            cmd.Parameters.Add(new SqlParameter("@" + _Campo + i.ToString(), _Datos[i]));
                         }
                         TelmedorLog.TraceDB("", cmd);
                         using (SqlDataReader _Reader = cmd.ExecuteReader())

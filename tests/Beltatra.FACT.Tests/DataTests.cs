@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using Beltatra.Commons.DAL;
 using Beltatra.Commons.Data;
 using Beltatra.Commons.VO;
@@ -41,6 +42,9 @@ namespace Beltatra.FACT.Tests
 
             public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx = null) =>
                 ListadoReducidoPor2CamposActivo("Codigo", "Nombre", _Activo, _tx);
+
+            public ResultVO<BindingList<PruebaVO>> ListadoPorNombreEIds(string _Nombre, params object[] _Ids) =>
+                ListadoPor4Campos("Nombre", _Nombre, "Nombre", _Nombre, "Nombre", _Nombre, "Id", _Ids);
         }
 
         static readonly string Servidor = "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSTUB_PORT") ?? "14330");
@@ -99,6 +103,19 @@ namespace Beltatra.FACT.Tests
 
             Assert.Equal(1, dal.BorrarPorId(alta.Value.Id).Procesados);
             Assert.Empty(dal.Listado().Value);
+        }
+
+        [Fact]
+        public void ElListadoPorCamposFijosYUnaListaDeValoresTomaSoloLosDeEsaLista()
+        {
+            BaseNueva();
+            var dal = new PruebasDAL();
+            Assert.True(dal.Init().Ok);
+            long[] ids = new[] { "Uno", "Uno", "Dos" }.Select(n => dal.Insertar(new PruebaVO { Codigo = "A", Nombre = n, Activo = true }, null).Value.Id).ToArray();
+
+            var lista = dal.ListadoPorNombreEIds("Uno", ids[0], ids[2]);
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal(ids[0], Assert.Single(lista.Value).Id);
         }
 
         [Fact]
