@@ -308,8 +308,8 @@ namespace Beltatra.Commons.DAL
                             var props = name.Split('_');
                             for (int i = 0; i < props.Length - 1; i++)
                             {
-                                var prop = name.Split('_')[i];
-                                name = name.Split('_')[i + 1];
+                                var prop = props[i];
+                                name = props[i + 1];
                                 parentObj = parentObj.GetType().GetProperty(prop, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(parentObj, null);
                             }
                             pi = parentObj.GetType().GetProperty(name, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance);
@@ -443,8 +443,8 @@ namespace Beltatra.Commons.DAL
                         var props = name.Split('_');
                         for (int i = 0; i < props.Length - 1; i++)
                         {
-                            var prop = name.Split('_')[i];
-                            name = name.Split('_')[i + 1];
+                            var prop = props[i];
+                            name = props[i + 1];
                             parentObj = parentObj.GetType().GetProperty(prop, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(parentObj, null);
                         }
                         // Only the last object in the nested path is checked for null. A null
@@ -571,8 +571,8 @@ namespace Beltatra.Commons.DAL
                                 var props = name.Split('_');
                                 for (int i = 0; i < props.Length - 1; i++)
                                 {
-                                    var prop = name.Split('_')[i];
-                                    name = name.Split('_')[i + 1];
+                                    var prop = props[i];
+                                    name = props[i + 1];
                                     obj = obj.GetType().GetProperty(prop, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.IgnoreCase | System.Reflection.BindingFlags.Instance).GetValue(obj, null);
                                 }
                                 if (obj == null)

@@ -22,6 +22,7 @@ namespace Beltatra.FACT.Tests
             public string Codigo { get; set; }
             public string Nombre { get; set; }
             public decimal Importe { get; set; }
+            public PruebaRuta Ruta { get; set; } = new PruebaRuta();
         }
 
         /// <summary>The shape of a DAL of Beltatra.FACT.DAL: Init declares the table, lookups by column.</summary>
@@ -45,6 +46,21 @@ namespace Beltatra.FACT.Tests
 
             public ResultVO<BindingList<PruebaVO>> ListadoPorNombreEIds(string _Nombre, params object[] _Ids) =>
                 ListadoPor4Campos("Nombre", _Nombre, "Nombre", _Nombre, "Nombre", _Nombre, "Id", _Ids);
+        }
+
+        public class PruebaRuta { public CodDescVO Tipo { get; set; } = new CodDescVO(); }
+
+        /// <summary>A column whose name walks two nested properties: Ruta, then Tipo, then Codigo.</summary>
+        public class PruebasAnidadasDAL : PruebasDAL
+        {
+            public override ResultVO Init()
+            {
+                UBT = new UbTable("PruebasAnidadas", true);
+                UBT.AddField("Id", TipoCampo.Id, SqlDbType.BigInt, 0, 5);
+                UBT.AddField("Activo", TipoCampo.Normal, SqlDbType.Bit);
+                UBT.AddField("Ruta_Tipo_Codigo", TipoCampo.Normal, SqlDbType.NVarChar, 8);
+                return InitBase(Conexiones.UbDcCrear(UBT));
+            }
         }
 
         static readonly string Servidor = "127.0.0.1," + (Environment.GetEnvironmentVariable("SQLSTUB_PORT") ?? "14330");
@@ -116,6 +132,22 @@ namespace Beltatra.FACT.Tests
             var lista = dal.ListadoPorNombreEIds("Uno", ids[0], ids[2]);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal(ids[0], Assert.Single(lista.Value).Id);
+        }
+
+        [Fact]
+        public void UnaColumnaConDosGuionesBajosSeGuardaYSeLeeEnSuPropiedadAnidada()
+        {
+            BaseNueva();
+            var dal = new PruebasAnidadasDAL();
+            Assert.True(dal.Init().Ok);
+            var vo = new PruebaVO { Activo = true };
+            vo.Ruta.Tipo.Codigo = "R7";
+            var alta = dal.Insertar(vo, null);
+            Assert.True(alta.Ok, alta.Message);
+
+            var lista = dal.Listado();
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal("R7", Assert.Single(lista.Value).Ruta.Tipo.Codigo);
         }
 
         [Fact]
