@@ -55,14 +55,14 @@ namespace Telmedor.Tools
                     object firstValue = properties[i].GetValue(_Obj, null);
                     object secondValue = properties[i].GetValue(_Another, null);
 
-                    // A property that is null on either side is skipped, so null versus a value is
-                    // never listed as a difference.
-                    if (firstValue == null || secondValue == null)
+                    // A property that is null on both sides is skipped; null versus a value is
+                    // listed as a difference.
+                    if (firstValue == null && secondValue == null)
                         continue;
 
                     // Equals runs on the runtime type, so reference types without an override
                     // differ unless both hold the same instance.
-                    if (!firstValue.Equals(secondValue))
+                    if (!object.Equals(firstValue, secondValue))
                     {
                         resContrato.Dato.Add($"[{ properties[i].Name}]: {firstValue?.ToString()} != {secondValue?.ToString()}");
                         resContrato.Ok = false;

@@ -90,6 +90,15 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void Comparar_UnTextoNuloFrenteAOtroConValorEsUnaDiferencia()
+        {
+            var r = new Telmedor.Tools.Comparar().Comparacion(new CodDescVO("A1", null), new CodDescVO("A1", "Uno"), new string[0]);
+
+            Assert.False(r.Ok);
+            Assert.Single(r.Dato);
+        }
+
+        [Fact]
         public void Actualizador_ChannelFromArguments()
         {
             TelmedorApp.ParseArgs(new[] { "/NIGHTLY", "-usuario=pepe" });
