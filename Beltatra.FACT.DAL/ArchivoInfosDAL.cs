@@ -40,11 +40,12 @@ namespace Beltatra.FACT.DAL
 			UBT.AddField("MaquinaBaja", TipoCampo.Text, System.Data.SqlDbType.BigInt);
 			// The file content is stored in the row itself, alongside its metadata.
 			UBT.AddField("Documento", TipoCampo.Binary, System.Data.SqlDbType.VarBinary);
-			// Link columns: a file can point to a delivery note, invoice, pickup, service or
-			// address through these.
+			// Link columns: a file can point to a delivery note, invoice, pickup, email, service
+			// or address through these.
 			UBT.AddField("AlbaranAsociado", TipoCampo.ForeignKey, System.Data.SqlDbType.BigInt);
 			UBT.AddField("FacturaAsociada", TipoCampo.ForeignKey, System.Data.SqlDbType.BigInt);
 			UBT.AddField("RecogidaAsociada", TipoCampo.ForeignKey, System.Data.SqlDbType.BigInt);
+			UBT.AddField("EmailAsociado", TipoCampo.ForeignKey, System.Data.SqlDbType.BigInt);
 			UBT.AddField("ServicioPublico", TipoCampo.Text, System.Data.SqlDbType.Bit);
 			UBT.AddField("TamanoImagen", TipoCampo.Coordinate, System.Data.SqlDbType.NVarChar, 20);
 			UBT.AddField("AnchoImagen", TipoCampo.Coordinate, System.Data.SqlDbType.NVarChar, 20);

@@ -461,5 +461,20 @@ namespace Beltatra.FACT.Tests
             Assert.True(leido.Value.AvisosEmailDestinatario);
             Assert.Equal("Sociedad Uno", sociedades.BuscarPorCodigo(leido.Value.SociedadCodigo).Value.RazonSocial);
         }
+
+        [Fact]
+        public void UnArchivoGuardaElEmailAlQueVaAsociado()
+        {
+            BaseNueva();
+            var dal = new ArchivoInfosDAL();
+            Assert.True(dal.Init().Ok);
+            var alta = dal.Insertar(new ArchivoInfoVO { Descripcion = "adjunto.pdf", ArchivoGUID = Guid.NewGuid().ToString("N"), EmailAsociado = 5 }, null);
+            Assert.True(alta.Ok, alta.Message);
+
+            // ListadoPorEmailAsociado filters on this column.
+            var leido = dal.BuscarPorId(alta.Value.Id);
+            Assert.True(leido.Ok, leido.Message);
+            Assert.Equal(5, leido.Value.EmailAsociado);
+        }
     }
 }
