@@ -42,7 +42,7 @@ namespace Beltatra.FACT.DAL
         #region Listar
         public ResultVO<AutoVO> BuscarPorCodigo(string _Codigo)
         {
-            return BuscarPor1Campo("Codigo", _Codigo);
+            return BuscarPor1Campo("Id", _Codigo);
         }
 
         public override ResultVO<System.ComponentModel.BindingList<CodDescVO>>

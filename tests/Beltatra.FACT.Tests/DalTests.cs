@@ -374,11 +374,13 @@ namespace Beltatra.FACT.Tests
             var distancias = new PoblacionesKmDistanciasDAL();
             var tramos = new TarifasUrbanoKmTramosDAL();
             var direcciones = new UrbanoServicioFijoDireccionesDAL();
-            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok);
+            var autos = new AutosDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO URBANOSERVICIOFIJODIRECCIONES (ORDEN, Observaciones) VALUES (2, 'Portal B')");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Auto (Id, Hora, Minuto, Aviso, Tipo, Activo) VALUES (4, 9, 30, 'Cierre', 0, 1)");
 
             var nota = notas.BuscarPorCodigo("7");
             Assert.True(nota.Ok, nota.Message);
@@ -393,6 +395,10 @@ namespace Beltatra.FACT.Tests
             var direccion = direcciones.BuscarPorCodigo("1");
             Assert.True(direccion.Ok, direccion.Message);
             Assert.Equal("Portal B", direccion.Value.Observaciones);
+            // The scheduled tasks have no code column but their Id.
+            var auto = autos.BuscarPorCodigo("4");
+            Assert.True(auto.Ok, auto.Message);
+            Assert.Equal("Cierre", auto.Value.Aviso);
         }
 
         [Fact]
