@@ -381,7 +381,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<DistanciaVO> BuscarPorCodigo(string _Codigo)
         {
-            return base.BuscarPor1Campo("Codigo", _Codigo);
+            return base.BuscarPor1Campo("Id", _Codigo);
         }
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = default(bool?), TransaccionVO _tx = null)
         {

@@ -375,12 +375,14 @@ namespace Beltatra.FACT.Tests
             var tramos = new TarifasUrbanoKmTramosDAL();
             var direcciones = new UrbanoServicioFijoDireccionesDAL();
             var autos = new AutosDAL();
-            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok);
+            var distanciasKm = new DistanciasDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO URBANOSERVICIOFIJODIRECCIONES (ORDEN, Observaciones) VALUES (2, 'Portal B')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Auto (Id, Hora, Minuto, Aviso, Tipo, Activo) VALUES (4, 9, 30, 'Cierre', 0, 1)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Distancias (pais1, pob1, pais2, pob2, kms) VALUES ('ESP', 'MADRID', 'ESP', 'TOLEDO', 72)");
 
             var nota = notas.BuscarPorCodigo("7");
             Assert.True(nota.Ok, nota.Message);
@@ -395,10 +397,13 @@ namespace Beltatra.FACT.Tests
             var direccion = direcciones.BuscarPorCodigo("1");
             Assert.True(direccion.Ok, direccion.Message);
             Assert.Equal("Portal B", direccion.Value.Observaciones);
-            // The scheduled tasks have no code column but their Id.
+            // The scheduled tasks and the distances have no code column but their Id.
             var auto = autos.BuscarPorCodigo("4");
             Assert.True(auto.Ok, auto.Message);
             Assert.Equal("Cierre", auto.Value.Aviso);
+            var distanciaKm = distanciasKm.BuscarPorCodigo("1");
+            Assert.True(distanciaKm.Ok, distanciaKm.Message);
+            Assert.Equal("TOLEDO", distanciaKm.Value.Pob2);
         }
 
         [Fact]
