@@ -453,9 +453,9 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<ClienteVO>> ListadoDesdeHastaPorAlta(DateTime _AltaI, DateTime _AltaO)
         {
-            // Filters on LastUpdateTime, not on a creation column, with both ends inclusive. An
-            // upper bound at 00:00 of a day excludes rows updated later that same day.
-            return ListadoPorWhere("LastUpdateTime >= @AltaI AND LastUpdateTime <= @AltaO", _AltaI, _AltaO);
+            // Filters on the creation time, CreationTime, with both ends inclusive. An upper bound
+            // at 00:00 of a day excludes rows created later that same day.
+            return ListadoPorWhere("CreationTime >= @AltaI AND CreationTime <= @AltaO", _AltaI, _AltaO);
         }
 
 

@@ -407,6 +407,21 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LosClientesPorAltaSonLosCreadosEnEsasFechas()
+        {
+            var cfg = BaseNueva();
+            var dal = new ClientesDAL();
+            Assert.True(dal.Init().Ok);
+            Assert.True(dal.Insertar(new ClienteVO { Codigo = "NUEVO" }, null).Ok && dal.Insertar(new ClienteVO { Codigo = "VIEJO" }, null).Ok);
+            Ejecutar(cfg, cfg.NombreBD, "UPDATE Clientes SET CreationTime = '2024-03-10 00:00:00', LastUpdateTime = '2024-03-10 00:00:00' WHERE Codigo = 'NUEVO'");
+            Ejecutar(cfg, cfg.NombreBD, "UPDATE Clientes SET CreationTime = '2020-01-01 00:00:00', LastUpdateTime = '2024-03-12 00:00:00' WHERE Codigo = 'VIEJO'");
+
+            var lista = dal.ListadoDesdeHastaPorAlta(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            Assert.True(lista.Ok, lista.Message);
+            Assert.Equal(new[] { "NUEVO" }, lista.Value.Select(c => c.Codigo).ToArray());
+        }
+
+        [Fact]
         public void UnPrivilegioGuardaElPermisoDeCrear()
         {
             BaseNueva();
