@@ -37,7 +37,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<EstadoPropioVO> Existe(long _EstadoCodigo, long _Id)
         {
-            return this.BuscarPorWhere("EstadoPropioCodigo = ? and Id = ?", _EstadoCodigo, _Id);
+            return this.BuscarPorWhere("EstadoPropioCodigo = @* and Id <> @*", _EstadoCodigo, _Id);
         }
 
         /// <summary>

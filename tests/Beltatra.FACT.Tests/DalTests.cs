@@ -422,6 +422,19 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnEstadoPropioConElCodigoDeOtroExiste()
+        {
+            var cfg = BaseNueva();
+            var dal = new EstadoPropiosDAL();
+            Assert.True(dal.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO EstadoPropios (EstadoPropioCodigo, EstadoPropioNombre) VALUES (4, 'EN TRANSITO')");
+
+            var r = dal.Existe(4, 0);
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal(1, r.Procesados);
+        }
+
+        [Fact]
         public void UnPrivilegioGuardaElPermisoDeCrear()
         {
             BaseNueva();
