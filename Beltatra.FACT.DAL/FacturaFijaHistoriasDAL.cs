@@ -225,7 +225,7 @@ And YEAR([Fecha]) = @Ano";
         }
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
         {
-            return ListadoReducidoPor2CamposActivo("Codigo", "Activo", _Activo, _tx);
+            return ListadoReducidoPor2CamposActivo("Id", "Activo", _Activo, _tx);
         }
 
         //====================================================================================

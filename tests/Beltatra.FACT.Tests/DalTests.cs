@@ -407,6 +407,19 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void LosListadosReducidosUsanLasColumnasDeSuTabla()
+        {
+            var cfg = BaseNueva();
+            var historias = new FacturaFijaHistoriasDAL();
+            Assert.True(historias.Init().Ok);
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO [FACT].[tbFacturaFijaHistorias] (FacturaFijaId, Fecha, AlbaranId, UsuarioCodigo, Activo) VALUES (3, '2024-03-15 00:00:00', 30, 'U1', 1)");
+
+            var historia = historias.ListadoReducidoPorActivo(true);
+            Assert.True(historia.Ok, historia.Message);
+            Assert.Equal("1", historia.Value.Single().Codigo);
+        }
+
+        [Fact]
         public void LosClientesPorAltaSonLosCreadosEnEsasFechas()
         {
             var cfg = BaseNueva();
