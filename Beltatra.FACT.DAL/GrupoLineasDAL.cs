@@ -60,7 +60,7 @@ namespace Beltatra.FACT.DAL
 		#region ListadoReducidoPorActivo()
 		public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)
 		{
-			return ListadoReducidoPor2CamposActivoConWhere("Codigo", "Nombre", _Activo, "", _tx);
+			return ListadoReducidoPor2CamposActivoConWhere("GrupoCodigo", "ClienteCodigo", _Activo, "", _tx);
 		}
 
 		#endregion

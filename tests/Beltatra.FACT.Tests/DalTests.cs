@@ -411,12 +411,17 @@ namespace Beltatra.FACT.Tests
         {
             var cfg = BaseNueva();
             var historias = new FacturaFijaHistoriasDAL();
-            Assert.True(historias.Init().Ok);
+            var lineas = new GrupoLineasDAL();
+            Assert.True(historias.Init().Ok && lineas.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO [FACT].[tbFacturaFijaHistorias] (FacturaFijaId, Fecha, AlbaranId, UsuarioCodigo, Activo) VALUES (3, '2024-03-15 00:00:00', 30, 'U1', 1)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO GrupoLineas (GrupoCodigo, ClienteCodigo, Activo) VALUES ('G1', 'C7', 1)");
 
             var historia = historias.ListadoReducidoPorActivo(true);
             Assert.True(historia.Ok, historia.Message);
             Assert.Equal("1", historia.Value.Single().Codigo);
+            var linea = lineas.ListadoReducidoPorActivo(true);
+            Assert.True(linea.Ok, linea.Message);
+            Assert.Equal("G1 C7", linea.Value.Single().Codigo + " " + linea.Value.Single().Descripcion);
         }
 
         [Fact]
