@@ -46,7 +46,8 @@ namespace Beltatra.FACT.DAL
 
         public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo, TransaccionVO _tx=null)
         {
-            return ListadoReducidoPor2CamposActivo("CODIGO", "DESCRIPCION", _Activo, _tx);
+            // The table has no description column, so the barcode fills both halves.
+            return ListadoReducidoPor2CamposActivo("CODIGOBARRAS", "CODIGOBARRAS", _Activo, _tx);
         }
 
    #endregion

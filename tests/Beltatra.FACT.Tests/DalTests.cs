@@ -412,9 +412,11 @@ namespace Beltatra.FACT.Tests
             var cfg = BaseNueva();
             var historias = new FacturaFijaHistoriasDAL();
             var lineas = new GrupoLineasDAL();
-            Assert.True(historias.Init().Ok && lineas.Init().Ok);
+            var paquetes = new IrisPaquetesDAL();
+            Assert.True(historias.Init().Ok && lineas.Init().Ok && paquetes.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO [FACT].[tbFacturaFijaHistorias] (FacturaFijaId, Fecha, AlbaranId, UsuarioCodigo, Activo) VALUES (3, '2024-03-15 00:00:00', 30, 'U1', 1)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO GrupoLineas (GrupoCodigo, ClienteCodigo, Activo) VALUES ('G1', 'C7', 1)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO IRIS_PAQUETES (IDENVIO, CODIGOBARRAS) VALUES (5, 123)");
 
             var historia = historias.ListadoReducidoPorActivo(true);
             Assert.True(historia.Ok, historia.Message);
@@ -422,6 +424,9 @@ namespace Beltatra.FACT.Tests
             var linea = lineas.ListadoReducidoPorActivo(true);
             Assert.True(linea.Ok, linea.Message);
             Assert.Equal("G1 C7", linea.Value.Single().Codigo + " " + linea.Value.Single().Descripcion);
+            var paquete = paquetes.ListadoReducidoPorActivo(null);
+            Assert.True(paquete.Ok, paquete.Message);
+            Assert.Equal("123", paquete.Value.Single().Codigo);
         }
 
         [Fact]
