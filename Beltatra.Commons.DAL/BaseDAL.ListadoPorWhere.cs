@@ -84,11 +84,11 @@ namespace Beltatra.Commons.DAL
                     sql = sql.Replace("orderBY", "");
                     if (!string.IsNullOrEmpty(OrderBy))
                     {
-                        sql += " ORDERBY" + OrderBy;
+                        sql += " ORDER BY " + OrderBy;
                     }
                     else if (!string.IsNullOrEmpty(DefaultOrderBy))
                     {
-                        sql += " ORDERBY" + DefaultOrderBy;
+                        sql += " ORDER BY " + DefaultOrderBy;
                     }
                     using (ResultVO<TransaccionVO> txresult = DataController.TransaccionIniciar2(IsolationLevel.Unspecified, true, 20))
                     {
@@ -239,11 +239,11 @@ namespace Beltatra.Commons.DAL
                     sql = sql.Replace("orderBY", "");
                     if (!string.IsNullOrEmpty(OrderBy))
                     {
-                        sql += " ORDERBY" + OrderBy;
+                        sql += " ORDER BY " + OrderBy;
                     }
                     else if (!string.IsNullOrEmpty(DefaultOrderBy))
                     {
-                        sql += " ORDERBY" + DefaultOrderBy;
+                        sql += " ORDER BY " + DefaultOrderBy;
                     }
                     using (ResultVO<TransaccionVO> txresult = DataController.TransaccionIniciar2(IsolationLevel.Unspecified, true, 20))
                     {

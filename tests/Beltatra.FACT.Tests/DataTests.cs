@@ -129,6 +129,7 @@ namespace Beltatra.FACT.Tests
             Assert.True(dal.Init().Ok);
             long[] ids = new[] { "Uno", "Uno", "Dos" }.Select(n => dal.Insertar(new PruebaVO { Codigo = "A", Nombre = n, Activo = true }, null).Value.Id).ToArray();
 
+            dal.OrderBy = "Id";
             var lista = dal.ListadoPorNombreEIds("Uno", ids[0], ids[2]);
             Assert.True(lista.Ok, lista.Message);
             Assert.Equal(ids[0], Assert.Single(lista.Value).Id);
