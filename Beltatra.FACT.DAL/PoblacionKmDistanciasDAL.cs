@@ -24,7 +24,7 @@ namespace Beltatra.FACT.DAL
             UBT.AddField("Id", TipoCampo.Key, SqlDbType.BigInt, 0, 5);
             UBT.AddField("ProvinciaCodigo", TipoCampo.Data, SqlDbType.NVarChar, 2, 5);
             UBT.AddField("Poblacion", TipoCampo.Data, SqlDbType.NVarChar, 128, 5);
-            UBT.AddField("Km", TipoCampo.Data, SqlDbType.Decimal, 0, 5);
+            UBT.AddField("Kilometros", TipoCampo.Data, SqlDbType.Decimal, 0, 5);
             UBT.AddField("ViaPonenteSalaCaracteres", TipoCampo.Data, SqlDbType.Int, 0, 5);
             UBT.AddField("TiempoMinutos", TipoCampo.Data, SqlDbType.Int, 0, 5);
             UBT.AddField("FechaCreacion", TipoCampo.Data, SqlDbType.DateTime, 0, 5);

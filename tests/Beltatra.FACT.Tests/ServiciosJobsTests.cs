@@ -299,8 +299,6 @@ namespace Beltatra.FACT.Tests
             string poblacion = Unico("KM");
             var distancias = new PoblacionKmDistanciasBLL();
             Assert.True(distancias.Grabar(new PoblacionKmDistanciaVO("28", poblacion, 37, 0, 0)).Ok);
-            var encontrada = distancias.BuscarPorProvinciaCodigoyPoblacion("28", poblacion);
-            Assert.Equal(1, encontrada.Procesados);
             using (var f = new UrbanoServicioFijoDireccionForm())
             {
                 // As UrbanoServicioFijoForm.Entrar opens it; leaving the town takes the distance the lookup gives.
@@ -310,7 +308,7 @@ namespace Beltatra.FACT.Tests
                 Campo<Control>(f, "TextBoxCodigoPostal").Text = "28001";
                 Campo<Control>(f, "TextBoxPoblacion").Text = poblacion;
                 typeof(UrbanoServicioFijoDireccionForm).GetMethod("Kilometros", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
-                Assert.Equal(encontrada.Value.Kilometros, Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditKilometros").Value);
+                Assert.Equal(37m, Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditKilometros").Value);
             }
         }
     }
