@@ -36,7 +36,7 @@ namespace Beltatra.FACT.DAL
 
 		public ResultVO<TarifaUrbanoLineaVO> BuscarPorCodigo(string _Codigo)	//sql_server
 		{
-			return BuscarPor1Campo("Codigo", _Codigo);
+			return BuscarPor1Campo("TarifaCodigo", _Codigo);
 		}
 
 		public override ResultVO<BindingList<CodDescVO>> ListadoReducidoPorActivo(bool? _Activo = null, TransaccionVO _tx = null)

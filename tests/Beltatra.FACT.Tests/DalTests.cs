@@ -376,13 +376,15 @@ namespace Beltatra.FACT.Tests
             var direcciones = new UrbanoServicioFijoDireccionesDAL();
             var autos = new AutosDAL();
             var distanciasKm = new DistanciasDAL();
-            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok);
+            var lineasUrbano = new TarifasUrbanoLineasDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok && lineasUrbano.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO URBANOSERVICIOFIJODIRECCIONES (ORDEN, Observaciones) VALUES (2, 'Portal B')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Auto (Id, Hora, Minuto, Aviso, Tipo, Activo) VALUES (4, 9, 30, 'Cierre', 0, 1)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Distancias (pais1, pob1, pais2, pob2, kms) VALUES ('ESP', 'MADRID', 'ESP', 'TOLEDO', 72)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoLineas (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, ElementoCodigo, Precio) VALUES ('T2', 'A2', 'V2', 'E2', 8)");
 
             var nota = notas.BuscarPorCodigo("7");
             Assert.True(nota.Ok, nota.Message);
@@ -404,6 +406,9 @@ namespace Beltatra.FACT.Tests
             var distanciaKm = distanciasKm.BuscarPorCodigo("1");
             Assert.True(distanciaKm.Ok, distanciaKm.Message);
             Assert.Equal("TOLEDO", distanciaKm.Value.Pob2);
+            var lineaUrbano = lineasUrbano.BuscarPorCodigo("T2");
+            Assert.True(lineaUrbano.Ok, lineaUrbano.Message);
+            Assert.Equal("E2", lineaUrbano.Value.ElementoCodigo);
         }
 
         [Fact]
