@@ -702,9 +702,8 @@ namespace Beltatra.FACT.BLL.Personal
             for (int i = 0; i < _Tarifa.Nacionales.Count; i++)
             {
                 // The first entry that matches wins, so entry order matters. An entry for the
-                // exact article matches whatever its transit. An entry for all articles matches
-                // only when the transit is the same.
-                if (_Tarifa.Nacionales[i].ArticuloCodigo == _ArticuloCodigo || (_Tarifa.Nacionales[i].ArticuloTodos && _Tarifa.Nacionales[i].Transito == _Transito))
+                // exact article or for all articles matches only when the transit is the same.
+                if ((_Tarifa.Nacionales[i].ArticuloCodigo == _ArticuloCodigo || _Tarifa.Nacionales[i].ArticuloTodos) && _Tarifa.Nacionales[i].Transito == _Transito)
                 {
                     lineaDev = _Tarifa.Nacionales[i];
                     return lineaDev;

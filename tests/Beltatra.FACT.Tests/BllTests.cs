@@ -216,6 +216,21 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaDistribucionDeMensajeroSeValoraConLaLineaDeSuTransito()
+        {
+            // The courier's tariff prices article D1 at 3.00 for deliveries and 5.00 for returns.
+            var tarifa = new TarifaMensajeroVO();
+            tarifa.Nacionales.Add(new TarifaMensajeroNacionalLineaVO(1, "TM", "D1", false, DistribucionTipoEn.Distribucion, 3m));
+            tarifa.Nacionales.Add(new TarifaMensajeroNacionalLineaVO(1, "TM", "D1", false, DistribucionTipoEn.Dev_Cliente, 5m));
+
+            // As Valorar looks up the line of each distribution of the call.
+            var buscar = typeof(Beltatra.FACT.BLL.Personal.ValorarPersonalMensajerosBLL).GetMethod("TDL", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            var linea = (TarifaMensajeroNacionalLineaVO)buscar.Invoke(new Beltatra.FACT.BLL.Personal.ValorarPersonalMensajerosBLL(), new object[] { tarifa, "D1", DistribucionTipoEn.Dev_Cliente });
+
+            Assert.Equal(5m, linea.Valor);
+        }
+
+        [Fact]
         public void LosRecibosDeUnaFacturaAplazadaVencenEnElDiaDeCobroTrasCadaPlazo()
         {
             var cliente = new ClienteVO { CobroAplazado = true, CobroPlazos = 2, CobroFrecuencia = 30, CobroDias = "10" };
