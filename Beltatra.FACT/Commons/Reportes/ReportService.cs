@@ -77,13 +77,14 @@ namespace Commons.Reportes
 			Export(ticket.LocalReport);
 		}
 
-		public void Print(string printer, string _DocName = "")
+		public void Print(string printer, string _DocName = "", short _Copias = 1)
 		{
 			// This also returns after Dispose, which sets pages to null.
 			if (pages == null || pages.Count == 0)
 				return;
 			PrintDocument printDoc = new PrintDocument();
 			printDoc.PrinterSettings.PrinterName = printer;
+			printDoc.PrinterSettings.Copies = _Copias;
 			if (!string.IsNullOrWhiteSpace(_DocName))
 			{
 				printDoc.DocumentName = _DocName;
@@ -114,7 +115,7 @@ namespace Commons.Reportes
 			{
 				printDoc.DocumentName = _DocName;
 			}
-			printDialog.Document = printDoc;
+			printDoc.PrinterSettings = printDialog.PrinterSettings;
 			printDoc.Print();
 		}
 		public void Dispose()

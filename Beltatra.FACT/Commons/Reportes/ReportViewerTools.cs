@@ -111,7 +111,7 @@ namespace Commons.Reportes
 						Service.Export(Rv.LocalReport);
 						try
 						{
-							Service.Print(Impresora, DocumentoNombre);
+							Service.Print(Impresora, DocumentoNombre, printDoc.PrinterSettings.Copies);
 						}
 						catch (InvalidOperationException e)
 						{
