@@ -207,7 +207,7 @@ namespace Beltatra.FACT.DAL
     {
         // Excluding the record's own id lets an edit keep its value. A found record means another
         // province already uses this code.
-        return BuscarPorWhere("ProvinciaCodigo = @Campo1 AND Id <> @Campo2", _Codigo, _Id);
+        return BuscarPorWhere("ProvinciaCodigo = @Campo1 AND Id <> @Campo2", _Codigo.ToString(), _Id);
     }
 
     public ResultVO<ProvinciaVO> Existe(string _Nombre, long _Id)
