@@ -377,7 +377,8 @@ namespace Beltatra.FACT.Tests
             var autos = new AutosDAL();
             var distanciasKm = new DistanciasDAL();
             var lineasUrbano = new TarifasUrbanoLineasDAL();
-            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok && lineasUrbano.Init().Ok);
+            var privilegios = new PersonaPrivilegiosDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok && lineasUrbano.Init().Ok && privilegios.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
@@ -385,6 +386,7 @@ namespace Beltatra.FACT.Tests
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Auto (Id, Hora, Minuto, Aviso, Tipo, Activo) VALUES (4, 9, 30, 'Cierre', 0, 1)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Distancias (pais1, pob1, pais2, pob2, kms) VALUES ('ESP', 'MADRID', 'ESP', 'TOLEDO', 72)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoLineas (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, ElementoCodigo, Precio) VALUES ('T2', 'A2', 'V2', 'E2', 8)");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PersonaPrivilegios (UsuarioId, VentanaId, Crear, Leer, Modificar, Activo, Observaciones) VALUES (3, 12, 1, 1, 0, 1, '')");
 
             var nota = notas.BuscarPorCodigo("7");
             Assert.True(nota.Ok, nota.Message);
@@ -399,7 +401,7 @@ namespace Beltatra.FACT.Tests
             var direccion = direcciones.BuscarPorCodigo("1");
             Assert.True(direccion.Ok, direccion.Message);
             Assert.Equal("Portal B", direccion.Value.Observaciones);
-            // The scheduled tasks and the distances have no code column but their Id.
+            // The scheduled tasks, the distances and the privileges have no code column but their Id.
             var auto = autos.BuscarPorCodigo("4");
             Assert.True(auto.Ok, auto.Message);
             Assert.Equal("Cierre", auto.Value.Aviso);
@@ -409,6 +411,9 @@ namespace Beltatra.FACT.Tests
             var lineaUrbano = lineasUrbano.BuscarPorCodigo("T2");
             Assert.True(lineaUrbano.Ok, lineaUrbano.Message);
             Assert.Equal("E2", lineaUrbano.Value.ElementoCodigo);
+            var privilegio = privilegios.BuscarPorCodigo("1");
+            Assert.True(privilegio.Ok, privilegio.Message);
+            Assert.Equal(12, privilegio.Value.VentanaId);
         }
 
         [Fact]
