@@ -49,13 +49,13 @@ namespace Beltatra.FACT.DAL
 		}
 
 		/// <summary>
-		/// Busca el registro por el campo Codigo.
+		/// Busca el registro por el campo Id: la tabla no tiene campo Codigo.
 		/// </summary>
 		/// <param name="_Codigo">Campo por el que se busca.</param>
 		/// <returns>Registro buscado.</returns>
 		public ResultVO<PesoPrecioVO> BuscarPorCodigo(string _Codigo)
 		{
-			return BuscarPor1Campo("Codigo", _Codigo);
+			return BuscarPor1Campo("Id", _Codigo);
 		}
 
 		/// <summary>

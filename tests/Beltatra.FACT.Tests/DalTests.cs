@@ -378,7 +378,8 @@ namespace Beltatra.FACT.Tests
             var distanciasKm = new DistanciasDAL();
             var lineasUrbano = new TarifasUrbanoLineasDAL();
             var privilegios = new PersonaPrivilegiosDAL();
-            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok && lineasUrbano.Init().Ok && privilegios.Init().Ok);
+            var pesoPrecios = new PesoPreciosDAL();
+            Assert.True(notas.Init().Ok && distancias.Init().Ok && tramos.Init().Ok && direcciones.Init().Ok && autos.Init().Ok && distanciasKm.Init().Ok && lineasUrbano.Init().Ok && privilegios.Init().Ok && pesoPrecios.Init().Ok);
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Fact_Notas (ID, ObjectoUID, Texto) VALUES (7, 'U1', 'Llamar antes')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PoblacionesKmDistancias (OProvinciaCodigo, OPoblacion, DProvinciaCodigo, DPoblacion) VALUES ('28', 'MADRID', '45', 'TOLEDO')");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoKmTramos (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, KmTramo, Precio) VALUES ('T1', 'A1', 'V1', 10, 5)");
@@ -387,6 +388,7 @@ namespace Beltatra.FACT.Tests
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO Distancias (pais1, pob1, pais2, pob2, kms) VALUES ('ESP', 'MADRID', 'ESP', 'TOLEDO', 72)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO TarifasUrbanoLineas (TarifaCodigo, ArticuloCodigo, VehiculoCodigo, ElementoCodigo, Precio) VALUES ('T2', 'A2', 'V2', 'E2', 8)");
             Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PersonaPrivilegios (UsuarioId, VentanaId, Crear, Leer, Modificar, Activo, Observaciones) VALUES (3, 12, 1, 1, 0, 1, '')");
+            Ejecutar(cfg, cfg.NombreBD, "INSERT INTO PesoPrecios (TarifaCodigo, ArticuloCodigo, ZonaOrigenCodigo, ZonaDestinoCodigo, Transito, Peso, Precio, Activo) VALUES ('T1', 'A1', 'Z1', 'Z2', 0, 5, 7.5, 1)");
 
             var nota = notas.BuscarPorCodigo("7");
             Assert.True(nota.Ok, nota.Message);
@@ -401,7 +403,8 @@ namespace Beltatra.FACT.Tests
             var direccion = direcciones.BuscarPorCodigo("1");
             Assert.True(direccion.Ok, direccion.Message);
             Assert.Equal("Portal B", direccion.Value.Observaciones);
-            // The scheduled tasks, the distances and the privileges have no code column but their Id.
+            // The scheduled tasks, the distances, the privileges and the weight prices have no code
+            // column but their Id.
             var auto = autos.BuscarPorCodigo("4");
             Assert.True(auto.Ok, auto.Message);
             Assert.Equal("Cierre", auto.Value.Aviso);
@@ -414,6 +417,9 @@ namespace Beltatra.FACT.Tests
             var privilegio = privilegios.BuscarPorCodigo("1");
             Assert.True(privilegio.Ok, privilegio.Message);
             Assert.Equal(12, privilegio.Value.VentanaId);
+            var pesoPrecio = pesoPrecios.BuscarPorCodigo("1");
+            Assert.True(pesoPrecio.Ok, pesoPrecio.Message);
+            Assert.Equal(7.5m, pesoPrecio.Value.Precio);
         }
 
         [Fact]
