@@ -1325,7 +1325,7 @@ namespace Beltatra.FACT.DAL
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadoPorServiciosUrbano(long[] _ServiciosUrbano, TransaccionVO _tx = null)
         {
-            return ListadoPor2Campos(_tx, "TransitoProcedencia", 1, "NumeroProcedencia", _ServiciosUrbano);
+            return ListadoPor2Campos(_tx, "TransitoProcedencia", 2, "NumeroProcedencia", _ServiciosUrbano);
         }
 
         public ResultVO<BindingList<PersonaAlbaranVO>> ListadoPorAlbaranes(long[] _Albaranes, TransaccionVO _tx = null)
