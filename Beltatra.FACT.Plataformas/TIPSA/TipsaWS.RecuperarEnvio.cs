@@ -120,10 +120,9 @@ namespace Beltatra.FACT.Plataformas.TIPSA {
                         // regional settings. An unparsable FECHA throws FormatException, which is
                         // returned as the error message.
                         _albaran.Fecha = DateTime.Parse(_fecha, CultureInfo.InvariantCulture);
-                        // This overwrites the code taken from CARGOCODIGO, so the value kept is
-                        // CARGO's. ExpedicionNumero above still uses CARGOCODIGO, and the Km
-                        // branch below compares against CARGO's value.
-                        _albaran.AgenciaCargoCodigo = _cargo;
+                        // CARGO is the destination agency, in the place GrabaEnvio17 takes
+                        // strCodAgeDes. The Km branch below compares the charge agency against it.
+                        _albaran.AgenciaDestinoCodigo = _cargo;
                         _albaran.ArticuloRuta = _ruta;
                         _albaran.ClienteCodigo = _cliente;
                         _albaran.DepartamentoCodigo = _departamento;

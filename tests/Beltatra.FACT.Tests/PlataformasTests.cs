@@ -156,6 +156,46 @@ namespace Beltatra.FACT.Tests
 
         #endregion
 
+        #region Envío que devuelve el transportista
+
+        [Fact]
+        public void TipsaEnvioConCargoIgualADestinoDaLosKmAlRemitente()
+        {
+            // The reply's CARGO is the destination agency (the place GrabaEnvio17 gives it); here it
+            // is the charge agency itself, so the doubled KM belong to the sender.
+            string nombres = "CARGOCODIGO ORIGENCODIGO EXPEDICION FECHA CARGO RUTA CLIENTE DEPARTAMENTO REMNOM REMCA REMDO REMNUM REMPLT REMLO REMPO REMPROOP REMTEL DESNOM DESCA DESDO DESNUM DESPLT DESLO DESPO DESPROOP DESTEL BTI KI ALTI ANCI LARI KIG KIC BTC ALC ANC LAC VOLN RTOCON VALOR AMC CCO PD OBSERVACIONES SABADO RETUN GESORIG GESDEST ANULADO ACUSECON REF1 OBSINFOCRE OBSINFOGES BIMPO TOTAL UID DESCONTACTO RECOGIDA KM";
+            var envio = new System.Xml.Linq.XElement("Envio", System.Linq.Enumerable.Select(nombres.Split(' '), n => new System.Xml.Linq.XAttribute(n, "0")));
+            envio.SetAttributeValue("CARGOCODIGO", "08"); envio.SetAttributeValue("CARGO", "08"); envio.SetAttributeValue("ORIGENCODIGO", "46");
+            envio.SetAttributeValue("FECHA", "2024-03-15"); envio.SetAttributeValue("KM", "12");
+            var libre = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            libre.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)libre.LocalEndpoint).Port + "/";
+            libre.Stop();
+            var http = new System.Net.HttpListener();
+            http.Prefixes.Add(url);
+            http.Start();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                var c = http.GetContext();
+                byte[] b = System.Text.Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><WebServService___ConsEnvioResponse xmlns=\"http://tempuri.org/\"><strEnvio>"
+                    + System.Security.SecurityElement.Escape(envio.ToString()) + "</strEnvio></WebServService___ConsEnvioResponse></s:Body></s:Envelope>");
+                c.Response.ContentType = "text/xml; charset=utf-8";
+                c.Response.OutputStream.Write(b, 0, b.Length);
+                c.Response.Close();
+            });
+            Beltatra.FACT.Plataformas.Properties.Settings.Default["TipsaConsEnvioUrl"] = url;
+
+            var r = new Beltatra.FACT.Plataformas.TIPSA.TipsaWS().RecuperarEnvio("08", "46", "123", "sesion", new ProgresoVO());
+            http.Stop();
+
+            Assert.True(r.Ok, r.Message);
+            Assert.Equal("08", r.Value.AgenciaDestinoCodigo);
+            Assert.Equal(24m, r.Value.Remitente.Km);
+            Assert.Equal(0m, r.Value.Destinatario.Km);
+        }
+
+        #endregion
+
         #region Logo que lleva la etiqueta
 
         [Fact]
