@@ -482,7 +482,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 
             _g.TranslateTransform(0, 1218);
             _g.RotateTransform(-90);
-            _g.DrawString("Telefono", new Font("Arial", 8, FontStyle.Bold),
+            _g.DrawString("Contacto:", new Font("Arial", 8, FontStyle.Bold),
                 Brushes.Black, 20, 608);
             _g.ResetTransform();
 
@@ -495,7 +495,7 @@ namespace Beltatra.FACT.Plataformas.ENVIALIA
 
             _g.TranslateTransform(0, 1218);
             _g.RotateTransform(-90);
-            _g.DrawString("Contacto:", new Font("Arial", 8, FontStyle.Bold),
+            _g.DrawString("Telefono", new Font("Arial", 8, FontStyle.Bold),
                 Brushes.Black, 438, 611);
             _g.ResetTransform();
 
