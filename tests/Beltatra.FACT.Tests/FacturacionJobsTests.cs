@@ -218,6 +218,33 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnaTarifaUrbanaNuevaTomaLaTarifaDelClienteElegido()
+        {
+            using (var lista = Abrir(new Beltatra.FACT.Forms.Admin.TarifasUrbanos.TarifasUrbanosForm()))
+            using (var respuesta = new Timer { Interval = 100 })
+            {
+                var clientes = Campo<System.ComponentModel.BindingList<CliTarfVO>>(lista, "TarifasListado");
+                clientes.Add(new CliTarfVO { ClienteCodigo = "CJ96", TarifaCodigo = "TUJ96" });
+                clientes.Add(new CliTarfVO { ClienteCodigo = "CJ97", TarifaCodigo = "TUJ97" });
+                Campo<DevExpress.XtraGrid.Views.Grid.GridView>(lista, "gridViewTarifas").FocusedRowHandle = clientes.Count - 1;
+                // The new rate's dialog is read and closed as it comes.
+                string codigo = null;
+                respuesta.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<Beltatra.FACT.Forms.Admin.TarifasUrbanos.TarifaUrbanoForm>().Where(f => f.Modal).ToList())
+                    {
+                        codigo = Editor(f, "textEditTarifaCodigo").Text;
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+                };
+                respuesta.Start();
+                typeof(Beltatra.FACT.Forms.Admin.TarifasUrbanos.TarifasUrbanosForm).GetMethod("TarifaNueva", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(lista, null);
+
+                Assert.Equal("TUJ97", codigo);
+            }
+        }
+
+        [Fact]
         public void UnTramoDePesoPorEncimaDelMaximoNoSeGrabaDosVeces()
         {
             // PesoPreciosBLL.Grabar stores a weight above 999999999 as 999999999: the second save

@@ -33,6 +33,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         TarifaUrbanoVO Clon;
         List<EnumVO> EnLst;
         long IdActual = 0;
+        TarifaUrbanoVO Nueva;
 
         public TarifaUrbanoForm() : base(DvxFormTipoEn.Complejo) { InitializeComponent();  }
 
@@ -41,6 +42,12 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
        /// nothing, so this must be called before the form is shown.
        /// </summary>
        public void Ini(long _Id){IdActual = _Id; Ini();}
+
+       /// <summary>
+       /// As Ini(long) with the card's Id; a blank card starts from _O, so it keeps the values set
+       /// in it, such as the rate code.
+       /// </summary>
+       public void Ini(TarifaUrbanoVO _O){IdActual = _O.Id; Nueva = _O; Ini();}
 
         private void DptoForm_Load(object sender, EventArgs e)
         {
@@ -71,7 +78,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         {
             if (IdActual == 0)
             {
-                p = new TarifaUrbanoVO();
+                p = Nueva ?? new TarifaUrbanoVO();
                 barCheckItemActivo.Checked = true;
                 Clonar(p);
                 Poner();

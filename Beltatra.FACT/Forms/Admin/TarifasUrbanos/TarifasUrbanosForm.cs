@@ -228,7 +228,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
 			if(_O==null) return;
 
 			TarifaUrbanoForm frm=new TarifaUrbanoForm();
-			frm.Ini(_O.Id);
+			frm.Ini(_O);
 			frm.Owner=this;
 			frm.StartPosition=FormStartPosition.CenterParent;
 			if(frm.ShowDialog()==DialogResult.OK)

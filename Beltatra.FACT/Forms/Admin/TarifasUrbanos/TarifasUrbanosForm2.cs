@@ -233,7 +233,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
         {
             if (_O == null) return;
             TarifaUrbanoForm x = new TarifaUrbanoForm();
-            x.Ini(_O.Id);
+            x.Ini(_O);
             x.Owner = this;
             x.StartPosition = FormStartPosition.CenterParent;
             if (x.ShowDialog() == DialogResult.OK)
