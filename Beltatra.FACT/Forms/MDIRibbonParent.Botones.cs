@@ -616,14 +616,12 @@ namespace Beltatra.FACT.Forms
         }
 
         /// <summary>
-        /// This runs for every close reason. The server disconnect and the layout save come first,
-        /// so they also happen on a Windows shutdown or an exit call. Only a close started by the
-        /// user gets the extra SalirForm prompt.
+        /// This runs for every close reason. The layout save comes first, so it also happens on a
+        /// Windows shutdown or an exit call. Only a close started by the user gets the extra
+        /// SalirForm prompt. The server disconnect comes last, only when the close goes ahead.
         /// </summary>
         void MDIRibbonParent_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Comunicaciones.Servidor.Desconectar(exit: false);
-
             // The ribbon visibility enum is stored as a byte in the settings.
             u.s.RibbonVisibilidad = (byte)RibbonVisibility;
             u.s.VenMDIRibbonParent.Tamano = Size;
@@ -694,6 +692,9 @@ namespace Beltatra.FACT.Forms
                 default:
                     break;
             }
+
+            // A choice that keeps the application open keeps its server connection.
+            if (!e.Cancel) Comunicaciones.Servidor.Desconectar(exit: false);
         }
 
         void RevisionTransmision()

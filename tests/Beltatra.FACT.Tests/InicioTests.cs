@@ -82,6 +82,43 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void CancelarAlCerrarLaVentanaPrincipalLaDejaAbiertaYConectada()
+        {
+            Sesion.Iniciar();
+            string sesion = null;
+            bool abierta = false;
+            var hilo = new Thread(() =>
+            {
+                var ventana = new MDIRibbonParent();
+                ventana.Shown -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), ventana, "MDIRibbonParent_Shown");
+                ventana.Show();
+                Esperar(300);
+                // The closing prompt is answered Cancelar; then, to end, Salir.
+                var boton = "simpleButtonCancelar";
+                var responder = new System.Windows.Forms.Timer { Interval = 200 };
+                responder.Tick += (a, b) =>
+                {
+                    foreach (var f in Application.OpenForms.OfType<SalirForm>().ToList()) Campo<DevExpress.XtraEditors.SimpleButton>(f, boton).PerformClick();
+                };
+                responder.Start();
+                Beltatra.FACT.Comunicaciones.Servidor.SesionID = "S98";
+                ventana.Close();
+                Esperar(300);
+                sesion = Beltatra.FACT.Comunicaciones.Servidor.SesionID;
+                abierta = ventana.Visible;
+                boton = "simpleButtonSalir";
+                ventana.Close();
+                Esperar(300);
+                responder.Stop();
+            });
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            hilo.Join();
+            Assert.True(abierta, "la ventana principal se cerró tras Cancelar");
+            Assert.Equal("S98", sesion);
+        }
+
+        [Fact]
         public void CancelarEnElLoginCierraLaVentanaYTerminaElPrograma()
         {
             var (rs, abierta) = Login(l => Campo<DevExpress.XtraEditors.SimpleButton>(l, "simpleButtonCancelar").PerformClick());
