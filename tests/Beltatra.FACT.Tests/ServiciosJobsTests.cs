@@ -311,5 +311,20 @@ namespace Beltatra.FACT.Tests
                 Assert.Equal(37m, Campo<DevExpress.XtraEditors.SpinEdit>(f, "spinEditKilometros").Value);
             }
         }
+
+        [Fact]
+        public void LaDireccionDeUnServicioFijoMuestraQuienYCuandoLaCreo()
+        {
+            Sesion.Iniciar();
+            var creado = new DateTime(2024, 3, 5, 14, 30, 0);
+            using (var f = new UrbanoServicioFijoDireccionForm())
+            {
+                // A new address takes the user's code as its creator.
+                f.Ini(new UrbanoServicioFijoDireccionVO { Creado = creado });
+                f.Show();
+                Application.DoEvents();
+                Assert.Equal($"{Codigo} {creado.ToShortDateString()} {creado.ToShortTimeString()}", Campo<DevExpress.XtraBars.BarStaticItem>(f, "barStaticItemCreado").Caption);
+            }
+        }
     }
 }

@@ -174,8 +174,8 @@ namespace Beltatra.FACT.Forms.Trafico
             spinEditKilometros.EditValue = p.Km;
             barStaticItemId.Caption = p.Id.ToString();
             barCheckItemActivo.Checked = p.Activo;
-            barStaticItemCreado.Caption = p.Creado.ToString($"{u.c.Usuario.Usuario} {p.Creado.ToShortDateString()} {p.Creado.ToShortTimeString()}");
-            barStaticItemModificado.Caption = p.Modificado.ToString($"{u.c.Usuario.Usuario} {p.Modificado.ToShortDateString()} {p.Modificado.ToShortTimeString()}");
+            barStaticItemCreado.Caption = $"{p.UsuarioCodigo} {p.Creado.ToShortDateString()} {p.Creado.ToShortTimeString()}";
+            barStaticItemModificado.Caption = $"{u.c.Usuario.Usuario} {p.Modificado.ToShortDateString()} {p.Modificado.ToShortTimeString()}";
             labelControlOrden.Text = p.Orden.ToString();
             textEditObservaciones.Text = p.Observaciones;
             timeEditServicioHora.Time = p.ServicioHora;
