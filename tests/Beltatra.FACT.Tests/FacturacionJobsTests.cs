@@ -148,6 +148,31 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void DuplicarUnaTarifaDeMensajerosConElCodigoDeOtraSeRechaza()
+        {
+            // A messenger tariff whose code TMJ96 is in the table's Codigo column, the one the
+            // messenger listing and TarifaMensajerosDAL.Existe read.
+            var cfg = Beltatra.Commons.Data.Conexiones.Config;
+            using (var cnn = new System.Data.SqlClient.SqlConnection("Data Source=" + cfg.ServidorBD + ";Initial Catalog=" + cfg.NombreBD + ";User ID=" + cfg.UsuarioBD + ";Password=" + cfg.ClaveBD))
+            {
+                cnn.Open();
+                new System.Data.SqlClient.SqlCommand("INSERT INTO FACT_Tarifa_Mensajeros (Codigo, Nombre, Activo) VALUES ('TMJ96', 'Mensajeros 96', 1)", cnn).ExecuteNonQuery();
+            }
+            using (var f = new Beltatra.FACT.Forms.Admin.TarifasMensajeros.TarifaMensajerosDuplicarForm())
+            {
+                Beltatra.Commons.VO.CodDescVO nueva = null;
+                f.AlDuplicar += (s, c) => nueva = c;
+                f.Show();
+                Esperar(500);
+                Editor(f, "textEditTarifaCodigo").Text = "TMJ96";
+                Editor(f, "textEditNombre").Text = "Copia 96";
+                f.Grabar();
+
+                Assert.Null(nueva);
+            }
+        }
+
+        [Fact]
         public void CerrarLaAsignacionDeCodigosSinAceptarNoActualizaLasTarifas()
         {
             Assert.True(new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ50", Nombre = "Tarifa del trabajo 50", Activo = true }).Ok);

@@ -33,7 +33,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
         /// <summary>
         /// Capa Business
         /// </summary>
-        private TarifasUrbanosBLL Bl;
+        private TarifaMensajerosBLL Bl;
 
         /// <summary>
         /// Error provider para validaciones
@@ -75,7 +75,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
         {
             // Validar uses Bl and EP, so both must exist before Grabar runs. They are created
             // here, when the form loads.
-            Bl = new TarifasUrbanosBLL();
+            Bl = new TarifaMensajerosBLL();
             EP = new ErrorProvider();
             // Replaces the empty mask set in the designer with the characters the global
             // configuration allows for codes.
@@ -147,7 +147,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasMensajeros
                 // Id means the code is already taken, so the duplicate is refused.
                 if (tp.Value.Id != 0)
                 {
-                    string p1 = " La Tarifa Urbano " + p.Codigo + " ya existe. No se puede duplicar";
+                    string p1 = " La Tarifa Mensajero " + p.Codigo + " ya existe. No se puede duplicar";
                     EP.SetError(textEditTarifaCodigo, p1);
                     ok = false;
                 }
