@@ -652,6 +652,7 @@ namespace Beltatra.FACT.Tools
 
             UbConvert uC = new UbConvert();
             R.Value = uC.ALong(_Ano.ToString() + _Contador.ToString("00000000"), "");
+            R.Ok = true;
 
             return R;
         }

@@ -173,6 +173,14 @@ namespace Beltatra.FACT.Tests
         }
 
         [Fact]
+        public void UnNumeroDeFacturaConAnoYContadorValidosSeDaPorBueno()
+        {
+            var numero = Beltatra.FACT.Tools.Herramientas.FacturaNumeroFormato(2024, 125);
+            Assert.True(numero.Ok, numero.Message);
+            Assert.Equal(202400000125L, numero.Value);
+        }
+
+        [Fact]
         public void CerrarLaAsignacionDeCodigosSinAceptarNoActualizaLasTarifas()
         {
             Assert.True(new TarifasBLL().Grabar(new TarifaVO { Codigo = "TJ50", Nombre = "Tarifa del trabajo 50", Activo = true }).Ok);
