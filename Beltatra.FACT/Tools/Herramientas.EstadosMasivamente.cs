@@ -239,7 +239,7 @@ namespace Beltatra.FACT.Tools
             bool esnummin = int.TryParse(cadena[1], out min);
             if (!esnumhora || !esnummin) return false;
 
-            if (hora < 0 || hora > 59) return false;
+            if (hora < 0 || hora > 23) return false;
             if (min < 0 || min > 59) return false;
             return true;
         }

@@ -504,5 +504,12 @@ namespace Beltatra.FACT.Tests
             Assert.Equal("127.0.0.1", otra.Value.EmailServidorSMTP);
             Assert.Equal(2525, otra.Value.EmailServidorPuerto);
         }
+
+        [Fact]
+        public void UnaHoraDeMasDe23NoEsUnaHora()
+        {
+            Assert.True(Beltatra.FACT.Tools.Herramientas.EsHora("23:59"));
+            Assert.False(Beltatra.FACT.Tools.Herramientas.EsHora("25:30"));
+        }
     }
 }
