@@ -47,7 +47,7 @@ namespace Beltatra.FACT.Forms.Admin.TarifasUrbanos
        /// As Ini(long) with the card's Id; a blank card starts from _O, so it keeps the values set
        /// in it, such as the rate code.
        /// </summary>
-       public void Ini(TarifaUrbanoVO _O){IdActual = _O.Id; Nueva = _O; Ini();}
+       public void Ini(TarifaUrbanoVO _O){Nueva = _O; Ini(_O.Id);}
 
         private void DptoForm_Load(object sender, EventArgs e)
         {
